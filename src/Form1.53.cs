@@ -1,0 +1,325 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using System.Drawing;
+using System.IO;
+
+
+namespace Renrelia
+{
+	public partial class Form1 : Form
+	{
+		#region Fields
+
+		/// <summary>
+		/// The values 17–25 and 32–40 equal the case numbers they label in G13Start0, so entry N of
+		/// the chaining switch still calls NextGN. Changing a value here reroutes that case.
+		/// </summary>
+		private const int HOTKEY_ID_11Start = 17;
+		private const int HOTKEY_ID_12Start = 18;
+		private const int HOTKEY_ID_13Start = 19;
+		private const int HOTKEY_ID_14Start = 20;
+		private const int HOTKEY_ID_15Start = 21;
+		private const int HOTKEY_ID_16Start = 22;
+		private const int HOTKEY_ID_17Start = 23;
+		private const int HOTKEY_ID_18Start = 24;
+		private const int HOTKEY_ID_19Start = 25;
+		private const int HOTKEY_ID_20Start = 32;
+		private const int HOTKEY_ID_21Start = 33;
+		private const int HOTKEY_ID_22Start = 34;
+		private const int HOTKEY_ID_23Start = 35;
+		private const int HOTKEY_ID_24Start = 36;
+		private const int HOTKEY_ID_25Start = 37;
+		private const int HOTKEY_ID_26Start = 38;
+		private const int HOTKEY_ID_27Start = 39;
+		private const int HOTKEY_ID_28Start = 40;
+		private static string __G13Date1_;
+		public static string __FormClosingAllText_;
+		private static decimal _IntervalDecimal_;
+		private static decimal _IntervalDecimal2_;
+		private static int _1_;
+		private Label SideG13StartLabelStamp;
+		private Button G13StartButton;
+		private Label SideG13StartLabel1;
+		private NumericUpDown G13IntervalNumericUpDown;
+		private RichTextBox G13RichTextBox;
+		private TextBox G13NumTextBox;
+		private TextBox G13TitleTextBox;
+		private ComboBox G13Process3ComboBox;
+		private NumericUpDown G13Process3NumericUpDown;
+
+		private List<string> __G13List1_ = new List<string>();
+		private List<string> __G13List2_ = new List<string>();
+		private List<string> __G13List3_ = new List<string>();
+		private List<string> __G13List0_ = new List<string>();
+
+		private static List<int> __StartList_;
+		private static decimal _G13IntervalMultiply_;
+		private static bool _Working_ = false;
+		private static bool _Canceled_ = false;
+		#endregion Fields
+
+		#region Methods
+
+		#region G13
+		/// <summary>
+		/// G13 保存データ（未確認）読み込み
+		/// </summary>
+		public void G13ReadSaveFile()
+		{
+			__G13List1_.Clear();
+			__G13List2_.Clear();
+			__G13List3_.Clear();
+			try
+			{
+				__G13List0_ = Alphaleonis.Win32.Filesystem.File.ReadAllLines("13.utf8").ToList<string>();
+			}
+			catch
+			{
+				// The closing text is blanked before the form is asked to close.
+				__FormClosingAllText_ = "";
+				this.Close();
+			}
+			// Blank lines are dropped first, so every remaining line gives exactly one entry in
+			// each of the three lists.
+			while (__G13List0_.Contains("") == true)
+			{
+				__G13List0_.Remove("");
+			}
+			// The counter is one-based. Because each pass appends exactly one entry to every list,
+			// the list index _1_ - 1 lines up with the row just added.
+			for (_1_ = 1; _1_ <= __G13List0_.Count; ++_1_)
+			{
+				if (__G13List0_[_1_ - 1].IndexOf("\t") > -1)
+				{
+					__G13List1_.Add(__G13List0_[_1_ - 1].Substring(0, __G13List0_[_1_ - 1].IndexOf("\t")));
+					__G13List2_.Add(__G13List0_[_1_ - 1].Substring(__G13List0_[_1_ - 1].IndexOf("\t") + 1));
+					// The type codes are T for a tabbed labelled entry, U for a line containing
+					// "://", and F for anything else. List2 stays empty for U and F.
+					__G13List3_.Add("T");
+					// Only the text between the first and second tab is kept. For example,
+					// "a\tb\tc" gives "a" in List1 and "b" in List2.
+					while (__G13List2_[_1_ - 1].IndexOf("\t") > -1)
+					{
+						__G13List2_[_1_ - 1] = __G13List2_[_1_ - 1].Substring(0, __G13List2_[_1_ - 1].LastIndexOf("\t"));
+					}
+				}
+				else
+				{
+					__G13List1_.Add(__G13List0_[_1_ - 1]);
+					if (__G13List0_[_1_ - 1].IndexOf("://") > -1)
+					{
+						__G13List2_.Add("");
+						__G13List3_.Add("U");
+					}
+					else
+					{
+						__G13List2_.Add("");
+						__G13List3_.Add("F");
+					}
+				}
+			}
+
+			G13NumTextBox.Text = Convert.ToString(__G13List1_.Count);
+
+			// The start button and text box are only switched on here, never off, so an empty file
+			// leaves them as they were.
+			if (__G13List1_.Count > 0)
+			{
+				G13StartButton.Enabled = true;
+				G13StartButton.BackColor = Color.White;
+				G13RichTextBox.Enabled = true;
+			}
+		}
+
+		/// <summary>
+		/// G13
+		/// </summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		public void G13StartButton_Click(object sender, EventArgs e)
+		{
+			G13Start0();
+		}
+
+		/// <summary>
+		/// G13
+		/// </summary>
+		public void G13Start0()
+		{
+			// This skips an empty group and prevents a second run while one is in progress.
+			if (__G13List1_.Count == 0 || _Working_ == true)
+			{
+				return;
+			}
+			_Working_ = true;
+			_Canceled_ = false;
+			G13Start();
+			S7IconTextChange();
+			SideG13StartLabel1.Text = G13TitleTextBox.Text;
+			SideG13StartLabelStamp.Text = __G13Date1_;
+			// The busy flag is cleared before the follow-up action, so a chained group can pass
+			// its own guard.
+			_Working_ = false;
+			// The follow-up action only runs when the run was not cancelled.
+			if (_Canceled_ == false)
+			{
+				switch (G13Process3ComboBox.SelectedIndex)
+				{
+					case 0:
+						__StartList_.Clear();
+						break;
+					case 1:
+						// The interval and multiplier are stored before chaining, and group 13 is
+						// queued at most once.
+						_IntervalDecimal_ = G13IntervalNumericUpDown.Value;
+						_IntervalDecimal2_ = _G13IntervalMultiply_;
+						if (__StartList_.IndexOf(13) == -1)
+						{
+							__StartList_.Add(13);
+						}
+						// A non-whole value still keeps the stored interval and the queued 13, but
+						// no next group is started.
+						if (G13Process3NumericUpDown.Value != decimal.Truncate(G13Process3NumericUpDown.Value))
+						{
+							break;
+						}
+						switch ((int)G13Process3NumericUpDown.Value)
+						{
+							case 1:
+								NextG01();
+								break;
+							case 2:
+								NextG02();
+								break;
+							case 3:
+								NextG03();
+								break;
+							case 4:
+								NextG04();
+								break;
+							case 5:
+								NextG05();
+								break;
+							case 6:
+								NextG06();
+								break;
+							case 7:
+								NextG07();
+								break;
+							case 8:
+								NextG08();
+								break;
+							case 9:
+								NextG09();
+								break;
+							case 10:
+								NextG10();
+								break;
+							case 11:
+								NextG11();
+								break;
+							case 12:
+								NextG12();
+								break;
+							case 13:
+								NextG13();
+								break;
+							case 14:
+								NextG14();
+								break;
+							case 15:
+								NextG15();
+								break;
+							case 16:
+								NextG16();
+								break;
+							case HOTKEY_ID_11Start:
+								NextG17();
+								break;
+							case HOTKEY_ID_12Start:
+								NextG18();
+								break;
+							case HOTKEY_ID_13Start:
+								NextG19();
+								break;
+							case HOTKEY_ID_14Start:
+								NextG20();
+								break;
+							case HOTKEY_ID_15Start:
+								NextG21();
+								break;
+							case HOTKEY_ID_16Start:
+								NextG22();
+								break;
+							case HOTKEY_ID_17Start:
+								NextG23();
+								break;
+							case HOTKEY_ID_18Start:
+								NextG24();
+								break;
+							case HOTKEY_ID_19Start:
+								NextG25();
+								break;
+							case 26:
+								NextG26();
+								break;
+							case 27:
+								NextG27();
+								break;
+							case 28:
+								NextG28();
+								break;
+							case 29:
+								NextG29();
+								break;
+							case 30:
+								NextG30();
+								break;
+							case 31:
+								NextG31();
+								break;
+							case HOTKEY_ID_20Start:
+								NextG32();
+								break;
+							case HOTKEY_ID_21Start:
+								NextG33();
+								break;
+							case HOTKEY_ID_22Start:
+								NextG34();
+								break;
+							case HOTKEY_ID_23Start:
+								NextG35();
+								break;
+							case HOTKEY_ID_24Start:
+								NextG36();
+								break;
+							case HOTKEY_ID_25Start:
+								NextG37();
+								break;
+							case HOTKEY_ID_26Start:
+								NextG38();
+								break;
+							case HOTKEY_ID_27Start:
+								NextG39();
+								break;
+							case HOTKEY_ID_28Start:
+								NextG40();
+								break;
+						}
+						break;
+					case 2:
+						SaveAll1();
+						break;
+					case 3:
+						Close();
+						break;
+				}
+			}
+		}
+		#endregion G13
+
+		#endregion Methods
+	}
+}

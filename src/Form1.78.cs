@@ -1,0 +1,286 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Linq;
+using System.IO;
+using AlphaFS = Alphaleonis.Win32.Filesystem;
+
+namespace Renrelia
+{
+    public partial class Form1 : System.Windows.Forms.Form
+    {
+	    private const int HOTKEY_ID_11Start = 17;
+	    private const int HOTKEY_ID_12Start = 18; private const int HOTKEY_ID_13Start = 19; private const int HOTKEY_ID_14Start = 20; private const int HOTKEY_ID_15Start = 21; private const int HOTKEY_ID_16Start = 22;
+	    private const int HOTKEY_ID_17Start = 23; private const int HOTKEY_ID_18Start = 24; private const int HOTKEY_ID_19Start = 25; private const int HOTKEY_ID_20Start = 32; private const int HOTKEY_ID_21Start = 33;
+	    private const int HOTKEY_ID_22Start = 34; private const int HOTKEY_ID_23Start = 35; private const int HOTKEY_ID_24Start = 36; private const int HOTKEY_ID_25Start = 37; private const int HOTKEY_ID_26Start = 38;
+	    private const int HOTKEY_ID_27Start = 39; private const int HOTKEY_ID_28Start = 40;
+	    private static string __G22Date1_;
+
+	    public static string __FormClosingAllText_;
+	    private static decimal _IntervalDecimal_;
+	    private static decimal _IntervalDecimal2_;		
+	    private static int _1_;
+
+	    private System.Windows.Forms.Label SideG22StartLabelStamp;
+	    private System.Windows.Forms.Button G22StartButton;
+	    private System.Windows.Forms.Label SideG22StartLabel1;
+	    private System.Windows.Forms.NumericUpDown G22IntervalNumericUpDown;
+	    private System.Windows.Forms.RichTextBox G22RichTextBox;
+	    private System.Windows.Forms.TextBox G22NumTextBox;
+	    private System.Windows.Forms.TextBox G22TitleTextBox;
+	    private System.Windows.Forms.ComboBox G22Process3ComboBox;
+	    private System.Windows.Forms.NumericUpDown G22Process3NumericUpDown;
+	    private System.Collections.Generic.List<string> __G22List1_;
+	    private System.Collections.Generic.List<string> __G22List2_;
+	    private System.Collections.Generic.List<string> __G22List3_;
+	    private System.Collections.Generic.List<string> __G22List0_;
+
+	    private static decimal _G22IntervalMultiply_;
+	    private static bool _Working_;
+	    private static bool _Canceled_;
+	    private static List<int> __StartList_;
+
+        public void G22ReadSaveFile()
+        {
+	        __G22List1_.Clear(); __G22List2_.Clear(); __G22List3_.Clear();
+	        try {
+		        __G22List0_ = AlphaFS.File.ReadAllLines("22.utf8").ToList();
+
+	        } catch {
+		        __FormClosingAllText_="";
+
+		        Close();
+	        }
+
+	        // Blank lines are dropped first, so they never produce an entry or shift the indexes
+	        // of the parallel lists.
+	        while (__G22List0_.Contains(""))
+		        __G22List0_.Remove("");
+
+	        for(_1_ = 1;_1_<=__G22List0_.Count;_1_++) {
+		        // A tab marks a titled entry: the text before the first tab is the item and the
+		        // rest is its title. Each pass adds exactly one value to each of the three lists,
+		        // so they stay parallel by index.
+		        if (__G22List0_[_1_-1].IndexOf("\t") > -1) {
+			        __G22List1_.Add(__G22List0_[_1_-1].Substring(0,__G22List0_[_1_-1].IndexOf("\t")));
+			        __G22List2_.Add(__G22List0_[_1_-1].Substring(__G22List0_[_1_-1].IndexOf("\t")+1));
+			        __G22List3_.Add("T");
+			        // This trims from the last tab until none is left, so only the text between
+			        // the first and second tab is kept. For "a\tb\tc\td" the title becomes "b".
+			        while (__G22List2_[_1_-1].IndexOf("\t") > -1)
+				        __G22List2_[_1_-1]=__G22List2_[_1_-1].Substring(0,__G22List2_[_1_-1].LastIndexOf("\t"));
+		        } else {
+			        __G22List1_.Add(__G22List0_[_1_-1]);
+			
+			        // Any line containing "://" counts as a web address. Every other line without
+			        // a tab is a plain item.
+			        if (__G22List0_[_1_-1].IndexOf("://") > -1) {
+				        __G22List2_.Add("");
+				        __G22List3_.Add("U");
+			        } else { // ファイル
+
+				        __G22List2_.Add("");
+				        __G22List3_.Add("F");
+			        }
+		        }
+	        }
+	        // The count shown matches the entries kept, not the raw line count of the file.
+	        G22NumTextBox.Text = Convert.ToString(__G22List1_.Count);
+	
+	        // The start controls are only enabled here and never disabled. After reloading an
+	        // empty file they keep their previous state.
+	        if (__G22List1_.Count>0) {
+		        G22StartButton.Enabled = true;
+		        G22StartButton.BackColor = Color.White;
+		        G22RichTextBox.Enabled = true;
+	        }
+        }
+
+        // ボタン7起動
+        public void G22StartButton_Click(object sender, System.EventArgs e)
+        {
+	        G22Start0();
+        }
+
+        // 7「本文C」本体
+        public void G22Start0()
+        {
+	        // This refuses to start with no entries or while a batch is already running, so a
+	        // repeated click or hotkey cannot start a second run.
+	        if (__G22List1_.Count==0 || _Working_ ==true) return;
+
+	        _Working_ =true;
+	        _Canceled_ =false;
+
+	        G22Start();
+
+	        S11IconTextChange();
+
+	        SideG22StartLabel1.Text = G22TitleTextBox.Text;
+	        SideG22StartLabelStamp.Text = __G22Date1_;
+
+	        // The busy flag is cleared before the follow-up action. A batch chained from here can
+	        // then pass the guard at the top of its own start.
+	        _Working_ =false;
+	        // A cancelled run skips every follow-up action, including clearing, chaining, saving
+	        // and closing.
+	        if (_Canceled_ ==false) {
+		        switch(G22Process3ComboBox.SelectedIndex)
+		        {
+			        case 0:
+				        __StartList_.Clear();
+				        break;
+			        case 1:
+				        // The interval and its multiplier are copied into shared static fields
+				        // before the next batch is queued. This is the only place shown that sets
+				        // them.
+				        _IntervalDecimal_ = G22IntervalNumericUpDown.Value;
+				        _IntervalDecimal2_ = _G22IntervalMultiply_;
+				
+				        // HOTKEY_ID_16Start is 22, so this adds 22 at most once and the start list
+				        // gets no duplicate.
+				        if (!(__StartList_.IndexOf(HOTKEY_ID_16Start) >-1)) __StartList_.Add(22);
+				
+				        // The selector picks the numbered batch to queue next. The hotkey
+				        // constants used as labels hold 17–25 and 32–40, and the literal labels
+				        // cover the rest, so value N always calls NextGN for N from 1 to 40. Any
+				        // other value queues nothing.
+				        switch(G22Process3NumericUpDown.Value)
+				        {
+					        case 1:
+						        NextG01();
+						        break;
+					        case 2:
+						        NextG02();
+						        break;
+					        case 3:
+						        NextG03();
+						        break;
+					        case 4:
+						        NextG04();
+						        break;
+					        case 5:
+						        NextG05();
+						        break;
+					        case 6:
+						        NextG06();
+						        break;
+					        case 7:
+						        NextG07();
+						        break;
+					        case 8:
+						        NextG08();
+						        break;
+					        case 9:
+						        NextG09();
+						        break;
+					        case 10:
+						        NextG10();
+						        break;
+					        case 11:
+						        NextG11();
+						        break;
+					        case 12:
+						        NextG12();
+						        break;
+					        case 13:
+						        NextG13();
+						        break;
+					        case 14:
+						        NextG14();
+						        break;
+					        case 15:
+						        NextG15();
+						        break;
+					        case 16:
+						        NextG16();
+						        break;
+					        // HOTKEY_ID_11Start is 17, so this label is batch 17, not 11.
+					        case HOTKEY_ID_11Start:
+						        NextG17();
+						        break;
+					        case HOTKEY_ID_12Start:
+						        NextG18();
+						        break;
+					        case HOTKEY_ID_13Start:
+						        NextG19();
+						        break;
+					        case HOTKEY_ID_14Start:
+						        NextG20();
+						        break;
+					        case HOTKEY_ID_15Start:
+						        NextG21();
+						        break;
+					        case HOTKEY_ID_16Start:
+						        NextG22();
+						        break;
+					        case HOTKEY_ID_17Start:
+						        NextG23();
+						        break;
+					        case HOTKEY_ID_18Start:
+						        NextG24();
+						        break;
+					        case HOTKEY_ID_19Start:
+						        NextG25();
+						        break;
+					        case 26:
+						        NextG26();
+						        break;
+					        case 27:
+						        NextG27();
+						        break;
+					        case 28:
+						        NextG28();
+						        break;
+					        case 29:
+						        NextG29();
+						        break;
+					        case 30:
+						        NextG30();
+						        break;
+					        case 31:
+						        NextG31();
+						        break;
+					        // HOTKEY_ID_20Start is 32. The literal labels 26–31 above fill the gap
+					        // before it.
+					        case HOTKEY_ID_20Start:
+						        NextG32();
+						        break;
+					        case HOTKEY_ID_21Start:
+						        NextG33();
+						        break;
+					        case HOTKEY_ID_22Start:
+						        NextG34();
+						        break;
+					        case HOTKEY_ID_23Start:
+						        NextG35();
+						        break;
+					        case HOTKEY_ID_24Start:
+						        NextG36();
+						        break;
+					        case HOTKEY_ID_25Start:
+						        NextG37();
+						        break;
+					        case HOTKEY_ID_26Start:
+						        NextG38();
+						        break;
+					        case HOTKEY_ID_27Start:
+						        NextG39();
+						        break;
+					        case HOTKEY_ID_28Start:
+						        NextG40();
+						        break;
+				        }
+				        break;
+			        case 2:
+				        SaveAll1();
+				        break;
+			        case 3:
+				        Close();
+				        break;
+		        }
+	        }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+// ReSharper disable LocalizableElement
+
+namespace Renrelia
+{
+    public partial class Form1
+    {
+    }
+}
