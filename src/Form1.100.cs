@@ -76,17 +76,17 @@ namespace Renrelia
             __StList3_ = __G28List3_.ToList();
             
             // For array copy and return to G28List
-            StArray0 = new string[__G28List0_.Count];
+            _StArray0_ = new string[__G28List0_.Count];
             // These arrays hold the list as it was before the run. After the loop the lists are
             // rebuilt from them, so entries removed only to stop repeats come back.
-            StArray1 = new string[__G28List1_.Count];
-            StArray2 = new string[__G28List2_.Count];
-            StArray3 = new string[__G28List3_.Count];
+            _StArray1_ = new string[__G28List1_.Count];
+            _StArray2_ = new string[__G28List2_.Count];
+            _StArray3_ = new string[__G28List3_.Count];
             
-            __G28List0_.CopyTo(StArray0);
-            __G28List1_.CopyTo(StArray1);
-            __G28List2_.CopyTo(StArray2);
-            __G28List3_.CopyTo(StArray3);
+            __G28List0_.CopyTo(_StArray0_);
+            __G28List1_.CopyTo(_StArray1_);
+            __G28List2_.CopyTo(_StArray2_);
+            __G28List3_.CopyTo(_StArray3_);
             
             // Display progress bar when executing multiple times
             ProgressDialog G28ProgressForm0 = new ProgressDialog();
@@ -104,7 +104,7 @@ namespace Renrelia
 
                 // Form2Exists tells the loop and the cleanup code that the progress dialog is open
                 // and must be disposed.
-                Form2Exists = true;
+                _Form2Exists_ = true;
             }
             
             #endregion
@@ -414,7 +414,7 @@ namespace Renrelia
                                 {
                                     G28ConditionLabel.ForeColor = Color.LightCoral;
                                     G28ConditionLabel.Text = "■Error■";
-                                    ErrorBool = true;
+                                    _ErrorBool_ = true;
                                 }
                                 else
                                 {
@@ -432,7 +432,7 @@ namespace Renrelia
                         G28ConditionLabel.ForeColor = Color.LightCoral;
                         G28ConditionLabel.Text = "■Error■";
                         G28ConditionLabel.Update();
-                        ErrorBool = true;
+                        _ErrorBool_ = true;
                     }
                 }
                 else if (G28ActionRadioButton3.Checked) // 移動
@@ -477,7 +477,7 @@ namespace Renrelia
                                 G28ConditionLabel.ForeColor = Color.LightCoral;
                                 G28ConditionLabel.Text = "■Error■";
                                 G28ConditionLabel.Update();
-                                ErrorBool = true;
+                                _ErrorBool_ = true;
                             }
                         }
                         catch
@@ -485,7 +485,7 @@ namespace Renrelia
                             G28ConditionLabel.ForeColor = Color.LightCoral;
                             G28ConditionLabel.Text = "■Error■";
                             G28ConditionLabel.Update();
-                            ErrorBool = true;
+                            _ErrorBool_ = true;
                         }
                     }
                     else
@@ -493,7 +493,7 @@ namespace Renrelia
                         G28ConditionLabel.ForeColor = Color.LightCoral;
                         G28ConditionLabel.Text = "■Error■";
                         G28ConditionLabel.Update();
-                        ErrorBool = true;
+                        _ErrorBool_ = true;
                     }
                 }
                 else if (G28ActionRadioButton2.Checked) // Copy
@@ -535,7 +535,7 @@ namespace Renrelia
                                 G28ConditionLabel.ForeColor = Color.LightCoral;
                                 G28ConditionLabel.Text = "■Error■";
                                 G28ConditionLabel.Update();
-                                ErrorBool = true;
+                                _ErrorBool_ = true;
                             }
                         }
                         catch
@@ -543,7 +543,7 @@ namespace Renrelia
                             G28ConditionLabel.ForeColor = Color.LightCoral;
                             G28ConditionLabel.Text = "■Error■";
                             G28ConditionLabel.Update();
-                            ErrorBool = true;
+                            _ErrorBool_ = true;
                         }
                     }
                     else
@@ -551,7 +551,7 @@ namespace Renrelia
                         G28ConditionLabel.ForeColor = Color.LightCoral;
                         G28ConditionLabel.Text = "■Error■";
                         G28ConditionLabel.Update();
-                        ErrorBool = true;
+                        _ErrorBool_ = true;
                     }
                 }
                 else if (__G28List3_[NewRandom - 1] == "F") // Delete file or directory
@@ -611,7 +611,7 @@ namespace Renrelia
                             G28ConditionLabel.ForeColor = Color.LightCoral;
                             G28ConditionLabel.Text = "■Error■";
                             G28ConditionLabel.Update();
-                            ErrorBool = true;
+                            _ErrorBool_ = true;
                         }
                     }
                     catch
@@ -619,7 +619,7 @@ namespace Renrelia
                         G28ConditionLabel.ForeColor = Color.LightCoral;
                         G28ConditionLabel.Text = "■Error■";
                         G28ConditionLabel.Update();
-                        ErrorBool = true;
+                        _ErrorBool_ = true;
                     }
                 }
                 else
@@ -627,7 +627,7 @@ namespace Renrelia
                     G28ConditionLabel.ForeColor = Color.LightCoral;
                     G28ConditionLabel.Text = "■Error■";
                     G28ConditionLabel.Update();
-                    ErrorBool = true;
+                    _ErrorBool_ = true;
                 }
                 #endregion
 
@@ -680,21 +680,21 @@ namespace Renrelia
                 #region Clear
                 // A failed entry is cleared only when the remove-failed option is on. ErrorBool is
                 // reset at the end of each run.
-                if (G28RemoveFailedCheckBox.Checked && ErrorBool == true) // Remove launch failure
+                if (G28RemoveFailedCheckBox.Checked && _ErrorBool_ == true) // Remove launch failure
                 {
-                    ClearSelectedItemBool = true;
+                    _ClearSelectedItemBool_ = true;
                 }
 
-                if (G28RemoveSelectedCheckBox.Checked || ClearSelectedItemBool == true) // Clear after launch
+                if (G28RemoveSelectedCheckBox.Checked || _ClearSelectedItemBool_ == true) // Clear after launch
                 {
-                    ClearInt = ClearInt + 1;
+                    _ClearInt_ = _ClearInt_ + 1;
                     // Cleared keys are recorded so that they can be removed again after the lists
                     // are restored from the saved arrays.
                     __StCList_.Add(__G28List0_[NewRandom - 1]);
 
                     // On the final planned run the working copies are no longer needed, so only
                     // the live lists are trimmed.
-                    if (S64Count == StArray1.Length)
+                    if (S64Count == _StArray1_.Length)
                     {
                         __G28List0_.RemoveAt(NewRandom - 1);
                         __G28List1_.RemoveAt(NewRandom - 1);
@@ -729,12 +729,12 @@ namespace Renrelia
                     __G28List3_.RemoveAt(NewRandom - 1);
                 }
 
-                ErrorBool = false;
-                ClearSelectedItemBool = false;
+                _ErrorBool_ = false;
+                _ClearSelectedItemBool_ = false;
                 #endregion
                 
                 #region Progress
-                if (Form2Exists == true)
+                if (_Form2Exists_ == true)
                 {
                     G28ProgressForm0.Value = G28ProgressForm0.Value + 1;
 
@@ -764,8 +764,8 @@ namespace Renrelia
                     if (G28ProgressForm0.Canceled == true)
                     {
                         G28ProgressForm0.Dispose();
-                        Form2Exists = false;
-                        Canceled = true;
+                        _Form2Exists_ = false;
+                        _Canceled_ = true;
                         break;
                     }
                 }
@@ -782,27 +782,27 @@ namespace Renrelia
                             // The wait is on the cancellation token's handle, so a cancel ends it
                             // early. If the product exceeds the int range, the conversion throws
                             // and the fallback below is used.
-                            token.WaitHandle.WaitOne(Convert.ToInt32(G28IntervalNumericUpDown.Value * G28IntervalMultiply));
+                            token.WaitHandle.WaitOne(Convert.ToInt32(G28IntervalNumericUpDown.Value * _G28IntervalMultiply_));
                         }
                         catch
                         {
                             // The fallback waits the base interval once per multiplier step. Each
                             // wait is split into chunks of at most int.MaxValue milliseconds,
                             // because WaitOne takes an int.
-                            for (IntervalInt = 1; IntervalInt <= G28IntervalMultiply; IntervalInt++)
+                            for (_IntervalInt_ = 1; _IntervalInt_ <= _G28IntervalMultiply_; _IntervalInt_++)
                             {
-                                IntervalDecimal = G28IntervalNumericUpDown.Value;
+                                _IntervalDecimal_ = G28IntervalNumericUpDown.Value;
 
-                                while (IntervalDecimal > 0)
+                                while (_IntervalDecimal_ > 0)
                                 {
-                                    if (IntervalDecimal > int.MaxValue)
+                                    if (_IntervalDecimal_ > int.MaxValue)
                                     {
                                         token.WaitHandle.WaitOne(int.MaxValue);
-                                        IntervalDecimal -= int.MaxValue;
+                                        _IntervalDecimal_ -= int.MaxValue;
                                     }
                                     else
                                     {
-                                        token.WaitHandle.WaitOne(Convert.ToInt32(IntervalDecimal));
+                                        token.WaitHandle.WaitOne(Convert.ToInt32(_IntervalDecimal_));
                                         break;
                                     }
                                 }
@@ -815,8 +815,8 @@ namespace Renrelia
                         if (G28ProgressForm0.Canceled == true)
                         {
                             G28ProgressForm0.Dispose();
-                            Form2Exists = false;
-                            Canceled = true;
+                            _Form2Exists_ = false;
+                            _Canceled_ = true;
                             break;
                         }
                     }
@@ -827,15 +827,15 @@ namespace Renrelia
                 S64Count = S64Count + 1;
             }
 
-            if (Form2Exists == true)
+            if (_Form2Exists_ == true)
             {
                 G28ProgressForm0.Dispose();
-                Form2Exists = false;
+                _Form2Exists_ = false;
             }
 
             // If every original entry was cleared, the list is emptied and Start is disabled,
             // because there is nothing left to pick.
-            if (ClearInt == StArray1.Length) // If all the options are clear
+            if (_ClearInt_ == _StArray1_.Length) // If all the options are clear
             {
                 G28StartButton.Enabled = false;
                 G28StartButton.BackColor = Color.DimGray;
@@ -851,12 +851,12 @@ namespace Renrelia
             else
             {
                 // List Back copy
-                __G28List0_ = StArray0.ToList();
-                __G28List1_ = StArray1.ToList();
-                __G28List2_ = StArray2.ToList();
-                __G28List3_ = StArray3.ToList();
+                __G28List0_ = _StArray0_.ToList();
+                __G28List1_ = _StArray1_.ToList();
+                __G28List2_ = _StArray2_.ToList();
+                __G28List3_ = _StArray3_.ToList();
 
-                if (ClearInt > 0)
+                if (_ClearInt_ > 0)
                 {
                     for (S58Count = 1; S58Count <= __StCList_.Count; S58Count++)
                     {
@@ -875,12 +875,12 @@ namespace Renrelia
             }
 
             __StCList_.Clear();
-            ClearInt = 0;
+            _ClearInt_ = 0;
 
             CurrentSplitContainerIconChange();
-            IconChanged = true;
+            _IconChanged_ = true;
             S14LeftButtonChange();
-            IconChanged = false;
+            _IconChanged_ = false;
         }
         #endregion
 
@@ -906,7 +906,7 @@ namespace Renrelia
 
         public void G28LoadButton_Click(object sender, EventArgs e)
         {
-            if (Working == true)
+            if (_Working_ == true)
             {
                 return;
             }
@@ -934,7 +934,7 @@ namespace Renrelia
 
             // SkipBool is set only around duplicate removal and sorting. It is cleared before the
             // list is shown.
-            SkipBool = true;
+            _SkipBool_ = true;
             G28ClearDuplicate();
 
             if (G28SortCheckBox.Checked)
@@ -942,13 +942,13 @@ namespace Renrelia
                 G28Sort();
             }
 
-            SkipBool = false;
+            _SkipBool_ = false;
             G28ListToTextBox();
 
             CurrentSplitContainerIconChange();
-            IconChanged = true;
+            _IconChanged_ = true;
             S14LeftButtonChange();
-            IconChanged = false;
+            _IconChanged_ = false;
 
             G28ConditionLabel.Text = "";
         }
@@ -1077,5 +1077,8 @@ namespace Renrelia
         #endregion
         #endregion 
         
+
+        private int NewRandom, S58Count, S59Count, S60Count, S63Count, S64Count;
+        private string StL, StR;
     }
 }

@@ -57,37 +57,37 @@ namespace Renrelia
                 // groups land on one slot, the later assignment wins and both groups save the same
                 // action. The same expressions are read again in the GnnActionGroupBox entries of
                 // the settings text, so a slot changed here has to be changed there too.
-                this._IntArray_[this.HOTKEY_ID_28Start] = 1;
+                this._IntArray_[HOTKEY_ID_28Start] = 1;
             }
             else if (this.G01ActionRadioButton2.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_28Start] = 2;
+                this._IntArray_[HOTKEY_ID_28Start] = 2;
             }
             else if (this.G01ActionRadioButton3.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_28Start] = 3;
+                this._IntArray_[HOTKEY_ID_28Start] = 3;
             }
             else
             {
                 // This branch runs whenever buttons 1 to 3 are all unchecked, so 4 is also what a
                 // group with no checked button saves. Each action value is always 1 to 4.
-                this._IntArray_[this.HOTKEY_ID_28Start] = 4;
+                this._IntArray_[HOTKEY_ID_28Start] = 4;
             }
             if (this.G02ActionRadioButton1.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_29Start] = 1;
+                this._IntArray_[HOTKEY_ID_29Start] = 1;
             }
             else if (this.G02ActionRadioButton2.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_29Start] = 2;
+                this._IntArray_[HOTKEY_ID_29Start] = 2;
             }
             else if (this.G02ActionRadioButton3.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_29Start] = 3;
+                this._IntArray_[HOTKEY_ID_29Start] = 3;
             }
             else
             {
-                this._IntArray_[this.HOTKEY_ID_29Start] = 4;
+                this._IntArray_[HOTKEY_ID_29Start] = 4;
             }
             if (this.G03ActionRadioButton1.Checked)
             {
@@ -191,163 +191,163 @@ namespace Renrelia
             {
                 // G09 switches back to a named field after the literal run 42 to 47 for G03 to
                 // G08. By the pattern this slot is 48.
-                this._IntArray_[this.HOTKEY_ID_30Start] = 1;
+                this._IntArray_[HOTKEY_ID_30Start] = 1;
             }
             else if (this.G09ActionRadioButton2.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_30Start] = 2;
+                this._IntArray_[HOTKEY_ID_30Start] = 2;
             }
             else if (this.G09ActionRadioButton3.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_30Start] = 3;
+                this._IntArray_[HOTKEY_ID_30Start] = 3;
             }
             else
             {
-                this._IntArray_[this.HOTKEY_ID_30Start] = 4;
+                this._IntArray_[HOTKEY_ID_30Start] = 4;
             }
             if (this.G10ActionRadioButton1.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_31Start] = 1;
+                this._IntArray_[HOTKEY_ID_31Start] = 1;
             }
             else if (this.G10ActionRadioButton2.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_31Start] = 2;
+                this._IntArray_[HOTKEY_ID_31Start] = 2;
             }
             else if (this.G10ActionRadioButton3.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_31Start] = 3;
+                this._IntArray_[HOTKEY_ID_31Start] = 3;
             }
             else
             {
-                this._IntArray_[this.HOTKEY_ID_31Start] = 4;
+                this._IntArray_[HOTKEY_ID_31Start] = 4;
             }
             if (this.G11ActionRadioButton1.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_32Start] = 1;
+                this._IntArray_[HOTKEY_ID_32Start] = 1;
             }
             else if (this.G11ActionRadioButton2.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_32Start] = 2;
+                this._IntArray_[HOTKEY_ID_32Start] = 2;
             }
             else if (this.G11ActionRadioButton3.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_32Start] = 3;
+                this._IntArray_[HOTKEY_ID_32Start] = 3;
             }
             else
             {
-                this._IntArray_[this.HOTKEY_ID_32Start] = 4;
+                this._IntArray_[HOTKEY_ID_32Start] = 4;
             }
             if (this.G12ActionRadioButton1.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_33Start] = 1;
+                this._IntArray_[HOTKEY_ID_33Start] = 1;
             }
             else if (this.G12ActionRadioButton2.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_33Start] = 2;
+                this._IntArray_[HOTKEY_ID_33Start] = 2;
             }
             else if (this.G12ActionRadioButton3.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_33Start] = 3;
+                this._IntArray_[HOTKEY_ID_33Start] = 3;
             }
             else
             {
-                this._IntArray_[this.HOTKEY_ID_33Start] = 4;
+                this._IntArray_[HOTKEY_ID_33Start] = 4;
             }
             if (this.G13ActionRadioButton1.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_34Start] = 1;
+                this._IntArray_[HOTKEY_ID_34Start] = 1;
             }
             else if (this.G13ActionRadioButton2.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_34Start] = 2;
+                this._IntArray_[HOTKEY_ID_34Start] = 2;
             }
             else if (this.G13ActionRadioButton3.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_34Start] = 3;
+                this._IntArray_[HOTKEY_ID_34Start] = 3;
             }
             else
             {
-                this._IntArray_[this.HOTKEY_ID_34Start] = 4;
+                this._IntArray_[HOTKEY_ID_34Start] = 4;
             }
             if (this.G14ActionRadioButton1.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_35Start] = 1;
+                this._IntArray_[HOTKEY_ID_35Start] = 1;
             }
             else if (this.G14ActionRadioButton2.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_35Start] = 2;
+                this._IntArray_[HOTKEY_ID_35Start] = 2;
             }
             else if (this.G14ActionRadioButton3.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_35Start] = 3;
+                this._IntArray_[HOTKEY_ID_35Start] = 3;
             }
             else
             {
-                this._IntArray_[this.HOTKEY_ID_35Start] = 4;
+                this._IntArray_[HOTKEY_ID_35Start] = 4;
             }
             if (this.G15ActionRadioButton1.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_36Start] = 1;
+                this._IntArray_[HOTKEY_ID_36Start] = 1;
             }
             else if (this.G15ActionRadioButton2.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_36Start] = 2;
+                this._IntArray_[HOTKEY_ID_36Start] = 2;
             }
             else if (this.G15ActionRadioButton3.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_36Start] = 3;
+                this._IntArray_[HOTKEY_ID_36Start] = 3;
             }
             else
             {
-                this._IntArray_[this.HOTKEY_ID_36Start] = 4;
+                this._IntArray_[HOTKEY_ID_36Start] = 4;
             }
             if (this.G16ActionRadioButton1.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_37Start] = 1;
+                this._IntArray_[HOTKEY_ID_37Start] = 1;
             }
             else if (this.G16ActionRadioButton2.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_37Start] = 2;
+                this._IntArray_[HOTKEY_ID_37Start] = 2;
             }
             else if (this.G16ActionRadioButton3.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_37Start] = 3;
+                this._IntArray_[HOTKEY_ID_37Start] = 3;
             }
             else
             {
-                this._IntArray_[this.HOTKEY_ID_37Start] = 4;
+                this._IntArray_[HOTKEY_ID_37Start] = 4;
             }
             if (this.G17ActionRadioButton1.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_38Start] = 1;
+                this._IntArray_[HOTKEY_ID_38Start] = 1;
             }
             else if (this.G17ActionRadioButton2.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_38Start] = 2;
+                this._IntArray_[HOTKEY_ID_38Start] = 2;
             }
             else if (this.G17ActionRadioButton3.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_38Start] = 3;
+                this._IntArray_[HOTKEY_ID_38Start] = 3;
             }
             else
             {
-                this._IntArray_[this.HOTKEY_ID_38Start] = 4;
+                this._IntArray_[HOTKEY_ID_38Start] = 4;
             }
             if (this.G18ActionRadioButton1.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_39Start] = 1;
+                this._IntArray_[HOTKEY_ID_39Start] = 1;
             }
             else if (this.G18ActionRadioButton2.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_39Start] = 2;
+                this._IntArray_[HOTKEY_ID_39Start] = 2;
             }
             else if (this.G18ActionRadioButton3.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_39Start] = 3;
+                this._IntArray_[HOTKEY_ID_39Start] = 3;
             }
             else
             {
-                this._IntArray_[this.HOTKEY_ID_39Start] = 4;
+                this._IntArray_[HOTKEY_ID_39Start] = 4;
             }
             // 0x3a is 58, that is 39 + 19, continuing after the named fields used for G09 to G18.
             if (this.G19ActionRadioButton1.Checked)
@@ -451,19 +451,19 @@ namespace Renrelia
             {
                 // G25 is the only named slot between the literal runs 58 to 63 and 65 to 79. By
                 // the pattern it is 64.
-                this._IntArray_[this.HOTKEY_ID_40Start] = 1;
+                this._IntArray_[HOTKEY_ID_40Start] = 1;
             }
             else if (this.G25ActionRadioButton2.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_40Start] = 2;
+                this._IntArray_[HOTKEY_ID_40Start] = 2;
             }
             else if (this.G25ActionRadioButton3.Checked)
             {
-                this._IntArray_[this.HOTKEY_ID_40Start] = 3;
+                this._IntArray_[HOTKEY_ID_40Start] = 3;
             }
             else
             {
-                this._IntArray_[this.HOTKEY_ID_40Start] = 4;
+                this._IntArray_[HOTKEY_ID_40Start] = 4;
             }
             if (this.G26ActionRadioButton1.Checked)
             {
@@ -711,7 +711,7 @@ namespace Renrelia
             // G01TitleTextBox and another before TabSelectedIndex. Titles and Date1 to Date6 are
             // grouped per group. Every later setting runs over all 40 groups before the next kind
             // of setting starts.
-            this._st1_ = this.__BasicAllText_ + "[FormClosing]\r\nWindowState\t" + this._R_ + "\r\nLeft\t" + base.Left + "\r\nTop\t" + base.Top + "\r\nHeight\t" + base.Height + "\r\nTopMost\t" + this.TopCheckBox.Checked.ToString() + "\r\nRecycle\t" + this.RecycleCheckBox.Checked.ToString() + "\r\nControlComboBox\t" + this.ControlComboBox.SelectedIndex + "\r\nControl1\t" + this.ControlNumericUpDown1.Value + "\r\nControl2\t" + this.ControlNumericUpDown2.Value + "\r\nForm2Left\t" + this._Form2Left_ + "\r\nForm2Top\t" + this._Form2Top_
+            this._st1_ = this.__BasicAllText_ + "[FormClosing]\r\nWindowState\t" + this._R_ + "\r\nLeft\t" + base.Left + "\r\nTop\t" + base.Top + "\r\nHeight\t" + base.Height + "\r\nTopMost\t" + this.TopCheckBox.Checked.ToString() + "\r\nRecycle\t" + this.RecycleCheckBox.Checked.ToString() + "\r\nControlComboBox\t" + this.ControlComboBox.SelectedIndex + "\r\nControl1\t" + this.ControlNumericUpDown1.Value + "\r\nControl2\t" + this.ControlNumericUpDown2.Value + "\r\nForm2Left\t" + _Form2Left_ + "\r\nForm2Top\t" + _Form2Top_
                 + "\r\n\r\nG01TitleTextBox\t" + this.G01TitleTextBox.Text + "\r\nG01Date1\t" + this.__G01Date1_ + "\r\nG01Date2\t" + this.__G01Date2_ + "\r\nG01Date3\t" + this.__G01Date3_ + "\r\nG01Date4\t" + this.__G01Date4_ + "\r\nG01Date5\t" + this.__G01Date5_ + "\r\nG01Date6\t" + this.__G01Date6_
                 + "\r\nG02TitleTextBox\t" + this.G02TitleTextBox.Text + "\r\nG02Date1\t" + this.__G02Date1_ + "\r\nG02Date2\t" + this.__G02Date2_ + "\r\nG02Date3\t" + this.__G02Date3_ + "\r\nG02Date4\t" + this.__G02Date4_ + "\r\nG02Date5\t" + this.__G02Date5_ + "\r\nG02Date6\t" + this.__G02Date6_
                 + "\r\nG03TitleTextBox\t" + this.G03TitleTextBox.Text + "\r\nG03Date1\t" + this.__G03Date1_ + "\r\nG03Date2\t" + this.__G03Date2_ + "\r\nG03Date3\t" + this.__G03Date3_ + "\r\nG03Date4\t" + this.__G03Date4_ + "\r\nG03Date5\t" + this.__G03Date5_ + "\r\nG03Date6\t" + this.__G03Date6_
@@ -752,7 +752,7 @@ namespace Renrelia
                 + "\r\nG38TitleTextBox\t" + this.G38TitleTextBox.Text + "\r\nG38Date1\t" + this.__G38Date1_ + "\r\nG38Date2\t" + this.__G38Date2_ + "\r\nG38Date3\t" + this.__G38Date3_ + "\r\nG38Date4\t" + this.__G38Date4_ + "\r\nG38Date5\t" + this.__G38Date5_ + "\r\nG38Date6\t" + this.__G38Date6_
                 + "\r\nG39TitleTextBox\t" + this.G39TitleTextBox.Text + "\r\nG39Date1\t" + this.__G39Date1_ + "\r\nG39Date2\t" + this.__G39Date2_ + "\r\nG39Date3\t" + this.__G39Date3_ + "\r\nG39Date4\t" + this.__G39Date4_ + "\r\nG39Date5\t" + this.__G39Date5_ + "\r\nG39Date6\t" + this.__G39Date6_
                 + "\r\nG40TitleTextBox\t" + this.G40TitleTextBox.Text + "\r\nG40Date1\t" + this.__G40Date1_ + "\r\nG40Date2\t" + this.__G40Date2_ + "\r\nG40Date3\t" + this.__G40Date3_ + "\r\nG40Date4\t" + this.__G40Date4_ + "\r\nG40Date5\t" + this.__G40Date5_ + "\r\nG40Date6\t" + this.__G40Date6_
-                + "\r\n\r\nTabSelectedIndex\t" + this._TabSelectedIndex_
+                + "\r\n\r\nTabSelectedIndex\t" + _TabSelectedIndex_
                 + "\r\nG01RemoveSelectedCheckBox\t" + this.G01RemoveSelectedCheckBox.Checked.ToString() + "\r\nG02RemoveSelectedCheckBox\t" + this.G02RemoveSelectedCheckBox.Checked.ToString() + "\r\nG03RemoveSelectedCheckBox\t" + this.G03RemoveSelectedCheckBox.Checked.ToString() + "\r\nG04RemoveSelectedCheckBox\t" + this.G04RemoveSelectedCheckBox.Checked.ToString() + "\r\nG05RemoveSelectedCheckBox\t" + this.G05RemoveSelectedCheckBox.Checked.ToString() + "\r\nG06RemoveSelectedCheckBox\t" + this.G06RemoveSelectedCheckBox.Checked.ToString() + "\r\nG07RemoveSelectedCheckBox\t" + this.G07RemoveSelectedCheckBox.Checked.ToString() + "\r\nG08RemoveSelectedCheckBox\t" + this.G08RemoveSelectedCheckBox.Checked.ToString() + "\r\nG09RemoveSelectedCheckBox\t" + this.G09RemoveSelectedCheckBox.Checked.ToString() + "\r\nG10RemoveSelectedCheckBox\t" + this.G10RemoveSelectedCheckBox.Checked.ToString()
                 + "\r\nG11RemoveSelectedCheckBox\t" + this.G11RemoveSelectedCheckBox.Checked.ToString() + "\r\nG12RemoveSelectedCheckBox\t" + this.G12RemoveSelectedCheckBox.Checked.ToString() + "\r\nG13RemoveSelectedCheckBox\t" + this.G13RemoveSelectedCheckBox.Checked.ToString() + "\r\nG14RemoveSelectedCheckBox\t" + this.G14RemoveSelectedCheckBox.Checked.ToString() + "\r\nG15RemoveSelectedCheckBox\t" + this.G15RemoveSelectedCheckBox.Checked.ToString() + "\r\nG16RemoveSelectedCheckBox\t" + this.G16RemoveSelectedCheckBox.Checked.ToString() + "\r\nG17RemoveSelectedCheckBox\t" + this.G17RemoveSelectedCheckBox.Checked.ToString() + "\r\nG18RemoveSelectedCheckBox\t" + this.G18RemoveSelectedCheckBox.Checked.ToString() + "\r\nG19RemoveSelectedCheckBox\t" + this.G19RemoveSelectedCheckBox.Checked.ToString() + "\r\nG20RemoveSelectedCheckBox\t" + this.G20RemoveSelectedCheckBox.Checked.ToString()
                 + "\r\nG21RemoveSelectedCheckBox\t" + this.G21RemoveSelectedCheckBox.Checked.ToString() + "\r\nG22RemoveSelectedCheckBox\t" + this.G22RemoveSelectedCheckBox.Checked.ToString() + "\r\nG23RemoveSelectedCheckBox\t" + this.G23RemoveSelectedCheckBox.Checked.ToString() + "\r\nG24RemoveSelectedCheckBox\t" + this.G24RemoveSelectedCheckBox.Checked.ToString() + "\r\nG25RemoveSelectedCheckBox\t" + this.G25RemoveSelectedCheckBox.Checked.ToString() + "\r\nG26RemoveSelectedCheckBox\t" + this.G26RemoveSelectedCheckBox.Checked.ToString() + "\r\nG27RemoveSelectedCheckBox\t" + this.G27RemoveSelectedCheckBox.Checked.ToString() + "\r\nG28RemoveSelectedCheckBox\t" + this.G28RemoveSelectedCheckBox.Checked.ToString() + "\r\nG29RemoveSelectedCheckBox\t" + this.G29RemoveSelectedCheckBox.Checked.ToString() + "\r\nG30RemoveSelectedCheckBox\t" + this.G30RemoveSelectedCheckBox.Checked.ToString()
@@ -849,9 +849,9 @@ namespace Renrelia
                 + "\r\nG38Process1ComboBox\t" + Convert.ToInt32(this.G38Process1ComboBox.SelectedIndex + 1) + "\r\nG38Process2ComboBox\t" + Convert.ToInt32(this.G38Process2ComboBox.SelectedIndex + 1) + "\r\nG38Process3ComboBox\t" + Convert.ToInt32(this.G38Process3ComboBox.SelectedIndex + 1)
                 + "\r\nG39Process1ComboBox\t" + Convert.ToInt32(this.G39Process1ComboBox.SelectedIndex + 1) + "\r\nG39Process2ComboBox\t" + Convert.ToInt32(this.G39Process2ComboBox.SelectedIndex + 1) + "\r\nG39Process3ComboBox\t" + Convert.ToInt32(this.G39Process3ComboBox.SelectedIndex + 1)
                 + "\r\nG40Process1ComboBox\t" + Convert.ToInt32(this.G40Process1ComboBox.SelectedIndex + 1) + "\r\nG40Process2ComboBox\t" + Convert.ToInt32(this.G40Process2ComboBox.SelectedIndex + 1) + "\r\nG40Process3ComboBox\t" + Convert.ToInt32(this.G40Process3ComboBox.SelectedIndex + 1)
-                + "\r\nG01ActionGroupBox\t" + this._IntArray_[this.HOTKEY_ID_28Start] + "\r\nG02ActionGroupBox\t" + this._IntArray_[this.HOTKEY_ID_29Start] + "\r\nG03ActionGroupBox\t" + this._IntArray_[0x2a] + "\r\nG04ActionGroupBox\t" + this._IntArray_[0x2b] + "\r\nG05ActionGroupBox\t" + this._IntArray_[0x2c] + "\r\nG06ActionGroupBox\t" + this._IntArray_[0x2d] + "\r\nG07ActionGroupBox\t" + this._IntArray_[0x2e] + "\r\nG08ActionGroupBox\t" + this._IntArray_[0x2f] + "\r\nG09ActionGroupBox\t" + this._IntArray_[this.HOTKEY_ID_30Start] + "\r\nG10ActionGroupBox\t" + this._IntArray_[this.HOTKEY_ID_31Start]
-                + "\r\nG11ActionGroupBox\t" + this._IntArray_[this.HOTKEY_ID_32Start] + "\r\nG12ActionGroupBox\t" + this._IntArray_[this.HOTKEY_ID_33Start] + "\r\nG13ActionGroupBox\t" + this._IntArray_[this.HOTKEY_ID_34Start] + "\r\nG14ActionGroupBox\t" + this._IntArray_[this.HOTKEY_ID_35Start] + "\r\nG15ActionGroupBox\t" + this._IntArray_[this.HOTKEY_ID_36Start] + "\r\nG16ActionGroupBox\t" + this._IntArray_[this.HOTKEY_ID_37Start] + "\r\nG17ActionGroupBox\t" + this._IntArray_[this.HOTKEY_ID_38Start] + "\r\nG18ActionGroupBox\t" + this._IntArray_[this.HOTKEY_ID_39Start] + "\r\nG19ActionGroupBox\t" + this._IntArray_[0x3a] + "\r\nG20ActionGroupBox\t" + this._IntArray_[0x3b]
-                + "\r\nG21ActionGroupBox\t" + this._IntArray_[60] + "\r\nG22ActionGroupBox\t" + this._IntArray_[0x3d] + "\r\nG23ActionGroupBox\t" + this._IntArray_[0x3e] + "\r\nG24ActionGroupBox\t" + this._IntArray_[0x3f] + "\r\nG25ActionGroupBox\t" + this._IntArray_[this.HOTKEY_ID_40Start] + "\r\nG26ActionGroupBox\t" + this._IntArray_[0x41] + "\r\nG27ActionGroupBox\t" + this._IntArray_[0x42] + "\r\nG28ActionGroupBox\t" + this._IntArray_[0x43] + "\r\nG29ActionGroupBox\t" + this._IntArray_[0x44] + "\r\nG30ActionGroupBox\t" + this._IntArray_[0x45]
+                + "\r\nG01ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_28Start] + "\r\nG02ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_29Start] + "\r\nG03ActionGroupBox\t" + this._IntArray_[0x2a] + "\r\nG04ActionGroupBox\t" + this._IntArray_[0x2b] + "\r\nG05ActionGroupBox\t" + this._IntArray_[0x2c] + "\r\nG06ActionGroupBox\t" + this._IntArray_[0x2d] + "\r\nG07ActionGroupBox\t" + this._IntArray_[0x2e] + "\r\nG08ActionGroupBox\t" + this._IntArray_[0x2f] + "\r\nG09ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_30Start] + "\r\nG10ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_31Start]
+                + "\r\nG11ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_32Start] + "\r\nG12ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_33Start] + "\r\nG13ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_34Start] + "\r\nG14ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_35Start] + "\r\nG15ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_36Start] + "\r\nG16ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_37Start] + "\r\nG17ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_38Start] + "\r\nG18ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_39Start] + "\r\nG19ActionGroupBox\t" + this._IntArray_[0x3a] + "\r\nG20ActionGroupBox\t" + this._IntArray_[0x3b]
+                + "\r\nG21ActionGroupBox\t" + this._IntArray_[60] + "\r\nG22ActionGroupBox\t" + this._IntArray_[0x3d] + "\r\nG23ActionGroupBox\t" + this._IntArray_[0x3e] + "\r\nG24ActionGroupBox\t" + this._IntArray_[0x3f] + "\r\nG25ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_40Start] + "\r\nG26ActionGroupBox\t" + this._IntArray_[0x41] + "\r\nG27ActionGroupBox\t" + this._IntArray_[0x42] + "\r\nG28ActionGroupBox\t" + this._IntArray_[0x43] + "\r\nG29ActionGroupBox\t" + this._IntArray_[0x44] + "\r\nG30ActionGroupBox\t" + this._IntArray_[0x45]
                 + "\r\nG31ActionGroupBox\t" + this._IntArray_[70] + "\r\nG32ActionGroupBox\t" + this._IntArray_[0x47] + "\r\nG33ActionGroupBox\t" + this._IntArray_[72] + "\r\nG34ActionGroupBox\t" + this._IntArray_[0x49] + "\r\nG35ActionGroupBox\t" + this._IntArray_[0x4a] + "\r\nG36ActionGroupBox\t" + this._IntArray_[0x4b] + "\r\nG37ActionGroupBox\t" + this._IntArray_[0x4c] + "\r\nG38ActionGroupBox\t" + this._IntArray_[0x4d] + "\r\nG39ActionGroupBox\t" + this._IntArray_[0x4e] + "\r\nG40ActionGroupBox\t" + this._IntArray_[0x4f]
                 + "\r\nG01ExeTextBox1\t" + this.G01ExeTextBox1.Text + "\r\nG02ExeTextBox1\t" + this.G02ExeTextBox1.Text + "\r\nG03ExeTextBox1\t" + this.G03ExeTextBox1.Text + "\r\nG04ExeTextBox1\t" + this.G04ExeTextBox1.Text + "\r\nG05ExeTextBox1\t" + this.G05ExeTextBox1.Text + "\r\nG06ExeTextBox1\t" + this.G06ExeTextBox1.Text + "\r\nG07ExeTextBox1\t" + this.G07ExeTextBox1.Text + "\r\nG08ExeTextBox1\t" + this.G08ExeTextBox1.Text + "\r\nG09ExeTextBox1\t" + this.G09ExeTextBox1.Text + "\r\nG10ExeTextBox1\t" + this.G10ExeTextBox1.Text
                 + "\r\nG11ExeTextBox1\t" + this.G11ExeTextBox1.Text + "\r\nG12ExeTextBox1\t" + this.G12ExeTextBox1.Text + "\r\nG13ExeTextBox1\t" + this.G13ExeTextBox1.Text + "\r\nG14ExeTextBox1\t" + this.G14ExeTextBox1.Text + "\r\nG15ExeTextBox1\t" + this.G15ExeTextBox1.Text + "\r\nG16ExeTextBox1\t" + this.G16ExeTextBox1.Text + "\r\nG17ExeTextBox1\t" + this.G17ExeTextBox1.Text + "\r\nG18ExeTextBox1\t" + this.G18ExeTextBox1.Text + "\r\nG19ExeTextBox1\t" + this.G19ExeTextBox1.Text + "\r\nG20ExeTextBox1\t" + this.G20ExeTextBox1.Text
@@ -1255,17 +1255,17 @@ namespace Renrelia
             this._st1_ = string.Concat(new object[] { this._st1_, "\r\nExeTextBoxBackColor\t", this.__ExeTextBoxBackColor_.R, ",", this.__ExeTextBoxBackColor_.G, ",", this.__ExeTextBoxBackColor_.B });
             this._st1_ = string.Concat(new object[] { this._st1_, "\r\nSideNumLabelCurrentTabBackColor\t", this.__SideNumLabelCurrentTabBackColor_.R, ",", this.__SideNumLabelCurrentTabBackColor_.G, ",", this.__SideNumLabelCurrentTabBackColor_.B });
             this._st1_ = string.Concat(new object[] { this._st1_, "\r\nSideNumLabelCurrentTabForeColor\t", this.__SideNumLabelCurrentTabForeColor_.R, ",", this.__SideNumLabelCurrentTabForeColor_.G, ",", this.__SideNumLabelCurrentTabForeColor_.B });
-            this._st1_ = string.Concat(new object[] { this._st1_, "\r\nSideNumLabelList0OtherTabBackColor\t", this.__SideNumLabelList0OtherTabBackColor_.R, ",", this.__SideNumLabelList0OtherTabBackColor_.G, ",", this.__SideNumLabelList0OtherTabBackColor_.B });
-            this._st1_ = string.Concat(new object[] { this._st1_, "\r\nSideNumLabelList0OtherTabForeColor\t", this.__SideNumLabelList0OtherTabForeColor_.R, ",", this.__SideNumLabelList0OtherTabForeColor_.G, ",", this.__SideNumLabelList0OtherTabForeColor_.B });
-            this._st1_ = string.Concat(new object[] { this._st1_, "\r\nSideNumLabelList1OtherTabBackColor\t", this.__SideNumLabelList1OtherTabBackColor_.R, ",", this.__SideNumLabelList1OtherTabBackColor_.G, ",", this.__SideNumLabelList1OtherTabBackColor_.B });
-            this._st1_ = string.Concat(new object[] { this._st1_, "\r\nSideNumLabelList1OtherTabForeColor\t", this.__SideNumLabelList1OtherTabForeColor_.R, ",", this.__SideNumLabelList1OtherTabForeColor_.G, ",", this.__SideNumLabelList1OtherTabForeColor_.B });
-            this._st1_ = string.Concat(new object[] { this._st1_, "\r\nSideStartLabelList0BackColor\t", this.__SideStartLabelList0BackColor_.R, ",", this.__SideStartLabelList0BackColor_.G, ",", this.__SideStartLabelList0BackColor_.B });
-            this._st1_ = string.Concat(new object[] { this._st1_, "\r\nSideStartLabelList0ForeColor\t", this.__SideStartLabelList0ForeColor_.R, ",", this.__SideStartLabelList0ForeColor_.G, ",", this.__SideStartLabelList0ForeColor_.B });
+            this._st1_ = string.Concat(new object[] { this._st1_, "\r\nSideNumLabelList0OtherTabBackColor\t", __SideNumLabelList0OtherTabBackColor_.R, ",", __SideNumLabelList0OtherTabBackColor_.G, ",", __SideNumLabelList0OtherTabBackColor_.B });
+            this._st1_ = string.Concat(new object[] { this._st1_, "\r\nSideNumLabelList0OtherTabForeColor\t", __SideNumLabelList0OtherTabForeColor_.R, ",", __SideNumLabelList0OtherTabForeColor_.G, ",", __SideNumLabelList0OtherTabForeColor_.B });
+            this._st1_ = string.Concat(new object[] { this._st1_, "\r\nSideNumLabelList1OtherTabBackColor\t", __SideNumLabelList1OtherTabBackColor_.R, ",", __SideNumLabelList1OtherTabBackColor_.G, ",", __SideNumLabelList1OtherTabBackColor_.B });
+            this._st1_ = string.Concat(new object[] { this._st1_, "\r\nSideNumLabelList1OtherTabForeColor\t", __SideNumLabelList1OtherTabForeColor_.R, ",", __SideNumLabelList1OtherTabForeColor_.G, ",", __SideNumLabelList1OtherTabForeColor_.B });
+            this._st1_ = string.Concat(new object[] { this._st1_, "\r\nSideStartLabelList0BackColor\t", __SideStartLabelList0BackColor_.R, ",", __SideStartLabelList0BackColor_.G, ",", __SideStartLabelList0BackColor_.B });
+            this._st1_ = string.Concat(new object[] { this._st1_, "\r\nSideStartLabelList0ForeColor\t", __SideStartLabelList0ForeColor_.R, ",", __SideStartLabelList0ForeColor_.G, ",", __SideStartLabelList0ForeColor_.B });
             this._st1_ = string.Concat(new object[] { this._st1_, "\r\nSideLabelEnterBackColor\t", this.__SideLabelEnterBackColor_.R, ",", this.__SideLabelEnterBackColor_.G, ",", this.__SideLabelEnterBackColor_.B });
-            this._st1_ = string.Concat(new object[] { this._st1_, "\r\nSideLabelBackColor\t", this.__SideLabelBackColor_.R, ",", this.__SideLabelBackColor_.G, ",", this.__SideLabelBackColor_.B });
-            this._st1_ = string.Concat(new object[] { this._st1_, "\r\nSideLabelForeColor\t", this.__SideLabelForeColor_.R, ",", this.__SideLabelForeColor_.G, ",", this.__SideLabelForeColor_.B });
+            this._st1_ = string.Concat(new object[] { this._st1_, "\r\nSideLabelBackColor\t", __SideLabelBackColor_.R, ",", __SideLabelBackColor_.G, ",", __SideLabelBackColor_.B });
+            this._st1_ = string.Concat(new object[] { this._st1_, "\r\nSideLabelForeColor\t", __SideLabelForeColor_.R, ",", __SideLabelForeColor_.G, ",", __SideLabelForeColor_.B });
             this._st1_ = this._st1_ + "\r\nLayout\t" + this.__Layout_;
-            this._st1_ = this._st1_ + "\r\nLanguage\t" + this.__Language_;
+            this._st1_ = this._st1_ + "\r\nLanguage\t" + __Language_;
             this._st1_ = this._st1_ + "\r\nSideButtonSpaceAll\t" + this.__SideButtonSpaceAll_;
             this._st1_ = this._st1_ + "\r\nSideButtonSpace2to3\t" + this.__SideButtonSpace2to3_;
             this._st1_ = this._st1_ + "\r\nSideButtonSpace4to5\t" + this.__SideButtonSpace4to5_;

@@ -14,7 +14,7 @@ namespace Renrelia
     {
         #region "32"
 
-        private static string __G32Date1_;public static string __FormClosingAllText_;private static decimal _IntervalDecimal_;private static decimal _IntervalDecimal2_;private static int _1_;
+        private string __G32Date1_;
 
         private System.Windows.Forms.Label SideG32StartLabelStamp;
         private System.Windows.Forms.Button G32StartButton;
@@ -26,24 +26,15 @@ namespace Renrelia
         private System.Windows.Forms.ComboBox G32Process3ComboBox;
         private System.Windows.Forms.NumericUpDown G32Process3NumericUpDown;
         #region "G32*"
-        private List<string> __G32List1_
-             = new List<string>();private List<string> __G32List2_
-             = new List<string>();private List<string> __G32List3_
-             = new List<string>();private List<string> __G32List0_
-             = new List<string>();private static decimal _G32IntervalMultiply_;
 
         #endregion
         #region "G00*"
-        private static bool _Working_;private static bool _Canceled_;
 
         #endregion
         #region "Start*"
-        private static List<int> __StartList_
-             = new List<int>();
 
         #endregion
         #region "HOTKEY_ID_"
-        private const int HOTKEY_ID_11Start = 17;private const int HOTKEY_ID_12Start = 18;private const int HOTKEY_ID_13Start = 19;private const int HOTKEY_ID_14Start = 20;private const int HOTKEY_ID_15Start = 21;private const int HOTKEY_ID_16Start = 22;private const int HOTKEY_ID_17Start = 23;private const int HOTKEY_ID_18Start = 24;private const int HOTKEY_ID_19Start = 25;private const int HOTKEY_ID_20Start = 32;private const int HOTKEY_ID_21Start = 33;private const int HOTKEY_ID_22Start = 34;private const int HOTKEY_ID_23Start = 35;private const int HOTKEY_ID_24Start = 36;private const int HOTKEY_ID_25Start = 37;private const int HOTKEY_ID_26Start = 38;private const int HOTKEY_ID_27Start = 39;private const int HOTKEY_ID_28Start = 40;
         #endregion
 
         /* 大量インポート */

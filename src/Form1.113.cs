@@ -8,8 +8,6 @@ using System.Threading;
 using System.Diagnostics;
 using System.Collections.Generic;
 using System.Security.Permissions;
-
-using Alphaleonis.Win32.Security;
 using AlphaFS = Alphaleonis.Win32.Filesystem;
 
 namespace Renrelia

@@ -1182,6 +1182,9 @@ namespace Renrelia {
 
       }
 
+
+    private decimal _DecimalA_, _DecimalB_, _DecimalC_;
+    private int _IntA_, _IntC_, _IntD_, _SelectInt_, _StInt_;
   }
 
 }

@@ -11,33 +11,12 @@ namespace Renrelia
 {
 	public partial class Form1 : Form
 	{
-		const int HOTKEY_ID_11Start = 17;
-		const int HOTKEY_ID_12Start = 18;
-		const int HOTKEY_ID_13Start = 19;
-		const int HOTKEY_ID_14Start = 20;
-		const int HOTKEY_ID_15Start = 21;
-		const int HOTKEY_ID_16Start = 22;
-		const int HOTKEY_ID_17Start = 23;
-		const int HOTKEY_ID_18Start = 24;
-		const int HOTKEY_ID_19Start = 25;
-		const int HOTKEY_ID_20Start = 32;
-		const int HOTKEY_ID_21Start = 33;
-		const int HOTKEY_ID_22Start = 34;
-		const int HOTKEY_ID_23Start = 35;
-		const int HOTKEY_ID_24Start = 36;
-		const int HOTKEY_ID_25Start = 37;
-		const int HOTKEY_ID_26Start = 38;
-		const int HOTKEY_ID_27Start = 39;
-		const int HOTKEY_ID_28Start = 40;
 
 		#region values
 		#region value1
-		static String __G36Date1_;
-		public static String __FormClosingAllText_;
-		static Decimal _IntervalDecimal_, _IntervalDecimal2_;
+		String __G36Date1_;
 
 		#region saveValue
-		static int _1_;
 		#endregion saveValue
 
 		#endregion value1
@@ -56,20 +35,15 @@ namespace Renrelia
 		#endregion control
 
 		#region Value2
-		List<String> __G36List1_ = new List<String>(), __G36List2_ = new List<String>(), __G36List3_ = new List<String>(), __G36List0_ = new List<String>();
 		#endregion Value2
 
 		#region IntervalMultiply
-		static Decimal _G36IntervalMultiply_;
 		#endregion IntervalMultiply
 		#region Working
-		static Boolean _Working_;
 		#endregion Working
 		#region Canceled
-		static Boolean _Canceled_;
 		#endregion Canceled
 		#region StartList
-		static List<Int32> __StartList_ = new List<Int32>();
 		#endregion StartList
 		#endregion value
 

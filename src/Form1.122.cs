@@ -7,34 +7,34 @@ namespace Renrelia {
     public partial class Form1 {
 
         public void G36Initialize() {
-            G36RandomCheckBox.Checked = iniRandomCheckBox;
-            G36RemoveSelectedCheckBox.Checked = iniRemoveSelectedCheckBox;
-            G36RemoveFailedCheckBox.Checked = iniRemoveFailedCheckBox;
-            G36RemoveDuplicateCheckBox.Checked = iniRemoveDuplicateCheckBox;
-            G36SortCheckBox.Checked = iniSortCheckBox;
-            G36SaveCheckBox.Checked = iniSaveCheckBox;
-            G36ProgressCheckBox.Checked = iniProgressCheckBox;
-            G36ReSelectCheckBox.Checked = iniReSelectCheckBox;
-            G36ReduceCheckBox.Checked = iniReduceCheckBox;
-            G36AllCheckBox.Checked = iniAllCheckBox;
-            G36DateCheckBox.Checked = iniDateCheckBox;
+            G36RandomCheckBox.Checked = __IniRandomCheckBox_;
+            G36RemoveSelectedCheckBox.Checked = __IniRemoveSelectedCheckBox_;
+            G36RemoveFailedCheckBox.Checked = __IniRemoveFailedCheckBox_;
+            G36RemoveDuplicateCheckBox.Checked = __IniRemoveDuplicateCheckBox_;
+            G36SortCheckBox.Checked = __IniSortCheckBox_;
+            G36SaveCheckBox.Checked = __IniSaveCheckBox_;
+            G36ProgressCheckBox.Checked = __IniProgressCheckBox_;
+            G36ReSelectCheckBox.Checked = __IniReSelectCheckBox_;
+            G36ReduceCheckBox.Checked = __IniReduceCheckBox_;
+            G36AllCheckBox.Checked = __IniAllCheckBox_;
+            G36DateCheckBox.Checked = __IniDateCheckBox_;
 
-            G36CountNumericUpDown.Value = iniCountNumericUpDownValue;
-            G36IntervalNumericUpDown.Value = iniIntervalNumericUpDownValue;
+            G36CountNumericUpDown.Value = __IniCountNumericUpDownValue_;
+            G36IntervalNumericUpDown.Value = __IniIntervalNumericUpDownValue_;
 
             // The stored settings values are 1-based and ComboBox indexes are 0-based, so a stored
             // 0 would give -1, which means no selection.
-            G36IntervalComboBox.SelectedIndex = iniIntervalComboBox - 1;
-            G36ExeTextBox1.Text = iniExeTextBox1Text;
-            G36DestinationTextBox1.Text = iniDestinationTextBox1Text;
-            G36Process1ComboBox.SelectedIndex = iniProcess1ComboBox - 1;
-            G36Process2ComboBox.SelectedIndex = iniProcess2ComboBox - 1;
-            G36Process3ComboBox.SelectedIndex = iniProcess3ComboBox - 1;
+            G36IntervalComboBox.SelectedIndex = __IniIntervalComboBox_ - 1;
+            G36ExeTextBox1.Text = __IniExeTextBox1Text_;
+            G36DestinationTextBox1.Text = __IniDestinationTextBox1Text_;
+            G36Process1ComboBox.SelectedIndex = __IniProcess1ComboBox_ - 1;
+            G36Process2ComboBox.SelectedIndex = __IniProcess2ComboBox_ - 1;
+            G36Process3ComboBox.SelectedIndex = __IniProcess3ComboBox_ - 1;
             // The Process3 count always starts at 1 and is not restored from settings here.
             G36Process3NumericUpDown.Value = 1;
 
             // Any value outside 1 to 4 leaves every action radio button as it is.
-            switch (iniActionGroupBox) {
+            switch (__IniActionGroupBox_) {
                 case 1:
                     G36ActionRadioButton1.Checked = true;
                     break;
@@ -49,18 +49,18 @@ namespace Renrelia {
                     break;
             }
 
-            G36ResultFullPath = "";
-            G36ResultDirectory = "";
+            __G36ResultFullPath_ = "";
+            __G36ResultDirectory_ = "";
             G36FileNameTextBox.Text = "";
-            G36ResultCommand = "";
-            G36ResultType = "";
+            __G36ResultCommand_ = "";
+            __G36ResultType_ = "";
 
-            G36Date1 = "";
-            G36Date2 = "";
-            G36Date3 = "";
-            G36Date4 = "";
-            G36Date5 = "";
-            G36Date6 = "";
+            __G36Date1_ = "";
+            __G36Date2_ = "";
+            __G36Date3_ = "";
+            __G36Date4_ = "";
+            __G36Date5_ = "";
+            __G36Date6_ = "";
             G36DateTextBox.Text = "";
         }
 
@@ -75,50 +75,50 @@ namespace Renrelia {
             if (G36RemoveDuplicateCheckBox.Checked) {
                 // Fewer than two rows cannot hold a duplicate, so the pack and unpack work is
                 // skipped.
-                if (G36List1.Count < 2) { return; }
+                if (__G36List1_.Count < 2) { return; }
 
                 // Each row is packed as "List1\tList2\tList3" so the HashSet sees the three
                 // parallel lists as one value; deduplicating List1 alone would leave List2 and
                 // List3 out of step.
-                for (int i = 1; i <= G36List1.Count; i++) {
-                    G36List1[i - 1] = G36List1[i - 1] + "\t" + G36List2[i - 1] + "\t" + G36List3[i - 1];
+                for (int i = 1; i <= __G36List1_.Count; i++) {
+                    __G36List1_[i - 1] = __G36List1_[i - 1] + "\t" + __G36List2_[i - 1] + "\t" + __G36List3_[i - 1];
                 }
 
-                hs.Clear();
-                hs.UnionWith(G36List1);
+                _HashSet_.Clear();
+                _HashSet_.UnionWith(__G36List1_);
                 // A row whose three parts are all empty packs to "\t\t" and is dropped here, so
                 // the list can shrink by more than the duplicate count.
-                hs.Remove("\t\t");
+                _HashSet_.Remove("\t\t");
                 // HashSet does not promise to keep insertion order, so after deduplication the row
                 // order may differ from before.
-                G36List1 = hs.ToList();
+                __G36List1_ = _HashSet_.ToList();
 
-                G36List2.Clear();
-                G36List3.Clear();
+                __G36List2_.Clear();
+                __G36List3_.Clear();
 
                 // Unpacks each row in reverse: List3 is the text after the last tab, List2 the
                 // text between the first and last tab, and List1 the text before the first tab.
                 // For "a.txt\t\tF" that gives "a.txt", "" and "F".
-                for (int i = 1; i <= G36List1.Count; i++) {
-                    G36List3.Add(G36List1[i - 1].Substring(G36List1[i - 1].LastIndexOf("\t") + 1));
+                for (int i = 1; i <= __G36List1_.Count; i++) {
+                    __G36List3_.Add(__G36List1_[i - 1].Substring(__G36List1_[i - 1].LastIndexOf("\t") + 1));
                     // The middle field is whatever lies between the first and last tab, so an
                     // entry whose first part contains a tab would split differently here than when
                     // it was joined.
-                    G36List2.Add(G36List1[i - 1].Substring(G36List1[i - 1].IndexOf("\t") + 1, G36List1[i - 1].Length - (G36List1[i - 1].IndexOf("\t") + 1 + G36List3[i - 1].Length) - 1));
-                    G36List1[i - 1] = G36List1[i - 1].Substring(0, G36List1[i - 1].IndexOf("\t"));
+                    __G36List2_.Add(__G36List1_[i - 1].Substring(__G36List1_[i - 1].IndexOf("\t") + 1, __G36List1_[i - 1].Length - (__G36List1_[i - 1].IndexOf("\t") + 1 + __G36List3_[i - 1].Length) - 1));
+                    __G36List1_[i - 1] = __G36List1_[i - 1].Substring(0, __G36List1_[i - 1].IndexOf("\t"));
                 }
 
-                hs.Clear();
+                _HashSet_.Clear();
                 // List0 is deduplicated on its own strings, not repacked, so it can end up with a
                 // different count and order from List1.
-                hs.UnionWith(G36List0);
-                hs.Remove("\t\t");
-                G36List0 = hs.ToList();
-                hs.Clear();
+                _HashSet_.UnionWith(__G36List0_);
+                _HashSet_.Remove("\t\t");
+                __G36List0_ = _HashSet_.ToList();
+                _HashSet_.Clear();
 
                 // skipBool lets a caller that runs several list steps in a row skip redrawing
                 // until the last one.
-                if (!skipBool) { G36ListToTextBox(); }
+                if (!_SkipBool_) { G36ListToTextBox(); }
             }
         }
 
@@ -131,39 +131,39 @@ namespace Renrelia {
 
         public void G36Sort() {
             if (G36SortCheckBox.Checked) {
-                for (int i = 1; i <= G36List1.Count; i++) {
-                    G36List1[i - 1] = G36List1[i - 1] + "\t" + G36List2[i - 1] + "\t" + G36List3[i - 1];
+                for (int i = 1; i <= __G36List1_.Count; i++) {
+                    __G36List1_[i - 1] = __G36List1_[i - 1] + "\t" + __G36List2_[i - 1] + "\t" + __G36List3_[i - 1];
                 }
 
                 // Sorting the packed rows keeps List2 and List3 attached to their List1 entry; the
                 // order is set by StringNum on the whole packed string.
-                G36List1.Sort((a, b) => new StringNum(a).CompareTo(new StringNum(b)));
+                __G36List1_.Sort((a, b) => new StringNum(a).CompareTo(new StringNum(b)));
 
-                G36List2.Clear();
-                G36List3.Clear();
+                __G36List2_.Clear();
+                __G36List3_.Clear();
 
-                for (int i = 1; i <= G36List1.Count; i++) {
-                    G36List3.Add(G36List1[i - 1].Substring(G36List1[i - 1].LastIndexOf("\t") + 1));
-                    G36List2.Add(G36List1[i - 1].Substring(G36List1[i - 1].IndexOf("\t") + 1, G36List1[i - 1].Length - (G36List1[i - 1].IndexOf("\t") + 1 + G36List3[i - 1].Length) - 1));
-                    G36List1[i - 1] = G36List1[i - 1].Substring(0, G36List1[i - 1].IndexOf("\t"));
+                for (int i = 1; i <= __G36List1_.Count; i++) {
+                    __G36List3_.Add(__G36List1_[i - 1].Substring(__G36List1_[i - 1].LastIndexOf("\t") + 1));
+                    __G36List2_.Add(__G36List1_[i - 1].Substring(__G36List1_[i - 1].IndexOf("\t") + 1, __G36List1_[i - 1].Length - (__G36List1_[i - 1].IndexOf("\t") + 1 + __G36List3_[i - 1].Length) - 1));
+                    __G36List1_[i - 1] = __G36List1_[i - 1].Substring(0, __G36List1_[i - 1].IndexOf("\t"));
                 }
 
                 // List0 is rebuilt from the sorted List1, and the loop below appends "\t" plus
                 // List2 to every row typed "T", so List0 again carries the tab-joined text of
                 // those entries.
-                G36List0.Clear();
-                G36List0.AddRange(G36List1);
+                __G36List0_.Clear();
+                __G36List0_.AddRange(__G36List1_);
 
                 int j = 1;
                 // IndexOf with a start index walks every "T" position once; j is kept 1-based, so
                 // each hit is turned back into a 0-based index and then moved one past it.
-                while (G36List3.IndexOf("T", j - 1) > -1) {
-                    j = G36List3.IndexOf("T", j - 1) + 1;
-                    G36List0[j - 1] = G36List0[j - 1] + "\t" + G36List2[j - 1];
+                while (__G36List3_.IndexOf("T", j - 1) > -1) {
+                    j = __G36List3_.IndexOf("T", j - 1) + 1;
+                    __G36List0_[j - 1] = __G36List0_[j - 1] + "\t" + __G36List2_[j - 1];
                     j++;
                 }
 
-                if (!skipBool) { G36ListToTextBox(); }
+                if (!_SkipBool_) { G36ListToTextBox(); }
             }
         }
 
@@ -173,23 +173,23 @@ namespace Renrelia {
         public void G36ListToTextBox() {
             // Only the first `limit` rows are drawn; for example with limit 1000 and 1500 rows,
             // 1000 lines are shown plus the marker line added below.
-            int count = limit;
-            if (count > G36List1.Count) { count = G36List1.Count; };
+            int count = __DisplayLimit_;
+            if (count > __G36List1_.Count) { count = __G36List1_.Count; };
 
-            stList1.Clear();
-            stList1.AddRange(G36List1.GetRange(0, count));
+            __StList1_.Clear();
+            __StList1_.AddRange(__G36List1_.GetRange(0, count));
 
-            for (int i = 1; i <= stList1.Count; i++) {
+            for (int i = 1; i <= __StList1_.Count; i++) {
                 // "F" rows are shown by file name only and "T" rows as List1 followed by List2;
                 // any other type, such as "U", is shown exactly as stored.
-                switch (G36List3[i - 1]) {
+                switch (__G36List3_[i - 1]) {
                     case "F":
                         try {
                             // Surrounding quotes are trimmed before taking the name. If the name
                             // comes out empty, as for a path ending in a separator, the full text
                             // is kept.
-                            if (Alphaleonis.Win32.Filesystem.Path.GetFileName(G36List1[i - 1].Trim('"')) != "") {
-                                stList1[i - 1] = Alphaleonis.Win32.Filesystem.Path.GetFileName(G36List1[i - 1].Trim('"'));
+                            if (Alphaleonis.Win32.Filesystem.Path.GetFileName(__G36List1_[i - 1].Trim('"')) != "") {
+                                __StList1_[i - 1] = Alphaleonis.Win32.Filesystem.Path.GetFileName(__G36List1_[i - 1].Trim('"'));
                             }
                         } catch {
                             // A path that cannot be parsed disables Start and the list box, so the
@@ -201,16 +201,16 @@ namespace Renrelia {
                         }
                         break;
                     case "T":
-                        stList1[i - 1] = G36List1[i - 1] + " " + G36List2[i - 1];
+                        __StList1_[i - 1] = __G36List1_[i - 1] + " " + __G36List2_[i - 1];
                         break;
                 }
             }
 
             // The marker is added only when rows were cut off, so it never appears for short
             // lists.
-            if (stList1.Count != G36List1.Count) { stList1.Add("■Display limit■"); };
+            if (__StList1_.Count != __G36List1_.Count) { __StList1_.Add("■Display limit■"); };
 
-            G36RichTextBox.Text = string.Join("\r\n", stList1);
+            G36RichTextBox.Text = string.Join("\r\n", __StList1_);
         }
 
         /// <summary>
@@ -226,7 +226,7 @@ namespace Renrelia {
         }
 
         public void G36SaveButton_Click(object sender, EventArgs e) {
-            if (working) { return; }
+            if (_Working_) { return; }
             G36FileSave();
         }
 
@@ -325,27 +325,27 @@ namespace Renrelia {
         }
 
         public void SideG36StartLabel1MouseEnter() {
-            SideG36StartLabel1.BackColor = sideLabelEnterBackColor;
-            SideG36StartLabelStamp.BackColor = sideLabelEnterBackColor;
-            SideG36StartLabelNext.BackColor = sideLabelEnterBackColor;
+            SideG36StartLabel1.BackColor = __SideLabelEnterBackColor_;
+            SideG36StartLabelStamp.BackColor = __SideLabelEnterBackColor_;
+            SideG36StartLabelNext.BackColor = __SideLabelEnterBackColor_;
         }
 
         public void SideG36StartLabel1MouseLeave() {
-            if (G36List1.Count == 0) {
-                SideG36StartLabel1.BackColor = sideStartLabelList0BackColor;
-                SideG36StartLabelStamp.BackColor = sideStartLabelList0BackColor;
-                SideG36StartLabelNext.BackColor = sideStartLabelList0BackColor;
-                SideG36StartLabel1.ForeColor = sideStartLabelList0ForeColor;
+            if (__G36List1_.Count == 0) {
+                SideG36StartLabel1.BackColor = __SideStartLabelList0BackColor_;
+                SideG36StartLabelStamp.BackColor = __SideStartLabelList0BackColor_;
+                SideG36StartLabelNext.BackColor = __SideStartLabelList0BackColor_;
+                SideG36StartLabel1.ForeColor = __SideStartLabelList0ForeColor_;
             } else {
-                SideG36StartLabel1.BackColor = sideLabelBackColor;
-                SideG36StartLabelStamp.BackColor = sideLabelBackColor;
-                SideG36StartLabelNext.BackColor = sideLabelBackColor;
-                SideG36StartLabel1.ForeColor = sideLabelForeColor;
+                SideG36StartLabel1.BackColor = __SideLabelBackColor_;
+                SideG36StartLabelStamp.BackColor = __SideLabelBackColor_;
+                SideG36StartLabelNext.BackColor = __SideLabelBackColor_;
+                SideG36StartLabel1.ForeColor = __SideLabelForeColor_;
             }
 
             // The number label's colours depend on whether this tab is the current one, so they
             // are refreshed whenever the pointer leaves.
-            if (TabSelectedIndex == HOTKEY_ID_11Start) {
+            if (_TabSelectedIndex_ == HOTKEY_ID_11Start) {
                 SideS18NumLabelCurrentTab();
             } else {
                 SideS18NumLabelOtherTab();
@@ -361,11 +361,11 @@ namespace Renrelia {
         }
 
         public void SideG36NumLabel1MouseEnter() {
-            SideG36NumLabel.BackColor = sideLabelEnterBackColor;
+            SideG36NumLabel.BackColor = __SideLabelEnterBackColor_;
         }
 
         public void SideG36NumLabel1MouseLeave() {
-            if (TabSelectedIndex == HOTKEY_ID_11Start) {
+            if (_TabSelectedIndex_ == HOTKEY_ID_11Start) {
                 SideS18NumLabelCurrentTab();
             } else {
                 SideS18NumLabelOtherTab();
@@ -375,7 +375,7 @@ namespace Renrelia {
         public void SideG36StartLabel1_MouseDown(object sender, MouseEventArgs e) {
             // The flag is true only while the click is being handled, so code run from inside
             // G36Start0 can tell it was started from the side label.
-            sideG36StartLabelMouseDown = true;
+            __SideG36StartLabelMouseDown_ = true;
             switch (e.Button) {
                 case MouseButtons.Left:
                     G36Start0();
@@ -387,11 +387,11 @@ namespace Renrelia {
                     SideG36LabelRightButton();
                     break;
             }
-            sideG36StartLabelMouseDown = false;
+            __SideG36StartLabelMouseDown_ = false;
         }
 
         public void SideG36StartLabelStamp_MouseDown(object sender, MouseEventArgs e) {
-            sideG36StartLabelMouseDown = true;
+            __SideG36StartLabelMouseDown_ = true;
             switch (e.Button) {
                 case MouseButtons.Left:
                     G36Start0();
@@ -403,11 +403,11 @@ namespace Renrelia {
                     SideG36LabelRightButton();
                     break;
             }
-            sideG36StartLabelMouseDown = false;
+            __SideG36StartLabelMouseDown_ = false;
         }
 
         public void SideG36NumLabel_MouseDown(object sender, MouseEventArgs e) {
-            sideG36NumLabelMouseDown = true;
+            __SideG36NumLabelMouseDown_ = true;
             switch (e.Button) {
                 case MouseButtons.Left:
                     SideG36LabelRightButton();
@@ -419,7 +419,7 @@ namespace Renrelia {
                     SideG36LabelRightButton();
                     break;
             }
-            sideG36NumLabelMouseDown = false;
+            __SideG36NumLabelMouseDown_ = false;
         }
 
         public void SideG36LabelRightButton() {
@@ -435,16 +435,16 @@ namespace Renrelia {
             // For example 5 minutes becomes 5 × 60000 = 300000.
             switch (G36IntervalComboBox.SelectedIndex) {
                 case 0:
-                    G36IntervalMultiply = 1;
+                    _G36IntervalMultiply_ = 1;
                     break;
                 case 1:
-                    G36IntervalMultiply = 1000;
+                    _G36IntervalMultiply_ = 1000;
                     break;
                 case 2:
-                    G36IntervalMultiply = 60000;
+                    _G36IntervalMultiply_ = 60000;
                     break;
                 case 3:
-                    G36IntervalMultiply = 3600000;
+                    _G36IntervalMultiply_ = 3600000;
                     break;
             }
         }
@@ -455,7 +455,7 @@ namespace Renrelia {
             int st22 = 1;
             // A trailing line break is added so the file ends with a newline, and an empty list
             // writes an empty file instead of a lone line break.
-            st1 = string.Join("\r\n", tempstList1) + "\r\n";
+            st1 = string.Join("\r\n", __TempStList1_) + "\r\n";
             if (st1 == "\r\n") { st1 = ""; }
             try {
                 // The watcher is paused so that this program's own write to 36.utf8 does not raise
@@ -465,53 +465,53 @@ namespace Renrelia {
                 fileSystemWatcher36.EnableRaisingEvents = true;
             } catch {
                 // If the write fails, the form is closed with formClosingAllText cleared.
-                formClosingAllText = "";
+                __FormClosingAllText_ = "";
                 Close();
             }
-            G36SelectedList1.Clear();
-            G36SelectedList1.AddRange(tempstList3);
+            __G36SelectedList1_.Clear();
+            __G36SelectedList1_.AddRange(__TempStList3_);
             // The values are read back by position, in the same order G36ToTemp2 writes them: 11
             // booleans, 4 decimals, then 13 strings. Adding a setting means changing all three
             // methods in step.
-            G36RandomCheckBox.Checked = tempboolList1[st22 - 1];
+            G36RandomCheckBox.Checked = __TempBoolList1_[st22 - 1];
             st22++;
-            G36RemoveSelectedCheckBox.Checked = tempboolList1[st22 - 1];
+            G36RemoveSelectedCheckBox.Checked = __TempBoolList1_[st22 - 1];
             st22++;
-            G36RemoveFailedCheckBox.Checked = tempboolList1[st22 - 1];
+            G36RemoveFailedCheckBox.Checked = __TempBoolList1_[st22 - 1];
             st22++;
-            G36RemoveDuplicateCheckBox.Checked = tempboolList1[st22 - 1];
+            G36RemoveDuplicateCheckBox.Checked = __TempBoolList1_[st22 - 1];
             st22++;
-            G36SortCheckBox.Checked = tempboolList1[st22 - 1];
+            G36SortCheckBox.Checked = __TempBoolList1_[st22 - 1];
             st22++;
-            G36SaveCheckBox.Checked = tempboolList1[st22 - 1];
+            G36SaveCheckBox.Checked = __TempBoolList1_[st22 - 1];
             st22++;
-            G36ProgressCheckBox.Checked = tempboolList1[st22 - 1];
+            G36ProgressCheckBox.Checked = __TempBoolList1_[st22 - 1];
             st22++;
-            G36ReSelectCheckBox.Checked = tempboolList1[st22 - 1];
+            G36ReSelectCheckBox.Checked = __TempBoolList1_[st22 - 1];
             st22++;
-            G36ReduceCheckBox.Checked = tempboolList1[st22 - 1];
+            G36ReduceCheckBox.Checked = __TempBoolList1_[st22 - 1];
             st22++;
-            G36AllCheckBox.Checked = tempboolList1[st22 - 1];
+            G36AllCheckBox.Checked = __TempBoolList1_[st22 - 1];
             st22++;
-            G36DateCheckBox.Checked = tempboolList1[st22 - 1];
+            G36DateCheckBox.Checked = __TempBoolList1_[st22 - 1];
             st22++;
-            G36CountNumericUpDown.Value = tempdecimalList1[0];
-            G36IntervalNumericUpDown.Value = tempdecimalList1[1];
+            G36CountNumericUpDown.Value = __TempDecimalList1_[0];
+            G36IntervalNumericUpDown.Value = __TempDecimalList1_[1];
             // The decimal lists store the ComboBox index already 0-based, unlike the 1-based ini
             // values.
-            G36IntervalComboBox.SelectedIndex = Convert.ToInt32(tempdecimalList1[2]);
-            G36Process3NumericUpDown.Value = tempdecimalList1[3];
-            G36ExeTextBox1.Text = tempstList2[st21 - 1];
+            G36IntervalComboBox.SelectedIndex = Convert.ToInt32(__TempDecimalList1_[2]);
+            G36Process3NumericUpDown.Value = __TempDecimalList1_[3];
+            G36ExeTextBox1.Text = __TempStList2_[st21 - 1];
             st21++;
-            G36DestinationTextBox1.Text = tempstList2[st21 - 1];
+            G36DestinationTextBox1.Text = __TempStList2_[st21 - 1];
             st21++;
-            G36Process1ComboBox.SelectedIndex = Convert.ToInt32(tempstList2[st21 - 1]);
+            G36Process1ComboBox.SelectedIndex = Convert.ToInt32(__TempStList2_[st21 - 1]);
             st21++;
-            G36Process2ComboBox.SelectedIndex = Convert.ToInt32(tempstList2[st21 - 1]);
+            G36Process2ComboBox.SelectedIndex = Convert.ToInt32(__TempStList2_[st21 - 1]);
             st21++;
-            G36Process3ComboBox.SelectedIndex = Convert.ToInt32(tempstList2[st21 - 1]);
+            G36Process3ComboBox.SelectedIndex = Convert.ToInt32(__TempStList2_[st21 - 1]);
             st21++;
-            switch (tempstList2[st21 - 1]) {
+            switch (__TempStList2_[st21 - 1]) {
                 case "Open":
                     G36ActionRadioButton1.Checked = true;
                     break;
@@ -526,86 +526,86 @@ namespace Renrelia {
                     break;
             }
             st21++;
-            G36Date1 = tempstList2[st21 - 1];
+            __G36Date1_ = __TempStList2_[st21 - 1];
             st21++;
-            G36Date2 = tempstList2[st21 - 1];
+            __G36Date2_ = __TempStList2_[st21 - 1];
             st21++;
-            G36Date3 = tempstList2[st21 - 1];
+            __G36Date3_ = __TempStList2_[st21 - 1];
             st21++;
-            G36Date4 = tempstList2[st21 - 1];
+            __G36Date4_ = __TempStList2_[st21 - 1];
             st21++;
-            G36Date5 = tempstList2[st21 - 1];
+            __G36Date5_ = __TempStList2_[st21 - 1];
             st21++;
-            G36Date6 = tempstList2[st21 - 1];
+            __G36Date6_ = __TempStList2_[st21 - 1];
             st21++;
-            G36TitleTextBox.Text = tempstList2[st21 - 1];
+            G36TitleTextBox.Text = __TempStList2_[st21 - 1];
             st21++;
             // The first date is followed by a blank line and the other dates by single line
             // breaks; the first date is also shown on the side stamp label.
-            G36DateTextBox.Text = G36Date1 + "\r\n\r\n" + G36Date2 + "\r\n" + G36Date3 + "\r\n" + G36Date4 + "\r\n" + G36Date5 + "\r\n" + G36Date6;
-            SideG36StartLabelStamp.Text = G36Date1;
+            G36DateTextBox.Text = __G36Date1_ + "\r\n\r\n" + __G36Date2_ + "\r\n" + __G36Date3_ + "\r\n" + __G36Date4_ + "\r\n" + __G36Date5_ + "\r\n" + __G36Date6_;
+            SideG36StartLabelStamp.Text = __G36Date1_;
 
-            tempstList1.Clear();
-            tempstList2.Clear();
-            tempstList3.Clear();
-            tempdecimalList1.Clear();
-            tempboolList1.Clear();
+            __TempStList1_.Clear();
+            __TempStList2_.Clear();
+            __TempStList3_.Clear();
+            __TempDecimalList1_.Clear();
+            __TempBoolList1_.Clear();
             // The temp lists are cleared before loading, so each snapshot can be restored only
             // once.
             G36Load();
         }
 
         private void G36ToTemp2() {
-            tempstList4.Clear();
-            tempstList5.Clear();
-            tempstList6.Clear();
-            tempdecimalList2.Clear();
-            tempboolList2.Clear();
-            tempstList4.AddRange(G36List0);
-            tempstList6.AddRange(G36SelectedList1);
-            tempboolList2.Add(G36RandomCheckBox.Checked);
-            tempboolList2.Add(G36RemoveSelectedCheckBox.Checked);
-            tempboolList2.Add(G36RemoveFailedCheckBox.Checked);
-            tempboolList2.Add(G36RemoveDuplicateCheckBox.Checked);
-            tempboolList2.Add(G36SortCheckBox.Checked);
-            tempboolList2.Add(G36SaveCheckBox.Checked);
-            tempboolList2.Add(G36ProgressCheckBox.Checked);
-            tempboolList2.Add(G36ReSelectCheckBox.Checked);
-            tempboolList2.Add(G36ReduceCheckBox.Checked);
-            tempboolList2.Add(G36AllCheckBox.Checked);
-            tempboolList2.Add(G36DateCheckBox.Checked);
-            tempdecimalList2.Add(G36CountNumericUpDown.Value);
-            tempdecimalList2.Add(G36IntervalNumericUpDown.Value);
-            tempdecimalList2.Add(G36IntervalComboBox.SelectedIndex);
-            tempdecimalList2.Add(G36Process3NumericUpDown.Value);
-            tempstList5.Add(G36ExeTextBox1.Text);
-            tempstList5.Add(G36DestinationTextBox1.Text);
-            tempstList5.Add(Convert.ToString(G36Process1ComboBox.SelectedIndex));
-            tempstList5.Add(Convert.ToString(G36Process2ComboBox.SelectedIndex));
-            tempstList5.Add(Convert.ToString(G36Process3ComboBox.SelectedIndex));
+            __TempStList4_.Clear();
+            __TempStList5_.Clear();
+            __TempStList6_.Clear();
+            __TempDecimalList2_.Clear();
+            __TempBoolList2_.Clear();
+            __TempStList4_.AddRange(__G36List0_);
+            __TempStList6_.AddRange(__G36SelectedList1_);
+            __TempBoolList2_.Add(G36RandomCheckBox.Checked);
+            __TempBoolList2_.Add(G36RemoveSelectedCheckBox.Checked);
+            __TempBoolList2_.Add(G36RemoveFailedCheckBox.Checked);
+            __TempBoolList2_.Add(G36RemoveDuplicateCheckBox.Checked);
+            __TempBoolList2_.Add(G36SortCheckBox.Checked);
+            __TempBoolList2_.Add(G36SaveCheckBox.Checked);
+            __TempBoolList2_.Add(G36ProgressCheckBox.Checked);
+            __TempBoolList2_.Add(G36ReSelectCheckBox.Checked);
+            __TempBoolList2_.Add(G36ReduceCheckBox.Checked);
+            __TempBoolList2_.Add(G36AllCheckBox.Checked);
+            __TempBoolList2_.Add(G36DateCheckBox.Checked);
+            __TempDecimalList2_.Add(G36CountNumericUpDown.Value);
+            __TempDecimalList2_.Add(G36IntervalNumericUpDown.Value);
+            __TempDecimalList2_.Add(G36IntervalComboBox.SelectedIndex);
+            __TempDecimalList2_.Add(G36Process3NumericUpDown.Value);
+            __TempStList5_.Add(G36ExeTextBox1.Text);
+            __TempStList5_.Add(G36DestinationTextBox1.Text);
+            __TempStList5_.Add(Convert.ToString(G36Process1ComboBox.SelectedIndex));
+            __TempStList5_.Add(Convert.ToString(G36Process2ComboBox.SelectedIndex));
+            __TempStList5_.Add(Convert.ToString(G36Process3ComboBox.SelectedIndex));
             if (G36ActionRadioButton1.Checked) {
-                tempstList5.Add("Open");
+                __TempStList5_.Add("Open");
             } else if (G36ActionRadioButton2.Checked) {
-                tempstList5.Add("Copy");
+                __TempStList5_.Add("Copy");
             } else if (G36ActionRadioButton3.Checked) {
-                tempstList5.Add("Move");
+                __TempStList5_.Add("Move");
             } else {
-                tempstList5.Add("Delete");
+                __TempStList5_.Add("Delete");
             }
-            tempstList5.Add(G36Date1);
-            tempstList5.Add(G36Date2);
-            tempstList5.Add(G36Date3);
-            tempstList5.Add(G36Date4);
-            tempstList5.Add(G36Date5);
-            tempstList5.Add(G36Date6);
-            tempstList5.Add(G36TitleTextBox.Text);
+            __TempStList5_.Add(__G36Date1_);
+            __TempStList5_.Add(__G36Date2_);
+            __TempStList5_.Add(__G36Date3_);
+            __TempStList5_.Add(__G36Date4_);
+            __TempStList5_.Add(__G36Date5_);
+            __TempStList5_.Add(__G36Date6_);
+            __TempStList5_.Add(G36TitleTextBox.Text);
         }
 
         public void Temp2ToG36() {
             string st1;
             int st21 = 1;
             int st22 = 1;
-            st1 = string.Join("\r\n", tempstList4) + "\r\n";
+            st1 = string.Join("\r\n", __TempStList4_) + "\r\n";
             if (st1 == "\r\n") { st1 = ""; }
             try {
                 fileSystemWatcher36.EnableRaisingEvents = false;
@@ -613,48 +613,48 @@ namespace Renrelia {
                 fileSystemWatcher36.EnableRaisingEvents = true;
             } catch {
 
-                formClosingAllText = "";
+                __FormClosingAllText_ = "";
                 Close();
             }
-            G36SelectedList1.Clear();
-            G36SelectedList1.AddRange(tempstList6);
-            G36RandomCheckBox.Checked = tempboolList2[st22 - 1];
+            __G36SelectedList1_.Clear();
+            __G36SelectedList1_.AddRange(__TempStList6_);
+            G36RandomCheckBox.Checked = __TempBoolList2_[st22 - 1];
             st22++;
-            G36RemoveSelectedCheckBox.Checked = tempboolList2[st22 - 1];
+            G36RemoveSelectedCheckBox.Checked = __TempBoolList2_[st22 - 1];
             st22++;
-            G36RemoveFailedCheckBox.Checked = tempboolList2[st22 - 1];
+            G36RemoveFailedCheckBox.Checked = __TempBoolList2_[st22 - 1];
             st22++;
-            G36RemoveDuplicateCheckBox.Checked = tempboolList2[st22 - 1];
+            G36RemoveDuplicateCheckBox.Checked = __TempBoolList2_[st22 - 1];
             st22++;
-            G36SortCheckBox.Checked = tempboolList2[st22 - 1];
+            G36SortCheckBox.Checked = __TempBoolList2_[st22 - 1];
             st22++;
-            G36SaveCheckBox.Checked = tempboolList2[st22 - 1];
+            G36SaveCheckBox.Checked = __TempBoolList2_[st22 - 1];
             st22++;
-            G36ProgressCheckBox.Checked = tempboolList2[st22 - 1];
+            G36ProgressCheckBox.Checked = __TempBoolList2_[st22 - 1];
             st22++;
-            G36ReSelectCheckBox.Checked = tempboolList2[st22 - 1];
+            G36ReSelectCheckBox.Checked = __TempBoolList2_[st22 - 1];
             st22++;
-            G36ReduceCheckBox.Checked = tempboolList2[st22 - 1];
+            G36ReduceCheckBox.Checked = __TempBoolList2_[st22 - 1];
             st22++;
-            G36AllCheckBox.Checked = tempboolList2[st22 - 1];
+            G36AllCheckBox.Checked = __TempBoolList2_[st22 - 1];
             st22++;
-            G36DateCheckBox.Checked = tempboolList2[st22 - 1];
+            G36DateCheckBox.Checked = __TempBoolList2_[st22 - 1];
             st22++;
-            G36CountNumericUpDown.Value = tempdecimalList2[0];
-            G36IntervalNumericUpDown.Value = tempdecimalList2[1];
-            G36IntervalComboBox.SelectedIndex = Convert.ToInt32(tempdecimalList2[2]);
-            G36Process3NumericUpDown.Value = tempdecimalList2[3];
-            G36ExeTextBox1.Text = tempstList5[st21 - 1];
+            G36CountNumericUpDown.Value = __TempDecimalList2_[0];
+            G36IntervalNumericUpDown.Value = __TempDecimalList2_[1];
+            G36IntervalComboBox.SelectedIndex = Convert.ToInt32(__TempDecimalList2_[2]);
+            G36Process3NumericUpDown.Value = __TempDecimalList2_[3];
+            G36ExeTextBox1.Text = __TempStList5_[st21 - 1];
             st21++;
-            G36DestinationTextBox1.Text = tempstList5[st21 - 1];
+            G36DestinationTextBox1.Text = __TempStList5_[st21 - 1];
             st21++;
-            G36Process1ComboBox.SelectedIndex = Convert.ToInt32(tempstList5[st21 - 1]);
+            G36Process1ComboBox.SelectedIndex = Convert.ToInt32(__TempStList5_[st21 - 1]);
             st21++;
-            G36Process2ComboBox.SelectedIndex = Convert.ToInt32(tempstList5[st21 - 1]);
+            G36Process2ComboBox.SelectedIndex = Convert.ToInt32(__TempStList5_[st21 - 1]);
             st21++;
-            G36Process3ComboBox.SelectedIndex = Convert.ToInt32(tempstList5[st21 - 1]);
+            G36Process3ComboBox.SelectedIndex = Convert.ToInt32(__TempStList5_[st21 - 1]);
             st21++;
-            switch (tempstList5[st21 - 1]) {
+            switch (__TempStList5_[st21 - 1]) {
                 case "Open":
                     G36ActionRadioButton1.Checked = true;
                     break;
@@ -669,28 +669,28 @@ namespace Renrelia {
                     break;
             }
             st21++;
-            G36Date1 = tempstList5[st21 - 1];
+            __G36Date1_ = __TempStList5_[st21 - 1];
             st21++;
-            G36Date2 = tempstList5[st21 - 1];
+            __G36Date2_ = __TempStList5_[st21 - 1];
             st21++;
-            G36Date3 = tempstList5[st21 - 1];
+            __G36Date3_ = __TempStList5_[st21 - 1];
             st21++;
-            G36Date4 = tempstList5[st21 - 1];
+            __G36Date4_ = __TempStList5_[st21 - 1];
             st21++;
-            G36Date5 = tempstList5[st21 - 1];
+            __G36Date5_ = __TempStList5_[st21 - 1];
             st21++;
-            G36Date6 = tempstList5[st21 - 1];
+            __G36Date6_ = __TempStList5_[st21 - 1];
             st21++;
-            G36TitleTextBox.Text = tempstList5[st21 - 1];
+            G36TitleTextBox.Text = __TempStList5_[st21 - 1];
             st21++;
-            G36DateTextBox.Text = G36Date1 + "\r\n\r\n" + G36Date2 + "\r\n" + G36Date3 + "\r\n" + G36Date4 + "\r\n" + G36Date5 + "\r\n" + G36Date6;
-            SideG36StartLabelStamp.Text = G36Date1;
+            G36DateTextBox.Text = __G36Date1_ + "\r\n\r\n" + __G36Date2_ + "\r\n" + __G36Date3_ + "\r\n" + __G36Date4_ + "\r\n" + __G36Date5_ + "\r\n" + __G36Date6_;
+            SideG36StartLabelStamp.Text = __G36Date1_;
 
-            tempstList4.Clear();
-            tempstList5.Clear();
-            tempstList6.Clear();
-            tempdecimalList2.Clear();
-            tempboolList2.Clear();
+            __TempStList4_.Clear();
+            __TempStList5_.Clear();
+            __TempStList6_.Clear();
+            __TempDecimalList2_.Clear();
+            __TempBoolList2_.Clear();
             G36Load();
         }
 
@@ -707,52 +707,52 @@ namespace Renrelia {
         /// </summary>
         public void G36DragDrop() {
             if (G36RemoveDuplicateCheckBox.Checked) {
-                hs.Clear();
-                hs.UnionWith(G36List0);
-                hs.UnionWith(stArray1);
+                _HashSet_.Clear();
+                _HashSet_.UnionWith(__G36List0_);
+                _HashSet_.UnionWith(_StArray1_);
                 // Blank lines and all-tab lines from the drop are removed only when duplicates are
                 // being removed; otherwise they are kept.
-                hs.Remove("");
-                hs.Remove("\t\t");
-                G36List0 = hs.ToList();
+                _HashSet_.Remove("");
+                _HashSet_.Remove("\t\t");
+                __G36List0_ = _HashSet_.ToList();
             } else {
-                G36List0.AddRange(stArray1);
+                __G36List0_.AddRange(_StArray1_);
             }
 
             if (G36SortCheckBox.Checked) {
-                G36List0.Sort((a, b) => new StringNum(a).CompareTo(new StringNum(b)));
+                __G36List0_.Sort((a, b) => new StringNum(a).CompareTo(new StringNum(b)));
             }
 
-            G36List1.Clear();
-            G36List2.Clear();
-            G36List3.Clear();
+            __G36List1_.Clear();
+            __G36List2_.Clear();
+            __G36List3_.Clear();
 
 
-            for (int i = 1; i <= G36List0.Count; i++) {
+            for (int i = 1; i <= __G36List0_.Count; i++) {
                 // A line containing a tab becomes a "T" row, with List1 taking the text before the
                 // first tab. Otherwise a line containing "://" becomes a "U" link and anything
                 // else an "F" file.
-                if (G36List0[i - 1].IndexOf("\t") > -1) {
-                    G36List1.Add(G36List0[i - 1].Substring(0, G36List0[i - 1].IndexOf("\t")));
-                    G36List2.Add(G36List0[i - 1].Substring(G36List0[i - 1].IndexOf("\t") + 1));
-                    G36List3.Add("T");
+                if (__G36List0_[i - 1].IndexOf("\t") > -1) {
+                    __G36List1_.Add(__G36List0_[i - 1].Substring(0, __G36List0_[i - 1].IndexOf("\t")));
+                    __G36List2_.Add(__G36List0_[i - 1].Substring(__G36List0_[i - 1].IndexOf("\t") + 1));
+                    __G36List3_.Add("T");
                     // Only the second field is kept; for "cmd\targs\textra" List2 becomes "args".
-                    while (G36List2[i - 1].IndexOf("\t") > -1) { G36List2[i - 1] = G36List2[i - 1].Substring(0, G36List2[i - 1].LastIndexOf("\t")); }
+                    while (__G36List2_[i - 1].IndexOf("\t") > -1) { __G36List2_[i - 1] = __G36List2_[i - 1].Substring(0, __G36List2_[i - 1].LastIndexOf("\t")); }
                 } else {
-                    G36List1.Add(G36List0[i - 1]);
-                    if (G36List0[i - 1].IndexOf("://") > -1) {
-                        G36List2.Add("");
-                        G36List3.Add("U");
+                    __G36List1_.Add(__G36List0_[i - 1]);
+                    if (__G36List0_[i - 1].IndexOf("://") > -1) {
+                        __G36List2_.Add("");
+                        __G36List3_.Add("U");
                     } else {
-                        G36List2.Add("");
-                        G36List3.Add("F");
+                        __G36List2_.Add("");
+                        __G36List3_.Add("F");
                     }
                 }
             }
             G36ListToTextBox();
 
             // The count shown is the full list size, not the number of rows displayed.
-            G36NumTextBox.Text = Convert.ToString(G36List1.Count);
+            G36NumTextBox.Text = Convert.ToString(__G36List1_.Count);
             G36StartButton.Enabled = true;
             G36StartButton.BackColor = System.Drawing.Color.White;
             G36RichTextBox.Enabled = true;

@@ -13,34 +13,15 @@ namespace Renrelia
 {
     public partial class Form1 : Form
     {
-        private const int HOTKEY_ID_11Start = 0x0011;
-        private const int HOTKEY_ID_12Start = 0x0012;
-        private const int HOTKEY_ID_13Start = 0x0013;
-        private const int HOTKEY_ID_14Start = 0x0014;
-        private const int HOTKEY_ID_15Start = 0x0015;
-        private const int HOTKEY_ID_16Start = 0x0016;
-        private const int HOTKEY_ID_17Start = 0x0017;
-        private const int HOTKEY_ID_18Start = 0x0018;
-        private const int HOTKEY_ID_19Start = 0x0019;
-        private const int HOTKEY_ID_20Start = 0x0020;
-        private const int HOTKEY_ID_21Start = 0x0021;
-        private const int HOTKEY_ID_22Start = 0x0022;
-        private const int HOTKEY_ID_23Start = 0x0023;
-        private const int HOTKEY_ID_24Start = 0x0024;
-        private const int HOTKEY_ID_25Start = 0x0025;
-        private const int HOTKEY_ID_26Start = 0x0026;
-        private const int HOTKEY_ID_27Start = 0x0027;
-        private const int HOTKEY_ID_28Start = 0x0028;
         #region !
 
-        private static string __G37Date1_ = "";
+        private string __G37Date1_ = "";
 
         private System.Windows.Forms.Label SideG37StartLabelStamp;
 
         private System.Windows.Forms.NumericUpDown G37IntervalNumericUpDown;
         private System.Windows.Forms.Button G37StartButton;
         private System.Windows.Forms.Label SideG37StartLabel1;
-        public static string __FormClosingAllText_;
         private System.Windows.Forms.RichTextBox G37RichTextBox;
         private System.Windows.Forms.TextBox G37NumTextBox;
         private System.Windows.Forms.TextBox G37TitleTextBox;
@@ -52,14 +33,8 @@ namespace Renrelia
 
         private static decimal _IntervalDecimal2_ = 0;
 
-        private static int _1_;
 
-        private List<string> __G37List1_ = new List<string>();
-        private List<string> __G37List2_ = new List<string>();
-        private List<string> __G37List3_ = new List<string>();
-        private List<string> __G37List0_ = new List<string>();
 
-        private static decimal _G37IntervalMultiply_ = 0m;
         public void G37ReadSaveFile()
         {
 
@@ -166,10 +141,7 @@ namespace Renrelia
             G37Start0();
 
         }
-        private static bool _Working_;
-        private static bool _Canceled_;
 
-        private static List<int> __StartList_ = new List<int>();
 
         public void G37Start0()
         {

@@ -909,5 +909,8 @@ namespace Renrelia
             G37RichTextBox.Enabled = true;
         }
 
+
+        private int PAYout, YOYO;
+        private decimal X1;
     }
 }

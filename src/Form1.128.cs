@@ -4,7 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Alphaleonis.Win32;
+using Filesystem = Alphaleonis.Win32.Filesystem;
 namespace Renrelia
 {
     public partial class Form1 : System.Windows.Forms.Form

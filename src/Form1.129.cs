@@ -1,4 +1,3 @@
-using AK;
 using System.Linq;
 using System.Collections.Generic;
 using System.Diagnostics;

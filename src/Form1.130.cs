@@ -334,10 +334,7 @@ namespace Renrelia
             }
         }
 
-        private static string __G39Date1_;
-        public static string __FormClosingAllText_;
-        private static decimal _IntervalDecimal_, _IntervalDecimal2_;
-        private static int _1_;
+        private string __G39Date1_;
         private System.Windows.Forms.Label SideG39StartLabelStamp;
         private System.Windows.Forms.Button G39StartButton;
         private System.Windows.Forms.Label SideG39StartLabel1;
@@ -346,27 +343,5 @@ namespace Renrelia
         private System.Windows.Forms.TextBox G39NumTextBox, G39TitleTextBox;
         private System.Windows.Forms.ComboBox G39Process3ComboBox;
         private System.Windows.Forms.NumericUpDown G39Process3NumericUpDown;
-        private System.Collections.Generic.List<string> __G39List1_, __G39List2_, __G39List3_, __G39List0_;
-        private static decimal _G39IntervalMultiply_;
-        private static bool _Working_, _Canceled_;
-        private static System.Collections.Generic.List<int> __StartList_;
-        private const int HOTKEY_ID_11Start = 17;
-        private const int HOTKEY_ID_12Start = 18;
-        private const int HOTKEY_ID_13Start = 19;
-        private const int HOTKEY_ID_14Start = 20;
-        private const int HOTKEY_ID_15Start = 21;
-        private const int HOTKEY_ID_16Start = 22;
-        private const int HOTKEY_ID_17Start = 23;
-        private const int HOTKEY_ID_18Start = 24;
-        private const int HOTKEY_ID_19Start = 25;
-        private const int HOTKEY_ID_20Start = 32;
-        private const int HOTKEY_ID_21Start = 33;
-        private const int HOTKEY_ID_22Start = 34;
-        private const int HOTKEY_ID_23Start = 35;
-        private const int HOTKEY_ID_24Start = 36;
-        private const int HOTKEY_ID_25Start = 37;
-        private const int HOTKEY_ID_26Start = 38;
-        private const int HOTKEY_ID_27Start = 39;
-        private const int HOTKEY_ID_28Start = 40;
     }
 }

@@ -10,8 +10,6 @@ using System.Windows.Forms;
 
 using Alphaleonis.Win32;
 using Alphaleonis.Win32.Filesystem;
-using Alphaleonis.Win32.Network;
-using Alphaleonis.Win32.Security;
 using FileAttributes = System.IO.FileAttributes;
 using File = Alphaleonis.Win32.Filesystem.File;
 using Directory = Alphaleonis.Win32.Filesystem.Directory;

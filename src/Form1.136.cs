@@ -10,9 +10,7 @@ using System.Media;
 using Microsoft.VisualBasic.FileIO;
 using Alphaleonis.Win32.Filesystem;
 using File = Alphaleonis.Win32.Filesystem.File;
-using FileInfo = Alphaleonis.Win32.Filesystem.FileInfo;
 using Directory = Alphaleonis.Win32.Filesystem.Directory;
-using DirectoryInfo = Alphaleonis.Win32.Filesystem.DirectoryInfo;
 using Alphaleonis.Win32.Filesystem;
 
 namespace Renrelia

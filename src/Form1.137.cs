@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using System.Runtime.Serialization.Formatters.Binary;
 using System.ComponentModel;
-using Bluma;
 using System.Security.Principal;
 using Alphaleonis.Win32.Filesystem;
 using Alphaleonis;

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Drawing.Imaging;
-using Alphaleonis.Win32.Network;
 using Microsoft.VisualBasic;
 using System;
 using System.Security.Cryptography;

@@ -7,9 +7,6 @@ using System.Security.Principal;
 using System.Resources;
 using System.Windows.Forms;
 using Microsoft.Win32;
-
-using Shell32;
-using IWshRuntimeLibrary;
 using Alphaleonis.Win32.Filesystem;
 using File = System.IO.File;
 using FileStream = System.IO.FileStream;

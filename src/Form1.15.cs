@@ -747,63 +747,6 @@ namespace Renrelia
 			}
 		}
 		/// <summary>
-		/// Each group G17 to G40 has its own list, and that list's emptiness alone decides the
-		/// colour pair of the matching SideGnnNumLabel.
-		/// </summary>
-		List<string> __G17List1_;
-		List<string> __G18List1_;
-		List<string> __G19List1_;
-		List<string> __G20List1_;
-		List<string> __G21List1_;
-		List<string> __G22List1_;
-		List<string> __G23List1_;
-		List<string> __G24List1_;
-		List<string> __G25List1_;
-		List<string> __G26List1_;
-		List<string> __G27List1_;
-		List<string> __G28List1_;
-		List<string> __G29List1_;
-		List<string> __G30List1_;
-		List<string> __G31List1_;
-		List<string> __G32List1_;
-		List<string> __G33List1_;
-		List<string> __G34List1_;
-		List<string> __G35List1_;
-		List<string> __G36List1_;
-		List<string> __G37List1_;
-		List<string> __G38List1_;
-		List<string> __G39List1_;
-		List<string> __G40List1_;
-		/// <summary>
-		/// The pressed flags are static and shared by all Form1 instances. A label stays locked
-		/// against recolouring for as long as its flag is true, so whatever sets the flag on press
-		/// must also clear it on release.
-		/// </summary>
-		static bool __SideG17NumLabelMouseDown_;
-		static bool __SideG18NumLabelMouseDown_;
-		static bool __SideG19NumLabelMouseDown_;
-		static bool __SideG20NumLabelMouseDown_;
-		static bool __SideG21NumLabelMouseDown_;
-		static bool __SideG22NumLabelMouseDown_;
-		static bool __SideG23NumLabelMouseDown_;
-		static bool __SideG24NumLabelMouseDown_;
-		static bool __SideG25NumLabelMouseDown_;
-		static bool __SideG26NumLabelMouseDown_;
-		static bool __SideG27NumLabelMouseDown_;
-		static bool __SideG28NumLabelMouseDown_;
-		static bool __SideG29NumLabelMouseDown_;
-		static bool __SideG30NumLabelMouseDown_;
-		static bool __SideG31NumLabelMouseDown_;
-		static bool __SideG32NumLabelMouseDown_;
-		static bool __SideG33NumLabelMouseDown_;
-		static bool __SideG34NumLabelMouseDown_;
-		static bool __SideG35NumLabelMouseDown_;
-		static bool __SideG36NumLabelMouseDown_;
-		static bool __SideG37NumLabelMouseDown_;
-		static bool __SideG38NumLabelMouseDown_;
-		static bool __SideG39NumLabelMouseDown_;
-		static bool __SideG40NumLabelMouseDown_;
-		/// <summary>
 		/// Each number label pairs by index with the list and pressed flag of the same number, so
 		/// G17 uses __G17List1_ and __SideG17NumLabelMouseDown_.
 		/// </summary>

@@ -7,47 +7,27 @@ namespace Renrelia
 {
 	public partial class Form1 : Form
 	{
-		private const int HOTKEY_ID_11Start = 17;
 
-		private const int HOTKEY_ID_12Start = 18;
 
-		private const int HOTKEY_ID_13Start = 19;
 
-		private const int HOTKEY_ID_14Start = 20;
 
-		private const int HOTKEY_ID_15Start = 21;
 
-		private const int HOTKEY_ID_16Start = 22;
 
-		private const int HOTKEY_ID_17Start = 23;
 
-		private const int HOTKEY_ID_18Start = 24;
 
-		private const int HOTKEY_ID_19Start = 25;
 
-		private const int HOTKEY_ID_20Start = 32;
 
-		private const int HOTKEY_ID_21Start = 33;
 
-		private const int HOTKEY_ID_22Start = 34;
 
-		private const int HOTKEY_ID_23Start = 35;
 
-		private const int HOTKEY_ID_24Start = 36;
 
-		private const int HOTKEY_ID_25Start = 37;
 
-		private const int HOTKEY_ID_26Start = 38;
 
-		private const int HOTKEY_ID_27Start = 39;
 
-		private const int HOTKEY_ID_28Start = 40;
 
 		private static decimal _IntervalInt_;
 
-		private static decimal _IntervalDecimal_;
 
-		private static decimal _IntervalDecimal2_;
 
 		private Button G06StartButton;
 
@@ -79,12 +59,6 @@ namespace Renrelia
 
 		private NumericUpDown G10Process3NumericUpDown;
 
-		/// <summary>
-		/// Shared loop-guard record for all groups. A positive entry N means group N was reached; a
-		/// negative entry -N means it was reached a second time. The guard relies on the list never
-		/// holding 0, since -0 and 0 cannot be told apart.
-		/// </summary>
-		private static List<int> __StartList_;
 
 		/// <summary>
 		/// Runs when group 6 finishes. It either restarts group 6 after the configured delay, or

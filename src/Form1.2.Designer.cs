@@ -4,10 +4,6 @@ namespace Renrelia
 {
     public partial class Form1 : Form
     {
-        private static System.Drawing.Color __SideNumLabelList0OtherTabBackColor_;
-        private static System.Drawing.Color __SideNumLabelList0OtherTabForeColor_;
-        private static System.Drawing.Color __SideNumLabelList1OtherTabBackColor_;
-        private static System.Drawing.Color __SideNumLabelList1OtherTabForeColor_;
         private Label SideG21StartLabelStamp;
         private Label SideG22StartLabelStamp;
         private Label SideG23StartLabelStamp;
@@ -21,21 +17,13 @@ namespace Renrelia
         private static System.Drawing.Color __SideLabelBackColor_;
         private static System.Drawing.Color __SideLabelForeColor_;
         private static int _TabSelectedIndex_;
-        private Label SideG21NumLabel;
         private Label SideG21StartLabel1;
-        private Label SideG22NumLabel;
         private Label SideG22StartLabel1;
-        private Label SideG23NumLabel;
         private Label SideG23StartLabel1;
-        private Label SideG24NumLabel;
         private Label SideG24StartLabel1;
-        private Label SideG25NumLabel;
         private Label SideG25StartLabel1;
-        private Label SideG26NumLabel;
         private Label SideG26StartLabel1;
-        private Label SideG27NumLabel;
         private Label SideG27StartLabel1;
-        private Label SideG28NumLabel;
         private Label SideG28StartLabel1;
         private NotifyIcon NotifyIcon00;
         private NotifyIcon NotifyIcon11;
@@ -51,48 +39,7 @@ namespace Renrelia
         private Label SideG27StartLabelNext;
         private Label SideG28StartLabelNext;
         
-        private System.Drawing.Icon Page11_OO_Icon;
-        private System.Drawing.Icon Page11_OX_Icon;
-        private System.Drawing.Icon Page11_XO_Icon;
-        private System.Drawing.Icon Page11_XX_Icon;
-        private System.Drawing.Icon Page12_OO_Icon;
-        private System.Drawing.Icon Page12_OX_Icon;
-        private System.Drawing.Icon Page12_XO_Icon;
-        private System.Drawing.Icon Page12_XX_Icon;
-        private System.Drawing.Icon Page13_OO_Icon;
-        private System.Drawing.Icon Page13_OX_Icon;
-        private System.Drawing.Icon Page13_XO_Icon;
-        private System.Drawing.Icon Page13_XX_Icon;
-        private System.Drawing.Icon Page14_OO_Icon;
-        private System.Drawing.Icon Page14_OX_Icon;
-        private System.Drawing.Icon Page14_XO_Icon;
-        private System.Drawing.Icon Page14_XX_Icon;
-        private System.Collections.Generic.List<string> __G21List1_;
-        private System.Collections.Generic.List<string> __G22List1_;
-        private System.Collections.Generic.List<string> __G23List1_;
-        private System.Collections.Generic.List<string> __G24List1_;
-        private System.Collections.Generic.List<string> __G25List1_;
-        private System.Collections.Generic.List<string> __G26List1_;
-        private System.Collections.Generic.List<string> __G27List1_;
-        private System.Collections.Generic.List<string> __G28List1_;
         
-        private static bool __SideG21StartLabelMouseDown_;
-        private static bool __SideG22StartLabelMouseDown_;
-        private static bool __SideG23StartLabelMouseDown_;
-        private static bool __SideG24StartLabelMouseDown_;
-        private static bool __SideG25StartLabelMouseDown_;
-        private static bool __SideG26StartLabelMouseDown_;
-        private static bool __SideG27StartLabelMouseDown_;
-        private static bool __SideG28StartLabelMouseDown_;
-        private static bool __SideG21NumLabelMouseDown_;
-        private static bool __SideG22NumLabelMouseDown_;
-        private static bool __SideG23NumLabelMouseDown_;
-        private static bool __SideG24NumLabelMouseDown_;
-        private static bool __SideG25NumLabelMouseDown_;
-        private static bool __SideG26NumLabelMouseDown_;
-        private static bool __SideG27NumLabelMouseDown_;
-        private static bool __SideG28NumLabelMouseDown_;
-        private static bool _IconChanged_;
         public void S11LeftButtonChange()
         {
             if (__G21List1_.Count == 0)

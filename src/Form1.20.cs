@@ -6,55 +6,26 @@ using Microsoft.VisualBasic;
 using Alphaleonis.Win32.Filesystem;
 namespace Renrelia {
 	public partial class Form1 : System.Windows.Forms.Form {
-		private const int HOTKEY_ID_11Start = 17;
 
-		private const int HOTKEY_ID_12Start = 18;
 
-		private const int HOTKEY_ID_13Start = 19;
 
-		private const int HOTKEY_ID_14Start = 20;
 
-		private const int HOTKEY_ID_15Start = 21;
 
-		private const int HOTKEY_ID_16Start = 22;
 
-		private const int HOTKEY_ID_17Start = 23;
 
-		private const int HOTKEY_ID_18Start = 24;
 
-		/// <summary>
-		/// The hotkey IDs jump from 25 to 32 between groups 19 and 20. Any new ID must stay unique
-		/// among the registered hotkeys.
-		/// </summary>
-		private const int HOTKEY_ID_19Start = 25;
 
-		private const int HOTKEY_ID_20Start = 32;
 
-		private const int HOTKEY_ID_21Start = 33;
 
-		private const int HOTKEY_ID_22Start = 34;
 
-		private const int HOTKEY_ID_23Start = 35;
 
-		private const int HOTKEY_ID_24Start = 36;
 
-		private const int HOTKEY_ID_25Start = 37;
 
-		private const int HOTKEY_ID_26Start = 38;
 
-		private const int HOTKEY_ID_27Start = 39;
 
-		private const int HOTKEY_ID_28Start = 40;
 
-		/// <summary>
-		/// These three statics hold the per-repeat counter, the interval in milliseconds and the
-		/// repeat count. All groups share them.
-		/// </summary>
-		private static decimal _IntervalInt_;
 
-		private static decimal _IntervalDecimal_;
 
-		private static decimal _IntervalDecimal2_;
 		internal System.Windows.Forms.Button G11StartButton;
 		internal System.Windows.Forms.Button G12StartButton;
 		internal System.Windows.Forms.Button G13StartButton;
@@ -70,11 +41,6 @@ namespace Renrelia {
 		internal System.Windows.Forms.NumericUpDown G13Process3NumericUpDown;
 		internal System.Windows.Forms.NumericUpDown G14Process3NumericUpDown;
 		internal System.Windows.Forms.NumericUpDown G15Process3NumericUpDown;
-		/// <summary>
-		/// This list holds the numbers of the groups that started a chain, plus the negative marks
-		/// of groups already passed. Clearing it stops every chain at its next check.
-		/// </summary>
-		private static List<int> __StartList_;
 		public void NextG11() {
 			// The first pass through a group that the chain started from marks it with its
 			// negative number. Reaching the group again with that mark present means the chain has

@@ -14,62 +14,17 @@ namespace Renrelia
 	public partial class Form1 : System.Windows.Forms.Form
 	{
 		private System.Windows.Forms.Button G31StartButton;
-		private System.Windows.Forms.Button G32StartButton;
 		private System.Windows.Forms.Button G33StartButton;
 		private System.Windows.Forms.Button G34StartButton;
 		private System.Windows.Forms.Button G35StartButton;
 		private System.Windows.Forms.ComboBox G31Process3ComboBox;
-		private System.Windows.Forms.ComboBox G32Process3ComboBox;
 		private System.Windows.Forms.ComboBox G33Process3ComboBox;
 		private System.Windows.Forms.ComboBox G34Process3ComboBox;
 		private System.Windows.Forms.ComboBox G35Process3ComboBox;
 		private System.Windows.Forms.NumericUpDown G31Process3NumericUpDown;
-		private System.Windows.Forms.NumericUpDown G32Process3NumericUpDown;
 		private System.Windows.Forms.NumericUpDown G33Process3NumericUpDown;
 		private System.Windows.Forms.NumericUpDown G34Process3NumericUpDown;
 		private System.Windows.Forms.NumericUpDown G35Process3NumericUpDown;
-		/// <summary>
-		/// These constants also serve as group numbers in the Next dispatchers: 17 to 25 select
-		/// groups 17 to 25, and 32 to 40 select groups 32 to 40. Changing a value here silently
-		/// reroutes those jumps.
-		/// </summary>
-		private const int HOTKEY_ID_11Start = 17;
-		private const int HOTKEY_ID_12Start = 18;
-		private const int HOTKEY_ID_13Start = 19;
-		private const int HOTKEY_ID_14Start = 20;
-		private const int HOTKEY_ID_15Start = 21;
-		private const int HOTKEY_ID_16Start = 22;
-		private const int HOTKEY_ID_17Start = 23;
-		private const int HOTKEY_ID_18Start = 24;
-		private const int HOTKEY_ID_19Start = 25;
-		private const int HOTKEY_ID_20Start = 32;
-		private const int HOTKEY_ID_21Start = 33;
-		private const int HOTKEY_ID_22Start = 34;
-		private const int HOTKEY_ID_23Start = 35;
-		private const int HOTKEY_ID_24Start = 36;
-		private const int HOTKEY_ID_25Start = 37;
-		private const int HOTKEY_ID_26Start = 38;
-		private const int HOTKEY_ID_27Start = 39;
-		private const int HOTKEY_ID_28Start = 40;
-		/// <summary>
-		/// Loop counter for the fallback wait; it counts repetitions from 1 up to
-		/// _IntervalDecimal2_.
-		/// </summary>
-		private static decimal _IntervalInt_;
-		/// <summary>
-		/// Milliseconds for one wait unit. The fallback path below subtracts from it, so its value
-		/// can change after a long wait.
-		/// </summary>
-		private static decimal _IntervalDecimal_;
-		/// <summary>
-		/// Repetition count that multiplies _IntervalDecimal_ into the full wait.
-		/// </summary>
-		private static decimal _IntervalDecimal2_;
-		/// <summary>
-		/// Shared start and stop markers for all groups. A positive N marks a chain begun from
-		/// group N; a negative N ends the chain the next time group N is reached.
-		/// </summary>
-		private static List<int> __StartList_ = new List<int>();
 		
 		/// <summary>
 		/// Runs when group 31 finishes. If its start button is enabled, it waits the shared

@@ -10,56 +10,12 @@ namespace Renrelia
     public partial class Form1 : Form
     {
         #region Predefined ID numbers for OS hotKey registrations.
-        /// <summary>
-        /// These values serve twice: as hotkey IDs and, in the hand-over switches below, as group
-        /// numbers. 0x11 to 0x19 equal 17 to 25, so HOTKEY_ID_11Start routes to NextG17 and
-        /// HOTKEY_ID_19Start to NextG25. Changing any of them changes which group a hand-over
-        /// reaches.
-        /// </summary>
-        private const int HOTKEY_ID_11Start = 0x11;
-        private const int HOTKEY_ID_12Start = 0x12;
-        private const int HOTKEY_ID_13Start = 0x13;
-        private const int HOTKEY_ID_14Start = 0x14;
-        private const int HOTKEY_ID_15Start = 0x15;
-        private const int HOTKEY_ID_16Start = 0x16;
-        private const int HOTKEY_ID_17Start = 0x17;
-        private const int HOTKEY_ID_18Start = 0x18;
-        private const int HOTKEY_ID_19Start = 0x19;
-        /// <summary>
-        /// From here the IDs are 32 to 40 in decimal. Nothing is declared for 26 to 31 (0x1A to
-        /// 0x1F), so the switches use plain literals for those groups. HOTKEY_ID_24Start to
-        /// HOTKEY_ID_28Start (36 to 40) are also the group numbers the stop-marker checks look for.
-        /// </summary>
-        private const int HOTKEY_ID_20Start = 32;
-        private const int HOTKEY_ID_21Start = 33;
-        private const int HOTKEY_ID_22Start = 34;
-        private const int HOTKEY_ID_23Start = 35;
-        private const int HOTKEY_ID_24Start = 36;
-        private const int HOTKEY_ID_25Start = 37;
-        private const int HOTKEY_ID_26Start = 38;
-        private const int HOTKEY_ID_27Start = 39;
-        private const int HOTKEY_ID_28Start = 40;
         #endregion
 
         #region Button accessing methods.
 
-        /// <summary>
-        /// Pass counter for the fallback wait loop. It runs from 1 up to _IntervalDecimal2_ and is
-        /// reset to 1 before each use.
-        /// </summary>
-        private static decimal _IntervalInt_;
 
-        /// <summary>
-        /// Repeat factor of the wait. The delay before a group restarts is _IntervalDecimal_ times
-        /// this value, in milliseconds; for example, 1500 and 4 give 6000 ms.
-        /// </summary>
-        private static decimal _IntervalDecimal2_;
 
-        /// <summary>
-        /// Base wait in milliseconds. NextG36 to NextG40 all read this one static value, so it
-        /// applies to every one of those groups alike.
-        /// </summary>
-        private static decimal _IntervalDecimal_;
         /// <summary>
         /// End-of-group step for group 36. In order: stop the chain if its marker is set, otherwise
         /// wait and call G36Start0 while the start button is enabled, or else hand over to the
@@ -1414,52 +1370,26 @@ namespace Renrelia
         }
         #endregion
 
-        /// <summary>
-        /// Its Enabled state decides whether NextG36 waits and restarts group 36 or reads the
-        /// hand-over settings.
-        /// </summary>
-        private Button G36StartButton;
 
-        private Button G37StartButton;
 
         private Button G38StartButton;
 
-        private Button G39StartButton;
 
         private Button G40StartButton;
 
-        /// <summary>
-        /// Index 1 turns on hand-over after group 36; any other index ends the chain there.
-        /// </summary>
-        private ComboBox G36Process3ComboBox;
 
-        private ComboBox G37Process3ComboBox;
 
         private ComboBox G38Process3ComboBox;
 
-        private ComboBox G39Process3ComboBox;
 
         private ComboBox G40Process3ComboBox;
 
-        /// <summary>
-        /// Group number that NextG36 hands over to; a whole number from 1 to 40 other than 36 is
-        /// needed to start anything.
-        /// </summary>
-        private NumericUpDown G36Process3NumericUpDown;
 
-        private NumericUpDown G37Process3NumericUpDown;
 
         private NumericUpDown G38Process3NumericUpDown;
 
-        private NumericUpDown G39Process3NumericUpDown;
 
         private NumericUpDown G40Process3NumericUpDown;
 
-        /// <summary>
-        /// Shared by every group's step. Positive entries are group numbers that enable marking,
-        /// and -N is the stop marker for group N. Must be non-null before any NextG call; the first
-        /// marker hit clears all entries.
-        /// </summary>
-        private static List<int> __StartList_;
     }
 }

@@ -1,9 +1,8 @@
 namespace Renrelia {
 	public partial class Form1 : System.Windows.Forms.Form {
 
-		private static string __G02Date1_;
+		private string __G02Date1_;
 
-		public static string __FormClosingAllText_;
 
 		public void G02ReadSaveFile() {
 			__G02List1_.Clear();
@@ -228,59 +227,31 @@ namespace Renrelia {
 
 		private System.Windows.Forms.Button G02StartButton;
 
-		private System.Collections.Generic.List<string> __G02List1_;
 
-		private System.Collections.Generic.List<string> __G02List2_;
 
-		private System.Collections.Generic.List<string> __G02List3_;
 
 		private System.Windows.Forms.Label SideG02StartLabel1;
 
-		private const int HOTKEY_ID_11Start = 17;
 
-		private const int HOTKEY_ID_12Start = 18;
 
-		private const int HOTKEY_ID_13Start = 19;
 
-		private const int HOTKEY_ID_14Start = 20;
 
-		private const int HOTKEY_ID_15Start = 21;
 
-		private const int HOTKEY_ID_16Start = 22;
 
-		private const int HOTKEY_ID_17Start = 23;
 
-		private const int HOTKEY_ID_18Start = 24;
 
-		private const int HOTKEY_ID_19Start = 25;
 
-		/// <summary>
-		/// The IDs jump from 25 to 32 here; lookups that derive an ID by arithmetic from the group
-		/// number would not match these values.
-		/// </summary>
-		private const int HOTKEY_ID_20Start = 32;
 
-		private const int HOTKEY_ID_21Start = 33;
 
-		private const int HOTKEY_ID_22Start = 34;
 
-		private const int HOTKEY_ID_23Start = 35;
 
-		private const int HOTKEY_ID_24Start = 36;
 
-		private const int HOTKEY_ID_25Start = 37;
 
-		private const int HOTKEY_ID_26Start = 38;
 
-		private const int HOTKEY_ID_27Start = 39;
 
-		private const int HOTKEY_ID_28Start = 40;
 
-		private static decimal _IntervalDecimal_;
 
-		private static decimal _IntervalDecimal2_;
 
-		private static int _1_;
 
 		private System.Windows.Forms.NumericUpDown G02IntervalNumericUpDown;
 
@@ -290,19 +261,14 @@ namespace Renrelia {
 
 		private System.Windows.Forms.TextBox G02TitleTextBox;
 
-		private System.Collections.Generic.List<string> __G02List0_;
 
-		private static decimal _G02IntervalMultiply_;
 
 		private System.Windows.Forms.ComboBox G02Process3ComboBox;
 
 		private System.Windows.Forms.NumericUpDown G02Process3NumericUpDown;
 
-		private static bool _Working_;
 
-		private static bool _Canceled_;
 
-		private static System.Collections.Generic.List<int> __StartList_;
 
 	}
 }

@@ -18,7 +18,7 @@ namespace Renrelia
             }
             catch
             {
-                Form1.__FormClosingAllText_ = "";
+                this.__FormClosingAllText_ = "";
                 this.Close();
             }
             while (this.__G04List0_.Contains(""))
@@ -69,7 +69,7 @@ namespace Renrelia
             this.G04Start();
             this.S2IconTextChange();
             this.SideG04StartLabel1.Text = this.G04TitleTextBox.Text;
-            this.SideG04StartLabelStamp.Text = Form1.__G04Date1_;
+            this.SideG04StartLabelStamp.Text = this.__G04Date1_;
             Form1._Working_ = false;
             if (Form1._Canceled_)
                 return;

@@ -12,45 +12,16 @@ namespace Renrelia
 	public partial class Form1 : Form
 	{
 		
-		const int  HOTKEY_ID_11Start = 17;
-		const int  HOTKEY_ID_12Start = 18;
-		const int  HOTKEY_ID_13Start = 19;
-		const int  HOTKEY_ID_14Start = 20;
-		const int  HOTKEY_ID_15Start = 21;
-		const int  HOTKEY_ID_16Start = 22;
-		const int  HOTKEY_ID_17Start = 23;
-		const int  HOTKEY_ID_18Start = 24;
-		const int  HOTKEY_ID_19Start = 25;
-		const int  HOTKEY_ID_20Start = 32;
-		const int  HOTKEY_ID_21Start = 33;
-		const int  HOTKEY_ID_22Start = 34;
-		const int  HOTKEY_ID_23Start = 35;
-		const int  HOTKEY_ID_24Start = 36;
-		const int  HOTKEY_ID_25Start = 37;
-		const int  HOTKEY_ID_26Start = 38;
-		const int  HOTKEY_ID_27Start = 39;
-		const int  HOTKEY_ID_28Start = 40;
-		static string __G05Date1_;
-		public static string __FormClosingAllText_ = "";
+		string __G05Date1_;
+		public string __FormClosingAllText_ = "";
 
 		private Label SideG05StartLabelStamp;
 		private Button G05StartButton;
 		private Label SideG05StartLabel1;
 		private NumericUpDown G05IntervalNumericUpDown;
 		private RichTextBox G05RichTextBox;
-		static decimal _IntervalDecimal_;
-		static decimal _IntervalDecimal2_;
-		static int _1_;
 		private TextBox G05NumTextBox;
 		private TextBox G05TitleTextBox;
-		private List<string> __G05List1_ = new List<string>();
-		private List<string> __G05List2_ = new List<string>();
-		private List<string> __G05List3_ = new List<string>();
-		private List<string> __G05List0_;
-		static decimal _G05IntervalMultiply_;
-		static bool _Working_;
-		static bool _Canceled_;
-		static List<int> __StartList_ = new List<int>();
 		private System.Windows.Forms.ComboBox G05Process3ComboBox;
 		private System.Windows.Forms.NumericUpDown G05Process3NumericUpDown;
 

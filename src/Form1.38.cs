@@ -12,7 +12,6 @@ using System.Security.Principal;
 using System.IO.Compression;
 using Alphaleonis.Win32;
 using Alphaleonis.Win32.Filesystem;
-using Alphaleonis.Win32.Security;
 using Microsoft.VisualBasic.FileIO;
 
 

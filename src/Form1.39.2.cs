@@ -1039,6 +1039,8 @@ namespace Renrelia
         {
             G39Initialize();
         }
+
+        private int _RanCount_, _StartCount_, _StartCount2_, _a_, _b_, _c_, _d_;
     }
 
 }

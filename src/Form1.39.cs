@@ -8,8 +8,6 @@ namespace Renrelia {
     using System.Text.RegularExpressions;
     using System.Windows.Forms;
     using Alphaleonis.Win32.Filesystem;
-    using Renrelia.My;
-    using My;
     using Microsoft.VisualBasic.CompilerServices;
     
     public partial class Form1 : System.Windows.Forms.Form {
@@ -33,9 +31,9 @@ namespace Renrelia {
             this.G06NumTextBox.Text = System.Convert.ToString(this.__G06List1_.Count);
             this.CurrentSplitContainerIconChange();
             // _IconChanged_ is true only for the S3LeftButtonChange call made here.
-            this._IconChanged_ = true;
+            _IconChanged_ = true;
             this.S3LeftButtonChange();
-            this._IconChanged_ = false;
+            _IconChanged_ = false;
             this.G06ConditionLabel.Text = "";
         }
         

@@ -3,9 +3,7 @@ namespace Renrelia
 {
     partial class Form1
     {
-        private Label SideG27StartLabelStamp;
         private Button G27StartButton;
-        private Label SideG27StartLabel1;
         private NumericUpDown G27IntervalNumericUpDown;
         private RichTextBox G27RichTextBox;
         private TextBox G27NumTextBox;

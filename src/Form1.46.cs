@@ -13,57 +13,21 @@ namespace Renrelia
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        // Start Definition.
-        private const int HOTKEY_ID_11Start = 17;
-        private const int HOTKEY_ID_12Start = 18;
-        private const int HOTKEY_ID_13Start = 19;
-        private const int HOTKEY_ID_14Start = 20;
-        private const int HOTKEY_ID_15Start = 21;
-        private const int HOTKEY_ID_16Start = 22;
-        private const int HOTKEY_ID_17Start = 23;
-        private const int HOTKEY_ID_18Start = 24;
-        private const int HOTKEY_ID_19Start = 25;
-        private const int HOTKEY_ID_20Start = 32;
-        private const int HOTKEY_ID_21Start = 33;
-        private const int HOTKEY_ID_22Start = 34;
-        private const int HOTKEY_ID_23Start = 35;
-        private const int HOTKEY_ID_24Start = 36;
-        private const int HOTKEY_ID_25Start = 37;
-        private const int HOTKEY_ID_26Start = 38;
-        private const int HOTKEY_ID_27Start = 39;
-        private const int HOTKEY_ID_28Start = 40;
 
         #region Variables
 
         // number 10.
-        private static string __G10Date1_;
-        public static string __FormClosingAllText_;
-        private static decimal _IntervalDecimal_;
-        private static decimal _IntervalDecimal2_;
-        private static int _1_;
+        private string __G10Date1_;
 
         // Designer Typed.
         private System.Windows.Forms.Label SideG10StartLabelStamp;
-        private System.Windows.Forms.Button G10StartButton;
         private System.Windows.Forms.Label SideG10StartLabel1;
         private System.Windows.Forms.NumericUpDown G10IntervalNumericUpDown;
         private System.Windows.Forms.RichTextBox G10RichTextBox;
         private System.Windows.Forms.TextBox G10NumTextBox;
         private System.Windows.Forms.TextBox G10TitleTextBox;
-        private System.Windows.Forms.ComboBox G10Process3ComboBox;
-        private System.Windows.Forms.NumericUpDown G10Process3NumericUpDown;
 
-        private System.Collections.Generic.List<string> __G10List1_;
-        private System.Collections.Generic.List<string> __G10List2_;
-        private System.Collections.Generic.List<string> __G10List3_;
-        private System.Collections.Generic.List<string> __G10List0_;
 
-        private static decimal _G10IntervalMultiply_;
-        // true while running.
-        private static bool _Working_;
-        // true when cancelled.
-        private static bool _Canceled_;
-        private static System.Collections.Generic.List<int> __StartList_;
 
         #endregion
 

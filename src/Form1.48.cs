@@ -709,5 +709,7 @@ namespace Renrelia {
 			G10StartButton.BackColor = Color.White;
 			G10RichTextBox.Enabled=true;
 		}
+
+		private int G0, G1, _BoolCount1_, _StCount1_;
 	}
 }

@@ -15,26 +15,17 @@ namespace Renrelia
     public partial class Form1 : Form
     {
         // Global variable for the datepicker...
-        private static string __G11Date1_;
+        private string __G11Date1_;
 
-        // Global variable for the id of the form to close completely...
-        public static string __FormClosingAllText_;
 
-        // Global variable for Interval....
-        private static decimal _IntervalDecimal_;
 
-        // Global variable for Interval2....
-        private static decimal _IntervalDecimal2_;
 
-        // Global variables used in For loops...
-        private static int _1_;
 
         /// <summary>
         /// The side labels show the title and time of the most recent run. They are set after
         /// G11Start returns, whether or not the run was cancelled.
         /// </summary>
         private Label SideG11StartLabelStamp;
-        private Button G11StartButton;
         private Label SideG11StartLabel1;
         /// <summary>
         /// The interval is copied into the static _IntervalDecimal_ only when the run hands over to
@@ -47,73 +38,10 @@ namespace Renrelia
         /// </summary>
         private TextBox G11NumTextBox;
         private TextBox G11TitleTextBox;
-        /// <summary>
-        /// The selected index chooses what happens after a run: 0 clears the start list, 1 hands
-        /// over to the next list, 2 saves everything and 3 closes. Any other index does nothing.
-        /// </summary>
-        private ComboBox G11Process3ComboBox;
-        /// <summary>
-        /// This is the number of the list to hand over to when option 1 is chosen. Only whole
-        /// values from 1 to 40 open a list.
-        /// </summary>
-        private NumericUpDown G11Process3NumericUpDown;
-        /// <summary>
-        /// The name part of each line, or the whole line when it has no tab.
-        /// </summary>
-        private List<string> __G11List1_;
-        /// <summary>
-        /// The location after the first tab, cut back so it holds no further tab. It is empty for
-        /// web addresses and plain file lines.
-        /// </summary>
-        private List<string> __G11List2_;
-        /// <summary>
-        /// One flag per line: T means a tab-separated name and location, U a web address, and F
-        /// anything else.
-        /// </summary>
-        private List<string> __G11List3_;
-        /// <summary>
-        /// These IDs are also used as case labels for the next list number in G11Start0. Each value
-        /// must stay equal to the NextG method it selects, with 17 going to NextG17.
-        /// </summary>
-        private const int HOTKEY_ID_11Start = 17;
-        /// <summary>
-        /// The raw lines of 11.utf8. If the file cannot be read, the form closes before this list
-        /// is used.
-        /// </summary>
-        private List<string> __G11List0_;
-        private const int HOTKEY_ID_12Start = 18;
-        private const int HOTKEY_ID_13Start = 19;
-        private const int HOTKEY_ID_14Start = 20;
-        private const int HOTKEY_ID_15Start = 21;
-        private const int HOTKEY_ID_16Start = 22;
-        private const int HOTKEY_ID_17Start = 23;
-        private const int HOTKEY_ID_18Start = 24;
-        private const int HOTKEY_ID_19Start = 25;
-        /// <summary>
-        /// The IDs jump from 25 to 32 here. The switch in G11Start0 uses 26 to 31 as plain
-        /// literals, so these constants must keep their exact values.
-        /// </summary>
-        private const int HOTKEY_ID_20Start = 32;
-        private const int HOTKEY_ID_21Start = 33;
-        private const int HOTKEY_ID_22Start = 34;
-        private const int HOTKEY_ID_23Start = 35;
-        private const int HOTKEY_ID_24Start = 36;
-        private const int HOTKEY_ID_25Start = 37;
-        private const int HOTKEY_ID_26Start = 38;
-        private const int HOTKEY_ID_27Start = 39;
-        private const int HOTKEY_ID_28Start = 40;
 
-        // Global variable to multiply interval by....
-        private static decimal _G11IntervalMultiply_;
 
-        // Global variable used to set working mode of this form...
-        private static bool _Working_;
 
-        // Global variable used to set working mode of this form...
-        private static bool _Canceled_;
 
-        // Global variable for list of active forms...
-        private static List<int> __StartList_;
 
 
         // Read in G11TextBox etc.....

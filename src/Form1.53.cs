@@ -12,52 +12,15 @@ namespace Renrelia
 	{
 		#region Fields
 
-		/// <summary>
-		/// The values 17–25 and 32–40 equal the case numbers they label in G13Start0, so entry N of
-		/// the chaining switch still calls NextGN. Changing a value here reroutes that case.
-		/// </summary>
-		private const int HOTKEY_ID_11Start = 17;
-		private const int HOTKEY_ID_12Start = 18;
-		private const int HOTKEY_ID_13Start = 19;
-		private const int HOTKEY_ID_14Start = 20;
-		private const int HOTKEY_ID_15Start = 21;
-		private const int HOTKEY_ID_16Start = 22;
-		private const int HOTKEY_ID_17Start = 23;
-		private const int HOTKEY_ID_18Start = 24;
-		private const int HOTKEY_ID_19Start = 25;
-		private const int HOTKEY_ID_20Start = 32;
-		private const int HOTKEY_ID_21Start = 33;
-		private const int HOTKEY_ID_22Start = 34;
-		private const int HOTKEY_ID_23Start = 35;
-		private const int HOTKEY_ID_24Start = 36;
-		private const int HOTKEY_ID_25Start = 37;
-		private const int HOTKEY_ID_26Start = 38;
-		private const int HOTKEY_ID_27Start = 39;
-		private const int HOTKEY_ID_28Start = 40;
-		private static string __G13Date1_;
-		public static string __FormClosingAllText_;
-		private static decimal _IntervalDecimal_;
-		private static decimal _IntervalDecimal2_;
-		private static int _1_;
+		private string __G13Date1_;
 		private Label SideG13StartLabelStamp;
-		private Button G13StartButton;
 		private Label SideG13StartLabel1;
 		private NumericUpDown G13IntervalNumericUpDown;
 		private RichTextBox G13RichTextBox;
 		private TextBox G13NumTextBox;
 		private TextBox G13TitleTextBox;
-		private ComboBox G13Process3ComboBox;
-		private NumericUpDown G13Process3NumericUpDown;
 
-		private List<string> __G13List1_ = new List<string>();
-		private List<string> __G13List2_ = new List<string>();
-		private List<string> __G13List3_ = new List<string>();
-		private List<string> __G13List0_ = new List<string>();
 
-		private static List<int> __StartList_;
-		private static decimal _G13IntervalMultiply_;
-		private static bool _Working_ = false;
-		private static bool _Canceled_ = false;
 		#endregion Fields
 
 		#region Methods

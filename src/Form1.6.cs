@@ -7,9 +7,7 @@ namespace Renrelia
 
 	using AlphaFS = global::Alphaleonis.Win32.Filesystem.File;
 	using AlphaFSDirectory = global::Alphaleonis.Win32.Filesystem.Directory;
-	using AlphaFSDirectoryInfo = global::Alphaleonis.Win32.Filesystem.DirectoryInfo;
 	using AlphaFSFile = global::Alphaleonis.Win32.Filesystem.File;
-	using AlphaFSFileInfo = global::Alphaleonis.Win32.Filesystem.FileInfo;
 	using AlphaFSPath = global::Alphaleonis.Win32.Filesystem.Path;
 
 	using Microsoft.VisualBasic.Devices;

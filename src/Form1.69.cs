@@ -1,9 +1,6 @@
 using XColor = System.Drawing.Color;
 using XDirectory = Alphaleonis.Win32.Filesystem.Directory;
-using XDirectoryInfo = Alphaleonis.Win32.Filesystem.DirectoryInfo;
 using XFile = Alphaleonis.Win32.Filesystem.File;
-using XFileInfo = Alphaleonis.Win32.Filesystem.FileInfo;
-using XFileStream = Alphaleonis.Win32.Filesystem.FileStream;
 using XPath = Alphaleonis.Win32.Filesystem.Path;
 
 using System.Windows.Forms;

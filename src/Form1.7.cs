@@ -6,21 +6,8 @@ namespace Renrelia
 {
     public partial class Form1
     {
-        /// <summary>
-        /// This value is compared with _TabSelectedIndex_ in S18LeftButtonChange to decide whether
-        /// page 18 is the current tab, so changing it changes which tab index counts as page 18's.
-        /// The other three pages compare against the literals 14, 15 and 16, so each page number is
-        /// one more than its tab index.
-        /// </summary>
-        private const int HOTKEY_ID_11Start = 17;
 
         #region Ｇ29list1
-        /// <summary>
-        /// A page's state is read only from whether each list is empty. The number of items and
-        /// their contents never affect icons or colours.
-        /// </summary>
-        private List<string> __G29List1_ = new List<string>();
-        private List<string> __G30List1_ = new List<string>();
 
         /// <summary>
         /// Refreshes page 15's tray icon and sidebar labels from the emptiness of its two lists.
@@ -223,12 +210,6 @@ namespace Renrelia
         #endregion
 
         #region Ｇ31list1
-        /// <summary>
-        /// These two lists drive page 16 in the same way that __G29List1_ and __G30List1_ drive
-        /// page 15.
-        /// </summary>
-        private List<string> __G31List1_ = new List<string>();
-        private List<string> __G32List1_ = new List<string>();
 
         /// <summary>
         /// Same rules as S15LeftButtonChange, applied to page 16. The page counts as current when
@@ -399,8 +380,6 @@ namespace Renrelia
         #endregion
 
         #region Ｇ33list1
-        private List<string> __G33List1_ = new List<string>();
-        private List<string> __G34List1_ = new List<string>();
 
         /// <summary>
         /// Same rules as S15LeftButtonChange, applied to page 17. The page counts as current when
@@ -575,8 +554,6 @@ namespace Renrelia
         #endregion
 
         #region Ｇ35list1
-        private List<string> __G35List1_ = new List<string>();
-        private List<string> __G36List1_ = new List<string>();
 
         /// <summary>
         /// Same rules as S15LeftButtonChange, applied to page 18. The page counts as current when
@@ -753,123 +730,41 @@ namespace Renrelia
         #endregion
 
         #region ＧＭマウスモーション
-        //マウスＤＯＷＮの時にシェイプを描く背景色変換
-        private static bool __SideG29StartLabelMouseDown_;
-        private static bool __SideG30StartLabelMouseDown_;
-        private static bool __SideG31StartLabelMouseDown_;
-        private static bool __SideG32StartLabelMouseDown_;
-        private static bool __SideG33StartLabelMouseDown_;
-        private static bool __SideG34StartLabelMouseDown_;
-        private static bool __SideG35StartLabelMouseDown_;
-        private static bool __SideG36StartLabelMouseDown_;
 
-        /// <summary>
-        /// These flags are static, so every Form1 instance shares them. One flag is set per pressed
-        /// number label, and while it is true the refresh methods leave that label's colours alone
-        /// on other tabs.
-        /// </summary>
-        private static bool __SideG29NumLabelMouseDown_;
-        private static bool __SideG30NumLabelMouseDown_;
-        private static bool __SideG31NumLabelMouseDown_;
-        private static bool __SideG32NumLabelMouseDown_;
-        private static bool __SideG33NumLabelMouseDown_;
-        private static bool __SideG34NumLabelMouseDown_;
-        private static bool __SideG35NumLabelMouseDown_;
-        private static bool __SideG36NumLabelMouseDown_;
         #endregion
 
         #region ＮＯサイドバーラベルの背景色
-        /// <summary>
-        /// The colour fields are static and are only read here. Until they are assigned, they hold
-        /// the default Color value.
-        /// </summary>
-        private static System.Drawing.Color __SideNumLabelList0OtherTabBackColor_;
-        private static System.Drawing.Color __SideNumLabelList0OtherTabForeColor_;
 
-        private static System.Drawing.Color __SideNumLabelList1OtherTabBackColor_;
-        private static System.Drawing.Color __SideNumLabelList1OtherTabForeColor_;
 
-        private static System.Drawing.Color __SideStartLabelList0BackColor_;
-        private static System.Drawing.Color __SideStartLabelList0ForeColor_;
-        private static System.Drawing.Color __SideLabelBackColor_;
-        private static System.Drawing.Color __SideLabelForeColor_;
 
-        /// <summary>
-        /// This is static and shared by all instances. Each page's refresh method compares it with
-        /// that page's tab index, which is 14 to 17 for pages 15 to 18.
-        /// </summary>
-        private static int _TabSelectedIndex_;
         #endregion
 
         #region OOPの変数
 
-        /// <summary>
-        /// Each page has four icons, one for each emptiness state of its two lists. The refresh
-        /// method assigns the reference directly, so the same Icon object may be shown by the page
-        /// tray icon, the main tray icon and the window at once.
-        /// </summary>
-        private System.Drawing.Icon Page15_OO_Icon;
-        private System.Drawing.Icon Page15_OX_Icon;
-        private System.Drawing.Icon Page15_XO_Icon;
-        private System.Drawing.Icon Page15_XX_Icon;
 
-        private System.Drawing.Icon Page16_OO_Icon;
-        private System.Drawing.Icon Page16_OX_Icon;
-        private System.Drawing.Icon Page16_XO_Icon;
-        private System.Drawing.Icon Page16_XX_Icon;
 
-        private System.Drawing.Icon Page17_OO_Icon;
-        private System.Drawing.Icon Page17_OX_Icon;
-        private System.Drawing.Icon Page17_XO_Icon;
-        private System.Drawing.Icon Page17_XX_Icon;
 
-        private System.Drawing.Icon Page18_OO_Icon;
-        private System.Drawing.Icon Page18_OX_Icon;
-        private System.Drawing.Icon Page18_XO_Icon;
-        private System.Drawing.Icon Page18_XX_Icon;
         #endregion
 
         #region 二八Ｇのサイドバーの商品名ラベルＫＥＹ
         private System.Windows.Forms.Label SideG29StartLabelStamp;
         private System.Windows.Forms.Label SideG30StartLabelStamp;
         private System.Windows.Forms.Label SideG31StartLabelStamp;
-        private System.Windows.Forms.Label SideG32StartLabelStamp;
         private System.Windows.Forms.Label SideG33StartLabelStamp;
         private System.Windows.Forms.Label SideG34StartLabelStamp;
         private System.Windows.Forms.Label SideG35StartLabelStamp;
-        private System.Windows.Forms.Label SideG36StartLabelStamp;
         #endregion
 
         #region アイコン変更フラグ
-        /// <summary>
-        /// This is static, so one flag governs the main tray icon and the window icon for all four
-        /// pages at once.
-        /// </summary>
-        private static bool _IconChanged_;
         #endregion
 
         #region サイドバーラベルと通知アイコン
-        private System.Windows.Forms.Label SideG29NumLabel;
         private System.Windows.Forms.Label SideG29StartLabel1;
-        private System.Windows.Forms.Label SideG30NumLabel;
         private System.Windows.Forms.Label SideG30StartLabel1;
-        private System.Windows.Forms.Label SideG31NumLabel;
         private System.Windows.Forms.Label SideG31StartLabel1;
-        private System.Windows.Forms.Label SideG32NumLabel;
-        private System.Windows.Forms.Label SideG32StartLabel1;
-        private System.Windows.Forms.Label SideG33NumLabel;
         private System.Windows.Forms.Label SideG33StartLabel1;
-        private System.Windows.Forms.Label SideG34NumLabel;
         private System.Windows.Forms.Label SideG34StartLabel1;
-        private System.Windows.Forms.Label SideG35NumLabel;
         private System.Windows.Forms.Label SideG35StartLabel1;
-        private System.Windows.Forms.Label SideG36NumLabel;
-        private System.Windows.Forms.Label SideG36StartLabel1;
-        /// <summary>
-        /// NotifyIcon00 shows whichever page is current, and NotifyIcon15 to NotifyIcon18 each
-        /// always show their own page.
-        /// </summary>
-        private System.Windows.Forms.NotifyIcon NotifyIcon00;
         private System.Windows.Forms.NotifyIcon NotifyIcon15;
         private System.Windows.Forms.NotifyIcon NotifyIcon16;
         private System.Windows.Forms.NotifyIcon NotifyIcon17;

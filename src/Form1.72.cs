@@ -23,42 +23,12 @@ namespace Renrelia
         private ComboBox G20Process3ComboBox;
         private NumericUpDown G20Process3NumericUpDown;
 
-        private const int HOTKEY_ID_11Start = 17;
-        private const int HOTKEY_ID_12Start = 18;
-        private const int HOTKEY_ID_13Start = 19;
-        private const int HOTKEY_ID_14Start = 20;
-        private const int HOTKEY_ID_15Start = 21;
-        private const int HOTKEY_ID_16Start = 22;
-        private const int HOTKEY_ID_17Start = 23;
-        private const int HOTKEY_ID_18Start = 24;
-        private const int HOTKEY_ID_19Start = 25;
-        private const int HOTKEY_ID_20Start = 32;
-        private const int HOTKEY_ID_21Start = 33;
-        private const int HOTKEY_ID_22Start = 34;
-        private const int HOTKEY_ID_23Start = 35;
-        private const int HOTKEY_ID_24Start = 36;
-        private const int HOTKEY_ID_25Start = 37;
-        private const int HOTKEY_ID_26Start = 38;
-        private const int HOTKEY_ID_27Start = 39;
-        private const int HOTKEY_ID_28Start = 40;
 
-        private static string __G20Date1_;
+        private string __G20Date1_;
 
-        public static string __FormClosingAllText_;
 
-        private static decimal _IntervalDecimal_;
-        private static decimal _IntervalDecimal2_;
-        private static int _1_;
 
-        private List<string> __G20List1_;
-        private List<string> __G20List2_;
-        private List<string> __G20List3_;
-        private List<string> __G20List0_;
-        private static decimal _G20IntervalMultiply_;
-        private static bool _Working_;
-        private static bool _Canceled_;
 
-        private static List<int> __StartList_;
 
         public void G20ReadSaveFile()
         {

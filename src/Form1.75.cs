@@ -71,7 +71,7 @@ namespace Renrelia
 			ProgressDialog ProgressDialog_ = new ProgressDialog();
 			if(G21ProgressCheckBox.Checked) {
 				ProgressDialog_.Minimum = 0;
-				ProgressDialog_.Maximum = StartCountDECIMAL;
+				ProgressDialog_.Maximum = (int)StartCountDECIMAL;
 				ProgressDialog_.Value = 0;
 				ProgressDialog_.Title = "0 / " + Convert.ToString(ProgressDialog_.Maximum);
 				ProgressDialog_.Show(this);

@@ -10,36 +10,17 @@ namespace Renrelia
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-	    private const int HOTKEY_ID_11Start = 17;
-	    private const int HOTKEY_ID_12Start = 18; private const int HOTKEY_ID_13Start = 19; private const int HOTKEY_ID_14Start = 20; private const int HOTKEY_ID_15Start = 21; private const int HOTKEY_ID_16Start = 22;
-	    private const int HOTKEY_ID_17Start = 23; private const int HOTKEY_ID_18Start = 24; private const int HOTKEY_ID_19Start = 25; private const int HOTKEY_ID_20Start = 32; private const int HOTKEY_ID_21Start = 33;
-	    private const int HOTKEY_ID_22Start = 34; private const int HOTKEY_ID_23Start = 35; private const int HOTKEY_ID_24Start = 36; private const int HOTKEY_ID_25Start = 37; private const int HOTKEY_ID_26Start = 38;
-	    private const int HOTKEY_ID_27Start = 39; private const int HOTKEY_ID_28Start = 40;
-	    private static string __G22Date1_;
+	    private string __G22Date1_;
 
-	    public static string __FormClosingAllText_;
-	    private static decimal _IntervalDecimal_;
-	    private static decimal _IntervalDecimal2_;		
-	    private static int _1_;
 
-	    private System.Windows.Forms.Label SideG22StartLabelStamp;
 	    private System.Windows.Forms.Button G22StartButton;
-	    private System.Windows.Forms.Label SideG22StartLabel1;
 	    private System.Windows.Forms.NumericUpDown G22IntervalNumericUpDown;
 	    private System.Windows.Forms.RichTextBox G22RichTextBox;
 	    private System.Windows.Forms.TextBox G22NumTextBox;
 	    private System.Windows.Forms.TextBox G22TitleTextBox;
 	    private System.Windows.Forms.ComboBox G22Process3ComboBox;
 	    private System.Windows.Forms.NumericUpDown G22Process3NumericUpDown;
-	    private System.Collections.Generic.List<string> __G22List1_;
-	    private System.Collections.Generic.List<string> __G22List2_;
-	    private System.Collections.Generic.List<string> __G22List3_;
-	    private System.Collections.Generic.List<string> __G22List0_;
 
-	    private static decimal _G22IntervalMultiply_;
-	    private static bool _Working_;
-	    private static bool _Canceled_;
-	    private static List<int> __StartList_;
 
         public void G22ReadSaveFile()
         {

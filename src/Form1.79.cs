@@ -635,5 +635,7 @@ namespace Renrelia
             G22Initialize();
         }
         #endregion
+
+        private int __G22Count_, __R1_, __R2_, __RInt1_, __RInt2_;
     }
 }

@@ -9,47 +9,15 @@ namespace Renrelia
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        const int HOTKEY_ID_11Start = 17;
-        const int HOTKEY_ID_12Start = 18;
-        const int HOTKEY_ID_13Start = 19;
-        const int HOTKEY_ID_14Start = 20;
-        const int HOTKEY_ID_15Start = 21;
-        const int HOTKEY_ID_16Start = 22;
-        const int HOTKEY_ID_17Start = 23;
-        const int HOTKEY_ID_18Start = 24;
-        const int HOTKEY_ID_19Start = 25;
-        const int HOTKEY_ID_20Start = 32;
-        const int HOTKEY_ID_21Start = 33;
-        const int HOTKEY_ID_22Start = 34;
-        const int HOTKEY_ID_23Start = 35;
-        const int HOTKEY_ID_24Start = 36;
-        const int HOTKEY_ID_25Start = 37;
-        const int HOTKEY_ID_26Start = 38;
-        const int HOTKEY_ID_27Start = 39;
-        const int HOTKEY_ID_28Start = 40;
 
-        private static string __G25Date1_;
-        private System.Windows.Forms.Label SideG25StartLabelStamp;
+        private string __G25Date1_;
         private System.Windows.Forms.Button G25StartButton;
-        private System.Windows.Forms.Label SideG25StartLabel1;
         private System.Windows.Forms.NumericUpDown G25IntervalNumericUpDown;
         private System.Windows.Forms.RichTextBox G25RichTextBox;
         private System.Windows.Forms.TextBox G25NumTextBox;
         private System.Windows.Forms.TextBox G25TitleTextBox;
-        public static string __FormClosingAllText_;
         private System.Windows.Forms.ComboBox G25Process3ComboBox;
         private System.Windows.Forms.NumericUpDown G25Process3NumericUpDown;
-        private List<string> __G25List1_;
-        private List<string> __G25List2_;
-        private List<string> __G25List3_;
-        private List<string> __G25List0_;
-        private static decimal _IntervalDecimal_;
-        private static decimal _IntervalDecimal2_;
-        private static decimal _G25IntervalMultiply_;
-        private static bool _Working_;
-        private static bool _Canceled_;
-        private static int _1_;
-        private static List<int> __StartList_;
 
         /// <summary>
         /// Rebuilds the three parallel lists from the save file "25.utf8". For each kept line, one

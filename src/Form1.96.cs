@@ -13,34 +13,7 @@ namespace Renrelia
 {
     public partial class Form1 : Form
     {
-        const int HOTKEY_ID_11Start = 17;
-        const int HOTKEY_ID_12Start = 18;
-        const int HOTKEY_ID_13Start = 19;
-        const int HOTKEY_ID_14Start = 20;
-        const int HOTKEY_ID_15Start = 21;
-        const int HOTKEY_ID_16Start = 22;
-        const int HOTKEY_ID_17Start = 23;
-        const int HOTKEY_ID_18Start = 24;
-        const int HOTKEY_ID_19Start = 25;
-        const int HOTKEY_ID_20Start = 32;
-        const int HOTKEY_ID_21Start = 33;
-        const int HOTKEY_ID_22Start = 34;
-        const int HOTKEY_ID_23Start = 35;
-        const int HOTKEY_ID_24Start = 36;
-        const int HOTKEY_ID_25Start = 37;
-        const int HOTKEY_ID_26Start = 38;
-        const int HOTKEY_ID_27Start = 39;
-        const int HOTKEY_ID_28Start = 40;
-        static string __G27Date1_;
-        public static string __FormClosingAllText_;
-        static decimal _IntervalDecimal_;
-        static decimal _IntervalDecimal2_;
-        static int _1_;
-        List<string> __G27List1_ = new List<string>();
-        List<string> __G27List2_ = new List<string>();
-        List<string> __G27List3_ = new List<string>();
-        List<string> __G27List0_ = new List<string>();
-        static decimal _G27IntervalMultiply_;
+        string __G27Date1_;
 
         public void G27ReadSaveFile()
         {
@@ -128,9 +101,6 @@ namespace Renrelia
             G27Start0();
         }
 
-        static bool _Working_;
-        static bool _Canceled_;
-        static List<int> __StartList_ = new List<int>();
 
         public void G27Start0()
         {

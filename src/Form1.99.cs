@@ -22,49 +22,16 @@ namespace Renrelia
         #region 宣言
 
         //G28Designerのデザインしたフォーム上に、追加作業します。
-        private const int HOTKEY_ID_11Start = 17;
-        private const int HOTKEY_ID_12Start = 18;
-        private const int HOTKEY_ID_13Start = 19;
-        private const int HOTKEY_ID_14Start = 20;
-        private const int HOTKEY_ID_15Start = 21;
-        private const int HOTKEY_ID_16Start = 22;
-        private const int HOTKEY_ID_17Start = 23;
-        private const int HOTKEY_ID_18Start = 24;
-        private const int HOTKEY_ID_19Start = 25;
-        private const int HOTKEY_ID_20Start = 32;
-        private const int HOTKEY_ID_21Start = 33;
-        private const int HOTKEY_ID_22Start = 34;
-        private const int HOTKEY_ID_23Start = 35;
-        private const int HOTKEY_ID_24Start = 36;
-        private const int HOTKEY_ID_25Start = 37;
-        private const int HOTKEY_ID_26Start = 38;
-        private const int HOTKEY_ID_27Start = 39;
-        private const int HOTKEY_ID_28Start = 40;
-        private static string __G28Date1_;
+        private string __G28Date1_;
 
-        /// <summary>
-        /// 終了時に使用される文章。
-        /// </summary>
-        public static string __FormClosingAllText_;
 
-        private static decimal _IntervalDecimal_;
-        private static decimal _IntervalDecimal2_;
-        private static int _1_;
 
-        /// <summary>
-        /// 前回の開始日時を表示する。
-        /// </summary>
-        private System.Windows.Forms.Label SideG28StartLabelStamp;
 
         /// <summary>
         /// 開始ボタン。
         /// </summary>
         private System.Windows.Forms.Button G28StartButton;
 
-        /// <summary>
-        /// 前回実行したタイトルを表示する。
-        /// </summary>
-        private System.Windows.Forms.Label SideG28StartLabel1;
 
         /// <summary>
         /// 実行間隔。
@@ -82,37 +49,11 @@ namespace Renrelia
 
         private System.Windows.Forms.NumericUpDown G28Process3NumericUpDown;
 
-        /// <summary>
-        /// 入力データーのタブより前の部分のリスト１。
-        /// </summary>
-        private System.Collections.Generic.List<string> __G28List1_;
 
-        /// <summary>
-        /// 入力データーのタブより後の部分のリスト２。
-        /// </summary>
-        private System.Collections.Generic.List<string> __G28List2_;
 
-        /// <summary>
-        /// 入力データーの種類 (T/U/F) のリスト３。
-        /// </summary>
-        private System.Collections.Generic.List<string> __G28List3_;
 
-        /// <summary>
-        /// 28.utf8 ファイルからの入力データーリスト。
-        /// </summary>
-        private List<string> __G28List0_;
 
-        /// <summary>
-        /// 倍速乗算。
-        /// </summary>
-        private static decimal _G28IntervalMultiply_;
-        private static bool _Working_;
-        private static bool _Canceled_;
 
-        /// <summary>
-        /// 呼び出し要求リスト。
-        /// </summary>
-        private static List<int> __StartList_;
         #endregion 宣言
 
         #region イベント

@@ -7,32 +7,21 @@ namespace Renrelia
 
     public partial class Form1 : Form
     {
-        private Label SideG13StartLabelStamp;
         private Label SideG14StartLabelStamp;
         private Label SideG15StartLabelStamp;
         private Label SideG16StartLabelStamp;
         private Label SideG17StartLabelStamp;
         private Label SideG18StartLabelStamp;
-        private Label SideG19StartLabelStamp;
-        private Label SideG20StartLabelStamp;
 
         private Label SideG13NumLabel;
-        private Label SideG13StartLabel1;
         private Label SideG14NumLabel;
         private Label SideG14StartLabel1;
         private Label SideG15NumLabel;
         private Label SideG15StartLabel1;
         private Label SideG16NumLabel;
         private Label SideG16StartLabel1;
-        private Label SideG17NumLabel;
         private Label SideG17StartLabel1;
-        private Label SideG18NumLabel;
         private Label SideG18StartLabel1;
-        private Label SideG19NumLabel;
-        private Label SideG19StartLabel1;
-        private Label SideG20NumLabel;
-        private Label SideG20StartLabel1;
-        private NotifyIcon NotifyIcon00;
         private NotifyIcon NotifyIcon07;
         private NotifyIcon NotifyIcon08;
         private NotifyIcon NotifyIcon09;
@@ -45,22 +34,6 @@ namespace Renrelia
         private Label SideG18StartLabelNext;
         private Label SideG19StartLabelNext;
         private Label SideG20StartLabelNext;
-        private Icon Page7_OO_Icon;
-        private Icon Page7_OX_Icon;
-        private Icon Page7_XO_Icon;
-        private Icon Page7_XX_Icon;
-        private Icon Page8_OO_Icon;
-        private Icon Page8_OX_Icon;
-        private Icon Page8_XO_Icon;
-        private Icon Page8_XX_Icon;
-        private Icon Page9_OO_Icon;
-        private Icon Page9_OX_Icon;
-        private Icon Page9_XO_Icon;
-        private Icon Page9_XX_Icon;
-        private Icon Page10_OO_Icon;
-        private Icon Page10_OX_Icon;
-        private Icon Page10_XO_Icon;
-        private Icon Page10_XX_Icon;
 
         public void S7LeftButtonChange()
         {
@@ -714,42 +687,8 @@ namespace Renrelia
             }
         }
 
-        private List<string> __G13List1_;
-        private List<string> __G14List1_;
-        private List<string> __G15List1_;
-        private List<string> __G16List1_;
-        private List<string> __G17List1_;
-        private List<string> __G18List1_;
-        private List<string> __G19List1_;
-        private List<string> __G20List1_;
-        private static bool __SideG13StartLabelMouseDown_;
-        private static bool __SideG14StartLabelMouseDown_;
-        private static bool __SideG15StartLabelMouseDown_;
-        private static bool __SideG16StartLabelMouseDown_;
-        private static bool __SideG17StartLabelMouseDown_;
-        private static bool __SideG18StartLabelMouseDown_;
-        private static bool __SideG19StartLabelMouseDown_;
-        private static bool __SideG20StartLabelMouseDown_;
-        private static bool __SideG13NumLabelMouseDown_;
-        private static bool __SideG14NumLabelMouseDown_;
-        private static bool __SideG15NumLabelMouseDown_;
-        private static bool __SideG16NumLabelMouseDown_;
-        private static bool __SideG17NumLabelMouseDown_;
-        private static bool __SideG18NumLabelMouseDown_;
-        private static bool __SideG19NumLabelMouseDown_;
-        private static bool __SideG20NumLabelMouseDown_;
 
-        private static bool _IconChanged_;
 
-        private static Color __SideNumLabelList0OtherTabBackColor_;
-        private static Color __SideNumLabelList0OtherTabForeColor_;
-        private static Color __SideNumLabelList1OtherTabBackColor_;
-        private static Color __SideNumLabelList1OtherTabForeColor_;
-        private static Color __SideStartLabelList0BackColor_;
-        private static Color __SideStartLabelList0ForeColor_;
-        private static Color __SideLabelBackColor_;
-        private static Color __SideLabelForeColor_;
 
-        private static int _TabSelectedIndex_;
     }
 }

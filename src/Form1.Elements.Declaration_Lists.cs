@@ -8,16 +8,10 @@ namespace Renrelia {
         /// <summary>
         /// Shown next to the slot title after each run.
         /// </summary>
-        private static string
+        private string
             // File Save System
 
             __G19Date1_; // G19 수정 일시
-        /// <summary>
-        /// Emptied before the form closes when the save file cannot be read.
-        /// </summary>
-        public static string
-            // File System 일부
-            __FormClosingAllText_;
 
         /// <summary>
         /// These are hexadecimal: 0x11 is 17 and 0x20 is 32, not 20. The start switch relies on
@@ -41,10 +35,20 @@ namespace Renrelia {
         private const int HOTKEY_ID_26Start = 0x26;
         private const int HOTKEY_ID_27Start = 0x27;
         private const int HOTKEY_ID_28Start = 0x28;
-        // G19
-        private static decimal
-            _IntervalDecimal_,
-            _IntervalDecimal2_;
+        private const int HOTKEY_ID_29Start = 0x29;
+        private const int HOTKEY_ID_30Start = 0x30;
+        private const int HOTKEY_ID_31Start = 0x31;
+        private const int HOTKEY_ID_32Start = 0x32;
+        private const int HOTKEY_ID_33Start = 0x33;
+        private const int HOTKEY_ID_34Start = 0x34;
+        private const int HOTKEY_ID_35Start = 0x35;
+        private const int HOTKEY_ID_36Start = 0x36;
+        private const int HOTKEY_ID_37Start = 0x37;
+        private const int HOTKEY_ID_38Start = 0x38;
+        private const int HOTKEY_ID_39Start = 0x39;
+        private const int HOTKEY_ID_40Start = 0x40;
+        private const int HOTKEY_ID_99 = 0x99;
+        private const int WM_HOTKEY = 0x0312;
         /// <summary>
         /// Shared loop counter; it is static, so reading the save file must not be interleaved with
         /// other code that uses it.
@@ -90,28 +94,8 @@ namespace Renrelia {
 
         #region Lists
 
-        /// <summary>
-        /// __G19List0_ holds the raw lines, while the other three are kept aligned by index:
-        /// titles, values and kinds "T", "U" or "F".
-        /// </summary>
-        private List<string>
-                // G
-                __G19List1_,
-                __G19List2_,
-                __G19List3_,
-                __G19List0_;
 
         #endregion
 
-        private static decimal
-            _G19IntervalMultiply_;
-        private static bool
-            _Working_, _Canceled_;
-        /// <summary>
-        /// Holds the hotkey IDs of the slots queued to start; follow-up 0 clears it.
-        /// </summary>
-        private static List<Int32>
-            // "__StartList_"는 리스트 선별용
-            __StartList_;
     }
 }

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Linq;
 using Alphaleonis.Win32.Filesystem;
-using IWshRuntimeLibrary;
 using System.Diagnostics;
 using System.Threading;
 using System.Timers;
@@ -1021,6 +1020,7 @@ namespace Renrelia
         #endregion
         #endregion
         //────────────────────────────────────────────────── 08
+#if STRINGNUM_G08 // a second copy of StringNum; the build uses the one in Form1.150.cs
         class StringNum:IComparable<StringNum>
         {
             string text;
@@ -1078,5 +1078,6 @@ namespace Renrelia
                 return this.text;
             }
         }
+#endif
     }
 }

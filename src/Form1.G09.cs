@@ -13,12 +13,8 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Diagnostics;
 using File = Alphaleonis.Win32.Filesystem.File;
-using FileInfo = Alphaleonis.Win32.Filesystem.FileInfo;
 using Directory = Alphaleonis.Win32.Filesystem.Directory;
-using DirectoryInfo = Alphaleonis.Win32.Filesystem.DirectoryInfo;
 using Path = Alphaleonis.Win32.Filesystem.Path;
-using DriveInfo = Alphaleonis.Win32.Filesystem.DriveInfo;
-using FileSystemEntry = Alphaleonis.Win32.Filesystem.FileSystemEntry;
 
 namespace Renrelia
 {

@@ -10,8 +10,6 @@ using System.Windows.Forms;
 using Alphaleonis.Win32.Filesystem;
 using Microsoft.VisualBasic.FileIO;
 
-using SearchOption = Alphaleonis.Win32.Filesystem.SearchOption;
-
 
 namespace Renrelia
 {

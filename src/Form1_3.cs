@@ -13,46 +13,14 @@ namespace Renrelia
 {
     public partial class Form1 : Form
     {
-        const int HOTKEY_ID_11Start = 17;
-        const int HOTKEY_ID_12Start = 18;
-        const int HOTKEY_ID_13Start = 19;
-        const int HOTKEY_ID_14Start = 20;
-        const int HOTKEY_ID_15Start = 21;
-        const int HOTKEY_ID_16Start = 22;
-        const int HOTKEY_ID_17Start = 23;
-        const int HOTKEY_ID_18Start = 24;
-        const int HOTKEY_ID_19Start = 25;
-        const int HOTKEY_ID_20Start = 32;
-        const int HOTKEY_ID_21Start = 33;
-        const int HOTKEY_ID_22Start = 34;
-        const int HOTKEY_ID_23Start = 35;
-        const int HOTKEY_ID_24Start = 36;
-        const int HOTKEY_ID_25Start = 37;
-        const int HOTKEY_ID_26Start = 38;
-        const int HOTKEY_ID_27Start = 39;
-        const int HOTKEY_ID_28Start = 40;
-        private Label SideG18StartLabelStamp;
         private Button G18StartButton;
-        private Label SideG18StartLabel1;
         private NumericUpDown G18IntervalNumericUpDown;
         private RichTextBox G18RichTextBox;
         private TextBox G18NumTextBox;
         private TextBox G18TitleTextBox;
         private ComboBox G18Process3ComboBox;
         private NumericUpDown G18Process3NumericUpDown;
-        List<string> __G18List1_;
-        List<string> __G18List2_;
-        List<string> __G18List3_;
-        List<string> __G18List0_;
-        static string __G18Date1_;
-        static decimal _G18IntervalMultiply_;
-        static bool _Working_ = false;
-        static bool _Canceled_ = false;
-        static List<int> __StartList_ = new List<int>();
-        public static string __FormClosingAllText_;
-        static decimal _IntervalDecimal_ = 1;
-        static decimal _IntervalDecimal2_ = 0;
-        static int _1_;
+        string __G18Date1_;
         /// <summary>
         /// Rebuilds the three parallel lists from the file: titles, second fields, and kinds. The
         /// kinds are "T" for a line with a tab, "U" for a line containing "://", and "F" for

@@ -11,6 +11,8 @@ namespace Renrelia
     /// </summary>
     public partial class Form91 : Form
     {
+        private List<string> __List1_ = new List<string>();
+
         /// <summary>
         /// Event handler for the Load event.
         /// </summary>

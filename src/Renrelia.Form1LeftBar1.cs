@@ -8,48 +8,13 @@ using System.Windows.Forms;
 namespace Renrelia {
 	public partial class Form1 : Form {
 
-		private const int HOTKEY_ID_11Start = 17;
-		private const int HOTKEY_ID_12Start = 18;
-		private const int HOTKEY_ID_13Start = 19;
-		private const int HOTKEY_ID_14Start = 20;
-		private const int HOTKEY_ID_15Start = 21;
-		private const int HOTKEY_ID_16Start = 22;
-		private const int HOTKEY_ID_17Start = 23;
-		private const int HOTKEY_ID_18Start = 24;
-		private const int HOTKEY_ID_19Start = 25;
-		private const int HOTKEY_ID_20Start = 32;
-		private const int HOTKEY_ID_21Start = 33;
-		private const int HOTKEY_ID_22Start = 34;
-		private const int HOTKEY_ID_23Start = 35;
-		private const int HOTKEY_ID_24Start = 36;
-		private const int HOTKEY_ID_25Start = 37;
-		private const int HOTKEY_ID_26Start = 38;
-		private const int HOTKEY_ID_27Start = 39;
-		private const int HOTKEY_ID_28Start = 40;
-		private static string __G15Date1_;
-		public static string __FormClosingAllText_;
-		private static decimal _IntervalDecimal_;
-		private static decimal _IntervalDecimal2_;
-		private static int _1_;
+		private string __G15Date1_;
 		#region 0G15LEFTBAR
-		private System.Windows.Forms.Label SideG15StartLabelStamp;
-		private System.Windows.Forms.Button G15StartButton;
-		private System.Windows.Forms.Label SideG15StartLabel1;
 		private System.Windows.Forms.NumericUpDown G15IntervalNumericUpDown;
 		private System.Windows.Forms.RichTextBox G15RichTextBox;
 		private System.Windows.Forms.TextBox G15NumTextBox;
 		private System.Windows.Forms.TextBox G15TitleTextBox;
-		private System.Windows.Forms.ComboBox G15Process3ComboBox;
-		private System.Windows.Forms.NumericUpDown G15Process3NumericUpDown;
-		private System.Collections.Generic.List<string> __G15List1_;
-		private System.Collections.Generic.List<string> __G15List2_;
-		private System.Collections.Generic.List<string> __G15List3_;
-		private System.Collections.Generic.List<string> __G15List0_;
-		private static decimal _G15IntervalMultiply_;
-		private static bool _Working_;
-		private static bool _Canceled_;
 		#endregion
-		private static System.Collections.Generic.List<int> __StartList_;
 		#region 1SAVECODE
 		public void G15ReadSaveFile() {
 			// Clear the parsed lists so a reload doesn't append to the previous entries.
