@@ -56,6 +56,15 @@ namespace Tests
             return script;
         }
 
+        /// <summary>Slot n's source folder holding the named files; returns their paths.</summary>
+        static List<string> Sources(int n, params string[] names)
+        {
+            string dir = Folder("src" + n, names);
+            return names.Select(x => Path.Combine(dir, x)).ToList();
+        }
+
+        static List<string> List0(Form1 f, int n) => Get<List<string>>(f, "__" + G(n) + "List0_");
+
         static List<string> History(Form1 f, int n) => Get<List<string>>(f, "__" + G(n) + "SelectedList1_").Select(Path.GetFileName).ToList();
 
         static string Label(Form1 f, int n) => Get<Label>(f, G(n) + "ConditionLabel").Text;
@@ -65,7 +74,7 @@ namespace Tests
         {
             if (InChild()) return;
             Fresh();
-            Lists(n => new[] { "a", "b", "c" }.Select(x => Path.Combine(Folder("src" + n, "a", "b", "c"), x)));
+            Lists(n => Sources(n, "a", "b", "c"));
             Run(f =>
             {
                 for (int n = 1; n <= 40; n++)
@@ -77,7 +86,7 @@ namespace Tests
                     Assert.Equal(new[] { "a", "b" }, Files(dest));
                     Assert.Equal(new[] { "b", "a" }, History(f, n));
                     Assert.Equal("b", Get<TextBox>(f, g + "FileNameTextBox").Text);
-                    Assert.Equal(3, Get<List<string>>(f, "__" + g + "List0_").Count);
+                    Assert.Equal(3, List0(f, n).Count);
                     Options(f, n, 2, dest, count: 2, all: true);
                     Click(f, g + "StartButton");
                     Assert.Equal(new[] { "a", "b", "c" }, Files(dest));
@@ -95,7 +104,7 @@ namespace Tests
             if (InChild()) return;
             Fresh();
             var names = Enumerable.Range(0, 20).Select(i => "t" + i.ToString("00")).ToArray();
-            Lists(n => names.Select(x => Path.Combine(Folder("src" + n, names), x)));
+            Lists(n => Sources(n, names));
             Run(f =>
             {
                 for (int n = 1; n <= 40; n++)
@@ -109,7 +118,7 @@ namespace Tests
                     Options(f, n, 2, again, all: true, random: true);
                     Click(f, G(n) + "StartButton");
                     Assert.True(Files(again).Count < 20, G(n));
-                    Assert.Equal(20, Get<List<string>>(f, "__" + G(n) + "List0_").Count);
+                    Assert.Equal(20, List0(f, n).Count);
                 }
             });
         }
@@ -121,7 +130,7 @@ namespace Tests
             Fresh();
             Write("ini.utf8", Read("ini.utf8").Replace("Reduce1\t10", "Reduce1\t20"));
             var names = Enumerable.Range(0, 10).Select(i => "e" + i).ToArray();
-            Lists(n => names.Select(x => Path.Combine(Folder("src" + n, names), x)));
+            Lists(n => Sources(n, names));
             Run(f =>
             {
                 for (int n = 1; n <= 40; n++)
@@ -146,7 +155,7 @@ namespace Tests
             Fresh();
             Write("ini.utf8", Read("ini.utf8").Replace("Reduce1\t10", "Reduce1\t20"));
             var names = Enumerable.Range(0, 11).Select(i => "e" + i.ToString("00")).ToArray();
-            Lists(n => names.Select(x => Path.Combine(Folder("src" + n, names), x)));
+            Lists(n => Sources(n, names));
             Run(f =>
             {
                 for (int n = 1; n <= 40; n++)
@@ -241,7 +250,7 @@ namespace Tests
             if (InChild()) return;
             Fresh();
             string rec = Recorder();
-            Lists(n => new[] { Path.Combine(Folder("src" + n, "a"), "a"), "/nope/f" + n, "http://h/" + n, "/nope/cmd\targ" });
+            Lists(n => new[] { Sources(n, "a")[0], "/nope/f" + n, "http://h/" + n, "/nope/cmd\targ" });
             Run(f =>
             {
                 for (int n = 1; n <= 40; n++)
@@ -251,13 +260,13 @@ namespace Tests
                     Click(f, G(n) + "StartButton");
                     Assert.Equal("■Error■", Label(f, n));
                     Assert.Equal(new[] { "a" }, Files(dest));
-                    Assert.Equal(4, Get<List<string>>(f, "__" + G(n) + "List0_").Count);
+                    Assert.Equal(4, List0(f, n).Count);
                     Check(f, n, "RemoveFailedCheckBox", true);
                     Options(f, n, 1, exe: rec, all: true);
                     Click(f, G(n) + "StartButton");
                     Assert.Equal("■Error■", Label(f, n));
                     // An address is not checked for existence, so it stays.
-                    Assert.Equal(new[] { "a", n.ToString() }, Get<List<string>>(f, "__" + G(n) + "List0_").Select(Path.GetFileName));
+                    Assert.Equal(new[] { "a", n.ToString() }, List0(f, n).Select(Path.GetFileName));
                 }
             });
         }
@@ -277,7 +286,7 @@ namespace Tests
                     Options(f, n, 2, "/nope", count: 2);
                     Click(f, G(n) + "StartButton");
                     Assert.Equal("1", Get<TextBox>(f, G(n) + "NumTextBox").Text);
-                    Assert.Equal(new[] { "/nope/" + n + "c" }, Get<List<string>>(f, "__" + G(n) + "List0_"));
+                    Assert.Equal(new[] { "/nope/" + n + "c" }, List0(f, n));
                 }
             });
             for (int n = 1; n <= 40; n++) Assert.Equal(new[] { "/nope/" + n + "c" }, File.ReadAllLines(PathOf(n.ToString("00") + ".utf8")));
@@ -298,7 +307,7 @@ namespace Tests
                     Options(f, n, 2, "/nope", all: true, random: true);
                     Click(f, G(n) + "StartButton");
                     Assert.Equal(new[] { "a", "b", "c" }, History(f, n).Select(x => x.Substring(x.Length - 1)).OrderBy(x => x));
-                    Assert.Empty(Get<List<string>>(f, "__" + G(n) + "List0_"));
+                    Assert.Empty(List0(f, n));
                     Assert.False(Get<Button>(f, G(n) + "StartButton").Enabled, G(n));
                 }
             });
