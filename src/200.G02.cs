@@ -1093,7 +1093,7 @@ namespace Renrelia
             // G02ToUndoFolder, where each recent entry is a line beginning with a tab.
             _st1_ = Regex.Match(
                 __TempStList0_[0] ,
-                @"(?<=(^|\n)G02Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])"
+                @"(?<=(^|\n)G02Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)"
             ).Value;
             // Trailing line breaks are removed so that Split does not produce a final empty entry.
             _st1_ = _st1_.TrimEnd('\n' , '\r');

@@ -654,10 +654,9 @@ namespace Renrelia
 			}
 
 			_st1_ = "";
-			// The recent block runs from the "G38Recent" line through the tab-indented lines after
-			// it and stops at the first line that does not start with a tab, which is the "[List]"
-			// line written by G38ToUndoFolder.
-			_st1_ = Regex.Match(__TempStList0_.ElementAt(0), @"(?<=(^|\n)G38Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+			// Takes the tab-indented lines after "G38Recent", up to the first line that does not start
+			// with a tab or the end of the settings part, where the writer puts this block last.
+			_st1_ = Regex.Match(__TempStList0_.ElementAt(0), @"(?<=(^|\n)G38Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
 			_st1_ = _st1_.TrimEnd('\r', '\n');
 			_StArray1_ = _st1_.Split(new string[] { "\r\n" }, StringSplitOptions.None);
 

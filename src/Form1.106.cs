@@ -634,7 +634,7 @@ namespace Renrelia
 			_st1_ = "";
 			// The recent block is the run of tab-prefixed lines after "G30Recent". It stops before
 			// the first line that does not start with a tab.
-			_st1_ = Regex.Match(__TempStList0_[0], "(?<=(^|\n)G30Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+			_st1_ = Regex.Match(__TempStList0_[0], "(?<=(^|\n)G30Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
 			_st1_ = _st1_.TrimEnd('\r', '\n');
 			// If no recent lines were found, the split still yields one empty element, so the
 			// empty check below clears the list instead of storing that element.

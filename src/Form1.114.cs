@@ -579,10 +579,9 @@ namespace Renrelia
             }
 
             _st1_="";
-            // The recent block is each tab-indented line after "G33Recent", up to the first line
-            // that does not start with a tab, which is "[List]". When the block is empty the match
-            // is "" and the list is cleared.
-            _st1_= Regex.Match(__TempStList0_[0],@"(?<=(^|\n)G33Recent[\r\n]+)(	[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^	])").Value;
+            // Takes the tab-indented lines after "G33Recent", up to the first line that does not start
+            // with a tab or the end of the settings part, where the writer puts this block last.
+            _st1_= Regex.Match(__TempStList0_[0],@"(?<=(^|\n)G33Recent[\r\n]+)(	[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^	]|$)").Value;
             _st1_ = _st1_.TrimEnd('\r','\n');
             _StArray1_ = _st1_.Split(new string[]{"\r\n"},StringSplitOptions.None);
             if (_st1_=="")

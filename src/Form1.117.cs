@@ -707,7 +707,7 @@ namespace Renrelia
             _st1_ = "";
             // Takes the run of tab-prefixed lines that follows "G34Recent". If there is none, the
             // match is empty and the recent list is cleared below.
-            _st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G34Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+            _st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G34Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
             _st1_ = _st1_.TrimEnd('\r', '\n');
             // The split happens before the empty check. For an empty string it gives one empty
             // item, which is why the empty case is handled separately.

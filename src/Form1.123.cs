@@ -817,10 +817,9 @@ namespace Renrelia
 
             // Get Selected State
             _st1_ = "";
-            // Recent picks are the tab-indented lines after the "G36Recent" header, up to the
-            // first line that does not start with a tab ("[List]" or a setting). The writer puts
-            // each pick on its own line with one leading tab, so this block is what it wrote.
-            _st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G36Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+            // Takes the tab-indented lines after "G36Recent", up to the first line that does not start
+            // with a tab or the end of the settings part, where the writer puts this block last.
+            _st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G36Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
             _st1_ = _st1_.TrimEnd('\r', '\n');
             // An empty block still splits into one empty string, so the empty case is checked on
             // the joined text, not on the array length.

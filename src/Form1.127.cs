@@ -550,7 +550,7 @@ namespace Renrelia
 			_st1_ = "";
 			// The recent block is taken from the "G37Recent" line up to the first line that does
 			// not start with a tab.
-			_st1_ = Regex.Match(__TempStList0_[0], "(?<=(^|\n)G37Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+			_st1_ = Regex.Match(__TempStList0_[0], "(?<=(^|\n)G37Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
 			_st1_ = _st1_.TrimEnd('\r', '\n');
 			_StArray1_ = _st1_.Split(new[] { "\r\n" }, StringSplitOptions.None);
 			// An empty block clears the recent list instead of leaving one empty entry, since

@@ -641,11 +641,9 @@ namespace Renrelia
             }
 
             _st1_ = "";
-            // The recent block is the run of tab-indented lines after "G01Recent", and the
-            // lookahead needs a following line that does not start with a tab. If G01Recent is the
-            // last key before [List], only a line break separates it from the list, so the block
-            // can match nothing and the recent picks come back empty.
-            _st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G01Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+            // Takes the tab-indented lines after "G01Recent", up to the first line that does not start
+            // with a tab or the end of the settings part, where the writer puts this block last.
+            _st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G01Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
             _st1_ = _st1_.TrimEnd('\r', '\n');
 
             // Split keeps empty parts, so a blank line inside the recent block becomes an empty

@@ -750,10 +750,9 @@ namespace Renrelia
 			//_00_2_を切り分けG03SelectedList1_に追加
 			_st1_ = "";
 			
-			// Takes the tab-indented lines after "G03Recent" up to the first line not starting
-			// with a tab, which is the "[List]" line in files written by G03ToUndoFolder; with no
-			// recent entries the match is empty.
-			_st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G03Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+			// Takes the tab-indented lines after "G03Recent", up to the first line that does not start
+			// with a tab or the end of the settings part, where the writer puts this block last.
+			_st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G03Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
 			
 			//trailing
 			_st1_ = _st1_.TrimEnd('\r', '\n');

@@ -725,10 +725,9 @@ namespace Renrelia
 			}
 
 			_st1_ = "";
-			// Takes the tab-indented lines after "G05Recent" up to the first line without a
-			// leading tab, e.g. "G05Recent\r\n\ta\r\n\tb\r\n[List]" gives "\ta\r\n\tb". The block
-			// must be followed by a line break and a non-tab line to match.
-			_st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G05Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+			// Takes the tab-indented lines after "G05Recent", up to the first line that does not start
+			// with a tab or the end of the settings part, where the writer puts this block last.
+			_st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G05Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
 			_st1_ = _st1_.TrimEnd(new char[] { '\r', '\n' });
 
 			_StArray1_ = _st1_.Split(new string[] { "\r\n" }, StringSplitOptions.None);

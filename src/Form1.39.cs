@@ -549,10 +549,9 @@ namespace Renrelia {
                     break;
             }
             this._st1_ = "";
-            // Collects the tab-led lines that follow "G06Recent". The lookahead needs a line break
-            // followed by a line that does not start with a tab. With no recent lines the match is
-            // empty and the selected list is cleared.
-            this._st1_ = Regex.Match(this.__TempStList0_[0], "(?<=(^|\n)G06Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+            // Takes the tab-indented lines after "G06Recent", up to the first line that does not start
+            // with a tab or the end of the settings part, where the writer puts this block last.
+            this._st1_ = Regex.Match(this.__TempStList0_[0], "(?<=(^|\n)G06Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
             this._st1_ = this._st1_.TrimEnd(new char[] {
                         '\r',
                         '\n'});

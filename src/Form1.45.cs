@@ -936,7 +936,7 @@ namespace Renrelia
             // Recent entries are the tab-prefixed lines that follow the "G09Recent" line. The tab
             // is what separates them from the "key\tvalue" settings lines.
             _st1_ = Regex.Match(__TempStList0_[0],
-                @"(?<=(^|\n)G09Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])")
+                @"(?<=(^|\n)G09Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)")
                 .Value;
             _st1_ = _st1_.TrimEnd('\r', '\n');
             // The block is split on "\r\n" after its trailing newlines are trimmed, so no empty

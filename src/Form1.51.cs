@@ -548,10 +548,9 @@ namespace Renrelia
                     G11ActionRadioButton4.Checked = true; break;
             }
             _st1_ = "";
-            // The recent list is the run of tab-led lines that follows the "G11Recent" line. It
-            // stops before the first line that does not start with a tab, which is the "[List]"
-            // line written after it. With no entries, the match is empty.
-            _st1_ = (string)System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G11Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+            // Takes the tab-indented lines after "G11Recent", up to the first line that does not start
+            // with a tab or the end of the settings part, where the writer puts this block last.
+            _st1_ = (string)System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G11Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
             _st1_ = _st1_.TrimEnd('\r', '\n');
             // The split keeps empty pieces. The TrimEnd above has already removed trailing breaks,
             // so no empty last item is left.

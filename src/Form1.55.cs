@@ -647,10 +647,9 @@ namespace Renrelia
 			}
 
 			_st1_ = "";
-			// Picks the tab-indented lines after "G13Recent". The lookahead needs a following line
-			// that does not start with a tab, which the "[List]" line usually provides. If nothing
-			// matches, the result is empty and the recent list is cleared.
-			_st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G13Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+			// Takes the tab-indented lines after "G13Recent", up to the first line that does not start
+			// with a tab or the end of the settings part, where the writer puts this block last.
+			_st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G13Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
 			_st1_ = _st1_.TrimEnd('\r', '\n');
             // When _st1_ is empty this still yields one empty element, which is why the empty case
             // is checked on _st1_ rather than on the array length.

@@ -627,7 +627,7 @@ namespace Renrelia
             // Takes the tab-prefixed lines that follow "G16Recent", up to the first line that does
             // not start with a tab. With no such lines the match is empty and the selected list is
             // cleared.
-            _st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G16Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+            _st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G16Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
             _st1_ = _st1_.TrimEnd((char)13,(char)10);
             // The split uses "\r\n" exactly, because the writer joined entries with that
             // separator.

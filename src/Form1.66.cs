@@ -653,7 +653,7 @@ namespace Renrelia
 				// The recent block is the run of tab-led lines after "G17Recent". It ends at the
 				// first line that does not start with a tab. If there is no such run, the match is
 				// empty.
-				_st1_ = System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G17Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+				_st1_ = System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G17Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
 				_st1_ = _st1_.TrimEnd(new char[] {'\r', '\n'});
 				// With no recent lines, _st1_ is "" here, and the list is cleared instead of
 				// holding one empty entry.

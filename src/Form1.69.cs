@@ -654,10 +654,9 @@ namespace Renrelia
 			}
 
 			_st1_ = "";
-			// The Recent block is the run of tab-prefixed lines after "G18Recent". The lookahead
-			// needs a non-tab line after it, and in the header that line is the next key or the
-			// end before "[List]".
-			_st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G18Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+			// Takes the tab-indented lines after "G18Recent", up to the first line that does not start
+			// with a tab or the end of the settings part, where the writer puts this block last.
+			_st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G18Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
 			_st1_ = _st1_.TrimEnd('\r', '\n');
 			// Entries are split on CRLF only, matching how they were joined when saved.
 			_StArray1_ = _st1_.Split(new string[] { "\r\n" }, StringSplitOptions.None);

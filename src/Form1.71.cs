@@ -559,7 +559,7 @@ namespace Renrelia
 			// The list section starts after the first "[List]" line that begins the file or
 			// follows a line break, and runs to the end of the text; Singleline lets ".+" span
 			// every remaining line. If the marker is missing, this match is empty.
-			__TempStList0_.Add(Regex.Match(_st1_, @"(?<=(^|\n)[[]List[]]" + Environment.NewLine + ").+", RegexOptions.Singleline).Value);
+			__TempStList0_.Add(Regex.Match(_st1_, @"(?<=(^|\n)[[]List[]]\r\n).+", RegexOptions.Singleline).Value);
 			
 			// Every list section ends with a line break, so the copy in the working folder ends
 			// the same way whether or not the saved text did. A list holding only that single
@@ -648,15 +648,13 @@ namespace Renrelia
 			}
 			
 			_st1_ = "";
-			// This takes the tab-indented lines that directly follow the "G19Recent" header and
-			// stops before the first line that does not start with a tab. The lookahead needs such
-			// a line to follow, which the settings part always has at its end because the list
-			// split leaves the break before "[List]" in place.
-			_st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G19Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+			// Takes the tab-indented lines after "G19Recent", up to the first line that does not start
+			// with a tab or the end of the settings part, where the writer puts this block last.
+			_st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G19Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
 			
 			_st1_ = _st1_.TrimEnd('\r', '\n');
 			
-			_StArray1_ = _st1_.Split(new string[]{Environment.NewLine}, StringSplitOptions.None);
+			_StArray1_ = _st1_.Split(new string[]{"\r\n"}, StringSplitOptions.None);
 			
 			if (_st1_ == "")
 			{

@@ -616,10 +616,9 @@ namespace Renrelia
 			}
 
 			_st1_ = "";
-			// The recent block is the run of tab-prefixed lines after the G20Recent header. The
-			// lookahead needs a following line that does not start with a tab, which
-			// G20ToUndoFolder always writes. Each entry is saved as a tab followed by the item.
-			_st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G20Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+			// Takes the tab-indented lines after "G20Recent", up to the first line that does not start
+			// with a tab or the end of the settings part, where the writer puts this block last.
+			_st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G20Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
 			_st1_ = _st1_.TrimEnd('\r', '\n');
 			_StArray1_ = _st1_.Split(new string[] { "\r\n" }, StringSplitOptions.None);
 			// With no recent entries the split still yields one empty element, so the empty case

@@ -796,9 +796,9 @@ namespace Renrelia
             }
             //────────────────────
             _st1_ = "";
-            // This takes the tabbed lines after "G21Recent", up to a line that does not start with
-            // a tab. The "[List]" line written after them always ends the block.
-            _st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G21Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+            // Takes the tab-indented lines after "G21Recent", up to the first line that does not start
+            // with a tab or the end of the settings part, where the writer puts this block last.
+            _st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G21Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
             // Trailing line breaks are removed first so the split does not produce an empty last
             // entry.
             _st1_ = _st1_.TrimEnd('\r', '\n');

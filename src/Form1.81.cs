@@ -547,10 +547,9 @@ namespace Renrelia {
 			}
 
 			_st1_ = "";
-			// Recent lines are the tab-indented lines under "G22Recent". The lookahead needs a
-			// following line that does not start with a tab, and the section before "[List]" ends
-			// in a line break, so that condition is met.
-			_st1_ = Regex.Match(__TempStList0_[0],"(?<=(^|\n)G22Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+			// Takes the tab-indented lines after "G22Recent", up to the first line that does not start
+			// with a tab or the end of the settings part, where the writer puts this block last.
+			_st1_ = Regex.Match(__TempStList0_[0],"(?<=(^|\n)G22Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
 			_st1_ = _st1_.TrimEnd(new Char [] {'\r','\n'});
 			_StArray1_ = _st1_.Split(new string[] {"\r\n"},StringSplitOptions.None);
 			

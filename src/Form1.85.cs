@@ -482,10 +482,9 @@ namespace Renrelia {
 			}
 
 			_st1_ = "";
-			// Takes the tab-indented lines after "G23Recent". The lookahead needs a following line
-			// that does not start with a tab, which the "[List]" line supplies in files written by
-			// G23ToUndoFolder.
-			_st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G23Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+			// Takes the tab-indented lines after "G23Recent", up to the first line that does not start
+			// with a tab or the end of the settings part, where the writer puts this block last.
+			_st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G23Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
 			_st1_ = _st1_.TrimEnd('\r', '\n');
 			// The trailing line breaks are trimmed first so the split does not end in an empty
 			// entry.

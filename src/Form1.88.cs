@@ -620,7 +620,7 @@ namespace Renrelia
             _st1_ = "";
             // The recent block runs from the "G24Recent" line through each following line that
             // starts with a tab, and it ends before the first line that does not start with a tab.
-            _st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G24Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+            _st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G24Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
             // Trailing line breaks are removed so that Split does not produce an empty last entry.
             _st1_ = _st1_.TrimEnd(new char[] {'\r','\n'});
             _StArray1_ = _st1_.Split(new string[] {"\r\n"}, StringSplitOptions.None);

@@ -607,10 +607,9 @@ namespace Renrelia
 			}
 
 			_st1_ = "";
-			// Recent entries are the tab-indented lines after "G25Recent". The lookahead needs a
-			// following non-tab line, and only "[List]" comes next, which is cut off in element 0.
-			// So the match depends on the line break kept before the marker.
-			_st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G25Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+			// Takes the tab-indented lines after "G25Recent", up to the first line that does not start
+			// with a tab or the end of the settings part, where the writer puts this block last.
+			_st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G25Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
 			_st1_ = _st1_.TrimEnd('\r', '\n');
 			_StArray1_ = _st1_.Split(new string[] { "\r\n" }, StringSplitOptions.None);
 			// Split of "" yields one empty element, so an empty section is handled separately to

@@ -627,9 +627,9 @@ namespace Renrelia
 			}
 			
 			_st1_ = "";
-			// Takes the tab-led lines after "G26Recent". The match needs a following line that
-			// does not start with a tab, which the "[List]" separator supplies.
-			_st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G26Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+			// Takes the tab-indented lines after "G26Recent", up to the first line that does not start
+			// with a tab or the end of the settings part, where the writer puts this block last.
+			_st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G26Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
 			_st1_ = _st1_.TrimEnd(new char[]{'\r', '\n'});
 			_StArray1_ = _st1_.Split(new[]{"\r\n"}, StringSplitOptions.None);
 			// Split of "" gives one empty item, so the empty case clears the list instead of

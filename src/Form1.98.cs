@@ -714,7 +714,7 @@ namespace Renrelia
             _st1_ = "";
             // The Recent entries are the tab-prefixed lines after "G27Recent". The block stops
             // before the first line that does not start with a tab.
-            _st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G27Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+            _st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G27Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
             // Trailing line breaks are removed so that Split does not produce an empty last entry.
             _st1_ = _st1_.TrimEnd('\r', '\n');
             _StArray1_ = _st1_.Split(new string[]{"\r\n"}, StringSplitOptions.None);

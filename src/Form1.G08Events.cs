@@ -573,9 +573,9 @@ namespace Renrelia
 			
 			
 			_st1_="";
-			// Captures the tab-indented lines after "G08Recent" and stops at the first line that
-			// does not start with a tab. The "[List]" line normally plays that role.
-			_st1_=Regex.Match(__TempStList0_[0],"(?<=(^|\n)G08Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+			// Takes the tab-indented lines after "G08Recent", up to the first line that does not start
+			// with a tab or the end of the settings part, where the writer puts this block last.
+			_st1_=Regex.Match(__TempStList0_[0],"(?<=(^|\n)G08Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
 			_st1_=_st1_.TrimEnd('\r','\n');
 			_StArray1_=_st1_.Split(new string[]{"\r\n"},StringSplitOptions.None);
 			

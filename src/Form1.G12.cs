@@ -721,11 +721,9 @@ namespace Renrelia
             }
 
             _st1_ = "";
-            // Recent entries are the tab-indented lines that follow "G12Recent". The lookahead
-            // needs a line that does not start with a tab after the block. Because the settings
-            // block was cut just before "[List]", an empty line is needed there, and the match can
-            // come out empty if that line is missing.
-            _st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G12Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+            // Takes the tab-indented lines after "G12Recent", up to the first line that does not start
+            // with a tab or the end of the settings part, where the writer puts this block last.
+            _st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G12Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
             _st1_ = _st1_.TrimEnd(new char[2] { '\r', '\n' });
             // Split runs before the empty check, so a single empty element is never copied into
             // the list. An empty string sends the code to Clear instead.

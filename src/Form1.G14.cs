@@ -712,10 +712,9 @@ namespace Renrelia
 
 			//========================================
 			_st1_ = "";
-			// Takes the tab-indented lines after the "G14Recent" header. The match needs the next
-			// line to begin without a tab, and in the saved layout that line is "[List]", so that
-			// line must follow the block.
-			_st1_ = Regex.Match(__TempStList0_[0], "(?<=(^|\n)G14Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+			// Takes the tab-indented lines after "G14Recent", up to the first line that does not start
+			// with a tab or the end of the settings part, where the writer puts this block last.
+			_st1_ = Regex.Match(__TempStList0_[0], "(?<=(^|\n)G14Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
 			_st1_ = _st1_.TrimEnd('\r', '\n');
 
 			//----------

@@ -657,10 +657,9 @@ namespace Renrelia
             }
 
             _st1_ = "";
-            // Recent entries are the tab-prefixed lines right after "G31Recent". The lookahead
-            // needs a following line that does not start with a tab, which the saved "[List]" line
-            // supplies. With no entries, the match is empty.
-            _st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G31Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+            // Takes the tab-indented lines after "G31Recent", up to the first line that does not start
+            // with a tab or the end of the settings part, where the writer puts this block last.
+            _st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G31Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
             _st1_ = _st1_.TrimEnd('\r', '\n');
             _StArray1_ = _st1_.Split(new[] { "\r\n" }, StringSplitOptions.None);
 

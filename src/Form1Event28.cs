@@ -480,10 +480,9 @@ namespace Renrelia {
 				break;
 			}
 			_st1_ = "";
-			// Recent picks are the tab-indented lines that follow "G28Recent". The lookahead needs
-			// a line that does not start with a tab after them, and the settings part always ends
-			// with a line break, so that line exists. With no picks, the match is empty.
-			_st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G28Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+			// Takes the tab-indented lines after "G28Recent", up to the first line that does not start
+			// with a tab or the end of the settings part, where the writer puts this block last.
+			_st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G28Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
 			_st1_ = _st1_.TrimEnd('\r', '\n');
 			_StArray1_ = _st1_.Split(new String[] {"\r\n"}, StringSplitOptions.None);
 			if(_st1_ == "") {

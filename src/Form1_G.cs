@@ -638,11 +638,9 @@ namespace Renrelia
             }
 
             _st1_ = "";
-            // The recent block is the run of tab-led lines after the "G35Recent" header. It ends
-            // at the first line that doesn't start with a tab, which in a saved file is the
-            // "G35ActionGroupBox" key is not—since the recent block is written last in the header,
-            // the lookahead needs a following non-tab line.
-            _st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G35Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+            // Takes the tab-indented lines after "G35Recent", up to the first line that does not start
+            // with a tab or the end of the settings part, where the writer puts this block last.
+            _st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G35Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
             // Trailing line breaks are dropped so that Split doesn't add an empty last entry.
             _st1_ = _st1_.TrimEnd(new char[] { '\r', '\n' });
             _StArray1_ = _st1_.Split(new string[] { "\r\n" }, StringSplitOptions.None);

@@ -630,10 +630,9 @@ namespace Renrelia
 
             //80 G39Recent
             _st1_ = "";
-            // Takes the tab-indented lines following "G39Recent" up to the first line that does
-            // not start with a tab. With the saved layout, that line is the blank one before
-            // "[List]".
-            _st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G39Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+            // Takes the tab-indented lines after "G39Recent", up to the first line that does not start
+            // with a tab or the end of the settings part, where the writer puts this block last.
+            _st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G39Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
             _st1_ = _st1_.TrimEnd('\r', '\n');
             _StArray1_ = _st1_.Split(new string[] { "\r\n" }, StringSplitOptions.None);
             // An empty section must clear the list, because splitting "" would produce one empty

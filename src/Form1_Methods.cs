@@ -694,10 +694,9 @@ namespace Renrelia
 			}
 			
 			_st1_ = "";
-			// Collects the tab-indented lines under "G32Recent" up to the first line that does not
-			// start with a tab. The lookahead needs a following non-tab line, so a Recent block at
-			// the very end of the settings text is not matched.
-			_st1_ = Regex.Match (__TempStList0_[ 0 ], @"(?<=(^|\n)G32Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+			// Takes the tab-indented lines after "G32Recent", up to the first line that does not start
+			// with a tab or the end of the settings part, where the writer puts this block last.
+			_st1_ = Regex.Match (__TempStList0_[ 0 ], @"(?<=(^|\n)G32Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
 			_st1_ = _st1_.TrimEnd (new Char[] {'\r', '\n'});
 			_StArray1_ = _st1_.Split (new string[] {"\r\n"}, StringSplitOptions.None);
 			

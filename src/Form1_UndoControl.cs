@@ -197,9 +197,9 @@ namespace Renrelia
 			}
 
 			_st1_ = "";
-			// The Recent block needs at least one following line that does not start with a tab.
-			// That line always exists, because the settings part ends just before "[List]".
-			_st1_ = System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G04Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+			// Takes the tab-indented lines after "G04Recent", up to the first line that does not start
+			// with a tab or the end of the settings part, where the writer puts this block last.
+			_st1_ = System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G04Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
 			// The trailing CR/LF characters are trimmed so that Split does not produce an empty
 			// last entry.
 			_st1_ = _st1_.TrimEnd(Convert.ToChar("\r"), Convert.ToChar("\n"));

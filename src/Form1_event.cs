@@ -569,10 +569,9 @@ namespace Renrelia
 					break;
 			}
 			_st1_ = "";
-			// This takes the run of tab-led lines after "G10Recent". The match must be followed by
-			// a line break and a line that does not start with a tab; otherwise it comes back
-			// empty and the recent list is cleared.
-			_st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G10Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+			// Takes the tab-indented lines after "G10Recent", up to the first line that does not start
+			// with a tab or the end of the settings part, where the writer puts this block last.
+			_st1_ = Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G10Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
 			_st1_ = _st1_.TrimEnd('\r', '\n');
 			// The array is built even for empty text, but it is only used when the text is
 			// non-empty.

@@ -415,7 +415,7 @@ namespace Renrelia {
             }
 
             _st1_ = "";
-            _st1_ = Regex.Match(__TempStList0_[0], "(?<=(^|\n)G29Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t])").Value;
+            _st1_ = Regex.Match(__TempStList0_[0], "(?<=(^|\n)G29Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
             _st1_ = _st1_.TrimEnd('\r', '\n');
             _StArray1_ = _st1_.Split(new string[] { "\r\n" }, StringSplitOptions.None);
             if (_st1_ == "") {
