@@ -14,7 +14,7 @@ namespace Tests
     public class ControlTests
     {
         static readonly string[] Checks = { "Random", "RemoveSelected", "RemoveFailed", "RemoveDuplicate", "Sort", "Save", "Progress", "ReSelect", "Reduce", "All", "Date" };
-        static readonly string Tmp = "/tmp/control-tests/";
+        static readonly string Tmp = PathOf("control-tests/");
 
         static string G(int n) => "G" + n.ToString("00");
 
@@ -76,10 +76,9 @@ namespace Tests
         {
             Click(f, "ControlUndoButton");
             Click(f, "ControlUndoButton");
-            var end = DateTime.Now.AddSeconds(20);
-            while (DateTime.Now < end && !slots.All(n => Get<List<string>>(f, "__" + G(n) + "List0_").SequenceEqual(Lines(n))))
+            for (var end = DateTime.Now.AddSeconds(20); !slots.All(n => Get<List<string>>(f, "__" + G(n) + "List0_").SequenceEqual(Lines(n))); Application.DoEvents())
             {
-                Application.DoEvents();
+                Assert.True(DateTime.Now < end, "lists not reloaded");
                 System.Threading.Thread.Sleep(20);
             }
         }
