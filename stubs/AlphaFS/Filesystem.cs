@@ -6,6 +6,7 @@ using IO = System.IO;
 
 namespace Alphaleonis.Win32.Filesystem
 {
+    /// <summary>None lets a copy replace an existing target.</summary>
     public enum CopyOptions { None = 0 }
 
     public enum MoveOptions { None = 0, ReplaceExisting = 1 }
@@ -32,7 +33,7 @@ namespace Alphaleonis.Win32.Filesystem
 
         public static void Copy(string sourceFileName, string destinationFileName, CopyOptions copyOptions)
         {
-            IO.File.Copy(Native.P(sourceFileName), Native.P(destinationFileName));
+            IO.File.Copy(Native.P(sourceFileName), Native.P(destinationFileName), true);
         }
 
         public static void Move(string sourceFileName, string destinationFileName, MoveOptions moveOptions)
@@ -68,7 +69,7 @@ namespace Alphaleonis.Win32.Filesystem
             string s = Native.P(sourcePath), d = Native.P(destinationPath);
             IO.Directory.CreateDirectory(d);
             foreach (string f in IO.Directory.GetFiles(s))
-                IO.File.Copy(f, IO.Path.Combine(d, IO.Path.GetFileName(f)));
+                IO.File.Copy(f, IO.Path.Combine(d, IO.Path.GetFileName(f)), true);
             foreach (string sub in IO.Directory.GetDirectories(s))
                 Copy(sub, IO.Path.Combine(d, IO.Path.GetFileName(sub)), copyOptions);
         }
