@@ -79,7 +79,7 @@ namespace Renrelia
             __G23List2_.CopyTo(_StArray2_);
             __G23List3_.CopyTo(_StArray3_);
             
-            using (var form2 = new ProgressDialog())
+            ProgressDialog form2 = new ProgressDialog();
             {
                 if (G23ProgressCheckBox.Checked)
                 {
