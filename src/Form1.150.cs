@@ -673,7 +673,7 @@ namespace Renrelia
 			}
 
 			/// <summary>
-			/// Blocks until the form is first activated, so its handle exists before any setter,
+			/// Blocks until the form is first shown, so its handle exists before any setter,
 			/// Close or Dispose calls Invoke on it.
 			/// </summary>
 			public void Show(Form owner)
@@ -701,7 +701,7 @@ namespace Renrelia
 				this.form.Text = this._title;
 				this.form.CancelButton.Click += new EventHandler(this.CancelButton_Click);
 				this.form.Closing += new CancelEventHandler(this.form_Closing);
-				this.form.Activated += new EventHandler(this.form_Activated);
+				this.form.Shown += new EventHandler(this.form_Activated);
 				this.form.ProgressBar1.Minimum = this._minimum;
 				this.form.ProgressBar1.Maximum = this._maximum;
 				this.form.ProgressBar1.Value = this._value;
@@ -779,6 +779,9 @@ namespace Renrelia
 				catch
 				{ }
 				Form1.source.Cancel();
+				// A fresh source, as form_Closing makes, so later interval waits are not cut short.
+				Form1.source = new CancellationTokenSource();
+				Form1.token = Form1.source.Token;
 				Form1.__StartList_.Clear();
 			}
 
@@ -803,13 +806,14 @@ namespace Renrelia
 					}
 					Form1.source = new CancellationTokenSource();
 					Form1.token = Form1.source.Token;
+					Form1.__StartList_.Clear();
 				}
 			}
 
 			private void form_Activated(object sender, EventArgs e)
 			{
-				// Unsubscribed so startEvent is set only on the first activation.
-				this.form.Activated -= this.form_Activated;
+				// Unsubscribed, so startEvent is set only once.
+				this.form.Shown -= this.form_Activated;
 				this.startEvent.Set();
 			}
 

@@ -100,5 +100,163 @@ namespace Tests
                 Assert.Contains("\r\nG40TitleTextBox\tforty", Read("ini.utf8"));
             });
         }
+
+        [Fact]
+        public void IntervalWaitsBetweenPicksInItsUnitAndTheWindowHides()
+        {
+            if (InChild()) return;
+            Lists(3);
+            Run(f =>
+            {
+                for (int n = 1; n <= 40; n++)
+                {
+                    string g = G(n);
+                    // Three picks in msec: two waits, none after the last pick.
+                    Opt(f, n, count: 3, interval: 80);
+                    long ms = Ms(() => Call(f, g + "Start0"));
+                    Assert.True(ms >= 160 && ms < 3000, g + " msec: " + ms);
+                    Assert.Equal(n + "-3", Pick(f, n));
+                    // Two picks in seconds (0.05 s).
+                    Opt(f, n, count: 2, interval: 0.05m);
+                    Get<ComboBox>(f, g + "IntervalComboBox").SelectedIndex = 1;
+                    Get<ComboBox>(f, g + "Process1ComboBox").SelectedIndex = 2;
+                    ms = Ms(() => Call(f, g + "Start0"));
+                    Assert.True(ms >= 50 && ms < 3000, g + " sec: " + ms);
+                    Assert.Equal(n + "-2", Pick(f, n));
+                    Assert.False(f.Visible, g);
+                    f.Visible = true;
+                }
+            });
+        }
+
+        [Fact]
+        public void FollowUpClearsStartsTheNextSlotAfterTheIntervalSavesOrCloses()
+        {
+            if (InChild()) return;
+            Lists(1);
+            Run(f =>
+            {
+                var chain = Get<List<int>>(f, "__StartList_");
+                int closes = 0;
+                f.FormClosing += (s, e) => { closes++; e.Cancel = true; };
+                for (int n = 1; n <= 40; n++)
+                {
+                    string g = G(n);
+                    int m = n % 40 + 1;
+                    Opt(f, n, then: 0);
+                    chain.Add(99);
+                    Call(f, g + "Start0");
+                    Assert.True(chain.Count == 0, g + " clear");
+                    // Start slot m after this slot's interval (0.08 s), in this slot's unit.
+                    Opt(f, n, interval: 0.08m, then: 1, target: m);
+                    Get<ComboBox>(f, g + "IntervalComboBox").SelectedIndex = 1;
+                    Opt(f, m);
+                    long ms = Ms(() => Call(f, g + "Start0"));
+                    Assert.True(Pick(f, m) == m + "-1" && ms >= 80 && ms < 3000, g + " start " + m + ": " + Pick(f, m) + " after " + ms);
+                    Opt(f, n, then: 2);
+                    Get<TextBox>(f, g + "TitleTextBox").Text = "t" + n;
+                    Call(f, g + "Start0");
+                    Assert.Contains("\r\n" + g + "TitleTextBox\tt" + n + "\r\n", Read("ini.utf8"));
+                    Opt(f, n, then: 3);
+                    Call(f, g + "Start0");
+                    Assert.True(closes == n, g + " close");
+                }
+            });
+        }
+
+        [Fact]
+        public void ChainSkipsASlotThatCannotStartAndItsGuardEndsALoop()
+        {
+            if (InChild()) return;
+            Lists(3);
+            Run(f =>
+            {
+                for (int n = 1; n <= 40; n++)
+                {
+                    // n -> m (Start disabled, follow-up "Start k") -> k.
+                    int m = n % 40 + 1, k = m % 40 + 1;
+                    Opt(f, n, then: 1, target: m);
+                    Opt(f, m, then: 1, target: k);
+                    Opt(f, k);
+                    Get<Button>(f, G(m) + "StartButton").Enabled = false;
+                    Call(f, G(n) + "Start0");
+                    Get<Button>(f, G(m) + "StartButton").Enabled = true;
+                    Assert.True(Pick(f, m) == "" && Pick(f, k) == k + "-1", G(n) + " via " + G(m) + " to " + G(k) + ": " + Pick(f, k));
+                }
+                for (int n = 1; n <= 40; n++)
+                {
+                    // A slot chained to itself runs twice (each run uses up its pick), then stops.
+                    Opt(f, n, then: 1, target: n);
+                    Get<CheckBox>(f, G(n) + "RemoveSelectedCheckBox").Checked = true;
+                    Call(f, G(n) + "Start0");
+                    Assert.True(Get<TextBox>(f, G(n) + "NumTextBox").Text == "1" && Pick(f, n) == n + "-2", G(n) + " ran to " + Pick(f, n));
+                    Assert.Empty(Get<List<int>>(f, "__StartList_"));
+                }
+            });
+        }
+
+        /// <summary>On another thread: waits for the progress window, then acts on it.</summary>
+        static Task OnProgressWindow(Action<Form2> act) => Task.Run(() =>
+        {
+            Form2 w = null;
+            while (w == null)
+            {
+                Thread.Sleep(5);
+                try { w = Application.OpenForms.OfType<Form2>().FirstOrDefault(x => x.Visible); }
+                catch (InvalidOperationException) { }
+            }
+            act(w);
+        });
+
+        static void Press(Form2 w, Button b) => w.Invoke(new Action(b.PerformClick));
+
+        static string TextOf(Control c) => (string)c.Invoke(new Func<string>(() => c.Text));
+
+        [Fact]
+        public void ProgressWindowPausesResumesAndCancelsTheBatchAndTheChain()
+        {
+            if (InChild()) return;
+            Lists(3);
+            Run(f =>
+            {
+                for (int n = 1; n <= 40; n++)
+                {
+                    string g = G(n);
+                    int m = n % 40 + 1;
+                    // Pause holds the loop (the count stays) until Resume; then the batch ends.
+                    Opt(f, n, count: 3, interval: 50, progress: true);
+                    string held = null;
+                    var t = OnProgressWindow(w =>
+                    {
+                        Press(w, w.PauseButton);
+                        Thread.Sleep(60);
+                        string a = TextOf(w);
+                        Thread.Sleep(120);
+                        held = a + " " + TextOf(w) + " " + TextOf(w.PauseButton);
+                        Press(w, w.PauseButton);
+                    });
+                    Call(f, g + "Start0");
+                    t.Wait();
+                    Assert.Matches(@"^(\d) / 3 \1 / 3 Resume$", held);
+                    Assert.Equal(n + "-3", Pick(f, n));
+                    // Cancel (odd slots) or closing the window (even slots) ends the batch after
+                    // this pick and skips the follow-up chain.
+                    Opt(f, n, count: 3, interval: 300, then: 1, target: m, progress: true);
+                    Opt(f, m);
+                    Get<List<int>>(f, "__StartList_").Add(99);
+                    t = OnProgressWindow(w => { if (n % 2 == 1) Press(w, w.CancelButton); else w.Invoke(new Action(w.Close)); });
+                    Call(f, g + "Start0");
+                    t.Wait();
+                    Assert.Equal(n + "-1", Pick(f, n));
+                    Assert.Equal("", Pick(f, m));
+                    Assert.Empty(Get<List<int>>(f, "__StartList_"));
+                    Assert.Empty(Application.OpenForms.OfType<Form2>());
+                    // Later runs wait their intervals again.
+                    Opt(f, n, count: 2, interval: 50);
+                    long ms = Ms(() => Call(f, g + "Start0"));
+                    Assert.True(ms >= 50, g + " after a cancel: " + ms);
+                }
+            });
+        }
     }
 }
