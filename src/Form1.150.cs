@@ -729,9 +729,13 @@ namespace Renrelia
 				this.form.Invoke(new MethodInvoker(this.form.Close));
 			}
 
+			/// <summary>
+			/// Closes the form, which Run then disposes. A modal form disposed while still open can
+			/// leave the other windows disabled.
+			/// </summary>
 			public void Dispose()
 			{
-				this.form.Invoke(new MethodInvoker(this.form.Dispose));
+				this.Close();
 			}
 
 			private void SetProgressValue()

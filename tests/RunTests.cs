@@ -46,6 +46,13 @@ namespace Tests
         static void On(object o, string method, EventArgs e) =>
             o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { e.GetType() }, null).Invoke(o, new object[] { e });
 
+        /// <summary>Shows the slot's tab and clicks its Start button.</summary>
+        static void Start(Form1 f, int n)
+        {
+            Get<TabControl>(f, "tabControl1").SelectedIndex = (n - 1) / 2;
+            Click(f, G(n) + "StartButton");
+        }
+
         static MouseEventArgs Mouse(MouseButtons b) => new MouseEventArgs(b, 1, 0, 0, 0);
 
         static long Ms(Action a)
@@ -70,7 +77,7 @@ namespace Tests
                     var left = Mouse(n % 2 == 1 ? MouseButtons.Left : MouseButtons.Right);
                     var ways = new Dictionary<string, Action>
                     {
-                        ["button"] = () => { tab.SelectedIndex = (k - 1) / 2; Click(f, G(k) + "StartButton"); },
+                        ["button"] = () => Start(f, k),
                         ["title label"] = () => On(Get<Label>(f, "Side" + G(k) + "StartLabel1"), "OnMouseDown", Mouse(MouseButtons.Left)),
                         ["stamp label"] = () => On(Get<Label>(f, "Side" + G(k) + "StartLabelStamp"), "OnMouseDown", Mouse(MouseButtons.Left)),
                         ["next label"] = () => On(Get<Label>(f, "Side" + G(k) + "StartLabelNext"), "OnMouseDown", Mouse(MouseButtons.Left)),
@@ -113,14 +120,14 @@ namespace Tests
                     string g = G(n);
                     // Three picks in msec: two waits, none after the last pick.
                     Opt(f, n, count: 3, interval: 80);
-                    long ms = Ms(() => Call(f, g + "Start0"));
+                    long ms = Ms(() => Start(f, n));
                     Assert.True(ms >= 160 && ms < 3000, g + " msec: " + ms);
                     Assert.Equal(n + "-3", Pick(f, n));
                     // Two picks in seconds (0.05 s).
                     Opt(f, n, count: 2, interval: 0.05m);
                     Get<ComboBox>(f, g + "IntervalComboBox").SelectedIndex = 1;
                     Get<ComboBox>(f, g + "Process1ComboBox").SelectedIndex = 2;
-                    ms = Ms(() => Call(f, g + "Start0"));
+                    ms = Ms(() => Start(f, n));
                     Assert.True(ms >= 50 && ms < 3000, g + " sec: " + ms);
                     Assert.Equal(n + "-2", Pick(f, n));
                     Assert.False(f.Visible, g);
@@ -145,20 +152,20 @@ namespace Tests
                     int m = n % 40 + 1;
                     Opt(f, n, then: 0);
                     chain.Add(99);
-                    Call(f, g + "Start0");
+                    Start(f, n);
                     Assert.True(chain.Count == 0, g + " clear");
                     // Start slot m after this slot's interval (0.08 s), in this slot's unit.
                     Opt(f, n, interval: 0.08m, then: 1, target: m);
                     Get<ComboBox>(f, g + "IntervalComboBox").SelectedIndex = 1;
                     Opt(f, m);
-                    long ms = Ms(() => Call(f, g + "Start0"));
+                    long ms = Ms(() => Start(f, n));
                     Assert.True(Pick(f, m) == m + "-1" && ms >= 80 && ms < 3000, g + " start " + m + ": " + Pick(f, m) + " after " + ms);
                     Opt(f, n, then: 2);
                     Get<TextBox>(f, g + "TitleTextBox").Text = "t" + n;
-                    Call(f, g + "Start0");
+                    Start(f, n);
                     Assert.Contains("\r\n" + g + "TitleTextBox\tt" + n + "\r\n", Read("ini.utf8"));
                     Opt(f, n, then: 3);
-                    Call(f, g + "Start0");
+                    Start(f, n);
                     Assert.True(closes == n, g + " close");
                 }
             });
@@ -179,7 +186,7 @@ namespace Tests
                     Opt(f, m, then: 1, target: k);
                     Opt(f, k);
                     Get<Button>(f, G(m) + "StartButton").Enabled = false;
-                    Call(f, G(n) + "Start0");
+                    Start(f, n);
                     Get<Button>(f, G(m) + "StartButton").Enabled = true;
                     Assert.True(Pick(f, m) == "" && Pick(f, k) == k + "-1", G(n) + " via " + G(m) + " to " + G(k) + ": " + Pick(f, k));
                 }
@@ -188,7 +195,7 @@ namespace Tests
                     // A slot chained to itself runs twice (each run uses up its pick), then stops.
                     Opt(f, n, then: 1, target: n);
                     Get<CheckBox>(f, G(n) + "RemoveSelectedCheckBox").Checked = true;
-                    Call(f, G(n) + "Start0");
+                    Start(f, n);
                     Assert.True(Get<TextBox>(f, G(n) + "NumTextBox").Text == "1" && Pick(f, n) == n + "-2", G(n) + " ran to " + Pick(f, n));
                     Assert.Empty(Get<List<int>>(f, "__StartList_"));
                 }
@@ -235,8 +242,8 @@ namespace Tests
                         held = a + " " + TextOf(w) + " " + TextOf(w.PauseButton);
                         Press(w, w.PauseButton);
                     });
-                    Call(f, g + "Start0");
-                    t.Wait();
+                    Start(f, n);
+                    Assert.True(t.Wait(10000) && f.Enabled, g + " progress window");
                     Assert.Matches(@"^(\d) / 3 \1 / 3 Resume$", held);
                     Assert.Equal(n + "-3", Pick(f, n));
                     // Cancel (odd slots) or closing the window (even slots) ends the batch after
@@ -245,15 +252,15 @@ namespace Tests
                     Opt(f, m);
                     Get<List<int>>(f, "__StartList_").Add(99);
                     t = OnProgressWindow(w => { if (n % 2 == 1) Press(w, w.CancelButton); else w.Invoke(new Action(w.Close)); });
-                    Call(f, g + "Start0");
-                    t.Wait();
+                    Start(f, n);
+                    Assert.True(t.Wait(10000) && f.Enabled, g + " progress window");
                     Assert.Equal(n + "-1", Pick(f, n));
                     Assert.Equal("", Pick(f, m));
                     Assert.Empty(Get<List<int>>(f, "__StartList_"));
                     Assert.Empty(Application.OpenForms.OfType<Form2>());
                     // Later runs wait their intervals again.
                     Opt(f, n, count: 2, interval: 50);
-                    long ms = Ms(() => Call(f, g + "Start0"));
+                    long ms = Ms(() => Start(f, n));
                     Assert.True(ms >= 50, g + " after a cancel: " + ms);
                 }
             });
