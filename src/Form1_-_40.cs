@@ -1027,8 +1027,8 @@ namespace Renrelia
             {
                 // An empty list gives "" rather than a lone newline, so it compares equal to an
                 // empty file.
-                _st1_ = String.Join(Environment.NewLine, __G40List0_) + Environment.NewLine;
-                if (_st1_ == Environment.NewLine)
+                _st1_ = String.Join("\r\n", __G40List0_) + "\r\n";
+                if (_st1_ == "\r\n")
                 {
                     _st1_ = "";
                 }
@@ -1041,8 +1041,8 @@ namespace Renrelia
                     __StList2_.Remove("");
                 }
 
-                _st2_ = String.Join(Environment.NewLine, __StList2_) + Environment.NewLine;
-                if (_st2_ == Environment.NewLine)
+                _st2_ = String.Join("\r\n", __StList2_) + "\r\n";
+                if (_st2_ == "\r\n")
                 {
                     _st2_ = "";
                 }
