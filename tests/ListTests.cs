@@ -189,6 +189,11 @@ namespace Tests
                 EachSlot(f, n =>
                 {
                     Click(f, G(n) + "LoadButton");
+                    // Ignored while a run is going on.
+                    Set(f, "_Working_", true);
+                    Click(f, G(n) + "ClearButton");
+                    Set(f, "_Working_", false);
+                    Assert.Single(List0(f, n));
                     Click(f, G(n) + "ClearButton");
                     Assert.Empty(List0(f, n));
                     Assert.Equal("", Get<RichTextBox>(f, G(n) + "RichTextBox").Text);
