@@ -86,6 +86,13 @@ namespace Renrelia
                     G01Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G01Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G01Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G01Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G01Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G01Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                // The texts are read even when a flag or number above is missing or bad.
+                try
+                {
                     G01ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G01ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G01DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G01DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G01Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G01Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -148,6 +155,12 @@ namespace Renrelia
                     G02Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G02Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G02Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G02Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G02Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G02Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G02ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G02ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G02DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G02DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G02Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G02Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -208,6 +221,12 @@ namespace Renrelia
                     G03Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G03Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G03Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G03Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G03Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G03Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G03ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G03ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G03DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G03DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G03Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G03Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -268,6 +287,12 @@ namespace Renrelia
                     G04Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G04Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G04Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G04Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G04Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G04Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G04ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G04ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G04DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G04DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G04Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G04Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -328,6 +353,12 @@ namespace Renrelia
                     G05Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G05Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G05Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G05Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G05Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G05Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G05ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G05ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G05DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G05DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G05Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G05Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -388,6 +419,12 @@ namespace Renrelia
                     G06Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G06Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G06Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G06Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G06Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G06Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G06ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G06ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G06DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G06DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G06Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G06Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -448,6 +485,12 @@ namespace Renrelia
                     G07Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G07Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G07Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G07Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G07Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G07Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G07ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G07ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G07DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G07DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G07Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G07Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -508,6 +551,12 @@ namespace Renrelia
                     G08Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G08Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G08Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G08Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G08Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G08Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G08ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G08ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G08DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G08DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G08Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G08Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -568,6 +617,12 @@ namespace Renrelia
                     G09Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G09Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G09Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G09Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G09Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G09Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G09ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G09ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G09DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G09DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G09Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G09Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -628,6 +683,12 @@ namespace Renrelia
                     G10Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G10Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G10Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G10Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G10Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G10Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G10ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G10ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G10DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G10DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G10Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G10Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -688,6 +749,12 @@ namespace Renrelia
                     G11Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G11Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G11Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G11Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G11Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G11Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G11ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G11ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G11DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G11DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G11Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G11Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -748,6 +815,12 @@ namespace Renrelia
                     G12Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G12Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G12Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G12Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G12Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G12Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G12ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G12ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G12DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G12DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G12Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G12Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -808,6 +881,12 @@ namespace Renrelia
                     G13Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G13Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G13Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G13Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G13Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G13Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G13ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G13ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G13DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G13DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G13Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G13Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -868,6 +947,12 @@ namespace Renrelia
                     G14Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G14Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G14Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G14Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G14Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G14Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G14ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G14ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G14DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G14DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G14Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G14Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -928,6 +1013,12 @@ namespace Renrelia
                     G15Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G15Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G15Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G15Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G15Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G15Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G15ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G15ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G15DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G15DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G15Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G15Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -988,6 +1079,12 @@ namespace Renrelia
                     G16Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G16Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G16Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G16Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G16Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G16Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G16ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G16ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G16DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G16DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G16Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G16Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -1048,6 +1145,12 @@ namespace Renrelia
                     G17Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G17Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G17Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G17Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G17Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G17Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G17ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G17ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G17DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G17DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G17Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G17Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -1108,6 +1211,12 @@ namespace Renrelia
                     G18Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G18Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G18Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G18Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G18Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G18Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G18ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G18ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G18DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G18DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G18Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G18Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -1168,6 +1277,12 @@ namespace Renrelia
                     G19Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G19Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G19Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G19Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G19Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G19Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G19ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G19ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G19DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G19DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G19Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G19Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -1228,6 +1343,12 @@ namespace Renrelia
                     G20Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G20Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G20Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G20Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G20Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G20Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G20ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G20ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G20DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G20DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G20Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G20Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -1288,6 +1409,12 @@ namespace Renrelia
                     G21Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G21Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G21Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G21Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G21Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G21Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G21ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G21ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G21DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G21DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G21Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G21Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -1348,6 +1475,12 @@ namespace Renrelia
                     G22Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G22Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G22Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G22Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G22Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G22Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G22ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G22ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G22DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G22DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G22Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G22Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -1408,6 +1541,12 @@ namespace Renrelia
                     G23Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G23Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G23Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G23Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G23Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G23Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G23ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G23ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G23DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G23DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G23Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G23Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -1468,6 +1607,12 @@ namespace Renrelia
                     G24Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G24Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G24Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G24Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G24Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G24Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G24ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G24ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G24DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G24DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G24Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G24Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -1528,6 +1673,12 @@ namespace Renrelia
                     G25Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G25Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G25Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G25Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G25Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G25Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G25ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G25ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G25DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G25DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G25Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G25Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -1588,6 +1739,12 @@ namespace Renrelia
                     G26Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G26Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G26Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G26Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G26Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G26Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G26ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G26ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G26DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G26DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G26Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G26Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -1648,6 +1805,12 @@ namespace Renrelia
                     G27Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G27Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G27Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G27Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G27Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G27Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G27ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G27ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G27DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G27DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G27Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G27Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -1708,6 +1871,12 @@ namespace Renrelia
                     G28Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G28Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G28Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G28Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G28Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G28Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G28ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G28ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G28DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G28DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G28Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G28Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -1768,6 +1937,12 @@ namespace Renrelia
                     G29Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G29Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G29Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G29Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G29Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G29Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G29ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G29ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G29DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G29DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G29Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G29Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -1828,6 +2003,12 @@ namespace Renrelia
                     G30Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G30Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G30Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G30Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G30Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G30Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G30ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G30ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G30DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G30DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G30Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G30Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -1888,6 +2069,12 @@ namespace Renrelia
                     G31Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G31Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G31Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G31Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G31Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G31Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G31ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G31ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G31DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G31DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G31Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G31Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -1948,6 +2135,12 @@ namespace Renrelia
                     G32Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G32Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G32Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G32Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G32Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G32Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G32ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G32ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G32DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G32DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G32Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G32Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -2008,6 +2201,12 @@ namespace Renrelia
                     G33Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G33Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G33Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G33Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G33Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G33Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G33ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G33ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G33DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G33DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G33Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G33Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -2068,6 +2267,12 @@ namespace Renrelia
                     G34Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G34Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G34Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G34Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G34Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G34Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G34ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G34ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G34DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G34DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G34Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G34Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -2128,6 +2333,12 @@ namespace Renrelia
                     G35Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G35Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G35Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G35Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G35Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G35Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G35ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G35ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G35DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G35DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G35Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G35Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -2188,6 +2399,12 @@ namespace Renrelia
                     G36Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G36Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G36Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G36Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G36Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G36Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G36ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G36ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G36DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G36DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G36Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G36Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -2248,6 +2465,12 @@ namespace Renrelia
                     G37Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G37Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G37Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G37Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G37Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G37Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G37ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G37ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G37DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G37DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G37Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G37Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -2308,6 +2531,12 @@ namespace Renrelia
                     G38Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G38Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G38Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G38Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G38Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G38Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G38ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G38ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G38DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G38DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G38Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G38Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -2368,6 +2597,12 @@ namespace Renrelia
                     G39Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G39Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G39Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G39Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G39Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G39Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G39ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G39ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G39DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G39DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G39Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G39Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -2428,6 +2663,12 @@ namespace Renrelia
                     G40Process1ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G40Process1ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G40Process2ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G40Process2ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
                     G40Process3ComboBox.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^G40Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value) - 1;
+                }
+                catch
+                {
+                }
+                try
+                {
                     G40ExeTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G40ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     G40DestinationTextBox1.Text = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G40DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
                     __G40Date1_ = Regex.Match(this.__FormClosingAllText_, @"(?<=(^|\n)\t*G40Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
@@ -3167,6 +3408,11 @@ namespace Renrelia
                 }
                 // Selecting the tab runs tabControl1_SelectedIndexChanged, which sets _TabSelectedIndex_.
                 try { tabControl1.SelectedIndex = Convert.ToInt32(Regex.Match(this.__FormClosingAllText_, @"(?<=^TabSelectedIndex\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", RegexOptions.Multiline).Value); } catch { }
+                // The first page is selected already and raises no change: its title is set here.
+                if (tabControl1.SelectedIndex == 0)
+                {
+                    tabControl1_SelectedIndexChanged(tabControl1, EventArgs.Empty);
+                }
             }
             else
             {
