@@ -36,6 +36,8 @@ namespace Renrelia
             int hotKeyModifiers;
             if (_Starting_)
             {
+                // The stamps' size handlers keep the stamp column in line from the restored dates on.
+                SideStartLabelStampSizeChangedEventPlus();
                 // Nothing has set these two yet; they start from what the labels show.
                 __SideStartLabelWidth_ = SideG01StartLabel1.Width;
                 __BorderStyle_ = (int)SideG01StartLabel1.BorderStyle;
@@ -4930,6 +4932,7 @@ namespace Renrelia
                 RegisterHotKey(this.Handle, HOTKEY_ID_99, hotKeyModifiers, (int)hotKey);
             }
 
+            SideStartLabelStampSizeChanged();
             // At startup Form1_Load colours the side labels right after this.
             if (!_Starting_)
             {

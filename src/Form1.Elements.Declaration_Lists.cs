@@ -47,7 +47,8 @@ namespace Renrelia {
         private const int HOTKEY_ID_38Start = 0x38;
         private const int HOTKEY_ID_39Start = 0x39;
         private const int HOTKEY_ID_40Start = 0x40;
-        private const int HOTKEY_ID_99 = 0x99;
+        // Its value is also the fifth side-bar page's top (SideS5Panel, SideS15Panel): 63 below the fourth.
+        private const int HOTKEY_ID_99 = 252;
         private const int WM_HOTKEY = 0x0312;
         /// <summary>
         /// Shared loop counter; it is static, so reading the save file must not be interleaved with

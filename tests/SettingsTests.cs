@@ -107,7 +107,7 @@ namespace Tests
                 Assert.False(Get<NotifyIcon>(f, "NotifyIcon04").Visible);
                 string log = Read("user32.log");
                 Assert.Contains("Register 7 2 118\n", log);
-                Assert.Contains("Register 153 0 123\n", log);
+                Assert.Contains("Register " + Get<int>(f, "HOTKEY_ID_99") + " 0 123\n", log);
                 WhenShown<Form91>(d => { d.DisplayLimitNumericUpDownValue = 9; Get<Button>(d, "CancelButton").PerformClick(); });
                 Click(f, "GearButton");
                 Assert.Equal(5, Get<int>(f, "__DisplayLimit_"));
@@ -209,6 +209,8 @@ namespace Tests
                 }
                 tabs.SelectedIndex = 0;
                 Assert.Equal(Get<Color>(f, "__SideNumLabelList1OtherTabForeColor_"), Get<Label>(f, "SideG03NumLabel").ForeColor);
+                for (int k = 1; k < 20; k++)
+                    if (k != 10) Assert.True(Get<Panel>(f, "SideS" + (k + 1) + "Panel").Top >= Get<Panel>(f, "SideS" + k + "Panel").Bottom, "page " + k);
             });
         }
 
@@ -217,8 +219,16 @@ namespace Tests
         {
             if (InChild()) return;
             Fresh();
+            Write("ini.utf8", Read("ini.utf8") + "\r\nLayout\t2\r\nSideStartLabelWidth\t216\r\nG07Date1\t2024/01/02 10:00:00");
             Run(f =>
             {
+                Get<CheckBox>(f, "G07DateCheckBox").Checked = true;
+                Get<CheckBox>(f, "G38DateCheckBox").Checked = true;
+                Get<Label>(f, "SideG38StartLabelStamp").Text = "1";
+                Application.DoEvents();
+                var stamp = Get<Label>(f, "SideG07StartLabelStamp");
+                Assert.Equal(Get<Panel>(f, "SideG07Panel").Width - 1, stamp.Right);
+                Assert.Equal(stamp.Left, Get<Label>(f, "SideG38StartLabelStamp").Left);
                 var tabs = Get<TabControl>(f, "tabControl1");
                 for (int n = 40; n >= 1; n--)
                 {
