@@ -73,12 +73,10 @@ namespace Tests
             LogHotKeys();
             Run(f =>
             {
+                string shown = null;
                 WhenShown<Form91>(d =>
                 {
-                    Assert.Equal(1000, d.DisplayLimitNumericUpDownValue);
-                    Assert.Equal("yyyy/MM/dd HH:mm:ss", d.DateTimeToStringTextBoxText);
-                    Assert.Equal(10, d.ReduceNumericUpDown1Value);
-                    Assert.Equal(105, d.SideNumLabelCurrentTabBackColorNumericUpDown1Value);
+                    shown = d.DisplayLimitNumericUpDownValue + " " + d.DateTimeToStringTextBoxText + " " + d.ReduceNumericUpDown1Value + " " + d.SideNumLabelCurrentTabBackColorNumericUpDown1Value;
                     d.SidePanelBackColorNumericUpDown1Value = 1;
                     d.SideNumLabelCurrentTabBackColorNumericUpDown2Value = 2;
                     d.DisplayLimitNumericUpDownValue = 5;
@@ -97,8 +95,11 @@ namespace Tests
                     Get<Button>(d, "OKButton").PerformClick();
                 });
                 Click(f, "GearButton");
+                Assert.Equal("1000 yyyy/MM/dd HH:mm:ss 10 105", shown);
                 Assert.Equal(1, Get<Panel>(f, "SidePanel").BackColor.R);
                 Assert.Equal(5, Get<int>(f, "__DisplayLimit_"));
+                Assert.Equal("yyyy", Get<string>(f, "__DateTimeToString_"));
+                Assert.Equal(7, Get<decimal>(f, "__Reduce0_"));
                 Assert.Equal(40, Get<Label>(f, "SideG40NumLabel").Width);
                 Assert.Equal(BorderStyle.Fixed3D, Get<Label>(f, "SideG40StartLabel1").BorderStyle);
                 Assert.True(Get<Panel>(f, "SideS11Panel").Left >= Get<Panel>(f, "MidPanel").Right);
@@ -175,8 +176,12 @@ namespace Tests
                     Assert.Same(Get<Icon>(f, "Page" + k + "_" + (k % 2 == 1 ? "O" : "X") + (k % 4 < 2 ? "O" : "X") + "_Icon"), icon.Icon);
                     Assert.Equal("odd" + k + " # day" + k + "\r\n", icon.Text);
                 }
-                Click(f, "G01ClearButton");
-                Assert.Same(Get<Icon>(f, "Page1_XO_Icon"), Get<NotifyIcon>(f, "NotifyIcon01").Icon);
+                for (int k = 1; k <= 20; k++)
+                {
+                    Get<TabControl>(f, "tabControl1").SelectedIndex = k - 1;
+                    Click(f, "G" + (2 * k - 1).ToString("00") + "ClearButton");
+                    Assert.Same(Get<Icon>(f, "Page" + k + "_X" + (k % 4 < 2 ? "O" : "X") + "_Icon"), Get<NotifyIcon>(f, "NotifyIcon" + k.ToString("00")).Icon);
+                }
                 for (int k = 1; k <= 20; k++)
                 {
                     f.Visible = false;
