@@ -4932,6 +4932,7 @@ namespace Renrelia
                 RegisterHotKey(this.Handle, HOTKEY_ID_99, hotKeyModifiers, (int)hotKey);
             }
 
+            // The stamps line up at the right of the side labels as placed above.
             SideStartLabelStampSizeChanged();
             // At startup Form1_Load colours the side labels right after this.
             if (!_Starting_)
