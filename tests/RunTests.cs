@@ -101,9 +101,9 @@ namespace Tests
                     Set(f, "_Working_", false);
                     Assert.True(Pick(f, n) == "", G(n) + " started while working");
                 }
-                // Hotkey 0x99 saves all.
+                // Hotkey 99 saves all.
                 Get<TextBox>(f, "G40TitleTextBox").Text = "forty";
-                Call(f, "WndProc", Message.Create(f.Handle, 0x0312, (IntPtr)0x99, IntPtr.Zero));
+                Call(f, "WndProc", Message.Create(f.Handle, 0x0312, (IntPtr)Get<int>(f, "HOTKEY_ID_99"), IntPtr.Zero));
                 Assert.Contains("\r\nG40TitleTextBox\tforty", Read("ini.utf8"));
             });
         }
