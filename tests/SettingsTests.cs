@@ -131,7 +131,7 @@ namespace Tests
             Fresh();
             string keys = "";
             for (int n = 1; n <= 41; n++) keys += "\r\nHotKey" + (n == 41 ? "99" : n.ToString("00")) + "\tTrue\tSCAW\tF" + (n % 24 + 1);
-            Write("ini.utf8", Read("ini.utf8") + keys);
+            Write("ini.utf8", First(Read("ini.utf8"), keys));
             LogHotKeys();
             Run(f =>
             {
@@ -159,14 +159,14 @@ namespace Tests
         {
             if (InChild()) return;
             Fresh();
-            string ini = Read("ini.utf8").Replace("False\r\nTray", "True\r\nTray").Replace("Tray20\tFalse", "Tray20\tTrue");
+            string ini = Read("ini.utf8").Replace("False\r\nTray", "True\r\nTray").Replace("Tray20\tFalse", "Tray20\tTrue"), titles = "";
             for (int k = 1; k <= 20; k++)
             {
                 Write((2 * k - 1).ToString("00") + ".utf8", k % 2 == 1 ? "a\r\n" : "");
                 Write((2 * k).ToString("00") + ".utf8", k % 4 < 2 ? "b\r\n" : "");
-                ini += "\r\nG" + (2 * k - 1).ToString("00") + "TitleTextBox\todd" + k + "\r\nG" + (2 * k - 1).ToString("00") + "Date1\tday" + k;
+                titles += "\r\nG" + (2 * k - 1).ToString("00") + "TitleTextBox\todd" + k + "\r\nG" + (2 * k - 1).ToString("00") + "Date1\tday" + k;
             }
-            Write("ini.utf8", ini);
+            Write("ini.utf8", First(ini, titles));
             Run(f =>
             {
                 for (int k = 1; k <= 20; k++)
@@ -224,7 +224,7 @@ namespace Tests
         {
             if (InChild()) return;
             Fresh();
-            Write("ini.utf8", Read("ini.utf8") + "\r\nLayout\t2\r\nSideStartLabelWidth\t216\r\nG07Date1\t2024/01/02 10:00:00");
+            Write("ini.utf8", First(Read("ini.utf8"), "\r\nLayout\t2\r\nSideStartLabelWidth\t216\r\nG07Date1\t2024/01/02 10:00:00"));
             Run(f =>
             {
                 Get<CheckBox>(f, "G07DateCheckBox").Checked = true;
@@ -273,9 +273,9 @@ namespace Tests
         {
             if (InChild()) return;
             Fresh();
-            Write("ini.utf8", Read("ini.utf8").Replace("TopMost\tFalse\r\nRecycle\tFalse", "TopMost\tyes\r\nRecycle\tTrue").Replace("Tray01\tFalse", "Tray01\tTrue").Replace("Tray02\tFalse", "Tray02\tmaybe").Replace("Tray03\tFalse", "Tray03\tTrue")
-                .Replace("SidePanelBackColor\t255,255,255", "SidePanelBackColor\t1,2").Replace("DisplayLimit\t1000", "DisplayLimit\tmany")
-                + "\r\nLeft\tx\r\nTop\t4\r\nG07RemoveDuplicateCheckBox\tFalse\r\nG07SortCheckBox\tFalse\r\nG07RemoveSelectedCheckBox\tTrue\r\nG07CountNumericUpDown\tx\r\nG07ReduceCheckBox\tTrue\r\nG07TitleTextBox\tseven\r\nTabSelectedIndex\t25\r\nHotKey05\tTrue\tC");
+            Write("ini.utf8", First(Read("ini.utf8").Replace("TopMost\tFalse\r\nRecycle\tFalse", "TopMost\tyes\r\nRecycle\tTrue").Replace("Tray01\tFalse", "Tray01\tTrue").Replace("Tray02\tFalse", "Tray02\tmaybe").Replace("Tray03\tFalse", "Tray03\tTrue")
+                .Replace("SidePanelBackColor\t255,255,255", "SidePanelBackColor\t1,2").Replace("DisplayLimit\t1000", "DisplayLimit\tmany"),
+                "\r\nLeft\tx\r\nTop\t4\r\nG07RemoveDuplicateCheckBox\tFalse\r\nG07SortCheckBox\tFalse\r\nG07RemoveSelectedCheckBox\tTrue\r\nG07CountNumericUpDown\tx\r\nG07ReduceCheckBox\tTrue\r\nG07TitleTextBox\tseven\r\nTabSelectedIndex\t25\r\nHotKey05\tTrue\tC"));
             LogHotKeys();
             Run(f =>
             {
@@ -292,6 +292,9 @@ namespace Tests
                 Assert.DoesNotContain("Register 5 ", Read("user32.log"));
             });
         }
+
+        /// <summary>Puts saved keys ("\r\nKey\tvalue"...) first in [FormClosing], where the readers' first match finds them.</summary>
+        static string First(string ini, string keys) => ini.Replace("[FormClosing]\r\n", "[FormClosing]" + keys + "\r\n");
 
         /// <summary>Makes the user32 stand-in record its calls in user32.log, from empty.</summary>
         static void LogHotKeys()
