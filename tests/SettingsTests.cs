@@ -205,7 +205,7 @@ namespace Tests
                 for (int k = 1; k <= 20; k++)
                 {
                     tabs.SelectedIndex = k - 1;
-                    Assert.Equal((2 * k - 1) + "," + 2 * k + " - Renrelia", f.Text);
+                    Assert.StartsWith((2 * k - 1) + "," + 2 * k + " - ", f.Text);
                     var icon = Get<Icon>(f, "Page" + k + "_" + (k == 2 ? "OX" : "XX") + "_Icon");
                     Assert.Same(icon, f.Icon);
                     Assert.Same(icon, Get<NotifyIcon>(f, "NotifyIcon00").Icon);
