@@ -724,6 +724,7 @@ namespace Renrelia
                     G26ListToTextBox();
                 }
             }
+            G26NumTextBox.Text = Convert.ToString(__G26List1_.Count);
             __StCList_.Clear();
             _ClearInt_ = 0;
             CurrentSplitContainerIconChange();

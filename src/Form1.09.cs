@@ -129,6 +129,7 @@ namespace Renrelia
                 _HashSet_.Remove("\t\t");
                 __G09List0_ = _HashSet_.ToList();
                 _HashSet_.Clear();
+                G09NumTextBox.Text = Convert.ToString(__G09List1_.Count);
                 // _SkipBool_ lets callers run several list operations in a row and redraw only
                 // once at the end.
                 if (!_SkipBool_)

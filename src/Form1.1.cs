@@ -766,6 +766,7 @@ namespace Renrelia
                     G02ListToTextBox();
                 }
             }
+            G02NumTextBox.Text = Convert.ToString( __G02List1_.Count );
             __StCList_.Clear();
             _ClearInt_ = 0;
             CurrentSplitContainerIconChange();

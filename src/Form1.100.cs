@@ -874,6 +874,7 @@ namespace Renrelia
                 }
             }
 
+            G28NumTextBox.Text = Convert.ToString(__G28List1_.Count);
             __StCList_.Clear();
             _ClearInt_ = 0;
 

@@ -125,6 +125,7 @@ namespace Renrelia
                 _HashSet_.Remove("\t\t");
                 __G28List0_ = _HashSet_.ToList();
                 _HashSet_.Clear();
+                G28NumTextBox.Text = Convert.ToString(__G28List1_.Count);
                 // When _SkipBool_ is set, the text box is not refreshed, so a caller can run
                 // several steps and redraw once.
                 if (!_SkipBool_)

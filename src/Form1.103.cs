@@ -117,6 +117,7 @@ namespace Renrelia
 				_HashSet_.Remove(@"		");
 				__G29List0_ = _HashSet_.ToList();
 				_HashSet_.Clear();
+				G29NumTextBox.Text = Convert.ToString(__G29List1_.Count);
 				// _SkipBool_ lets callers batch several list changes and refresh the text box only
 				// once.
 				if (!_SkipBool_)

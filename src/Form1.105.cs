@@ -118,6 +118,7 @@ namespace Renrelia
                 _HashSet_.Remove("\t\t");
                 __G30List0_ = _HashSet_.ToList();
                 _HashSet_.Clear();
+                G30NumTextBox.Text = Convert.ToString(__G30List1_.Count);
                 // _SkipBool_ set skips the redraw, so a caller can run several steps and redraw
                 // once.
                 if(!_SkipBool_) { G30ListToTextBox(); }

@@ -743,6 +743,7 @@ namespace Renrelia
                     G31ListToTextBox();
                 }
             }
+            G31NumTextBox.Text = Convert.ToString(__G31List1_.Count);
             __StCList_.Clear();
             _ClearInt_ = 0;
             CurrentSplitContainerIconChange();

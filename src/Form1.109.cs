@@ -193,6 +193,7 @@ namespace Renrelia
 					// 重複制御解除
 					_HashSet_.Clear();
 
+					G31NumTextBox.Text = Convert.ToString(__G31List1_.Count);
 					// Display
 					if (!(_SkipBool_))
 					{

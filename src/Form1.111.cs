@@ -592,6 +592,7 @@ namespace Renrelia {
                     G32ListToTextBox();
                 }
             }
+            G32NumTextBox.Text = Convert.ToString(__G32List1_.Count);
             // These counters carry over between runs in fields, so they are reset here.
             __StCList_.Clear();
             _ClearInt_ = 0;

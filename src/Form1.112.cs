@@ -152,6 +152,7 @@ public void G32ClearDuplicate()
  _HashSet_.Clear();
  //-----------------------------
 
+ G32NumTextBox.Text=Convert.ToString(__G32List1_.Count);
  if(!_SkipBool_){G32ListToTextBox();}
 
  }//if

@@ -903,6 +903,7 @@ namespace Renrelia
 				}
 			}
 			
+			G33NumTextBox.Text = Convert.ToString(__G33List1_.Count);
 			__StCList_.Clear();
 			_ClearInt_ = 0;
 			#region Other

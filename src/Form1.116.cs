@@ -944,6 +944,7 @@ namespace Renrelia {
 
           };
 
+        G34NumTextBox.Text = Convert.ToString(__G34List1_.Count);
         __StCList_.Clear();
         _ClearInt_ = 0;
         CurrentSplitContainerIconChange();

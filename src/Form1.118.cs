@@ -826,6 +826,7 @@ namespace Renrelia
                 }
             }
 
+            G35NumTextBox.Text = Convert.ToString(__G35List1_.Count);
             // The removal record is reset so the next run starts empty.
             __StCList_.Clear();
             _ClearInt_ = 0;

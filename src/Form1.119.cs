@@ -157,6 +157,7 @@ namespace Renrelia
 
                 _HashSet_.Clear();
 
+                G35NumTextBox.Text = Convert.ToString(__G35List1_.Count);
                 if (_SkipBool_ == false)
                 {
                     G35ListToTextBox();

@@ -751,6 +751,7 @@ namespace Renrelia
 					G36ListToTextBox();
 				}
 			}
+			G36NumTextBox.Text = Convert.ToString(__G36List1_.Count);
 			__StCList_.Clear();
 			_ClearInt_ = 0;
 

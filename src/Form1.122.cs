@@ -116,6 +116,7 @@ namespace Renrelia {
                 __G36List0_ = _HashSet_.ToList();
                 _HashSet_.Clear();
 
+                G36NumTextBox.Text = Convert.ToString(__G36List1_.Count);
                 // skipBool lets a caller that runs several list steps in a row skip redrawing
                 // until the last one.
                 if (!_SkipBool_) { G36ListToTextBox(); }

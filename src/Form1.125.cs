@@ -527,6 +527,7 @@ namespace Renrelia
                     G37ListToTextBox();
                 }//終わり：実行されたファイルが無くなった場合
             }
+            G37NumTextBox.Text = Convert.ToString(__G37List1_.Count);
             __StCList_.Clear(); _ClearInt_ = 0;
             CurrentSplitContainerIconChange(); _IconChanged_ = true; S19LeftButtonChange(); _IconChanged_ = false;
         }//おわり：移動・削除操作開始

@@ -111,6 +111,7 @@ namespace Renrelia
                 _HashSet_.Remove("\t\t");//37
                 __G37List0_ = _HashSet_.ToList();//37
                 _HashSet_.Clear();
+                G37NumTextBox.Text = Convert.ToString(__G37List1_.Count);
                 // _SkipBool_ lets a caller change the lists without refreshing the display, for
                 // example while several settings are being restored in turn.
                 if (!_SkipBool_)

@@ -590,6 +590,7 @@ _1_ = _1_ + 1;
 G38ListToTextBox();
 }
 }
+G38NumTextBox.Text = Convert.ToString(__G38List1_.Count);
 __StCList_.Clear();
 _ClearInt_ = 0;
 CurrentSplitContainerIconChange();

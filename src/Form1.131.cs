@@ -135,6 +135,7 @@ namespace Renrelia
                 _HashSet_.Remove("\t\t");
                 __G39List0_ = _HashSet_.ToList();
                 _HashSet_.Clear();
+                this.G39NumTextBox.Text = Convert.ToString(__G39List1_.Count);
                 // While a batch of changes is running the redraw is skipped, so the text box is
                 // refreshed once at the end rather than on every step.
                 if (!_SkipBool_)

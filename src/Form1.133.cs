@@ -107,6 +107,7 @@ namespace Renrelia
 					_HashSet_.Remove("\t\t");
 					__G40List0_ = _HashSet_.ToList();
 					_HashSet_.Clear();
+					G40NumTextBox.Text = Convert.ToString(__G40List1_.Count);
 					// _SkipBool_ lets a caller run several list operations and refresh the text
 					// box only once at the end.
 					if (!_SkipBool_)

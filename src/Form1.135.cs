@@ -567,7 +567,7 @@ namespace Renrelia
 			this.G03SaveButton.ForeColor = System.Drawing.Color.White;
 			this.G03SaveButton.Location = new System.Drawing.Point(3, 297);
 			this.G03SaveButton.Name = "G03SaveButton";
-			this.G03SaveButton.Size = new System.Drawing.Size(44, 30);
+			this.G03SaveButton.Size = new System.Drawing.Size(41, 30);
 			this.G03SaveButton.TabIndex = 713;
 			this.G03SaveButton.Text = "Save";
 			this.G03SaveButton.UseVisualStyleBackColor = false;

@@ -519,7 +519,7 @@ namespace Renrelia
             this.G18SaveButton.ForeColor = System.Drawing.Color.White;
             this.G18SaveButton.Location = new System.Drawing.Point(3, 297);
             this.G18SaveButton.Name = "G18SaveButton";
-            this.G18SaveButton.Size = new System.Drawing.Size(89, 30);
+            this.G18SaveButton.Size = new System.Drawing.Size(41, 30);
             this.G18SaveButton.TabIndex = 707;
             this.G18SaveButton.Text = "Save";
             this.G18SaveButton.UseVisualStyleBackColor = false;

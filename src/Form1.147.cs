@@ -303,7 +303,7 @@ namespace Renrelia
             G34SaveButton.ForeColor = System.Drawing.Color.White;
             G34SaveButton.Location = new System.Drawing.Point(3, 297);
             G34SaveButton.Name = "G34SaveButton";
-            G34SaveButton.Size = new System.Drawing.Size(74, 30);
+            G34SaveButton.Size = new System.Drawing.Size(41, 30);
             G34SaveButton.TabIndex = 707;
             G34SaveButton.Text = "Save";
             G34SaveButton.UseVisualStyleBackColor = false;
@@ -1176,7 +1176,7 @@ namespace Renrelia
             G35SaveButton.ForeColor = System.Drawing.Color.White;
             G35SaveButton.Location = new System.Drawing.Point(3, 297);
             G35SaveButton.Name = "G35SaveButton";
-            G35SaveButton.Size = new System.Drawing.Size(74, 30);
+            G35SaveButton.Size = new System.Drawing.Size(41, 30);
             G35SaveButton.TabIndex = 714;
             G35SaveButton.Text = "Save";
             G35SaveButton.UseVisualStyleBackColor = false;

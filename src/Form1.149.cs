@@ -66,6 +66,7 @@ this.SideG40StartLabelNext.Visible = false;
 this.SideG40StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG40StartLabelStamp_MouseDown);
 this.SideG40StartLabelNext.MouseEnter += new System.EventHandler(this.SideG40StartLabelStamp_MouseEnter);
 this.SideG40StartLabelNext.MouseLeave += new System.EventHandler(this.SideG40StartLabelStamp_MouseLeave);
+this.SideG40StartLabelNext.SizeChanged += new System.EventHandler(this.SideG40StartLabelNext_SizeChanged);
 //
 //SideG40StartLabelStamp
 //
@@ -73,6 +74,7 @@ this.SideG40StartLabelStamp.Anchor = System.Windows.Forms.AnchorStyles.Right;
 this.SideG40StartLabelStamp.AutoSize = true;
 this.SideG40StartLabelStamp.BackColor = System.Drawing.Color.White;
 this.SideG40StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+this.SideG40StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
 this.SideG40StartLabelStamp.Name = "SideG40StartLabelStamp";
 this.SideG40StartLabelStamp.Size = new System.Drawing.Size(HOTKEY_ID_11Start, 12);
 this.SideG40StartLabelStamp.TabIndex = 719;
@@ -82,6 +84,7 @@ this.SideG40StartLabelStamp.Visible = false;
 this.SideG40StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG40StartLabelStamp_MouseDown);
 this.SideG40StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG40StartLabelStamp_MouseEnter);
 this.SideG40StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG40StartLabelStamp_MouseLeave);
+this.SideG40StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG40StartLabelStamp_LocationChanged);
 //
 //SideG40NumLabel
 //
@@ -152,6 +155,7 @@ this.SideG15StartLabelNext.Visible = false;
 this.SideG15StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG15StartLabelStamp_MouseDown);
 this.SideG15StartLabelNext.MouseEnter += new System.EventHandler(this.SideG15StartLabelStamp_MouseEnter);
 this.SideG15StartLabelNext.MouseLeave += new System.EventHandler(this.SideG15StartLabelStamp_MouseLeave);
+this.SideG15StartLabelNext.SizeChanged += new System.EventHandler(this.SideG15StartLabelNext_SizeChanged);
 //
 //SideG15StartLabelStamp
 //
@@ -159,6 +163,7 @@ this.SideG15StartLabelStamp.Anchor = System.Windows.Forms.AnchorStyles.Right;
 this.SideG15StartLabelStamp.AutoSize = true;
 this.SideG15StartLabelStamp.BackColor = System.Drawing.Color.White;
 this.SideG15StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+this.SideG15StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
 this.SideG15StartLabelStamp.Name = "SideG15StartLabelStamp";
 this.SideG15StartLabelStamp.Size = new System.Drawing.Size(HOTKEY_ID_11Start, 12);
 this.SideG15StartLabelStamp.TabIndex = 718;
@@ -168,6 +173,7 @@ this.SideG15StartLabelStamp.Visible = false;
 this.SideG15StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG15StartLabelStamp_MouseDown);
 this.SideG15StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG15StartLabelStamp_MouseEnter);
 this.SideG15StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG15StartLabelStamp_MouseLeave);
+this.SideG15StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG15StartLabelStamp_LocationChanged);
 //
 //SideG15NumLabel
 //
@@ -227,6 +233,7 @@ this.SideG16StartLabelNext.Visible = false;
 this.SideG16StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG16StartLabelStamp_MouseDown);
 this.SideG16StartLabelNext.MouseEnter += new System.EventHandler(this.SideG16StartLabelStamp_MouseEnter);
 this.SideG16StartLabelNext.MouseLeave += new System.EventHandler(this.SideG16StartLabelStamp_MouseLeave);
+this.SideG16StartLabelNext.SizeChanged += new System.EventHandler(this.SideG16StartLabelNext_SizeChanged);
 //
 //SideG16StartLabelStamp
 //
@@ -234,6 +241,7 @@ this.SideG16StartLabelStamp.Anchor = System.Windows.Forms.AnchorStyles.Right;
 this.SideG16StartLabelStamp.AutoSize = true;
 this.SideG16StartLabelStamp.BackColor = System.Drawing.Color.White;
 this.SideG16StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+this.SideG16StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
 this.SideG16StartLabelStamp.Name = "SideG16StartLabelStamp";
 this.SideG16StartLabelStamp.Size = new System.Drawing.Size(HOTKEY_ID_11Start, 12);
 this.SideG16StartLabelStamp.TabIndex = 719;
@@ -243,6 +251,7 @@ this.SideG16StartLabelStamp.Visible = false;
 this.SideG16StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG16StartLabelStamp_MouseDown);
 this.SideG16StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG16StartLabelStamp_MouseEnter);
 this.SideG16StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG16StartLabelStamp_MouseLeave);
+this.SideG16StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG16StartLabelStamp_LocationChanged);
 //
 //SideG16NumLabel
 //
@@ -313,6 +322,7 @@ this.SideG17StartLabelNext.Visible = false;
 this.SideG17StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG17StartLabelStamp_MouseDown);
 this.SideG17StartLabelNext.MouseEnter += new System.EventHandler(this.SideG17StartLabelStamp_MouseEnter);
 this.SideG17StartLabelNext.MouseLeave += new System.EventHandler(this.SideG17StartLabelStamp_MouseLeave);
+this.SideG17StartLabelNext.SizeChanged += new System.EventHandler(this.SideG17StartLabelNext_SizeChanged);
 //
 //SideG17StartLabelStamp
 //
@@ -320,6 +330,7 @@ this.SideG17StartLabelStamp.Anchor = System.Windows.Forms.AnchorStyles.Right;
 this.SideG17StartLabelStamp.AutoSize = true;
 this.SideG17StartLabelStamp.BackColor = System.Drawing.Color.White;
 this.SideG17StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+this.SideG17StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
 this.SideG17StartLabelStamp.Name = "SideG17StartLabelStamp";
 this.SideG17StartLabelStamp.Size = new System.Drawing.Size(HOTKEY_ID_11Start, 12);
 this.SideG17StartLabelStamp.TabIndex = 718;
@@ -329,6 +340,7 @@ this.SideG17StartLabelStamp.Visible = false;
 this.SideG17StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG17StartLabelStamp_MouseDown);
 this.SideG17StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG17StartLabelStamp_MouseEnter);
 this.SideG17StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG17StartLabelStamp_MouseLeave);
+this.SideG17StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG17StartLabelStamp_LocationChanged);
 //
 //SideG17NumLabel
 //
@@ -388,6 +400,7 @@ this.SideG18StartLabelNext.Visible = false;
 this.SideG18StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG18StartLabelStamp_MouseDown);
 this.SideG18StartLabelNext.MouseEnter += new System.EventHandler(this.SideG18StartLabelStamp_MouseEnter);
 this.SideG18StartLabelNext.MouseLeave += new System.EventHandler(this.SideG18StartLabelStamp_MouseLeave);
+this.SideG18StartLabelNext.SizeChanged += new System.EventHandler(this.SideG18StartLabelNext_SizeChanged);
 //
 //SideG18StartLabelStamp
 //
@@ -395,6 +408,7 @@ this.SideG18StartLabelStamp.Anchor = System.Windows.Forms.AnchorStyles.Right;
 this.SideG18StartLabelStamp.AutoSize = true;
 this.SideG18StartLabelStamp.BackColor = System.Drawing.Color.White;
 this.SideG18StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+this.SideG18StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
 this.SideG18StartLabelStamp.Name = "SideG18StartLabelStamp";
 this.SideG18StartLabelStamp.Size = new System.Drawing.Size(HOTKEY_ID_11Start, 12);
 this.SideG18StartLabelStamp.TabIndex = 719;
@@ -404,6 +418,7 @@ this.SideG18StartLabelStamp.Visible = false;
 this.SideG18StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG18StartLabelStamp_MouseDown);
 this.SideG18StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG18StartLabelStamp_MouseEnter);
 this.SideG18StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG18StartLabelStamp_MouseLeave);
+this.SideG18StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG18StartLabelStamp_LocationChanged);
 //
 //SideG18NumLabel
 //

@@ -178,7 +178,7 @@ namespace Renrelia
             this.G38SaveButton.ForeColor = System.Drawing.Color.White;
             this.G38SaveButton.Location = new System.Drawing.Point(3, 297);
             this.G38SaveButton.Name = "G38SaveButton";
-            this.G38SaveButton.Size = new System.Drawing.Size(115, 30);
+            this.G38SaveButton.Size = new System.Drawing.Size(41, 30);
             this.G38SaveButton.TabIndex = 707;
             this.G38SaveButton.Text = "Save";
             this.G38SaveButton.UseVisualStyleBackColor = false;
@@ -1051,7 +1051,7 @@ namespace Renrelia
             this.G39SaveButton.ForeColor = System.Drawing.Color.White;
             this.G39SaveButton.Location = new System.Drawing.Point(3, 297);
             this.G39SaveButton.Name = "G39SaveButton";
-            this.G39SaveButton.Size = new System.Drawing.Size(115, 30);
+            this.G39SaveButton.Size = new System.Drawing.Size(41, 30);
             this.G39SaveButton.TabIndex = 714;
             this.G39SaveButton.Text = "Save";
             this.G39SaveButton.UseVisualStyleBackColor = false;

@@ -51,6 +51,7 @@ namespace Renrelia
             this.SideG27StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG27StartLabelStamp_MouseDown);
             this.SideG27StartLabelNext.MouseEnter += new System.EventHandler(this.SideG27StartLabelStamp_MouseEnter);
             this.SideG27StartLabelNext.MouseLeave += new System.EventHandler(this.SideG27StartLabelStamp_MouseLeave);
+            this.SideG27StartLabelNext.SizeChanged += new System.EventHandler(this.SideG27StartLabelNext_SizeChanged);
             // 
             // SideG27StartLabelStamp
             // 
@@ -58,6 +59,7 @@ namespace Renrelia
             this.SideG27StartLabelStamp.AutoSize = true;
             this.SideG27StartLabelStamp.BackColor = System.Drawing.Color.White;
             this.SideG27StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+            this.SideG27StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG27StartLabelStamp.Name = "SideG27StartLabelStamp";
             this.SideG27StartLabelStamp.Size = new System.Drawing.Size(11, 12);
             this.SideG27StartLabelStamp.TabIndex = 714;
@@ -67,6 +69,7 @@ namespace Renrelia
             this.SideG27StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG27StartLabelStamp_MouseDown);
             this.SideG27StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG27StartLabelStamp_MouseEnter);
             this.SideG27StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG27StartLabelStamp_MouseLeave);
+            this.SideG27StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG27StartLabelStamp_LocationChanged);
             // 
             // SideG27NumLabel
             // 
@@ -126,6 +129,7 @@ namespace Renrelia
             this.SideG28StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG28StartLabelStamp_MouseDown);
             this.SideG28StartLabelNext.MouseEnter += new System.EventHandler(this.SideG28StartLabelStamp_MouseEnter);
             this.SideG28StartLabelNext.MouseLeave += new System.EventHandler(this.SideG28StartLabelStamp_MouseLeave);
+            this.SideG28StartLabelNext.SizeChanged += new System.EventHandler(this.SideG28StartLabelNext_SizeChanged);
             // 
             // SideG28StartLabelStamp
             // 
@@ -133,6 +137,7 @@ namespace Renrelia
             this.SideG28StartLabelStamp.AutoSize = true;
             this.SideG28StartLabelStamp.BackColor = System.Drawing.Color.White;
             this.SideG28StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+            this.SideG28StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG28StartLabelStamp.Name = "SideG28StartLabelStamp";
             this.SideG28StartLabelStamp.Size = new System.Drawing.Size(11, 12);
             this.SideG28StartLabelStamp.TabIndex = 715;
@@ -142,6 +147,7 @@ namespace Renrelia
             this.SideG28StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG28StartLabelStamp_MouseDown);
             this.SideG28StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG28StartLabelStamp_MouseEnter);
             this.SideG28StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG28StartLabelStamp_MouseLeave);
+            this.SideG28StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG28StartLabelStamp_LocationChanged);
             // 
             // SideG28NumLabel
             // 
@@ -212,6 +218,7 @@ namespace Renrelia
             this.SideG03StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG03StartLabelStamp_MouseDown);
             this.SideG03StartLabelNext.MouseEnter += new System.EventHandler(this.SideG03StartLabelStamp_MouseEnter);
             this.SideG03StartLabelNext.MouseLeave += new System.EventHandler(this.SideG03StartLabelStamp_MouseLeave);
+            this.SideG03StartLabelNext.SizeChanged += new System.EventHandler(this.SideG03StartLabelNext_SizeChanged);
             // 
             // SideG03StartLabelStamp
             // 
@@ -219,6 +226,7 @@ namespace Renrelia
             this.SideG03StartLabelStamp.AutoSize = true;
             this.SideG03StartLabelStamp.BackColor = System.Drawing.Color.White;
             this.SideG03StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+            this.SideG03StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG03StartLabelStamp.Name = "SideG03StartLabelStamp";
             this.SideG03StartLabelStamp.Size = new System.Drawing.Size(11, 12);
             this.SideG03StartLabelStamp.TabIndex = 710;
@@ -228,6 +236,7 @@ namespace Renrelia
             this.SideG03StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG03StartLabelStamp_MouseDown);
             this.SideG03StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG03StartLabelStamp_MouseEnter);
             this.SideG03StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG03StartLabelStamp_MouseLeave);
+            this.SideG03StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG03StartLabelStamp_LocationChanged);
             // 
             // SideG03NumLabel
             // 
@@ -287,6 +296,7 @@ namespace Renrelia
             this.SideG04StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG04StartLabelStamp_MouseDown);
             this.SideG04StartLabelNext.MouseEnter += new System.EventHandler(this.SideG04StartLabelStamp_MouseEnter);
             this.SideG04StartLabelNext.MouseLeave += new System.EventHandler(this.SideG04StartLabelStamp_MouseLeave);
+            this.SideG04StartLabelNext.SizeChanged += new System.EventHandler(this.SideG04StartLabelNext_SizeChanged);
             // 
             // SideG04StartLabelStamp
             // 
@@ -294,6 +304,7 @@ namespace Renrelia
             this.SideG04StartLabelStamp.AutoSize = true;
             this.SideG04StartLabelStamp.BackColor = System.Drawing.Color.White;
             this.SideG04StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+            this.SideG04StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG04StartLabelStamp.Name = "SideG04StartLabelStamp";
             this.SideG04StartLabelStamp.Size = new System.Drawing.Size(11, 12);
             this.SideG04StartLabelStamp.TabIndex = 711;
@@ -303,6 +314,7 @@ namespace Renrelia
             this.SideG04StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG04StartLabelStamp_MouseDown);
             this.SideG04StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG04StartLabelStamp_MouseEnter);
             this.SideG04StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG04StartLabelStamp_MouseLeave);
+            this.SideG04StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG04StartLabelStamp_LocationChanged);
             // 
             // SideG04NumLabel
             // 
@@ -373,6 +385,7 @@ namespace Renrelia
             this.SideG29StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG29StartLabelStamp_MouseDown);
             this.SideG29StartLabelNext.MouseEnter += new System.EventHandler(this.SideG29StartLabelStamp_MouseEnter);
             this.SideG29StartLabelNext.MouseLeave += new System.EventHandler(this.SideG29StartLabelStamp_MouseLeave);
+            this.SideG29StartLabelNext.SizeChanged += new System.EventHandler(this.SideG29StartLabelNext_SizeChanged);
             // 
             // SideG29StartLabelStamp
             // 
@@ -380,6 +393,7 @@ namespace Renrelia
             this.SideG29StartLabelStamp.AutoSize = true;
             this.SideG29StartLabelStamp.BackColor = System.Drawing.Color.White;
             this.SideG29StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+            this.SideG29StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG29StartLabelStamp.Name = "SideG29StartLabelStamp";
             this.SideG29StartLabelStamp.Size = new System.Drawing.Size(11, 12);
             this.SideG29StartLabelStamp.TabIndex = 716;
@@ -389,6 +403,7 @@ namespace Renrelia
             this.SideG29StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG29StartLabelStamp_MouseDown);
             this.SideG29StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG29StartLabelStamp_MouseEnter);
             this.SideG29StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG29StartLabelStamp_MouseLeave);
+            this.SideG29StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG29StartLabelStamp_LocationChanged);
             // 
             // SideG29NumLabel
             // 
@@ -448,6 +463,7 @@ namespace Renrelia
             this.SideG30StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG30StartLabelStamp_MouseDown);
             this.SideG30StartLabelNext.MouseEnter += new System.EventHandler(this.SideG30StartLabelStamp_MouseEnter);
             this.SideG30StartLabelNext.MouseLeave += new System.EventHandler(this.SideG30StartLabelStamp_MouseLeave);
+            this.SideG30StartLabelNext.SizeChanged += new System.EventHandler(this.SideG30StartLabelNext_SizeChanged);
             // 
             // SideG30StartLabelStamp
             // 
@@ -455,6 +471,7 @@ namespace Renrelia
             this.SideG30StartLabelStamp.AutoSize = true;
             this.SideG30StartLabelStamp.BackColor = System.Drawing.Color.White;
             this.SideG30StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+            this.SideG30StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG30StartLabelStamp.Name = "SideG30StartLabelStamp";
             this.SideG30StartLabelStamp.Size = new System.Drawing.Size(HOTKEY_ID_11Start, 12);
             this.SideG30StartLabelStamp.TabIndex = 717;
@@ -464,6 +481,7 @@ namespace Renrelia
             this.SideG30StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG30StartLabelStamp_MouseDown);
             this.SideG30StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG30StartLabelStamp_MouseEnter);
             this.SideG30StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG30StartLabelStamp_MouseLeave);
+            this.SideG30StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG30StartLabelStamp_LocationChanged);
             // 
             // SideG30NumLabel
             // 
@@ -534,6 +552,7 @@ namespace Renrelia
             this.SideG05StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG05StartLabelStamp_MouseDown);
             this.SideG05StartLabelNext.MouseEnter += new System.EventHandler(this.SideG05StartLabelStamp_MouseEnter);
             this.SideG05StartLabelNext.MouseLeave += new System.EventHandler(this.SideG05StartLabelStamp_MouseLeave);
+            this.SideG05StartLabelNext.SizeChanged += new System.EventHandler(this.SideG05StartLabelNext_SizeChanged);
             // 
             // SideG05StartLabelStamp
             // 
@@ -541,6 +560,7 @@ namespace Renrelia
             this.SideG05StartLabelStamp.AutoSize = true;
             this.SideG05StartLabelStamp.BackColor = System.Drawing.Color.White;
             this.SideG05StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+            this.SideG05StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG05StartLabelStamp.Name = "SideG05StartLabelStamp";
             this.SideG05StartLabelStamp.Size = new System.Drawing.Size(11, 12);
             this.SideG05StartLabelStamp.TabIndex = 712;
@@ -550,6 +570,7 @@ namespace Renrelia
             this.SideG05StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG05StartLabelStamp_MouseDown);
             this.SideG05StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG05StartLabelStamp_MouseEnter);
             this.SideG05StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG05StartLabelStamp_MouseLeave);
+            this.SideG05StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG05StartLabelStamp_LocationChanged);
             // 
             // SideG05NumLabel
             // 
@@ -609,6 +630,7 @@ namespace Renrelia
             this.SideG06StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG06StartLabelStamp_MouseDown);
             this.SideG06StartLabelNext.MouseEnter += new System.EventHandler(this.SideG06StartLabelStamp_MouseEnter);
             this.SideG06StartLabelNext.MouseLeave += new System.EventHandler(this.SideG06StartLabelStamp_MouseLeave);
+            this.SideG06StartLabelNext.SizeChanged += new System.EventHandler(this.SideG06StartLabelNext_SizeChanged);
             // 
             // SideG06StartLabelStamp
             // 
@@ -616,6 +638,7 @@ namespace Renrelia
             this.SideG06StartLabelStamp.AutoSize = true;
             this.SideG06StartLabelStamp.BackColor = System.Drawing.Color.White;
             this.SideG06StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+            this.SideG06StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG06StartLabelStamp.Name = "SideG06StartLabelStamp";
             this.SideG06StartLabelStamp.Size = new System.Drawing.Size(11, 12);
             this.SideG06StartLabelStamp.TabIndex = 713;
@@ -625,6 +648,7 @@ namespace Renrelia
             this.SideG06StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG06StartLabelStamp_MouseDown);
             this.SideG06StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG06StartLabelStamp_MouseEnter);
             this.SideG06StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG06StartLabelStamp_MouseLeave);
+            this.SideG06StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG06StartLabelStamp_LocationChanged);
             // 
             // SideG06NumLabel
             // 
@@ -695,6 +719,7 @@ namespace Renrelia
             this.SideG31StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG31StartLabelStamp_MouseDown);
             this.SideG31StartLabelNext.MouseEnter += new System.EventHandler(this.SideG31StartLabelStamp_MouseEnter);
             this.SideG31StartLabelNext.MouseLeave += new System.EventHandler(this.SideG31StartLabelStamp_MouseLeave);
+            this.SideG31StartLabelNext.SizeChanged += new System.EventHandler(this.SideG31StartLabelNext_SizeChanged);
             // 
             // SideG31StartLabelStamp
             // 
@@ -702,6 +727,7 @@ namespace Renrelia
             this.SideG31StartLabelStamp.AutoSize = true;
             this.SideG31StartLabelStamp.BackColor = System.Drawing.Color.White;
             this.SideG31StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+            this.SideG31StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG31StartLabelStamp.Name = "SideG31StartLabelStamp";
             this.SideG31StartLabelStamp.Size = new System.Drawing.Size(HOTKEY_ID_11Start, 12);
             this.SideG31StartLabelStamp.TabIndex = 718;
@@ -711,6 +737,7 @@ namespace Renrelia
             this.SideG31StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG31StartLabelStamp_MouseDown);
             this.SideG31StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG31StartLabelStamp_MouseEnter);
             this.SideG31StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG31StartLabelStamp_MouseLeave);
+            this.SideG31StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG31StartLabelStamp_LocationChanged);
             // 
             // SideG31NumLabel
             // 
@@ -770,6 +797,7 @@ namespace Renrelia
             this.SideG32StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG32StartLabelStamp_MouseDown);
             this.SideG32StartLabelNext.MouseEnter += new System.EventHandler(this.SideG32StartLabelStamp_MouseEnter);
             this.SideG32StartLabelNext.MouseLeave += new System.EventHandler(this.SideG32StartLabelStamp_MouseLeave);
+            this.SideG32StartLabelNext.SizeChanged += new System.EventHandler(this.SideG32StartLabelNext_SizeChanged);
             // 
             // SideG32StartLabelStamp
             // 
@@ -777,6 +805,7 @@ namespace Renrelia
             this.SideG32StartLabelStamp.AutoSize = true;
             this.SideG32StartLabelStamp.BackColor = System.Drawing.Color.White;
             this.SideG32StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+            this.SideG32StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG32StartLabelStamp.Name = "SideG32StartLabelStamp";
             this.SideG32StartLabelStamp.Size = new System.Drawing.Size(HOTKEY_ID_11Start, 12);
             this.SideG32StartLabelStamp.TabIndex = 719;
@@ -786,6 +815,7 @@ namespace Renrelia
             this.SideG32StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG32StartLabelStamp_MouseDown);
             this.SideG32StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG32StartLabelStamp_MouseEnter);
             this.SideG32StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG32StartLabelStamp_MouseLeave);
+            this.SideG32StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG32StartLabelStamp_LocationChanged);
             // 
             // SideG32NumLabel
             // 
@@ -856,6 +886,7 @@ namespace Renrelia
             this.SideG07StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG07StartLabelStamp_MouseDown);
             this.SideG07StartLabelNext.MouseEnter += new System.EventHandler(this.SideG07StartLabelStamp_MouseEnter);
             this.SideG07StartLabelNext.MouseLeave += new System.EventHandler(this.SideG07StartLabelStamp_MouseLeave);
+            this.SideG07StartLabelNext.SizeChanged += new System.EventHandler(this.SideG07StartLabelNext_SizeChanged);
             // 
             // SideG07StartLabelStamp
             // 
@@ -863,6 +894,7 @@ namespace Renrelia
             this.SideG07StartLabelStamp.AutoSize = true;
             this.SideG07StartLabelStamp.BackColor = System.Drawing.Color.White;
             this.SideG07StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+            this.SideG07StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG07StartLabelStamp.Name = "SideG07StartLabelStamp";
             this.SideG07StartLabelStamp.Size = new System.Drawing.Size(11, 12);
             this.SideG07StartLabelStamp.TabIndex = 714;
@@ -872,6 +904,7 @@ namespace Renrelia
             this.SideG07StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG07StartLabelStamp_MouseDown);
             this.SideG07StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG07StartLabelStamp_MouseEnter);
             this.SideG07StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG07StartLabelStamp_MouseLeave);
+            this.SideG07StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG07StartLabelStamp_LocationChanged);
             // 
             // SideG07NumLabel
             // 
@@ -931,6 +964,7 @@ namespace Renrelia
             this.SideG08StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG08StartLabelStamp_MouseDown);
             this.SideG08StartLabelNext.MouseEnter += new System.EventHandler(this.SideG08StartLabelStamp_MouseEnter);
             this.SideG08StartLabelNext.MouseLeave += new System.EventHandler(this.SideG08StartLabelStamp_MouseLeave);
+            this.SideG08StartLabelNext.SizeChanged += new System.EventHandler(this.SideG08StartLabelNext_SizeChanged);
             // 
             // SideG08StartLabelStamp
             // 
@@ -938,6 +972,7 @@ namespace Renrelia
             this.SideG08StartLabelStamp.AutoSize = true;
             this.SideG08StartLabelStamp.BackColor = System.Drawing.Color.White;
             this.SideG08StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+            this.SideG08StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG08StartLabelStamp.Name = "SideG08StartLabelStamp";
             this.SideG08StartLabelStamp.Size = new System.Drawing.Size(11, 12);
             this.SideG08StartLabelStamp.TabIndex = 715;
@@ -947,6 +982,7 @@ namespace Renrelia
             this.SideG08StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG08StartLabelStamp_MouseDown);
             this.SideG08StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG08StartLabelStamp_MouseEnter);
             this.SideG08StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG08StartLabelStamp_MouseLeave);
+            this.SideG08StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG08StartLabelStamp_LocationChanged);
             // 
             // SideG08NumLabel
             // 

@@ -10,11 +10,20 @@ namespace Renrelia
         /// <summary>
         /// Recomputes the side panel's stamp column: hide every stamp and marker, place all stamps
         /// against the right edge with the widest width, then show those each group's settings call
-        /// for. Handlers are detached around the placement step so moving labels does not feed back
-        /// into this method.
+        /// for. The stamps' SizeChanged handlers are detached for the whole pass, so hiding, moving
+        /// and showing labels does not feed back into this method.
         /// </summary>
         public void SideStartLabelStampSizeChanged()
         {
+            // The per-label SizeChanged handlers are detached before any label is hidden, moved or
+            // shown: under Mono each of these can change an auto-sized stamp's size, and a handler
+            // called then would start this pass over again. Keep this call first and the matching
+            // attach call last; anything in between brings the re-entry back. The stamps are given
+            // a minimum width of 1 where they are set up: an empty one 0 wide was swung between 0
+            // and 1 px by the window system each time it was shown, after this pass had ended, and
+            // each swing ran the pass again without end.
+            SideStartLabelStampSizeChangedEventMinus();
+
             // All forty stamps are hidden first and shown again at the end only where their
             // group's date box is ticked, so visibility always matches the check boxes after this
             // method returns, whatever it was before. Hiding them also keeps the stamps from being
@@ -104,20 +113,13 @@ namespace Renrelia
             SideG39StartLabelNext.Visible = false;
             SideG40StartLabelNext.Visible = false;
 
-            // The per-label SizeChanged handlers are detached before any Left is assigned, because
-            // moving forty labels would otherwise raise their handlers mid-layout and, if those
-            // handlers call back into this method, start the pass over again. Keep this call ahead
-            // of the Left assignments and the matching attach call after them; swapping the order
-            // brings the re-entry back.
-            SideStartLabelStampSizeChangedEventMinus();
-
             // Every stamp gets the same Left, taken from the widest entry in
             // StartLabelStampWidthList, so all right edges line up one pixel inside the panel's
             // right edge. Example: a panel 300 wide and a widest stamp of 120 gives Left = 300 -
             // 120 - 1 = 179 for all forty labels, and a narrower stamp of 90 then ends at 269
             // instead of reaching the edge. Max() throws InvalidOperationException when the list
             // is empty, so the list must hold at least one width before this runs; if it throws
-            // here, the handlers stay detached because the attach call below is never reached.
+            // here, the handlers stay detached because the attach call at the end is never reached.
             // Max() is evaluated again on each of the forty lines, so the list must not change
             // during this pass or the stamps would stop lining up.
             SideG01StartLabelStamp.Left = this.SideS1Panel.Width - __StartLabelStampWidthList_.Max() - 1;
@@ -160,13 +162,6 @@ namespace Renrelia
             SideG38StartLabelStamp.Left = this.SideS1Panel.Width - __StartLabelStampWidthList_.Max() - 1;
             SideG39StartLabelStamp.Left = this.SideS1Panel.Width - __StartLabelStampWidthList_.Max() - 1;
             SideG40StartLabelStamp.Left = this.SideS1Panel.Width - __StartLabelStampWidthList_.Max() - 1;
-
-            // Reattach only after every label has its new Left, so later size changes of a stamp
-            // are seen again. Each attach must be paired with exactly one prior detach: calling
-            // the attach method twice without a detach leaves two copies of the same handler on a
-            // label, and it then runs twice per change. Removing a handler that is not attached
-            // does nothing, so the detach call is harmless on a first run.
-            SideStartLabelStampSizeChangedEventPlus();
 
             // A stamp becomes visible only when its own group's date box is ticked; an unticked
             // box leaves it hidden from the reset above. The group number in the check box name
@@ -254,6 +249,13 @@ namespace Renrelia
             if (G38Process3ComboBox.SelectedIndex == 1) { SideG38StartLabelNext.Visible = true; }
             if (G39Process3ComboBox.SelectedIndex == 1) { SideG39StartLabelNext.Visible = true; }
             if (G40Process3ComboBox.SelectedIndex == 1) { SideG40StartLabelNext.Visible = true; }
+
+            // Reattach only after every label has its new Left and visibility, so later size
+            // changes of a stamp are seen again. Each attach must be paired with exactly one prior detach: calling
+            // the attach method twice without a detach leaves two copies of the same handler on a
+            // label, and it then runs twice per change. Removing a handler that is not attached
+            // does nothing, so the detach call is harmless on a first run.
+            SideStartLabelStampSizeChangedEventPlus();
         }
 
         /// <summary>

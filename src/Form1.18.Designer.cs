@@ -26,6 +26,7 @@ namespace Renrelia
             SideG33StartLabelNext.MouseDown += SideG33StartLabelStamp_MouseDown;
             SideG33StartLabelNext.MouseEnter += SideG33StartLabelStamp_MouseEnter;
             SideG33StartLabelNext.MouseLeave += SideG33StartLabelStamp_MouseLeave;
+            SideG33StartLabelNext.SizeChanged += SideG33StartLabelNext_SizeChanged;
             // 
             // SideG33StartLabelStamp
             // 
@@ -33,6 +34,7 @@ namespace Renrelia
             SideG33StartLabelStamp.AutoSize = true;
             SideG33StartLabelStamp.BackColor = Color.White;
             SideG33StartLabelStamp.Location = new Point(180, 5);
+            SideG33StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG33StartLabelStamp.Name = "SideG33StartLabelStamp";
             SideG33StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
             SideG33StartLabelStamp.TabIndex = 718;
@@ -42,6 +44,7 @@ namespace Renrelia
             SideG33StartLabelStamp.MouseDown += SideG33StartLabelStamp_MouseDown;
             SideG33StartLabelStamp.MouseEnter += SideG33StartLabelStamp_MouseEnter;
             SideG33StartLabelStamp.MouseLeave += SideG33StartLabelStamp_MouseLeave;
+            SideG33StartLabelStamp.LocationChanged += SideG33StartLabelStamp_LocationChanged;
             // 
             // SideG33NumLabel
             // 
@@ -101,6 +104,7 @@ namespace Renrelia
             SideG34StartLabelNext.MouseDown += SideG34StartLabelStamp_MouseDown;
             SideG34StartLabelNext.MouseEnter += SideG34StartLabelStamp_MouseEnter;
             SideG34StartLabelNext.MouseLeave += SideG34StartLabelStamp_MouseLeave;
+            SideG34StartLabelNext.SizeChanged += SideG34StartLabelNext_SizeChanged;
             // 
             // SideG34StartLabelStamp
             // 
@@ -108,6 +112,7 @@ namespace Renrelia
             SideG34StartLabelStamp.AutoSize = true;
             SideG34StartLabelStamp.BackColor = Color.White;
             SideG34StartLabelStamp.Location = new Point(180, 5);
+            SideG34StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG34StartLabelStamp.Name = "SideG34StartLabelStamp";
             SideG34StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
             SideG34StartLabelStamp.TabIndex = 719;
@@ -117,6 +122,7 @@ namespace Renrelia
             SideG34StartLabelStamp.MouseDown += SideG34StartLabelStamp_MouseDown;
             SideG34StartLabelStamp.MouseEnter += SideG34StartLabelStamp_MouseEnter;
             SideG34StartLabelStamp.MouseLeave += SideG34StartLabelStamp_MouseLeave;
+            SideG34StartLabelStamp.LocationChanged += SideG34StartLabelStamp_LocationChanged;
             // 
             // SideG34NumLabel
             // 
@@ -187,6 +193,7 @@ namespace Renrelia
             SideG09StartLabelNext.MouseDown += SideG09StartLabelStamp_MouseDown;
             SideG09StartLabelNext.MouseEnter += SideG09StartLabelStamp_MouseEnter;
             SideG09StartLabelNext.MouseLeave += SideG09StartLabelStamp_MouseLeave;
+            SideG09StartLabelNext.SizeChanged += SideG09StartLabelNext_SizeChanged;
             // 
             // SideG09StartLabelStamp
             // 
@@ -194,6 +201,7 @@ namespace Renrelia
             SideG09StartLabelStamp.AutoSize = true;
             SideG09StartLabelStamp.BackColor = Color.White;
             SideG09StartLabelStamp.Location = new Point(180, 5);
+            SideG09StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG09StartLabelStamp.Name = "SideG09StartLabelStamp";
             SideG09StartLabelStamp.Size = new Size(11, 12);
             SideG09StartLabelStamp.TabIndex = 716;
@@ -203,6 +211,7 @@ namespace Renrelia
             SideG09StartLabelStamp.MouseDown += SideG09StartLabelStamp_MouseDown;
             SideG09StartLabelStamp.MouseEnter += SideG09StartLabelStamp_MouseEnter;
             SideG09StartLabelStamp.MouseLeave += SideG09StartLabelStamp_MouseLeave;
+            SideG09StartLabelStamp.LocationChanged += SideG09StartLabelStamp_LocationChanged;
             // 
             // SideG09NumLabel
             // 
@@ -262,6 +271,7 @@ namespace Renrelia
             SideG10StartLabelNext.MouseDown += SideG10StartLabelStamp_MouseDown;
             SideG10StartLabelNext.MouseEnter += SideG10StartLabelStamp_MouseEnter;
             SideG10StartLabelNext.MouseLeave += SideG10StartLabelStamp_MouseLeave;
+            SideG10StartLabelNext.SizeChanged += SideG10StartLabelNext_SizeChanged;
             // 
             // SideG10StartLabelStamp
             // 
@@ -269,6 +279,7 @@ namespace Renrelia
             SideG10StartLabelStamp.AutoSize = true;
             SideG10StartLabelStamp.BackColor = Color.White;
             SideG10StartLabelStamp.Location = new Point(180, 5);
+            SideG10StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG10StartLabelStamp.Name = "SideG10StartLabelStamp";
             SideG10StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
             SideG10StartLabelStamp.TabIndex = 717;
@@ -278,6 +289,7 @@ namespace Renrelia
             SideG10StartLabelStamp.MouseDown += SideG10StartLabelStamp_MouseDown;
             SideG10StartLabelStamp.MouseEnter += SideG10StartLabelStamp_MouseEnter;
             SideG10StartLabelStamp.MouseLeave += SideG10StartLabelStamp_MouseLeave;
+            SideG10StartLabelStamp.LocationChanged += SideG10StartLabelStamp_LocationChanged;
             // 
             // SideG10NumLabel
             // 
@@ -348,6 +360,7 @@ namespace Renrelia
             SideG35StartLabelNext.MouseDown += SideG35StartLabelStamp_MouseDown;
             SideG35StartLabelNext.MouseEnter += SideG35StartLabelStamp_MouseEnter;
             SideG35StartLabelNext.MouseLeave += SideG35StartLabelStamp_MouseLeave;
+            SideG35StartLabelNext.SizeChanged += SideG35StartLabelNext_SizeChanged;
             // 
             // SideG35StartLabelStamp
             // 
@@ -355,6 +368,7 @@ namespace Renrelia
             SideG35StartLabelStamp.AutoSize = true;
             SideG35StartLabelStamp.BackColor = Color.White;
             SideG35StartLabelStamp.Location = new Point(180, 5);
+            SideG35StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG35StartLabelStamp.Name = "SideG35StartLabelStamp";
             SideG35StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
             SideG35StartLabelStamp.TabIndex = 718;
@@ -364,6 +378,7 @@ namespace Renrelia
             SideG35StartLabelStamp.MouseDown += SideG35StartLabelStamp_MouseDown;
             SideG35StartLabelStamp.MouseEnter += SideG35StartLabelStamp_MouseEnter;
             SideG35StartLabelStamp.MouseLeave += SideG35StartLabelStamp_MouseLeave;
+            SideG35StartLabelStamp.LocationChanged += SideG35StartLabelStamp_LocationChanged;
             // 
             // SideG35NumLabel
             // 
@@ -423,6 +438,7 @@ namespace Renrelia
             SideG36StartLabelNext.MouseDown += SideG36StartLabelStamp_MouseDown;
             SideG36StartLabelNext.MouseEnter += SideG36StartLabelStamp_MouseEnter;
             SideG36StartLabelNext.MouseLeave += SideG36StartLabelStamp_MouseLeave;
+            SideG36StartLabelNext.SizeChanged += SideG36StartLabelNext_SizeChanged;
             // 
             // SideG36StartLabelStamp
             // 
@@ -430,6 +446,7 @@ namespace Renrelia
             SideG36StartLabelStamp.AutoSize = true;
             SideG36StartLabelStamp.BackColor = Color.White;
             SideG36StartLabelStamp.Location = new Point(180, 5);
+            SideG36StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG36StartLabelStamp.Name = "SideG36StartLabelStamp";
             SideG36StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
             SideG36StartLabelStamp.TabIndex = 719;
@@ -439,6 +456,7 @@ namespace Renrelia
             SideG36StartLabelStamp.MouseDown += SideG36StartLabelStamp_MouseDown;
             SideG36StartLabelStamp.MouseEnter += SideG36StartLabelStamp_MouseEnter;
             SideG36StartLabelStamp.MouseLeave += SideG36StartLabelStamp_MouseLeave;
+            SideG36StartLabelStamp.LocationChanged += SideG36StartLabelStamp_LocationChanged;
             // 
             // SideG36NumLabel
             // 
@@ -509,6 +527,7 @@ namespace Renrelia
             SideG11StartLabelNext.MouseDown += SideG11StartLabelStamp_MouseDown;
             SideG11StartLabelNext.MouseEnter += SideG11StartLabelStamp_MouseEnter;
             SideG11StartLabelNext.MouseLeave += SideG11StartLabelStamp_MouseLeave;
+            SideG11StartLabelNext.SizeChanged += SideG11StartLabelNext_SizeChanged;
             // 
             // SideG11StartLabelStamp
             // 
@@ -516,6 +535,7 @@ namespace Renrelia
             SideG11StartLabelStamp.AutoSize = true;
             SideG11StartLabelStamp.BackColor = Color.White;
             SideG11StartLabelStamp.Location = new Point(180, 5);
+            SideG11StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG11StartLabelStamp.Name = "SideG11StartLabelStamp";
             SideG11StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
             SideG11StartLabelStamp.TabIndex = 718;
@@ -525,6 +545,7 @@ namespace Renrelia
             SideG11StartLabelStamp.MouseDown += SideG11StartLabelStamp_MouseDown;
             SideG11StartLabelStamp.MouseEnter += SideG11StartLabelStamp_MouseEnter;
             SideG11StartLabelStamp.MouseLeave += SideG11StartLabelStamp_MouseLeave;
+            SideG11StartLabelStamp.LocationChanged += SideG11StartLabelStamp_LocationChanged;
             // 
             // SideG11NumLabel
             // 
@@ -584,6 +605,7 @@ namespace Renrelia
             SideG12StartLabelNext.MouseDown += SideG12StartLabelStamp_MouseDown;
             SideG12StartLabelNext.MouseEnter += SideG12StartLabelStamp_MouseEnter;
             SideG12StartLabelNext.MouseLeave += SideG12StartLabelStamp_MouseLeave;
+            SideG12StartLabelNext.SizeChanged += SideG12StartLabelNext_SizeChanged;
             // 
             // SideG12StartLabelStamp
             // 
@@ -591,6 +613,7 @@ namespace Renrelia
             SideG12StartLabelStamp.AutoSize = true;
             SideG12StartLabelStamp.BackColor = Color.White;
             SideG12StartLabelStamp.Location = new Point(180, 5);
+            SideG12StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG12StartLabelStamp.Name = "SideG12StartLabelStamp";
             SideG12StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
             SideG12StartLabelStamp.TabIndex = 719;
@@ -600,6 +623,7 @@ namespace Renrelia
             SideG12StartLabelStamp.MouseDown += SideG12StartLabelStamp_MouseDown;
             SideG12StartLabelStamp.MouseEnter += SideG12StartLabelStamp_MouseEnter;
             SideG12StartLabelStamp.MouseLeave += SideG12StartLabelStamp_MouseLeave;
+            SideG12StartLabelStamp.LocationChanged += SideG12StartLabelStamp_LocationChanged;
             // 
             // SideG12NumLabel
             // 
@@ -670,6 +694,7 @@ namespace Renrelia
             SideG37StartLabelNext.MouseDown += SideG37StartLabelStamp_MouseDown;
             SideG37StartLabelNext.MouseEnter += SideG37StartLabelStamp_MouseEnter;
             SideG37StartLabelNext.MouseLeave += SideG37StartLabelStamp_MouseLeave;
+            SideG37StartLabelNext.SizeChanged += SideG37StartLabelNext_SizeChanged;
             // 
             // SideG37StartLabelStamp
             // 
@@ -677,6 +702,7 @@ namespace Renrelia
             SideG37StartLabelStamp.AutoSize = true;
             SideG37StartLabelStamp.BackColor = Color.White;
             SideG37StartLabelStamp.Location = new Point(180, 5);
+            SideG37StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG37StartLabelStamp.Name = "SideG37StartLabelStamp";
             SideG37StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
             SideG37StartLabelStamp.TabIndex = 718;
@@ -686,6 +712,7 @@ namespace Renrelia
             SideG37StartLabelStamp.MouseDown += SideG37StartLabelStamp_MouseDown;
             SideG37StartLabelStamp.MouseEnter += SideG37StartLabelStamp_MouseEnter;
             SideG37StartLabelStamp.MouseLeave += SideG37StartLabelStamp_MouseLeave;
+            SideG37StartLabelStamp.LocationChanged += SideG37StartLabelStamp_LocationChanged;
             // 
             // SideG37NumLabel
             // 
@@ -745,6 +772,7 @@ namespace Renrelia
             SideG38StartLabelNext.MouseDown += SideG38StartLabelStamp_MouseDown;
             SideG38StartLabelNext.MouseEnter += SideG38StartLabelStamp_MouseEnter;
             SideG38StartLabelNext.MouseLeave += SideG38StartLabelStamp_MouseLeave;
+            SideG38StartLabelNext.SizeChanged += SideG38StartLabelNext_SizeChanged;
             // 
             // SideG38StartLabelStamp
             // 
@@ -752,6 +780,7 @@ namespace Renrelia
             SideG38StartLabelStamp.AutoSize = true;
             SideG38StartLabelStamp.BackColor = Color.White;
             SideG38StartLabelStamp.Location = new Point(180, 5);
+            SideG38StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG38StartLabelStamp.Name = "SideG38StartLabelStamp";
             SideG38StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
             SideG38StartLabelStamp.TabIndex = 719;
@@ -761,6 +790,7 @@ namespace Renrelia
             SideG38StartLabelStamp.MouseDown += SideG38StartLabelStamp_MouseDown;
             SideG38StartLabelStamp.MouseEnter += SideG38StartLabelStamp_MouseEnter;
             SideG38StartLabelStamp.MouseLeave += SideG38StartLabelStamp_MouseLeave;
+            SideG38StartLabelStamp.LocationChanged += SideG38StartLabelStamp_LocationChanged;
             // 
             // SideG38NumLabel
             // 
@@ -831,6 +861,7 @@ namespace Renrelia
             SideG13StartLabelNext.MouseDown += SideG13StartLabelStamp_MouseDown;
             SideG13StartLabelNext.MouseEnter += SideG13StartLabelStamp_MouseEnter;
             SideG13StartLabelNext.MouseLeave += SideG13StartLabelStamp_MouseLeave;
+            SideG13StartLabelNext.SizeChanged += SideG13StartLabelNext_SizeChanged;
             // 
             // SideG13StartLabelStamp
             // 
@@ -838,6 +869,7 @@ namespace Renrelia
             SideG13StartLabelStamp.AutoSize = true;
             SideG13StartLabelStamp.BackColor = Color.White;
             SideG13StartLabelStamp.Location = new Point(180, 5);
+            SideG13StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG13StartLabelStamp.Name = "SideG13StartLabelStamp";
             SideG13StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
             SideG13StartLabelStamp.TabIndex = 718;
@@ -847,6 +879,7 @@ namespace Renrelia
             SideG13StartLabelStamp.MouseDown += SideG13StartLabelStamp_MouseDown;
             SideG13StartLabelStamp.MouseEnter += SideG13StartLabelStamp_MouseEnter;
             SideG13StartLabelStamp.MouseLeave += SideG13StartLabelStamp_MouseLeave;
+            SideG13StartLabelStamp.LocationChanged += SideG13StartLabelStamp_LocationChanged;
             // 
             // SideG13NumLabel
             // 
@@ -906,6 +939,7 @@ namespace Renrelia
             SideG14StartLabelNext.MouseDown += SideG14StartLabelStamp_MouseDown;
             SideG14StartLabelNext.MouseEnter += SideG14StartLabelStamp_MouseEnter;
             SideG14StartLabelNext.MouseLeave += SideG14StartLabelStamp_MouseLeave;
+            SideG14StartLabelNext.SizeChanged += SideG14StartLabelNext_SizeChanged;
             // 
             // SideG14StartLabelStamp
             // 
@@ -913,6 +947,7 @@ namespace Renrelia
             SideG14StartLabelStamp.AutoSize = true;
             SideG14StartLabelStamp.BackColor = Color.White;
             SideG14StartLabelStamp.Location = new Point(180, 5);
+            SideG14StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG14StartLabelStamp.Name = "SideG14StartLabelStamp";
             SideG14StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
             SideG14StartLabelStamp.TabIndex = 719;
@@ -922,6 +957,7 @@ namespace Renrelia
             SideG14StartLabelStamp.MouseDown += SideG14StartLabelStamp_MouseDown;
             SideG14StartLabelStamp.MouseEnter += SideG14StartLabelStamp_MouseEnter;
             SideG14StartLabelStamp.MouseLeave += SideG14StartLabelStamp_MouseLeave;
+            SideG14StartLabelStamp.LocationChanged += SideG14StartLabelStamp_LocationChanged;
             // 
             // SideG14NumLabel
             // 
@@ -992,6 +1028,7 @@ namespace Renrelia
             SideG39StartLabelNext.MouseDown += SideG39StartLabelStamp_MouseDown;
             SideG39StartLabelNext.MouseEnter += SideG39StartLabelStamp_MouseEnter;
             SideG39StartLabelNext.MouseLeave += SideG39StartLabelStamp_MouseLeave;
+            SideG39StartLabelNext.SizeChanged += SideG39StartLabelNext_SizeChanged;
             // 
             // SideG39StartLabelStamp
             // 
@@ -999,6 +1036,7 @@ namespace Renrelia
             SideG39StartLabelStamp.AutoSize = true;
             SideG39StartLabelStamp.BackColor = Color.White;
             SideG39StartLabelStamp.Location = new Point(180, 5);
+            SideG39StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG39StartLabelStamp.Name = "SideG39StartLabelStamp";
             SideG39StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
             SideG39StartLabelStamp.TabIndex = 718;
@@ -1008,6 +1046,7 @@ namespace Renrelia
             SideG39StartLabelStamp.MouseDown += SideG39StartLabelStamp_MouseDown;
             SideG39StartLabelStamp.MouseEnter += SideG39StartLabelStamp_MouseEnter;
             SideG39StartLabelStamp.MouseLeave += SideG39StartLabelStamp_MouseLeave;
+            SideG39StartLabelStamp.LocationChanged += SideG39StartLabelStamp_LocationChanged;
             // 
             // SideG39NumLabel
             // 

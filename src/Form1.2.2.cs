@@ -60,6 +60,7 @@ namespace Renrelia
                 __G24List0_ = (_HashSet_).ToList();
                 _HashSet_.Clear();
 
+                G24NumTextBox.Text = Convert.ToString(__G24List1_.Count);
                 // _SkipBool_ lets a caller run several list operations and refresh the text box
                 // only once.
                 if (!_SkipBool_)

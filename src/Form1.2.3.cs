@@ -80,6 +80,7 @@ namespace Renrelia
                 __G26List0_ = _HashSet_.ToList();
                 _HashSet_.Clear();
 
+                G26NumTextBox.Text = Convert.ToString(__G26List1_.Count);
                 //List1,List2,List3を表示
                 //Dropと被る可能性もあるので
                 if (!_SkipBool_)

@@ -621,6 +621,7 @@ namespace Renrelia
 					G01ListToTextBox();
 				}
 			}
+			G01NumTextBox.Text = Convert.ToString(__G01List1_.Count);
 			__StCList_.Clear();
 			_ClearInt_ = 0;
 			

@@ -108,6 +108,7 @@ namespace Renrelia
                 __G01List0_ = _HashSet_.ToList();
                 _HashSet_.Clear();
 
+                G01NumTextBox.Text = Convert.ToString(__G01List1_.Count);
                 // When _SkipBool_ is true the redisplay is skipped, so the caller must show the
                 // list itself afterwards.
                 if (_SkipBool_ == false)

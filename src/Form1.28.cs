@@ -118,6 +118,7 @@ namespace Renrelia
 				_HashSet_.Remove("\t\t");
 				__G02List0_ = _HashSet_.ToList();
 				_HashSet_.Clear();
+				G02NumTextBox.Text = Convert.ToString(__G02List1_.Count);
 				// While _SkipBool_ is set, the text box is not redrawn.
 				if (_SkipBool_ == false)
 				{

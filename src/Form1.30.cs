@@ -761,6 +761,7 @@ namespace Renrelia
                     G03ListToTextBox();
                 }
             }
+            G03NumTextBox.Text = Convert.ToString(__G03List1_.Count);
             __StCList_.Clear();
             _ClearInt_ = 0;
 

@@ -153,6 +153,7 @@ namespace Renrelia
                     _HashSet_.Remove("\t\t");
                     __G33List0_ = _HashSet_.ToList();
                     _HashSet_.Clear();
+                    G33NumTextBox.Text = Convert.ToString(__G33List1_.Count);
                     // _SkipBool_ lets a caller batch several changes and redraw once.
                     if (!_SkipBool_)
                     {

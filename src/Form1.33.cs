@@ -424,6 +424,7 @@ public partial class Form1 {
 				G04ListToTextBox();
 			}
 		}
+		G04NumTextBox.Text = Convert.ToString(__G04List1_.Count);
 		__StCList_.Clear();
 		_ClearInt_ = 0;
 		CurrentSplitContainerIconChange();

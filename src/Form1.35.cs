@@ -771,6 +771,7 @@ namespace Renrelia
                     G05ListToTextBox();
                 }
             }
+            G05NumTextBox.Text = Convert.ToString(__G05List1_.Count);
             __StCList_.Clear();
             _ClearInt_ = 0;
 

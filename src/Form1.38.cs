@@ -557,6 +557,7 @@ namespace Renrelia
 					G06ListToTextBox();
 				}
 			}
+			G06NumTextBox.Text = System.Convert.ToString(__G06List1_.Count);
 			__StCList_.Clear();
 			_ClearInt_ = 0;
 			CurrentSplitContainerIconChange();

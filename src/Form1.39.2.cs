@@ -849,6 +849,7 @@ namespace Renrelia
                 }
                 
             }
+            G39NumTextBox.Text = Convert.ToString(__G39List1_.Count);
             __StCList_.Clear();
             _ClearInt_ = 0;
             CurrentSplitContainerIconChange();

@@ -750,6 +750,7 @@ namespace Renrelia
                     G07ListToTextBox();
                 }
             }
+            G07NumTextBox.Text = System.Convert.ToString(__G07List1_.Count);
             __StCList_.Clear();
             _ClearInt_ = 0;
             // The icon refresh runs with _IconChanged_ set, and the flag is reset right after.

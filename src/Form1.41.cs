@@ -109,6 +109,7 @@ namespace Renrelia
                 _HashSet_.Remove("\t\t");
                 __G07List0_ = _HashSet_.ToList();
                 _HashSet_.Clear();
+                G07NumTextBox.Text = Convert.ToString(__G07List1_.Count);
                 // _SkipBool_ lets a caller run several list operations in a row and refresh the
                 // text box only once.
                 if (!_SkipBool_)

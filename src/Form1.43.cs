@@ -751,6 +751,7 @@ namespace Renrelia
 				}
 			}
 			
+			G08NumTextBox.Text = Convert.ToString(__G08List1_.Count);
 			__StCList_.Clear();
 			_ClearInt_ = 0;
 			

@@ -633,6 +633,7 @@ namespace Renrelia {
                 }
             }
 
+            G10NumTextBox.Text = Convert.ToString(__G10List1_.Count);
             // The removal record and its count are reset so that the next run starts from zero.
             __StCList_.Clear();
             _ClearInt_ = 0;

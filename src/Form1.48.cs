@@ -108,6 +108,7 @@ namespace Renrelia {
 				__G10List0_ = _HashSet_.ToList();
 				_HashSet_.Clear();
 
+				G10NumTextBox.Text = Convert.ToString(__G10List1_.Count);
 				// _SkipBool_ lets a caller batch several list changes and redraw the text box only
 				// once.
 				if(_SkipBool_==false){

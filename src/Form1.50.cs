@@ -755,6 +755,7 @@ namespace Renrelia
 					G11ListToTextBox();
 				}
 			}
+			G11NumTextBox.Text = System.Convert.ToString(__G11List1_.Count);
 			// Resets the removal record so that the next batch starts counting from zero.
 			__StCList_.Clear();
 			_ClearInt_ = 0;

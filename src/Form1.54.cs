@@ -115,6 +115,7 @@ namespace Renrelia
 				_HashSet_.Remove("\t\t");
 				__G13List0_ = _HashSet_.ToList();
 				_HashSet_.Clear();
+				G13NumTextBox.Text = Convert.ToString(__G13List1_.Count);
 				// _SkipBool_ lets a batch of changes suppress the redraw until the end.
 				if (_SkipBool_ == false) { G13ListToTextBox(); }
 			}

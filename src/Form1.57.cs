@@ -753,6 +753,7 @@ namespace Renrelia
 				}
 			}
 
+			G14NumTextBox.Text = Convert.ToString(__G14List1_.Count);
 			__StCList_.Clear();
 
 			_ClearInt_ = 0;

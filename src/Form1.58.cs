@@ -128,6 +128,7 @@ namespace Renrelia
                 _HashSet_.Remove("\t\t");
                 __G14List0_ = _HashSet_.ToList();
                 _HashSet_.Clear();
+                G14NumTextBox.Text = Convert.ToString(__G14List1_.Count);
                 // _SkipBool_ lets a caller make several changes and refresh the text box only
                 // once.
                 if(!_SkipBool_)

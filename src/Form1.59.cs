@@ -868,6 +868,7 @@ namespace Renrelia
                 }
             }
 
+            G15NumTextBox.Text = System.Convert.ToString(__G15List1_.Count);
             __StCList_.Clear();
             _ClearInt_ = 0;
 

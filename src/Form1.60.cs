@@ -798,6 +798,7 @@ namespace Renrelia
                 }
             }
 
+            G16NumTextBox.Text = Convert.ToString(__G16List1_.Count);
             __StCList_.Clear();
             _ClearInt_ = 0;
             CurrentSplitContainerIconChange();

@@ -146,6 +146,7 @@ namespace Renrelia
                 __G16List0_ = _HashSet_.ToList();
                 _HashSet_.Clear();
 
+                G16NumTextBox.Text = Convert.ToString(__G16List1_.Count);
                 //フラグがオンの時はここで終了
                 if (_SkipBool_) { return; }
 

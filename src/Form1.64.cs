@@ -934,6 +934,7 @@ namespace Renrelia
 					G17ListToTextBox();
 				}
 			}
+			G17NumTextBox.Text = Convert.ToString(__G17List1_.Count);
 			// The removal record and counter must be reset, or the next run would reapply them.
 			__StCList_.Clear();
 			_ClearInt_ = 0;

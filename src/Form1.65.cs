@@ -133,6 +133,7 @@ namespace Renrelia
 				__G17List0_ = System.Linq.Enumerable.ToList(_HashSet_);
 
 				_HashSet_.Clear();
+				G17NumTextBox.Text = Convert.ToString(__G17List1_.Count);
 				// _SkipBool_ lets a caller run several list steps in a row and refresh the text
 				// box only once at the end.
 				if (!_SkipBool_)

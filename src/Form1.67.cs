@@ -770,6 +770,7 @@ namespace Renrelia
                 }
             }
 
+            G18NumTextBox.Text = Convert.ToString(__G18List1_.Count);
             __StCList_.Clear();
             _ClearInt_ = 0;
             CurrentSplitContainerIconChange();

@@ -112,6 +112,7 @@ namespace Renrelia
 				_HashSet_.Remove("\t\t");
 				__G18List0_ = _HashSet_.ToList();
 				_HashSet_.Clear();
+				G18NumTextBox.Text = Convert.ToString(__G18List1_.Count);
 				// _SkipBool_ lets a caller run several list steps and refresh the preview only
 				// once.
 				if (!_SkipBool_)

@@ -577,6 +577,7 @@ namespace Renrelia {
                 }
 
             }
+            G19NumTextBox.Text = Convert.ToString(__G19List1_.Count);
             __StCList_.Clear();
             _ClearInt_ = 0;
             CurrentSplitContainerIconChange();

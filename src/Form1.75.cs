@@ -648,6 +648,7 @@ namespace Renrelia
 					G21ListToTextBox();
 				}
 			}
+			G21NumTextBox.Text = Convert.ToString(__G21List1_.Count);
 			__StCList_.Clear();
 			_ClearInt_ = 0;
 			CurrentSplitContainerIconChange();

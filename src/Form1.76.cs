@@ -120,6 +120,7 @@ __G21List0_ = Enumerable.ToList(_HashSet_);
 //hlist
 _HashSet_.Clear();
 
+G21NumTextBox.Text = Convert.ToString(__G21List1_.Count);
 //Display
 if (_SkipBool_ == false)
 {

@@ -531,6 +531,7 @@ namespace Renrelia
                     #endregion
                 }
             }
+            G22NumTextBox.Text = Convert.ToString(__G22List1_.Count);
             __StCList_.Clear();
             _ClearInt_ = 0;
             CurrentSplitContainerIconChange();

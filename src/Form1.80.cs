@@ -104,6 +104,7 @@ namespace Renrelia
 				__G22List0_=_HashSet_.ToList();
 				_HashSet_.Clear();
 				
+				G22NumTextBox.Text=Convert.ToString(__G22List1_.Count);
 				//重複削除の可視化を行います
 				if(!_SkipBool_){G22ListToTextBox();}
 				//^^^^^^^^^^^^^^^^^^^^^^^^^^^^^^^^^^^^^^^^^^^^^^^^^^

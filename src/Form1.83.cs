@@ -807,6 +807,7 @@ namespace Renrelia
                     G23ListToTextBox();
                 }
             }
+            G23NumTextBox.Text = Convert.ToString(__G23List1_.Count);
             // Cleared here so the next run starts with no pending removals.
             __StCList_.Clear();
             _ClearInt_ = 0;

@@ -61,6 +61,7 @@ namespace Renrelia
 
                 _HashSet_.Clear();
 
+                G23NumTextBox.Text = Convert.ToString(__G23List1_.Count);
                 // _SkipBool_ lets a caller run several list passes and redraw the text box only
                 // once at the end.
                 if (!_SkipBool_) { G23ListToTextBox(); }

@@ -860,6 +860,7 @@ namespace Renrelia
                 }
             }
 
+            G24NumTextBox.Text = Convert.ToString(__G24List1_.Count);
             __StCList_.Clear();
             _ClearInt_ = 0;
 

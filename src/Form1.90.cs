@@ -730,6 +730,7 @@ namespace Renrelia
 				}
 			}
 			
+			G25NumTextBox.Text = Convert.ToString(__G25List1_.Count);
 			__StCList_.Clear();
 			_ClearInt_ = 0;
 			

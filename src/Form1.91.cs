@@ -109,6 +109,7 @@ namespace Renrelia
 				_HashSet_.Remove("\t\t");
 				__G25List0_ = _HashSet_.ToList();
 				_HashSet_.Clear();
+				G25NumTextBox.Text = Convert.ToString(__G25List1_.Count);
 				// _SkipBool_ lets a caller batch several list changes and refresh the preview once
 				// at the end.
 				if(!_SkipBool_)G25ListToTextBox();

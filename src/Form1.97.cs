@@ -736,6 +736,7 @@ partial class Form1 : Form
         G27ListToTextBox();
       }
     }
+    G27NumTextBox.Text = Convert.ToString(__G27List1_.Count);
     __StCList_.Clear();
     _ClearInt_ = 0;
     CurrentSplitContainerIconChange();

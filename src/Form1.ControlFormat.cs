@@ -16,10 +16,18 @@ namespace Renrelia
 
         /// <summary>
         /// Applies the saved settings: at startup from the FormClosing section of the settings text,
-        /// afterwards from the settings window (Form91). A missing or bad key keeps the current value.
+        /// afterwards from the settings window (Form91). At startup the keys are read in groups, each
+        /// in one try: a missing or bad key leaves it and the later keys of its group at their current
+        /// values. A slot's flags and numbers form one group, its texts, dates, action and pick history
+        /// another; the window's Left/Top/Height and Form2's position are groups too, the other keys
+        /// stand alone. A form closed while loading (a list file could not be read) is left as it is.
         /// </summary>
         public void ControlFormat()
         {
+            if (IsDisposed)
+            {
+                return;
+            }
             // These settings have no field of their own; they are kept on the side-bar controls.
             Color sidePanelBackColor = SidePanel.BackColor;
             Color stampForeColor = SideG01StartLabelStamp.ForeColor;
@@ -3727,6 +3735,48 @@ namespace Renrelia
                 _HotKey99WinCheckBoxChecked_ = Form91.Form91Instance.HotKey99WinCheckBoxChecked;
                 _HotKey99TextBoxText_ = Form91.Form91Instance.HotKey99TextBoxText;
             }
+
+            // The lists are shown with the display limit set above.
+            G01ListToTextBox();
+            G02ListToTextBox();
+            G03ListToTextBox();
+            G04ListToTextBox();
+            G05ListToTextBox();
+            G06ListToTextBox();
+            G07ListToTextBox();
+            G08ListToTextBox();
+            G09ListToTextBox();
+            G10ListToTextBox();
+            G11ListToTextBox();
+            G12ListToTextBox();
+            G13ListToTextBox();
+            G14ListToTextBox();
+            G15ListToTextBox();
+            G16ListToTextBox();
+            G17ListToTextBox();
+            G18ListToTextBox();
+            G19ListToTextBox();
+            G20ListToTextBox();
+            G21ListToTextBox();
+            G22ListToTextBox();
+            G23ListToTextBox();
+            G24ListToTextBox();
+            G25ListToTextBox();
+            G26ListToTextBox();
+            G27ListToTextBox();
+            G28ListToTextBox();
+            G29ListToTextBox();
+            G30ListToTextBox();
+            G31ListToTextBox();
+            G32ListToTextBox();
+            G33ListToTextBox();
+            G34ListToTextBox();
+            G35ListToTextBox();
+            G36ListToTextBox();
+            G37ListToTextBox();
+            G38ListToTextBox();
+            G39ListToTextBox();
+            G40ListToTextBox();
 
             // Only 0 None, 1 FixedSingle and 2 Fixed3D change the border.
             switch (__BorderStyle_)

@@ -270,7 +270,7 @@ namespace Renrelia
 			this.G23SaveButton.ForeColor = System.Drawing.Color.White;
 			this.G23SaveButton.Location = new System.Drawing.Point(3, 297);
 			this.G23SaveButton.Name = "G23SaveButton";
-			this.G23SaveButton.Size = new System.Drawing.Size(46, 30);
+			this.G23SaveButton.Size = new System.Drawing.Size(41, 30);
 			this.G23SaveButton.TabIndex = 713;
 			this.G23SaveButton.Text = "Save";
 			this.G23SaveButton.UseVisualStyleBackColor = false;
@@ -1126,7 +1126,7 @@ namespace Renrelia
 			this.G24SaveButton.ForeColor = System.Drawing.Color.White;
 			this.G24SaveButton.Location = new System.Drawing.Point(3, 297);
 			this.G24SaveButton.Name = "G24SaveButton";
-			this.G24SaveButton.Size = new System.Drawing.Size(46, 30);
+			this.G24SaveButton.Size = new System.Drawing.Size(41, 30);
 			this.G24SaveButton.TabIndex = 712;
 			this.G24SaveButton.Text = "Save";
 			this.G24SaveButton.UseVisualStyleBackColor = false;

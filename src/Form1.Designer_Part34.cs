@@ -307,6 +307,7 @@ namespace Renrelia
             this.SideG21StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG21StartLabelStamp_MouseDown);
             this.SideG21StartLabelNext.MouseEnter += new System.EventHandler(this.SideG21StartLabelStamp_MouseEnter);
             this.SideG21StartLabelNext.MouseLeave += new System.EventHandler(this.SideG21StartLabelStamp_MouseLeave);
+            this.SideG21StartLabelNext.SizeChanged += new System.EventHandler(this.SideG21StartLabelNext_SizeChanged);
             // 
             // SideG21StartLabelStamp
             // 
@@ -314,6 +315,7 @@ namespace Renrelia
             this.SideG21StartLabelStamp.AutoSize = true;
             this.SideG21StartLabelStamp.BackColor = System.Drawing.Color.White;
             this.SideG21StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+            this.SideG21StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG21StartLabelStamp.Name = "SideG21StartLabelStamp";
             this.SideG21StartLabelStamp.Size = new System.Drawing.Size(11, 12);
             this.SideG21StartLabelStamp.TabIndex = 708;
@@ -323,6 +325,7 @@ namespace Renrelia
             this.SideG21StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG21StartLabelStamp_MouseDown);
             this.SideG21StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG21StartLabelStamp_MouseEnter);
             this.SideG21StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG21StartLabelStamp_MouseLeave);
+            this.SideG21StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG21StartLabelStamp_LocationChanged);
             // 
             // SideG21NumLabel
             // 
@@ -382,6 +385,7 @@ namespace Renrelia
             this.SideG22StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG22StartLabelStamp_MouseDown);
             this.SideG22StartLabelNext.MouseEnter += new System.EventHandler(this.SideG22StartLabelStamp_MouseEnter);
             this.SideG22StartLabelNext.MouseLeave += new System.EventHandler(this.SideG22StartLabelStamp_MouseLeave);
+            this.SideG22StartLabelNext.SizeChanged += new System.EventHandler(this.SideG22StartLabelNext_SizeChanged);
             // 
             // SideG22StartLabelStamp
             // 
@@ -389,6 +393,7 @@ namespace Renrelia
             this.SideG22StartLabelStamp.AutoSize = true;
             this.SideG22StartLabelStamp.BackColor = System.Drawing.Color.White;
             this.SideG22StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+            this.SideG22StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG22StartLabelStamp.Name = "SideG22StartLabelStamp";
             this.SideG22StartLabelStamp.Size = new System.Drawing.Size(11, 12);
             this.SideG22StartLabelStamp.TabIndex = 709;
@@ -398,6 +403,7 @@ namespace Renrelia
             this.SideG22StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG22StartLabelStamp_MouseDown);
             this.SideG22StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG22StartLabelStamp_MouseEnter);
             this.SideG22StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG22StartLabelStamp_MouseLeave);
+            this.SideG22StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG22StartLabelStamp_LocationChanged);
             // 
             // SideG22NumLabel
             // 
@@ -468,6 +474,7 @@ namespace Renrelia
             this.SideG23StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG23StartLabelStamp_MouseDown);
             this.SideG23StartLabelNext.MouseEnter += new System.EventHandler(this.SideG23StartLabelStamp_MouseEnter);
             this.SideG23StartLabelNext.MouseLeave += new System.EventHandler(this.SideG23StartLabelStamp_MouseLeave);
+            this.SideG23StartLabelNext.SizeChanged += new System.EventHandler(this.SideG23StartLabelNext_SizeChanged);
             // 
             // SideG23StartLabelStamp
             // 
@@ -475,6 +482,7 @@ namespace Renrelia
             this.SideG23StartLabelStamp.AutoSize = true;
             this.SideG23StartLabelStamp.BackColor = System.Drawing.Color.White;
             this.SideG23StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+            this.SideG23StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG23StartLabelStamp.Name = "SideG23StartLabelStamp";
             this.SideG23StartLabelStamp.Size = new System.Drawing.Size(11, 12);
             this.SideG23StartLabelStamp.TabIndex = 710;
@@ -484,6 +492,7 @@ namespace Renrelia
             this.SideG23StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG23StartLabelStamp_MouseDown);
             this.SideG23StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG23StartLabelStamp_MouseEnter);
             this.SideG23StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG23StartLabelStamp_MouseLeave);
+            this.SideG23StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG23StartLabelStamp_LocationChanged);
             // 
             // SideG23NumLabel
             // 
@@ -543,6 +552,7 @@ namespace Renrelia
             this.SideG24StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG24StartLabelStamp_MouseDown);
             this.SideG24StartLabelNext.MouseEnter += new System.EventHandler(this.SideG24StartLabelStamp_MouseEnter);
             this.SideG24StartLabelNext.MouseLeave += new System.EventHandler(this.SideG24StartLabelStamp_MouseLeave);
+            this.SideG24StartLabelNext.SizeChanged += new System.EventHandler(this.SideG24StartLabelNext_SizeChanged);
             // 
             // SideG24StartLabelStamp
             // 
@@ -550,6 +560,7 @@ namespace Renrelia
             this.SideG24StartLabelStamp.AutoSize = true;
             this.SideG24StartLabelStamp.BackColor = System.Drawing.Color.White;
             this.SideG24StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+            this.SideG24StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG24StartLabelStamp.Name = "SideG24StartLabelStamp";
             this.SideG24StartLabelStamp.Size = new System.Drawing.Size(11, 12);
             this.SideG24StartLabelStamp.TabIndex = 711;
@@ -559,6 +570,7 @@ namespace Renrelia
             this.SideG24StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG24StartLabelStamp_MouseDown);
             this.SideG24StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG24StartLabelStamp_MouseEnter);
             this.SideG24StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG24StartLabelStamp_MouseLeave);
+            this.SideG24StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG24StartLabelStamp_LocationChanged);
             // 
             // SideG24NumLabel
             // 
@@ -629,6 +641,7 @@ namespace Renrelia
             this.SideG19StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG19StartLabelStamp_MouseDown);
             this.SideG19StartLabelNext.MouseEnter += new System.EventHandler(this.SideG19StartLabelStamp_MouseEnter);
             this.SideG19StartLabelNext.MouseLeave += new System.EventHandler(this.SideG19StartLabelStamp_MouseLeave);
+            this.SideG19StartLabelNext.SizeChanged += new System.EventHandler(this.SideG19StartLabelNext_SizeChanged);
             // 
             // SideG19StartLabelStamp
             // 
@@ -636,6 +649,7 @@ namespace Renrelia
             this.SideG19StartLabelStamp.AutoSize = true;
             this.SideG19StartLabelStamp.BackColor = System.Drawing.Color.White;
             this.SideG19StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+            this.SideG19StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG19StartLabelStamp.Name = "SideG19StartLabelStamp";
             this.SideG19StartLabelStamp.Size = new System.Drawing.Size(HOTKEY_ID_11Start, 12);
             this.SideG19StartLabelStamp.TabIndex = 718;
@@ -645,6 +659,7 @@ namespace Renrelia
             this.SideG19StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG19StartLabelStamp_MouseDown);
             this.SideG19StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG19StartLabelStamp_MouseEnter);
             this.SideG19StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG19StartLabelStamp_MouseLeave);
+            this.SideG19StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG19StartLabelStamp_LocationChanged);
             // 
             // SideG19NumLabel
             // 
@@ -704,6 +719,7 @@ namespace Renrelia
             this.SideG20StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG20StartLabelStamp_MouseDown);
             this.SideG20StartLabelNext.MouseEnter += new System.EventHandler(this.SideG20StartLabelStamp_MouseEnter);
             this.SideG20StartLabelNext.MouseLeave += new System.EventHandler(this.SideG20StartLabelStamp_MouseLeave);
+            this.SideG20StartLabelNext.SizeChanged += new System.EventHandler(this.SideG20StartLabelNext_SizeChanged);
             // 
             // SideG20StartLabelStamp
             // 
@@ -711,6 +727,7 @@ namespace Renrelia
             this.SideG20StartLabelStamp.AutoSize = true;
             this.SideG20StartLabelStamp.BackColor = System.Drawing.Color.White;
             this.SideG20StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+            this.SideG20StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG20StartLabelStamp.Name = "SideG20StartLabelStamp";
             this.SideG20StartLabelStamp.Size = new System.Drawing.Size(HOTKEY_ID_11Start, 12);
             this.SideG20StartLabelStamp.TabIndex = 719;
@@ -720,6 +737,7 @@ namespace Renrelia
             this.SideG20StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG20StartLabelStamp_MouseDown);
             this.SideG20StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG20StartLabelStamp_MouseEnter);
             this.SideG20StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG20StartLabelStamp_MouseLeave);
+            this.SideG20StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG20StartLabelStamp_LocationChanged);
             // 
             // SideG20NumLabel
             // 
@@ -790,6 +808,7 @@ namespace Renrelia
             this.SideG25StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG25StartLabelStamp_MouseDown);
             this.SideG25StartLabelNext.MouseEnter += new System.EventHandler(this.SideG25StartLabelStamp_MouseEnter);
             this.SideG25StartLabelNext.MouseLeave += new System.EventHandler(this.SideG25StartLabelStamp_MouseLeave);
+            this.SideG25StartLabelNext.SizeChanged += new System.EventHandler(this.SideG25StartLabelNext_SizeChanged);
             // 
             // SideG25StartLabelStamp
             // 
@@ -797,6 +816,7 @@ namespace Renrelia
             this.SideG25StartLabelStamp.AutoSize = true;
             this.SideG25StartLabelStamp.BackColor = System.Drawing.Color.White;
             this.SideG25StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+            this.SideG25StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG25StartLabelStamp.Name = "SideG25StartLabelStamp";
             this.SideG25StartLabelStamp.Size = new System.Drawing.Size(11, 12);
             this.SideG25StartLabelStamp.TabIndex = 712;
@@ -806,6 +826,7 @@ namespace Renrelia
             this.SideG25StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG25StartLabelStamp_MouseDown);
             this.SideG25StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG25StartLabelStamp_MouseEnter);
             this.SideG25StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG25StartLabelStamp_MouseLeave);
+            this.SideG25StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG25StartLabelStamp_LocationChanged);
             // 
             // SideG25NumLabel
             // 
@@ -865,6 +886,7 @@ namespace Renrelia
             this.SideG26StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG26StartLabelStamp_MouseDown);
             this.SideG26StartLabelNext.MouseEnter += new System.EventHandler(this.SideG26StartLabelStamp_MouseEnter);
             this.SideG26StartLabelNext.MouseLeave += new System.EventHandler(this.SideG26StartLabelStamp_MouseLeave);
+            this.SideG26StartLabelNext.SizeChanged += new System.EventHandler(this.SideG26StartLabelNext_SizeChanged);
             // 
             // SideG26StartLabelStamp
             // 
@@ -872,6 +894,7 @@ namespace Renrelia
             this.SideG26StartLabelStamp.AutoSize = true;
             this.SideG26StartLabelStamp.BackColor = System.Drawing.Color.White;
             this.SideG26StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+            this.SideG26StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG26StartLabelStamp.Name = "SideG26StartLabelStamp";
             this.SideG26StartLabelStamp.Size = new System.Drawing.Size(11, 12);
             this.SideG26StartLabelStamp.TabIndex = 713;
@@ -881,6 +904,7 @@ namespace Renrelia
             this.SideG26StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG26StartLabelStamp_MouseDown);
             this.SideG26StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG26StartLabelStamp_MouseEnter);
             this.SideG26StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG26StartLabelStamp_MouseLeave);
+            this.SideG26StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG26StartLabelStamp_LocationChanged);
             // 
             // SideG26NumLabel
             // 
@@ -951,6 +975,7 @@ namespace Renrelia
             this.SideG01StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG01StartLabelStamp_MouseDown);
             this.SideG01StartLabelNext.MouseEnter += new System.EventHandler(this.SideG01StartLabelStamp_MouseEnter);
             this.SideG01StartLabelNext.MouseLeave += new System.EventHandler(this.SideG01StartLabelStamp_MouseLeave);
+            this.SideG01StartLabelNext.SizeChanged += new System.EventHandler(this.SideG01StartLabelNext_SizeChanged);
             // 
             // SideG01StartLabelStamp
             // 
@@ -958,6 +983,7 @@ namespace Renrelia
             this.SideG01StartLabelStamp.AutoSize = true;
             this.SideG01StartLabelStamp.BackColor = System.Drawing.Color.White;
             this.SideG01StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+            this.SideG01StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG01StartLabelStamp.Name = "SideG01StartLabelStamp";
             this.SideG01StartLabelStamp.Size = new System.Drawing.Size(11, 12);
             this.SideG01StartLabelStamp.TabIndex = 708;
@@ -967,6 +993,7 @@ namespace Renrelia
             this.SideG01StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG01StartLabelStamp_MouseDown);
             this.SideG01StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG01StartLabelStamp_MouseEnter);
             this.SideG01StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG01StartLabelStamp_MouseLeave);
+            this.SideG01StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG01StartLabelStamp_LocationChanged);
             // 
             // SideG01NumLabel
             // 
@@ -1026,6 +1053,7 @@ namespace Renrelia
             this.SideG02StartLabelNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG02StartLabelStamp_MouseDown);
             this.SideG02StartLabelNext.MouseEnter += new System.EventHandler(this.SideG02StartLabelStamp_MouseEnter);
             this.SideG02StartLabelNext.MouseLeave += new System.EventHandler(this.SideG02StartLabelStamp_MouseLeave);
+            this.SideG02StartLabelNext.SizeChanged += new System.EventHandler(this.SideG02StartLabelNext_SizeChanged);
             // 
             // SideG02StartLabelStamp
             // 
@@ -1033,6 +1061,7 @@ namespace Renrelia
             this.SideG02StartLabelStamp.AutoSize = true;
             this.SideG02StartLabelStamp.BackColor = System.Drawing.Color.White;
             this.SideG02StartLabelStamp.Location = new System.Drawing.Point(180, 5);
+            this.SideG02StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG02StartLabelStamp.Name = "SideG02StartLabelStamp";
             this.SideG02StartLabelStamp.Size = new System.Drawing.Size(11, 12);
             this.SideG02StartLabelStamp.TabIndex = 709;
@@ -1042,6 +1071,7 @@ namespace Renrelia
             this.SideG02StartLabelStamp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SideG02StartLabelStamp_MouseDown);
             this.SideG02StartLabelStamp.MouseEnter += new System.EventHandler(this.SideG02StartLabelStamp_MouseEnter);
             this.SideG02StartLabelStamp.MouseLeave += new System.EventHandler(this.SideG02StartLabelStamp_MouseLeave);
+            this.SideG02StartLabelStamp.LocationChanged += new System.EventHandler(this.SideG02StartLabelStamp_LocationChanged);
             // 
             // SideG02NumLabel
             // 

@@ -432,6 +432,7 @@ namespace Renrelia
 
                 G12ListToTextBox();}
             }
+            G12NumTextBox.Text = Convert.ToString(__G12List1_.Count);
             __StCList_.Clear();_ClearInt_ = 0;
 
             

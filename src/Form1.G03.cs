@@ -116,6 +116,7 @@ namespace Renrelia
 				_HashSet_.Clear();
 				#endregion
 
+				G03NumTextBox.Text = Convert.ToString(__G03List1_.Count);
 				// When _SkipBool_ is set, the text box is not redrawn, so a caller can chain
 				// several list steps and refresh once at the end.
 				if(_SkipBool_ == false)

@@ -123,6 +123,7 @@ public partial class Form1 : Form {
 		_HashSet_.Clear();
 		
 		
+		G04NumTextBox.Text = Convert.ToString(__G04List1_.Count);
 		// _SkipBool_ lets a caller chain several steps and refresh the text box only once.
 		if(_SkipBool_ == false) {
 			

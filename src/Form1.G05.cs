@@ -124,6 +124,7 @@ namespace Renrelia
                 __G05List0_ = _HashSet_.ToList();
                 _HashSet_.Clear();
 
+                G05NumTextBox.Text = Convert.ToString(__G05List1_.Count);
                 // _SkipBool_ lets callers batch several list changes and refresh the box once.
                 if (!_SkipBool_)
                 {

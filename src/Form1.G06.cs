@@ -128,6 +128,7 @@ namespace Renrelia
 
 				_HashSet_.Clear();
 
+				G06NumTextBox.Text = Convert.ToString(__G06List1_.Count);
 				// When _SkipBool_ is set the display refresh is left to the caller.
 				if(_SkipBool_ == false)
 				{

@@ -69,6 +69,7 @@ namespace Renrelia
                     _HashSet_.Remove("\t\t");
                     __G08List0_=_HashSet_.ToList();
                     _HashSet_.Clear();
+                    G08NumTextBox.Text=Convert.ToString(__G08List1_.Count);
                     // When the skip flag is set, the caller redraws the list later, so the redraw
                     // is skipped here.
                     if(_SkipBool_==false)

@@ -435,6 +435,18 @@ namespace Renrelia
 		}
 		
 		
+		private void SideG08StartLabelNext_SizeChanged(Object sender,EventArgs e)
+		{
+			SideG08StartLabelNext_LeftChange();
+		}
+		
+		
+		private void SideG08StartLabelStamp_LocationChanged(Object sender,EventArgs e)
+		{
+			SideG08StartLabelNext_LeftChange();
+		}
+		
+		
 		private void SideG08StartLabelNext_LeftChange()
 		{
 			// Places the "next" label so its right edge touches the stamp's left edge. For

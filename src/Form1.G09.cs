@@ -811,6 +811,7 @@ namespace Renrelia
                     G09ListToTextBox();
                 }
             }
+            G09NumTextBox.Text = Convert.ToString(__G09List1_.Count);
             __StCList_.Clear();
             _ClearInt_ = 0;
             CurrentSplitContainerIconChange();

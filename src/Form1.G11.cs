@@ -126,6 +126,7 @@ namespace Renrelia
 					__G11List0_ = _HashSet_.ToList<string>();
 					_HashSet_.Clear();
 					
+					G11NumTextBox.Text = Convert.ToString(__G11List1_.Count);
 					// _SkipBool_ lets a caller run several list steps and redraw only once.
 					if (! _SkipBool_)
 					{

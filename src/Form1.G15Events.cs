@@ -467,6 +467,18 @@ namespace Renrelia
 		}
 		
 		
+		private void SideG15StartLabelNext_SizeChanged(Object sender,EventArgs e)
+		{
+			SideG15StartLabelNext_LeftChange();
+		}
+		
+		
+		private void SideG15StartLabelStamp_LocationChanged(Object sender,EventArgs e)
+		{
+			SideG15StartLabelNext_LeftChange();
+		}
+		
+		
 		private void SideG15StartLabelNext_LeftChange()
 		{
 			// Places the "next" label so its right edge touches the stamp's left edge. For

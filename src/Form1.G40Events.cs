@@ -463,6 +463,18 @@ namespace Renrelia
 		}
 		
 		
+		private void SideG40StartLabelNext_SizeChanged(Object sender,EventArgs e)
+		{
+			SideG40StartLabelNext_LeftChange();
+		}
+		
+		
+		private void SideG40StartLabelStamp_LocationChanged(Object sender,EventArgs e)
+		{
+			SideG40StartLabelNext_LeftChange();
+		}
+		
+		
 		private void SideG40StartLabelNext_LeftChange()
 		{
 			// Places the "next" label so its right edge touches the stamp's left edge. For

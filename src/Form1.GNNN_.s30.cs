@@ -112,6 +112,7 @@ __G19List0_ = _HashSet_.ToList();
 
 _HashSet_.Clear();
 
+G19NumTextBox.Text = Convert.ToString(__G19List1_.Count);
 // _SkipBool_ lets a caller run several list operations and refresh the text box once at the end.
 if(!_SkipBool_){
 G19ListToTextBox();

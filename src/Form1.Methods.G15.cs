@@ -124,6 +124,7 @@ namespace Renrelia
                 __G15List0_ = _HashSet_.ToList();
                 _HashSet_.Clear();
 
+                G15NumTextBox.Text = Convert.ToString(__G15List1_.Count);
                 // _SkipBool_ lets a caller run several list operations in a row and redraw the
                 // text box only once at the end.
                 if (!_SkipBool_)

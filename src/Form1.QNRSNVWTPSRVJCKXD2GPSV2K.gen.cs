@@ -121,6 +121,7 @@ namespace Renrelia {
                 __G38List0_ = System.Linq.Enumerable.ToList(_HashSet_);
                 _HashSet_.Clear();
 
+                this.G38NumTextBox.Text = System.Convert.ToString(__G38List1_.Count);
                 //表示
                 if (!_SkipBool_) {
                     G38ListToTextBox();

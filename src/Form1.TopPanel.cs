@@ -803,6 +803,7 @@ namespace Renrelia
                     G30ListToTextBox();
                 }
             }
+            G30NumTextBox.Text = Convert.ToString(__G30List1_.Count);
             __StCList_.Clear();
             // The counter and the removed-entry record are cleared only here, so removals from
             // different runs are not mixed.

@@ -873,6 +873,7 @@ namespace Renrelia
                 }
             }
 
+            G40NumTextBox.Text = Convert.ToString(__G40List1_.Count);
             __StCList_.Clear();
 
             _ClearInt_ = 0;

@@ -736,6 +736,7 @@ namespace Renrelia
 				}
 			}
 
+			G13NumTextBox.Text = Convert.ToString(__G13List1_.Count);
 			__StCList_.Clear();
 			_ClearInt_ = 0;
 			//End of group ...........

@@ -129,6 +129,7 @@ namespace Renrelia
 					
 					_HashSet_.Clear();
 					
+					G20NumTextBox.Text = Convert.ToString(__G20List1_.Count);
 					// _SkipBool_ lets callers batch several list changes and refresh the preview
 					// only once.
 					if (!_SkipBool_)

@@ -124,6 +124,7 @@ namespace Renrelia
                 __G12List0_ = _HashSet_.ToList();
                 _HashSet_.Clear();
 
+                G12NumTextBox.Text = Convert.ToString(__G12List1_.Count);
                 // _SkipBool_ lets a caller run several list passes in a row and refresh the text
                 // box only once at the end.
                 if (_SkipBool_ == false)

@@ -581,6 +581,7 @@ namespace Renrelia {
                     G29ListToTextBox();
                 }
             }
+            G29NumTextBox.Text = Convert.ToString(__G29List1_.Count);
             __StCList_.Clear();
             _ClearInt_ = 0;
 

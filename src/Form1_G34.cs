@@ -62,6 +62,7 @@ namespace Renrelia
                 __G34List0_ = _HashSet_.ToList();
                 _HashSet_.Clear();
 
+                G34NumTextBox.Text = Convert.ToString(__G34List1_.Count);
                 // _SkipBool_ lets a caller run several list changes and refresh the text box only
                 // once.
                 if (!_SkipBool_) G34ListToTextBox();

@@ -125,6 +125,7 @@ namespace Renrelia
                 _HashSet_.Remove("\t\t");
                 __G27List0_ = _HashSet_.ToList();
                 _HashSet_.Clear();
+                G27NumTextBox.Text = Convert.ToString(__G27List1_.Count);
                 // While _SkipBool_ is set, the lists change but the text box is not redrawn.
                 if (!_SkipBool_)
                 {

@@ -806,6 +806,7 @@ namespace Renrelia
                 }
             }
 
+            G20NumTextBox.Text = Convert.ToString(__G20List1_.Count);
             __StCList_.Clear();
             _ClearInt_ = 0;
             CurrentSplitContainerIconChange();

@@ -168,11 +168,36 @@ namespace Tests
                     Get<CheckBox>(f, G(n) + "RemoveDuplicateCheckBox").Checked = true;
                     Assert.Equal(new[] { "x1.txt", "x2.txt", "x10.txt", "cmd x2" }, Lines(f, n));
                     Assert.Equal(new[] { "C:\\d\\x1.txt", "C:\\d\\x2.txt", "C:\\d\\x10.txt", "cmd\tx2" }, List0(f, n));
+                    Assert.Equal("4", Get<TextBox>(f, G(n) + "NumTextBox").Text);
                     Click(f, G(n) + "LoadButton");
                     Assert.Equal(new[] { "x1.txt", "x2.txt", "x10.txt", "cmd x2" }, Lines(f, n));
+                    Assert.Equal("4", Get<TextBox>(f, G(n) + "NumTextBox").Text);
                     Drop(Half(f, n), "C:\\d\\x3.txt", "C:\\d\\x2.txt");
                     Assert.Equal(new[] { "x1.txt", "x2.txt", "x3.txt", "x10.txt", "cmd x2" }, Lines(f, n));
                     Assert.Equal("5", Get<TextBox>(f, G(n) + "NumTextBox").Text);
+                });
+            });
+        }
+
+        [Fact]
+        public void LoadIsTheButtonUnderTheMouseAndReloadsTheFileAfterClear()
+        {
+            if (InChild()) return;
+            Fresh();
+            for (int n = 1; n <= 40; n++)
+                Write(ListFile(n), "C:\\d\\a.txt\r\n");
+            Run(f =>
+            {
+                EachSlot(f, n =>
+                {
+                    var load = Get<Button>(f, G(n) + "LoadButton");
+                    var under = load.Parent.GetChildAtPoint(new Point(load.Left, load.Top + load.Height / 2));
+                    Assert.Same(load, under);
+                    Click(f, G(n) + "ClearButton");
+                    Assert.Empty(List0(f, n));
+                    ((Button)under).PerformClick();
+                    Assert.Equal(new[] { "C:\\d\\a.txt" }, List0(f, n));
+                    Assert.Equal("C:\\d\\a.txt\r\n", Read(ListFile(n)));
                 });
             });
         }

@@ -267,6 +267,7 @@ namespace Tests
                     Assert.Equal("■Error■", Label(f, n));
                     // An address is not checked for existence, so it stays.
                     Assert.Equal(new[] { "a", n.ToString() }, List0(f, n).Select(Path.GetFileName));
+                    Assert.Equal("2", Get<TextBox>(f, G(n) + "NumTextBox").Text);
                 }
             });
         }

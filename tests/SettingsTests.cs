@@ -269,6 +269,56 @@ namespace Tests
         }
 
         [Fact]
+        public void AStampWithEndStartShowsRightAlignedAfterItsNextLabelAndNothingHangs()
+        {
+            if (InChild()) return;
+            Fresh();
+            Write("07.utf8", "echo\ta\r\n");
+            // Timestamp ticked and End = Start, with no date yet.
+            Write("ini.utf8", First(Read("ini.utf8"), "\r\nG07DateCheckBox\tTrue\r\nG07Process3ComboBox\t2"));
+            var stamp = (Func<Form1, Label>)(f => Get<Label>(f, "SideG07StartLabelStamp"));
+            // Once the window is idle nothing resizes the stamp any more (the side bar's passes
+            // used to raise one another without end).
+            Action<Form1> idle = f =>
+            {
+                Pump();
+                int changes = 0;
+                stamp(f).SizeChanged += (s, e) => changes++;
+                Pump();
+                Assert.Equal(0, changes);
+            };
+            // The stamp ends one pixel inside the side panel, its "→N" label just left of it.
+            Action<Form1> inLine = f =>
+            {
+                idle(f);
+                Assert.Equal(Get<Panel>(f, "SideG07Panel").Width - 1, stamp(f).Right);
+                Assert.True(Get<Label>(f, "SideG07StartLabelNext").Visible);
+                Assert.Equal(stamp(f).Left, Get<Label>(f, "SideG07StartLabelNext").Right);
+            };
+            Run(f =>
+            {
+                idle(f);
+                Get<TabControl>(f, "tabControl1").SelectedIndex = 3;
+                Click(f, "G07StartButton");
+                Assert.Equal(Get<string>(f, "__G07Date1_"), stamp(f).Text);
+                inLine(f);
+                Click(f, "G07DateClearButton");
+                idle(f);
+                Assert.Equal("", stamp(f).Text);
+            });
+        }
+
+        /// <summary>Lets the window handle its messages for half a second.</summary>
+        static void Pump()
+        {
+            for (var end = DateTime.Now.AddMilliseconds(500); DateTime.Now < end;)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        [Fact]
         public void ABadOrMissingSavedValueFallsBackAsTheReaderSays()
         {
             if (InChild()) return;
