@@ -531,7 +531,7 @@ namespace Renrelia
                                         }
                                         else
                                         {
-                                            Alphaleonis.Win32.Filesystem.Directory.Delete( __G02List1_[_R_ - 1].Trim( '"' ), false );
+                                            Alphaleonis.Win32.Filesystem.Directory.Delete( __G02List1_[_R_ - 1].Trim( '"' ), true );
                                         }
                                         G02ConditionLabel.Text = "";
                                         G02ConditionLabel.Update();
