@@ -443,7 +443,11 @@ namespace Renrelia {
                         break;
                     case "T":
                         __G32ResultFullPath_ = __G32List1_[_R_ - 1].Trim('"');
-                        __G32ResultDirectory_ = Path.GetDirectoryName(__G32List1_[_R_ - 1].Trim('"'));
+                        try {
+                            __G32ResultDirectory_ = Path.GetDirectoryName(__G32List1_[_R_ - 1].Trim('"'));
+                        } catch {
+                            __G32ResultDirectory_ = "";
+                        }
                         G32FileNameTextBox.Text = __G32List1_[_R_ - 1] + " " + __G32List2_[_R_ - 1];
                         G32FileNameTextBox.Update();
                         __G32ResultCommand_ = __G32List2_[_R_ - 1];
