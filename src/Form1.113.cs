@@ -629,12 +629,12 @@ namespace Renrelia
 									}
 									catch
 									{
-										AlphaFS.Directory.Delete(__G33List1_[_R_ - 1].Trim('"'), false);
+										AlphaFS.Directory.Delete(__G33List1_[_R_ - 1].Trim('"'), true);
 									}
 								}
 								else
 								{
-									AlphaFS.Directory.Delete(__G33List1_[_R_ - 1].Trim('"'), false);
+									AlphaFS.Directory.Delete(__G33List1_[_R_ - 1].Trim('"'), true);
 								}
 					
 								G33ConditionLabel.Text = "";
