@@ -617,7 +617,14 @@ namespace Renrelia
                         break;
                     case "T":
                         __G35ResultFullPath_ = __G35List1_[_R_ - 1].Trim(new char[] { '"' });
-                        __G35ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G35List1_[_R_ - 1].Trim(new char[] { '"' }));
+                        try
+                        {
+                            __G35ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G35List1_[_R_ - 1].Trim(new char[] { '"' }));
+                        }
+                        catch
+                        {
+                            __G35ResultDirectory_ = "";
+                        }
                         G35FileNameTextBox.Text = __G35List1_[_R_ - 1] + " " + __G35List2_[_R_ - 1];
                         G35FileNameTextBox.Update();
                         __G35ResultCommand_ = __G35List2_[_R_ - 1];
