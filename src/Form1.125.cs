@@ -372,9 +372,9 @@ namespace Renrelia
                                 if (RecycleCheckBox.Checked == true)
                                 {
                                     // Same fallback for folders: a permanent Directory.Delete.
-                                    try { Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G37List1_[_R_ - 1].Trim('"'), Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin); } catch { Directory.Delete(__G37List1_[_R_ - 1].Trim('"')); }
+                                    try { Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G37List1_[_R_ - 1].Trim('"'), Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin); } catch { Directory.Delete(__G37List1_[_R_ - 1].Trim('"'), true); }
                                 }
-                                else { Directory.Delete(__G37List1_[_R_ - 1].Trim('"')); }
+                                else { Directory.Delete(__G37List1_[_R_ - 1].Trim('"'), true); }
                                 G37ConditionLabel.Text = ""; G37ConditionLabel.Update();
                             }
                             else//基本的にあり得ないでしょ（フォルダやファイルが既にない場合）
