@@ -395,11 +395,11 @@ try{
 Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G38List1_[_R_ - 1].Trim(new char[]{'\"'}), Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
 }
 catch{
-Alphaleonis.Win32.Filesystem.Directory.Delete(__G38List1_[_R_ - 1].Trim(new char[]{'\"'}), false);
+Alphaleonis.Win32.Filesystem.Directory.Delete(__G38List1_[_R_ - 1].Trim(new char[]{'\"'}), true);
 }
 }
 else{
-Alphaleonis.Win32.Filesystem.Directory.Delete(__G38List1_[_R_ - 1].Trim(new char[]{'\"'}), false);
+Alphaleonis.Win32.Filesystem.Directory.Delete(__G38List1_[_R_ - 1].Trim(new char[]{'\"'}), true);
 }
 G38ConditionLabel.Text = "";
 G38ConditionLabel.Update();
