@@ -37,6 +37,7 @@ namespace Renrelia
                 // The closing text is emptied before Close is called when the file cannot be read.
                 __FormClosingAllText_ = "";
                 Close();
+                return;
             }
 
             // Remove drops only the first match each time, so the loop repeats until no blank line
