@@ -417,10 +417,10 @@ namespace Renrelia
 									try {
 										Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }), Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
 									} catch {
-										Alphaleonis.Win32.Filesystem.Directory.Delete(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }), false);
+										Alphaleonis.Win32.Filesystem.Directory.Delete(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }), true);
 									}
 								} else {
-									Alphaleonis.Win32.Filesystem.Directory.Delete(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }), false);
+									Alphaleonis.Win32.Filesystem.Directory.Delete(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }), true);
 								}
 								G01ConditionLabel.Text = "";
 							} else {
