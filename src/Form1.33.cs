@@ -65,9 +65,9 @@ public partial class Form1 {
 				if (__G04List0_.Count >= 2 && G04ReduceCheckBox.Checked) {
 					__TempDecimalList1_.Clear();
 					__G04SelectedList2_.Clear();
-					// Drop history entries that are no longer in the list, so history positions
-					// match live entries only.
-					__G04SelectedList1_.RemoveAll(selected => !__G04List0_.Contains(selected));
+					// Drop history entries that are no longer in the run's snapshot list, so
+					// history positions match entries that were not removed for good.
+					__G04SelectedList1_.RemoveAll(selected => !__StList0_.Contains(selected));
 					if (__G04SelectedList1_.Count > 0) {
 						// The first _01_ history positions get the lowest weight, __Reduce0_
 						// percent. The count is __Reduce1_ percent of the list, at least 1. It is
@@ -304,7 +304,11 @@ public partial class Form1 {
 				break;
 			case "T":
 				__G04ResultFullPath_ = itemPath;
-				__G04ResultDirectory_ = Path.GetDirectoryName(itemPath);
+				try {
+					__G04ResultDirectory_ = Path.GetDirectoryName(itemPath);
+				} catch {
+					__G04ResultDirectory_ = "";
+				}
 				G04FileNameTextBox.Text = item + " " + __G04List2_[_R_ - 1];
 				G04FileNameTextBox.Update();
 				__G04ResultCommand_ = __G04List2_[_R_ - 1];
