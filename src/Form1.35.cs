@@ -530,12 +530,12 @@ namespace Renrelia
                                     }
                                     catch
                                     {
-                                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G05List1_[_R_ - 1].Trim('"'), false);
+                                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G05List1_[_R_ - 1].Trim('"'), true);
                                     }
                                 }
                                 else
                                 {
-                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G05List1_[_R_ - 1].Trim('"'), false);
+                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G05List1_[_R_ - 1].Trim('"'), true);
                                 }
                                 G05ConditionLabel.Text = "";
                                 G05ConditionLabel.Update();
