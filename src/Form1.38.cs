@@ -374,10 +374,10 @@ namespace Renrelia
 									try {
 										Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G06List1_[_R_ - 1].Trim('"'), Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
 									} catch (Exception ex) {
-										Directory.Delete(__G06List1_[_R_ - 1].Trim('"'), false);
+										Directory.Delete(__G06List1_[_R_ - 1].Trim('"'), true);
 									}
 								} else {
-									Directory.Delete(__G06List1_[_R_ - 1].Trim('"'), false);
+									Directory.Delete(__G06List1_[_R_ - 1].Trim('"'), true);
 								}
 								G06ConditionLabel.Text = "";
 								G06ConditionLabel.Update();
