@@ -573,12 +573,12 @@ namespace Renrelia
                                     }
                                     catch
                                     {
-                                        AlphaFS.Directory.Delete(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' }), false);
+                                        AlphaFS.Directory.Delete(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' }), true);
                                     }
                                 }
                                 else
                                 {
-                                    AlphaFS.Directory.Delete(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' }), false);
+                                    AlphaFS.Directory.Delete(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' }), true);
                                 }
 
                                 G39ConditionLabel.Text = "";
