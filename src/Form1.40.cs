@@ -521,7 +521,7 @@ namespace Renrelia
                             }
                             else
                             {
-                                Alphaleonis.Win32.Filesystem.Directory.Delete((__G07List1_[_R_ - 1].Trim('"')), false);
+                                Alphaleonis.Win32.Filesystem.Directory.Delete((__G07List1_[_R_ - 1].Trim('"')), true);
                             }
                             G07ConditionLabel.Text = "";
                             G07ConditionLabel.Update();
