@@ -97,7 +97,7 @@ namespace Renrelia
 						_0_ = 1;
 						while(_0_ <= __G08SelectedList1_.Count)
 						{
-							if(__G08List0_.IndexOf(__G08SelectedList1_[_0_ -1]) == -1)
+							if(__StList0_.IndexOf(__G08SelectedList1_[_0_ -1]) == -1)
 							{
 								__G08SelectedList1_.RemoveAt(_0_ -1);
 								_0_ -= 1;
