@@ -581,7 +581,14 @@ namespace Renrelia
 						break;
 					case "T":
 						__G11ResultFullPath_ = __G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\""));
-						__G11ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\"")));
+						try
+						{
+							__G11ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\"")));
+						}
+						catch
+						{
+							__G11ResultDirectory_ = "";
+						}
 						G11FileNameTextBox.Text = __G11List1_[_R_ - 1] + " " + __G11List2_[_R_ - 1];
 						G11FileNameTextBox.Update();
 						__G11ResultCommand_ = __G11List2_[_R_ - 1];
