@@ -566,7 +566,14 @@ namespace Renrelia
 						break;
 					case "T":
 						__G14ResultFullPath_ = __G14List1_[_R_ - 1].Trim('"');
-						__G14ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G14List1_[_R_ - 1].Trim('"'));
+						try
+						{
+							__G14ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G14List1_[_R_ - 1].Trim('"'));
+						}
+						catch
+						{
+							__G14ResultDirectory_ = "";
+						}
 						G14FileNameTextBox.Text = __G14List1_[_R_ - 1] + " " + __G14List2_[_R_ - 1];
 						G14FileNameTextBox.Update();
 						__G14ResultCommand_ = __G14List2_[_R_ - 1];
