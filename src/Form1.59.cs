@@ -609,7 +609,7 @@ namespace Renrelia
                             }
                             else
                             {
-                                Alphaleonis.Win32.Filesystem.Directory.Delete(__G15List1_[_R_ - 1].Trim(new char[] { '"' }), false);
+                                Alphaleonis.Win32.Filesystem.Directory.Delete(__G15List1_[_R_ - 1].Trim(new char[] { '"' }), true);
                             }
 
                             G15ConditionLabel.Text = "";
