@@ -545,12 +545,12 @@ namespace Renrelia
                                 }
                                 catch
                                 {
-                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G16List1_[_R_ - 1].Trim('"'), false);
+                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G16List1_[_R_ - 1].Trim('"'), true);
                                 }
                             }
                             else
                             {
-                                Alphaleonis.Win32.Filesystem.Directory.Delete(__G16List1_[_R_ - 1].Trim('"'), false);
+                                Alphaleonis.Win32.Filesystem.Directory.Delete(__G16List1_[_R_ - 1].Trim('"'), true);
                             }
 
                             G16ConditionLabel.Text = "";
