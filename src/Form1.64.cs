@@ -698,7 +698,14 @@ namespace Renrelia
 						break;
 					case "T":
 						__G17ResultFullPath_ = __G17List1_[_R_ - 1].Trim('"');
-						__G17ResultDirectory_ = Path.GetDirectoryName(__G17List1_[_R_ - 1].Trim('"'));
+						try
+						{
+							__G17ResultDirectory_ = Path.GetDirectoryName(__G17List1_[_R_ - 1].Trim('"'));
+						}
+						catch
+						{
+							__G17ResultDirectory_ = "";
+						}
 						G17FileNameTextBox.Text = __G17List1_[_R_ - 1] + " " + __G17List2_[_R_ - 1];
 						G17FileNameTextBox.Update();
 						__G17ResultCommand_ = __G17List2_[_R_ - 1];
