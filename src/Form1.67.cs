@@ -401,7 +401,7 @@ namespace Renrelia
                                     Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G18DestinationTextBox1.Text);
                                 }
 
-                                Alphaleonis.Win32.Filesystem.File.Move(__G18List1_[_R_ - 1].Trim('"'), G18DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G18List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.File.Move(__G18List1_[_R_ - 1].Trim('"'), G18DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G18List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G18ConditionLabel.Text = "";
                                 G18ConditionLabel.Update();
                             }
@@ -412,7 +412,7 @@ namespace Renrelia
                                     Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G18DestinationTextBox1.Text);
                                 }
 
-                                Alphaleonis.Win32.Filesystem.Directory.Move(__G18List1_[_R_ - 1].Trim('"'), G18DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G18List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.Directory.Move(__G18List1_[_R_ - 1].Trim('"'), G18DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G18List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G18ConditionLabel.Text = "";
                                 G18ConditionLabel.Update();
                             }
@@ -536,7 +536,7 @@ namespace Renrelia
                                 }
                                 else
                                 {
-                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G18List1_[_R_ - 1].Trim('"'), false);
+                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G18List1_[_R_ - 1].Trim('"'), true);
                                 }
 
                                 G18ConditionLabel.Text = "";
@@ -848,7 +848,7 @@ namespace Renrelia
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G18DestinationTextBox1.Text);
                         }
 
-                        Alphaleonis.Win32.Filesystem.File.Move(__G18ResultFullPath_, G18DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G18ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.File.Move(__G18ResultFullPath_, G18DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G18ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G18ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G18ConditionLabel.Text = "■Moved■";
                     }
@@ -859,7 +859,7 @@ namespace Renrelia
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G18DestinationTextBox1.Text);
                         }
 
-                        Alphaleonis.Win32.Filesystem.Directory.Move(__G18ResultFullPath_, G18DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G18ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.Directory.Move(__G18ResultFullPath_, G18DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G18ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G18ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G18ConditionLabel.Text = "■Moved■";
                     }

@@ -9,7 +9,7 @@ namespace Alphaleonis.Win32.Filesystem
     /// <summary>None lets a copy replace an existing target.</summary>
     public enum CopyOptions { None = 0 }
 
-    public enum MoveOptions { None = 0, ReplaceExisting = 1 }
+    public enum MoveOptions { None = 0, ReplaceExisting = 1, CopyAllowed = 2 }
 
     internal static class Native
     {
