@@ -383,10 +383,10 @@ namespace Renrelia {
                                     try {
                                         Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G19List1_[_R_ - 1].Trim(new char[] { '"' }), Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
                                     } catch {
-                                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G19List1_[_R_ - 1].Trim(new char[] { '"' }), false);
+                                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G19List1_[_R_ - 1].Trim(new char[] { '"' }), true);
                                     }
                                 } else {
-                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G19List1_[_R_ - 1].Trim(new char[] { '"' }), false);
+                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G19List1_[_R_ - 1].Trim(new char[] { '"' }), true);
                                 }
                                 G19ConditionLabel.Text = "";
                                 G19ConditionLabel.Update();
