@@ -438,10 +438,10 @@ namespace Renrelia
 								try {
 									FileSystem.DeleteDirectory(__G21List1_[(Int32)(__R_-1)].Trim('"'), UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
 								} catch {
-									Directory.Delete(__G21List1_[(Int32)(__R_-1)].Trim('"'),false);
+									Directory.Delete(__G21List1_[(Int32)(__R_-1)].Trim('"'),true);
 								}
 							} else {
-								Directory.Delete(__G21List1_[(Int32)(__R_-1)].Trim('"'),false);
+								Directory.Delete(__G21List1_[(Int32)(__R_-1)].Trim('"'),true);
 							}
 							G21ConditionLabel.Text = "";
 							G21ConditionLabel.Update();
