@@ -32,6 +32,7 @@ namespace Renrelia
 		        __FormClosingAllText_="";
 
 		        Close();
+		        return;
 	        }
 
 	        // Blank lines are dropped first, so they never produce an entry or shift the indexes
