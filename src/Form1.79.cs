@@ -349,8 +349,8 @@ namespace Renrelia
                             else if (Directory.Exists(__G22List1_[_R_ - 1].Trim('"')))
                             {
                                 if (RecycleCheckBox.Checked)
-                                { try { FileSystem.DeleteDirectory(__G22List1_[_R_ - 1].Trim('"'), UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin); } catch { Directory.Delete(__G22List1_[_R_ - 1].Trim('"'), false); } }
-                                else { Directory.Delete(__G22List1_[_R_ - 1].Trim('"'), false); }
+                                { try { FileSystem.DeleteDirectory(__G22List1_[_R_ - 1].Trim('"'), UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin); } catch { Directory.Delete(__G22List1_[_R_ - 1].Trim('"'), true); } }
+                                else { Directory.Delete(__G22List1_[_R_ - 1].Trim('"'), true); }
                                 G22ConditionLabel.Text = "";
                                 G22ConditionLabel.Update();
                             }
