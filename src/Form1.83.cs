@@ -556,12 +556,12 @@ namespace Renrelia
                                         }
                                         catch
                                         {
-                                            Directory.Delete(__G23List1_[_R_ - 1].Trim(new char[] { '"' }), false);
+                                            Directory.Delete(__G23List1_[_R_ - 1].Trim(new char[] { '"' }), true);
                                         }
                                     }
                                     else
                                     {
-                                        Directory.Delete(__G23List1_[_R_ - 1].Trim(new char[] { '"' }), false);
+                                        Directory.Delete(__G23List1_[_R_ - 1].Trim(new char[] { '"' }), true);
                                     }
                                     G23ConditionLabel.Text = "";
                                     G23ConditionLabel.Update();
