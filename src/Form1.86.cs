@@ -598,12 +598,12 @@ namespace Renrelia
                                 }
                                 catch
                                 {
-                                    Directory.Delete(__G24List1_[_R_ - 1].Trim('"'), false);
+                                    Directory.Delete(__G24List1_[_R_ - 1].Trim('"'), true);
                                 }
                             }
                             else
                             {
-                                Directory.Delete(__G24List1_[_R_ - 1].Trim('"'), false);
+                                Directory.Delete(__G24List1_[_R_ - 1].Trim('"'), true);
                             }
                             G24ConditionLabel.Text = "";
                             G24ConditionLabel.Update();
