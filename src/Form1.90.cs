@@ -485,12 +485,12 @@ namespace Renrelia
 									}
 									catch
 									{
-										Directory.Delete(__G25List1_[_R_-1].Trim('"'));
+										Directory.Delete(__G25List1_[_R_-1].Trim('"'), true);
 									}
 								}
 								else
 								{
-									Directory.Delete(__G25List1_[_R_-1].Trim('"'));
+									Directory.Delete(__G25List1_[_R_-1].Trim('"'), true);
 								}
 								G25ConditionLabel.Text = "";
 								G25ConditionLabel.Update();
