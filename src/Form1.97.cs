@@ -501,12 +501,12 @@ partial class Form1 : Form
               }
               catch
               {
-                Alphaleonis.Win32.Filesystem.Directory.Delete(__G27List1_[_R_ -1].Trim('"'), false);
+                Alphaleonis.Win32.Filesystem.Directory.Delete(__G27List1_[_R_ -1].Trim('"'), true);
               }
             }
             else
             {
-              Alphaleonis.Win32.Filesystem.Directory.Delete(__G27List1_[_R_ -1].Trim('"'), false);
+              Alphaleonis.Win32.Filesystem.Directory.Delete(__G27List1_[_R_ -1].Trim('"'), true);
             }
             G27ConditionLabel.Text = "";
             G27ConditionLabel.Update();
