@@ -292,10 +292,10 @@ namespace Renrelia
                                     try{
                                         Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G12List1_[_R_ - 1].Trim('\"'),Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs,Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
                                     }catch{
-                                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G12List1_[_R_ - 1].Trim('\"'));
+                                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G12List1_[_R_ - 1].Trim('\"'),true);
                                     }
                                 }else{
-                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G12List1_[_R_ - 1].Trim('\"'));
+                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G12List1_[_R_ - 1].Trim('\"'),true);
                                 }
                                 G12ConditionLabel.Text = "";G12ConditionLabel.Update();
                             }else{
@@ -328,7 +328,9 @@ namespace Renrelia
                     break;
                 case "T":
                     __G12ResultFullPath_ = __G12List1_[_R_ - 1].Trim('\"');
-                    __G12ResultDirectory_ = Path.GetDirectoryName(__G12List1_[_R_ - 1].Trim('\"'));
+                    try{
+                        __G12ResultDirectory_ = Path.GetDirectoryName(__G12List1_[_R_ - 1].Trim('\"'));
+                    }catch{__G12ResultDirectory_ = "";}
                     G12FileNameTextBox.Text = __G12List1_[_R_ - 1] + " " + __G12List2_[_R_ - 1];G12FileNameTextBox.Update();
                     __G12ResultCommand_ = __G12List2_[_R_ - 1];
                     __G12ResultType_ = "T";
