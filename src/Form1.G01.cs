@@ -768,7 +768,7 @@ namespace Renrelia
             G02DestinationTextBox1.Size = new Size(241, HOTKEY_ID_13Start);
             G02DestinationTextBox1.TabIndex = 677;
             G02DestinationTextBox1.TextChanged += G02DestinationTextBox1_TextChanged;
-            G02DestinationTextBox1.KeyDown += G01DestinationTextBox1_KeyDown;
+            G02DestinationTextBox1.KeyDown += G02DestinationTextBox1_KeyDown;
 
             G02DestinationTextBox2.BackColor = SystemColors.Window;
             G02DestinationTextBox2.Location = new Point(114, HOTKEY_ID_29Start);
