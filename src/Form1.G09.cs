@@ -553,10 +553,10 @@ namespace Renrelia
                                 try
                                 { FileSystem.DeleteDirectory(__G09List1_[_R_ - 1].Trim('"'), UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin); }
                                 catch
-                                { Directory.Delete(__G09List1_[_R_ - 1].Trim('"')); }
+                                { Directory.Delete(__G09List1_[_R_ - 1].Trim('"'), true); }
                             }
                             else
-                            { Directory.Delete(__G09List1_[_R_ - 1].Trim('"')); }
+                            { Directory.Delete(__G09List1_[_R_ - 1].Trim('"'), true); }
 
                             G09ConditionLabel.Text = "";
                             G09ConditionLabel.Update(); //まめ知識
