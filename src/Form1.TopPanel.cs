@@ -546,12 +546,12 @@ namespace Renrelia
                                 catch
                                 {
                                     //希に失敗するので、そういうときはもう確実に削る
-                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G30List1_[_R_ - 1].Trim('"'), false);
+                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G30List1_[_R_ - 1].Trim('"'), true);
                                 }
                             }
                             else
                             {
-                                Alphaleonis.Win32.Filesystem.Directory.Delete(__G30List1_[_R_ - 1].Trim('"'), false);
+                                Alphaleonis.Win32.Filesystem.Directory.Delete(__G30List1_[_R_ - 1].Trim('"'), true);
                             }
                             G30ConditionLabel.Text = "";
                             G30ConditionLabel.Update();
