@@ -510,11 +510,11 @@ namespace Renrelia
 										                           RecycleOption.SendToRecycleBin);
 									}catch{
 										Alphaleonis.Win32.Filesystem.Directory.Delete(
-											__G13List1_[_R_ - 1].Trim(new char[] { '"' }), false);
+											__G13List1_[_R_ - 1].Trim(new char[] { '"' }), true);
 									}
 								}else{
 									Alphaleonis.Win32.Filesystem.Directory.Delete(
-										__G13List1_[_R_ - 1].Trim(new char[] { '"' }), false);
+										__G13List1_[_R_ - 1].Trim(new char[] { '"' }), true);
 								}
 
 								G13ConditionLabel.Text = "";
