@@ -326,9 +326,9 @@ namespace Renrelia {
                         _ErrorBool_ = true;
                     }
                 } else if (G29ActionRadioButton2.Checked) {
-                    // Copy (ActionRadioButton2). A file copy with CopyOptions.None is assumed to
-                    // fail if the target already exists, and that case ends up as an error in the
-                    // catch.
+                    // Copy (ActionRadioButton2). A file copy with CopyOptions.None replaces a target
+                    // of the same name, as the move's MoveOptions.ReplaceExisting does; a failed
+                    // copy ends up as an error in the catch.
                     if ((G29DestinationTextBox1.Text != "") && (__G29List3_[_R_ - 1] == "F")) {
                         try {
                             if (File.Exists(__G29List1_[_R_ - 1].Trim('"'))) {
@@ -391,7 +391,7 @@ namespace Renrelia {
                                         Alphaleonis.Win32.Filesystem.Directory.Delete(__G29List1_[_R_ - 1].Trim('"'));
                                     }
                                 } else {
-                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G29List1_[_R_ - 1].Trim('"'));
+                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G29List1_[_R_ - 1].Trim('"'), true);
                                 }
                                 G29ConditionLabel.Text = "";
                                 G29ConditionLabel.Update();
