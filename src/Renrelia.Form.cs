@@ -612,7 +612,14 @@ namespace Renrelia
                         break;
                     case "T":
                         __G20ResultFullPath_ = __G20List1_[_R_ - 1].Trim('"');
-                        __G20ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G20List1_[_R_ - 1].Trim('"'));
+                        try
+                        {
+                            __G20ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G20List1_[_R_ - 1].Trim('"'));
+                        }
+                        catch
+                        {
+                            __G20ResultDirectory_ = "";
+                        }
                         G20FileNameTextBox.Text = __G20List1_[_R_ - 1] + " " + __G20List2_[_R_ - 1];
                         G20FileNameTextBox.Update();
                         __G20ResultCommand_ = __G20List2_[_R_ - 1];
