@@ -24,7 +24,7 @@ namespace Renrelia {
 			// If the file can't be read, the closing text is blanked and the form is asked to
 			// close.
 			try {__G15List0_ = System.Linq.Enumerable.ToList(Alphaleonis.Win32.Filesystem.File.ReadAllLines("15.utf8"));}
-			catch {__FormClosingAllText_ = ""; Close();}
+			catch {__FormClosingAllText_ = ""; Close(); return;}
 			// Drop blank lines before indexing, so every remaining line yields exactly one entry.
 			while (__G15List0_.Contains("")) {__G15List0_.Remove("");}
 			_1_ = 1;
