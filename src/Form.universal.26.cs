@@ -366,7 +366,7 @@ namespace Renrelia
                                 }
                                 // ReplaceExisting overwrites a file or folder of the same name at
                                 // the destination.
-                                Alphaleonis.Win32.Filesystem.File.Move(__G26List1_[I10 - 1].Trim('"'), G26DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G26List1_[I10 - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.File.Move(__G26List1_[I10 - 1].Trim('"'), G26DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G26List1_[I10 - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G26ConditionLabel.Text = "";
                                 G26ConditionLabel.Update();
                             }
@@ -376,7 +376,7 @@ namespace Renrelia
                                 {
                                     Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G26DestinationTextBox1.Text);
                                 }
-                                Alphaleonis.Win32.Filesystem.Directory.Move(__G26List1_[I10 - 1].Trim('"'), G26DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G26List1_[I10 - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.Directory.Move(__G26List1_[I10 - 1].Trim('"'), G26DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G26List1_[I10 - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G26ConditionLabel.Text = "";
                                 G26ConditionLabel.Update();
                             }
@@ -810,7 +810,7 @@ namespace Renrelia
                         {
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G26DestinationTextBox1.Text);
                         }
-                        Alphaleonis.Win32.Filesystem.File.Move(__G26ResultFullPath_, G26DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G26ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.File.Move(__G26ResultFullPath_, G26DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G26ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G26ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G26ConditionLabel.Text = "■Moved■";
                     }
@@ -820,7 +820,7 @@ namespace Renrelia
                         {
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G26DestinationTextBox1.Text);
                         }
-                        Alphaleonis.Win32.Filesystem.Directory.Move(__G26ResultFullPath_, G26DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G26ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.Directory.Move(__G26ResultFullPath_, G26DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G26ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G26ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G26ConditionLabel.Text = "■Moved■";
                     }

@@ -392,7 +392,7 @@ namespace Renrelia
                                     // Any entry of the same name already in the destination is
                                     // replaced. The destination folder is created first if it is
                                     // missing.
-                                    Alphaleonis.Win32.Filesystem.File.Move( __G02List1_[_R_ - 1].Trim( '"' ), G02DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName( __G02List1_[_R_ - 1].Trim( '"' ) ), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting );
+                                    Alphaleonis.Win32.Filesystem.File.Move( __G02List1_[_R_ - 1].Trim( '"' ), G02DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName( __G02List1_[_R_ - 1].Trim( '"' ) ), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed );
                                     G02ConditionLabel.Text = "";
                                     G02ConditionLabel.Update();
                                 }
@@ -402,7 +402,7 @@ namespace Renrelia
                                     {
                                         Alphaleonis.Win32.Filesystem.Directory.CreateDirectory( G02DestinationTextBox1.Text );
                                     }
-                                    Alphaleonis.Win32.Filesystem.Directory.Move( __G02List1_[_R_ - 1].Trim( '"' ), G02DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName( __G02List1_[_R_ - 1].Trim( '"' ) ), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting );
+                                    Alphaleonis.Win32.Filesystem.Directory.Move( __G02List1_[_R_ - 1].Trim( '"' ), G02DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName( __G02List1_[_R_ - 1].Trim( '"' ) ), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed );
                                     G02ConditionLabel.Text = "";
                                     G02ConditionLabel.Update();
                                 }
@@ -851,7 +851,7 @@ namespace Renrelia
                         {
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory( G02DestinationTextBox1.Text );
                         }
-                        Alphaleonis.Win32.Filesystem.File.Move( __G02ResultFullPath_, G02DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName( __G02ResultFullPath_ ), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting );
+                        Alphaleonis.Win32.Filesystem.File.Move( __G02ResultFullPath_, G02DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName( __G02ResultFullPath_ ), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed );
                         G02ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G02ConditionLabel.Text = "■Moved■";
                     }
@@ -861,7 +861,7 @@ namespace Renrelia
                         {
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory( G02DestinationTextBox1.Text );
                         }
-                        Alphaleonis.Win32.Filesystem.Directory.Move( __G02ResultFullPath_, G02DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName( __G02ResultFullPath_ ), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting );
+                        Alphaleonis.Win32.Filesystem.Directory.Move( __G02ResultFullPath_, G02DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName( __G02ResultFullPath_ ), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed );
                         G02ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G02ConditionLabel.Text = "■Moved■";
                     }

@@ -453,7 +453,7 @@ namespace Renrelia
 
                                 // ReplaceExisting overwrites a file of the same name in the
                                 // destination.
-                                AlphaFS.File.Move(__G28List1_[NewRandom - 1].Trim('"'), G28DestinationTextBox1.Text + "\\" + PS.GetFileName(__G28List1_[NewRandom - 1].Trim('"')), AlphaFS.MoveOptions.ReplaceExisting);
+                                AlphaFS.File.Move(__G28List1_[NewRandom - 1].Trim('"'), G28DestinationTextBox1.Text + "\\" + PS.GetFileName(__G28List1_[NewRandom - 1].Trim('"')), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
 
                                 G28ConditionLabel.Text = "";
                                 G28ConditionLabel.Update();
@@ -467,7 +467,7 @@ namespace Renrelia
                                 }
 
                                 // The folder lands inside the destination under its own name.
-                                AlphaFS.Directory.Move(__G28List1_[NewRandom - 1].Trim('"'), G28DestinationTextBox1.Text + "\\" + PS.GetFileName(__G28List1_[NewRandom - 1].Trim('"')), AlphaFS.MoveOptions.ReplaceExisting);
+                                AlphaFS.Directory.Move(__G28List1_[NewRandom - 1].Trim('"'), G28DestinationTextBox1.Text + "\\" + PS.GetFileName(__G28List1_[NewRandom - 1].Trim('"')), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
 
                                 G28ConditionLabel.Text = "";
                                 G28ConditionLabel.Update();
@@ -974,7 +974,7 @@ namespace Renrelia
                             AlphaFS.Directory.CreateDirectory(G28DestinationTextBox1.Text);
                         }
 
-                        AlphaFS.File.Move(__G28ResultFullPath_, G28DestinationTextBox1.Text + "\\" + PS.GetFileName(__G28ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting);
+                        AlphaFS.File.Move(__G28ResultFullPath_, G28DestinationTextBox1.Text + "\\" + PS.GetFileName(__G28ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
 
                         G28ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G28ConditionLabel.Text = "■Moved■";
@@ -987,7 +987,7 @@ namespace Renrelia
                             AlphaFS.Directory.CreateDirectory(G28DestinationTextBox1.Text);
                         }
 
-                        AlphaFS.Directory.Move(__G28ResultFullPath_, G28DestinationTextBox1.Text + "\\" + PS.GetFileName(__G28ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting);
+                        AlphaFS.Directory.Move(__G28ResultFullPath_, G28DestinationTextBox1.Text + "\\" + PS.GetFileName(__G28ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
 
                         G28ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G28ConditionLabel.Text = "■Moved■";

@@ -383,7 +383,7 @@ namespace Renrelia
                                 }
                                 // The target is the destination folder plus the source's own name.
                                 // An existing target is replaced.
-                                File.Move(__G31List1_[_R_ - 1].Trim('"'), G31DestinationTextBox1.Text + @"\" + Path.GetFileName(__G31List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                File.Move(__G31List1_[_R_ - 1].Trim('"'), G31DestinationTextBox1.Text + @"\" + Path.GetFileName(__G31List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G31ConditionLabel.Text = "";
                                 G31ConditionLabel.Update();
                             }
@@ -393,7 +393,7 @@ namespace Renrelia
                                 {
                                     Directory.CreateDirectory(G31DestinationTextBox1.Text);
                                 }
-                                Directory.Move(__G31List1_[_R_ - 1].Trim('"'), G31DestinationTextBox1.Text + @"\" + Path.GetFileName(__G31List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                Directory.Move(__G31List1_[_R_ - 1].Trim('"'), G31DestinationTextBox1.Text + @"\" + Path.GetFileName(__G31List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G31ConditionLabel.Text = "";
                                 G31ConditionLabel.Update();
                             }
@@ -837,7 +837,7 @@ namespace Renrelia
                         {
                             Directory.CreateDirectory(G31DestinationTextBox1.Text);
                         }
-                        File.Move(__G31ResultFullPath_, G31DestinationTextBox1.Text + @"\" + Path.GetFileName(__G31ResultFullPath_), MoveOptions.ReplaceExisting);
+                        File.Move(__G31ResultFullPath_, G31DestinationTextBox1.Text + @"\" + Path.GetFileName(__G31ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G31ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G31ConditionLabel.Text = "■Moved■";
                     }
@@ -847,7 +847,7 @@ namespace Renrelia
                         {
                             Directory.CreateDirectory(G31DestinationTextBox1.Text);
                         }
-                        Directory.Move(__G31ResultFullPath_, G31DestinationTextBox1.Text + @"\" + Path.GetFileName(__G31ResultFullPath_), MoveOptions.ReplaceExisting);
+                        Directory.Move(__G31ResultFullPath_, G31DestinationTextBox1.Text + @"\" + Path.GetFileName(__G31ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G31ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G31ConditionLabel.Text = "■Moved■";
                     }

@@ -309,14 +309,14 @@ namespace Renrelia {
                                 }
                                 // The file keeps its name under the destination, and an existing
                                 // file there is replaced.
-                                File.Move(__G32List1_[_R_ - 1].Trim('"'), G32DestinationTextBox1.Text + "\\" + Path.GetFileName(__G32List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                File.Move(__G32List1_[_R_ - 1].Trim('"'), G32DestinationTextBox1.Text + "\\" + Path.GetFileName(__G32List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G32ConditionLabel.Text = "";
                                 G32ConditionLabel.Update();
                             } else if (Directory.Exists(__G32List1_[_R_ - 1].Trim('"'))) {
                                 if (!Directory.Exists(G32DestinationTextBox1.Text)) {
                                     Directory.CreateDirectory(G32DestinationTextBox1.Text);
                                 }
-                                Directory.Move(__G32List1_[_R_ - 1].Trim('"'), G32DestinationTextBox1.Text + "\\" + Path.GetFileName(__G32List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Directory.Move(__G32List1_[_R_ - 1].Trim('"'), G32DestinationTextBox1.Text + "\\" + Path.GetFileName(__G32List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G32ConditionLabel.Text = "";
                                 G32ConditionLabel.Update();
                             } else {
@@ -655,14 +655,14 @@ namespace Renrelia {
                         if (!Directory.Exists(G32DestinationTextBox1.Text)) {
                             Directory.CreateDirectory(G32DestinationTextBox1.Text);
                         }
-                        File.Move(__G32ResultFullPath_, G32DestinationTextBox1.Text + "\\" + Path.GetFileName(__G32ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        File.Move(__G32ResultFullPath_, G32DestinationTextBox1.Text + "\\" + Path.GetFileName(__G32ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G32ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G32ConditionLabel.Text = "■Moved■";
                     } else if (Directory.Exists(__G32ResultFullPath_)) {
                         if (!Directory.Exists(G32DestinationTextBox1.Text)) {
                             Directory.CreateDirectory(G32DestinationTextBox1.Text);
                         }
-                        Directory.Move(__G32ResultFullPath_, G32DestinationTextBox1.Text + "\\" + Path.GetFileName(__G32ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Directory.Move(__G32ResultFullPath_, G32DestinationTextBox1.Text + "\\" + Path.GetFileName(__G32ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G32ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G32ConditionLabel.Text = "■Moved■";
                     } else {

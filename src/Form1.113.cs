@@ -463,7 +463,7 @@ namespace Renrelia
 								}
 								// Moving into the destination folder under the entry's own name
 								// replaces an existing item with that name.
-								AlphaFS.File.Move(__G33List1_[_R_ - 1].Trim('"'), G33DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G33List1_[_R_ - 1].Trim('"')), AlphaFS.MoveOptions.ReplaceExisting);
+								AlphaFS.File.Move(__G33List1_[_R_ - 1].Trim('"'), G33DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G33List1_[_R_ - 1].Trim('"')), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
 								
 								G33ConditionLabel.Text = "";
 								G33ConditionLabel.Update();
@@ -476,7 +476,7 @@ namespace Renrelia
 								{
 									AlphaFS.Directory.CreateDirectory(G33DestinationTextBox1.Text);
 								}
-								AlphaFS.Directory.Move(__G33List1_[_R_ - 1].Trim('"'), G33DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G33List1_[_R_ - 1].Trim('"')), AlphaFS.MoveOptions.ReplaceExisting);
+								AlphaFS.Directory.Move(__G33List1_[_R_ - 1].Trim('"'), G33DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G33List1_[_R_ - 1].Trim('"')), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
 								
 								G33ConditionLabel.Text = "";
 								G33ConditionLabel.Update();
@@ -1001,7 +1001,7 @@ namespace Renrelia
 						{
 							AlphaFS.Directory.CreateDirectory(G33DestinationTextBox1.Text);
 						}
-						AlphaFS.File.Move(__G33ResultFullPath_, G33DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G33ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting);
+						AlphaFS.File.Move(__G33ResultFullPath_, G33DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G33ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
 						
 						G33ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G33ConditionLabel.Text = "■Moved■";
@@ -1014,7 +1014,7 @@ namespace Renrelia
 						{
 							AlphaFS.Directory.CreateDirectory(G33DestinationTextBox1.Text);
 						}
-						AlphaFS.Directory.Move(__G33ResultFullPath_, G33DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G33ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting);
+						AlphaFS.Directory.Move(__G33ResultFullPath_, G33DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G33ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
 						
 						G33ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G33ConditionLabel.Text = "■Moved■";

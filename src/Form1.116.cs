@@ -490,7 +490,7 @@ namespace Renrelia {
                               };
 
                             // An existing item of the same name at the destination is replaced.
-                            File.Move(__G34List1_[_IntC_ - 1].Trim('\"'), G34DestinationTextBox1.Text + "\\" + Path.GetFileName(__G34List1_[_IntC_ - 1].Trim('\"')), MoveOptions.ReplaceExisting);
+                            File.Move(__G34List1_[_IntC_ - 1].Trim('\"'), G34DestinationTextBox1.Text + "\\" + Path.GetFileName(__G34List1_[_IntC_ - 1].Trim('\"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                             G34ConditionLabel.Text = "";
                             G34ConditionLabel.Update();
 
@@ -503,7 +503,7 @@ namespace Renrelia {
 
                               };
 
-                            Directory.Move(__G34List1_[_IntC_ - 1].Trim('\"'), G34DestinationTextBox1.Text + "\\" + Path.GetFileName(__G34List1_[_IntC_ - 1].Trim('\"')), MoveOptions.ReplaceExisting);
+                            Directory.Move(__G34List1_[_IntC_ - 1].Trim('\"'), G34DestinationTextBox1.Text + "\\" + Path.GetFileName(__G34List1_[_IntC_ - 1].Trim('\"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                             G34ConditionLabel.Text = "";
                             G34ConditionLabel.Update();
 
@@ -1062,7 +1062,7 @@ namespace Renrelia {
 
                       };
 
-                    File.Move(__G34ResultFullPath_, G34DestinationTextBox1.Text + "\\" + Path.GetFileName(__G34ResultFullPath_), MoveOptions.ReplaceExisting);
+                    File.Move(__G34ResultFullPath_, G34DestinationTextBox1.Text + "\\" + Path.GetFileName(__G34ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                     G34ConditionLabel.ForeColor = Color.DeepSkyBlue;
                     G34ConditionLabel.Text = "■Moved■";
 
@@ -1075,7 +1075,7 @@ namespace Renrelia {
 
                       };
 
-                    Directory.Move(__G34ResultFullPath_, G34DestinationTextBox1.Text + "\\" + Path.GetFileName(__G34ResultFullPath_), MoveOptions.ReplaceExisting);
+                    Directory.Move(__G34ResultFullPath_, G34DestinationTextBox1.Text + "\\" + Path.GetFileName(__G34ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                     G34ConditionLabel.ForeColor = Color.DeepSkyBlue;
                     G34ConditionLabel.Text = "■Moved■";
 

@@ -422,7 +422,7 @@ namespace Renrelia
                                 // Moving replaces an item of the same name already at the
                                 // destination. The destination folder is created first so the move
                                 // has somewhere to go.
-                                Alphaleonis.Win32.Filesystem.File.Move(__G35List1_[_R_ - 1].Trim(new char[] { '"' }), G35DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G35List1_[_R_ - 1].Trim(new char[] { '"' })), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.File.Move(__G35List1_[_R_ - 1].Trim(new char[] { '"' }), G35DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G35List1_[_R_ - 1].Trim(new char[] { '"' })), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                                 G35ConditionLabel.Text = "";
                                 G35ConditionLabel.Update();
@@ -433,7 +433,7 @@ namespace Renrelia
                                 {
                                     Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G35DestinationTextBox1.Text);
                                 }
-                                Alphaleonis.Win32.Filesystem.Directory.Move(__G35List1_[_R_ - 1].Trim(new char[] { '"' }), G35DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G35List1_[_R_ - 1].Trim(new char[] { '"' })), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.Directory.Move(__G35List1_[_R_ - 1].Trim(new char[] { '"' }), G35DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G35List1_[_R_ - 1].Trim(new char[] { '"' })), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 
                                 G35ConditionLabel.Text = "";
                                 G35ConditionLabel.Update();
@@ -934,7 +934,7 @@ namespace Renrelia
                         {
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G35DestinationTextBox1.Text);
                         }
-                        Alphaleonis.Win32.Filesystem.File.Move(__G35ResultFullPath_, G35DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G35ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.File.Move(__G35ResultFullPath_, G35DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G35ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                         G35ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G35ConditionLabel.Text = "■Moved■";
@@ -945,7 +945,7 @@ namespace Renrelia
                         {
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G35DestinationTextBox1.Text);
                         }
-                        Alphaleonis.Win32.Filesystem.Directory.Move(__G35ResultFullPath_, G35DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G35ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.Directory.Move(__G35ResultFullPath_, G35DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G35ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         
                         G35ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G35ConditionLabel.Text = "■Moved■";

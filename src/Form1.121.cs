@@ -389,7 +389,7 @@ namespace Renrelia
 								{
 									Directory.CreateDirectory(G36DestinationTextBox1.Text);
 								}
-								File.Move(__G36List1_[_R_-1].Trim('"'), G36DestinationTextBox1.Text+"\\"+Path.GetFileName(__G36List1_[_R_-1].Trim('"')), MoveOptions.ReplaceExisting);
+								File.Move(__G36List1_[_R_-1].Trim('"'), G36DestinationTextBox1.Text+"\\"+Path.GetFileName(__G36List1_[_R_-1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 								G36ConditionLabel.Text = "";
 								G36ConditionLabel.Update();
 							}
@@ -399,7 +399,7 @@ namespace Renrelia
 								{
 									Directory.CreateDirectory(G36DestinationTextBox1.Text);
 								}
-								Directory.Move(__G36List1_[_R_-1].Trim('"'), G36DestinationTextBox1.Text+"\\"+Path.GetFileName(__G36List1_[_R_-1].Trim('"')), MoveOptions.ReplaceExisting);
+								Directory.Move(__G36List1_[_R_-1].Trim('"'), G36DestinationTextBox1.Text+"\\"+Path.GetFileName(__G36List1_[_R_-1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 								G36ConditionLabel.Text = "";
 								G36ConditionLabel.Update();
 							}
@@ -836,7 +836,7 @@ namespace Renrelia
 						{
 							Directory.CreateDirectory(G36DestinationTextBox1.Text);
 						}
-						File.Move(__G36ResultFullPath_, G36DestinationTextBox1.Text+"\\"+Path.GetFileName(__G36ResultFullPath_), MoveOptions.ReplaceExisting);
+						File.Move(__G36ResultFullPath_, G36DestinationTextBox1.Text+"\\"+Path.GetFileName(__G36ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 						G36ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G36ConditionLabel.Text = "■Moved■";
 					}
@@ -846,7 +846,7 @@ namespace Renrelia
 						{
 							Directory.CreateDirectory(G36DestinationTextBox1.Text);
 						}
-						Directory.Move(__G36ResultFullPath_, G36DestinationTextBox1.Text+"\\"+Path.GetFileName(__G36ResultFullPath_), MoveOptions.ReplaceExisting);
+						Directory.Move(__G36ResultFullPath_, G36DestinationTextBox1.Text+"\\"+Path.GetFileName(__G36ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 						G36ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G36ConditionLabel.Text = "■Moved■";
 					}

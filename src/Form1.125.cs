@@ -277,13 +277,13 @@ namespace Renrelia
                                 if (Directory.Exists(G37DestinationTextBox1.Text) == false) { Directory.CreateDirectory(G37DestinationTextBox1.Text); }
                                 // ReplaceExisting overwrites a file or folder of the same name in
                                 // the destination.
-                                File.Move(__G37List1_[_R_ - 1].Trim('"'), G37DestinationTextBox1.Text + "\\" + Path.GetFileName(__G37List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                File.Move(__G37List1_[_R_ - 1].Trim('"'), G37DestinationTextBox1.Text + "\\" + Path.GetFileName(__G37List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G37ConditionLabel.Text = ""; G37ConditionLabel.Update();
                             }
                             else if (Directory.Exists(__G37List1_[_R_ - 1].Trim('"')))
                             {
                                 if (Directory.Exists(G37DestinationTextBox1.Text) == false) { Directory.CreateDirectory(G37DestinationTextBox1.Text); }
-                                Directory.Move(__G37List1_[_R_ - 1].Trim('"'), G37DestinationTextBox1.Text + "\\" + Path.GetFileName(__G37List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                Directory.Move(__G37List1_[_R_ - 1].Trim('"'), G37DestinationTextBox1.Text + "\\" + Path.GetFileName(__G37List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G37ConditionLabel.Text = ""; G37ConditionLabel.Update();
                             }
                             else
@@ -574,14 +574,14 @@ namespace Renrelia
                     if (File.Exists(__G37ResultFullPath_))
                     {
                         if (Directory.Exists(G37DestinationTextBox1.Text) == false) { Directory.CreateDirectory(G37DestinationTextBox1.Text); }
-                        File.Move(__G37ResultFullPath_, G37DestinationTextBox1.Text + "\\" + Path.GetFileName(__G37ResultFullPath_), MoveOptions.ReplaceExisting);
+                        File.Move(__G37ResultFullPath_, G37DestinationTextBox1.Text + "\\" + Path.GetFileName(__G37ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G37ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G37ConditionLabel.Text = "■Moved■";
                     }
                     else if (Directory.Exists(__G37ResultFullPath_))
                     {
                         if (Directory.Exists(G37DestinationTextBox1.Text) == false) { Directory.CreateDirectory(G37DestinationTextBox1.Text); }
-                        Directory.Move(__G37ResultFullPath_, G37DestinationTextBox1.Text + "\\" + Path.GetFileName(__G37ResultFullPath_), MoveOptions.ReplaceExisting);
+                        Directory.Move(__G37ResultFullPath_, G37DestinationTextBox1.Text + "\\" + Path.GetFileName(__G37ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G37ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G37ConditionLabel.Text = "■Moved■";
                     }

@@ -296,7 +296,7 @@ if(Alphaleonis.Win32.Filesystem.File.Exists(__G38List1_[_R_ - 1].Trim(new char[]
 if(!Alphaleonis.Win32.Filesystem.Directory.Exists(G38DestinationTextBox1.Text)){
 Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G38DestinationTextBox1.Text);
 }
-Alphaleonis.Win32.Filesystem.File.Move(__G38List1_[_R_ - 1].Trim(new char[]{'\"'}), G38DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G38List1_[_R_ - 1].Trim(new char[]{'\"'})), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+Alphaleonis.Win32.Filesystem.File.Move(__G38List1_[_R_ - 1].Trim(new char[]{'\"'}), G38DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G38List1_[_R_ - 1].Trim(new char[]{'\"'})), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 G38ConditionLabel.Text = "";
 G38ConditionLabel.Update();
 }
@@ -304,7 +304,7 @@ else if(Alphaleonis.Win32.Filesystem.Directory.Exists(__G38List1_[_R_ - 1].Trim(
 if(!Alphaleonis.Win32.Filesystem.Directory.Exists(G38DestinationTextBox1.Text)){
 Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G38DestinationTextBox1.Text);
 }
-Alphaleonis.Win32.Filesystem.Directory.Move(__G38List1_[_R_ - 1].Trim(new char[]{'\"'}), G38DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G38List1_[_R_ - 1].Trim(new char[]{'\"'})), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+Alphaleonis.Win32.Filesystem.Directory.Move(__G38List1_[_R_ - 1].Trim(new char[]{'\"'}), G38DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G38List1_[_R_ - 1].Trim(new char[]{'\"'})), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 G38ConditionLabel.Text = "";
 G38ConditionLabel.Update();
 }
@@ -650,7 +650,7 @@ if(Alphaleonis.Win32.Filesystem.File.Exists(__G38ResultFullPath_)){
 if(!Alphaleonis.Win32.Filesystem.Directory.Exists(G38DestinationTextBox1.Text)){
 Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G38DestinationTextBox1.Text);
 }
-Alphaleonis.Win32.Filesystem.File.Move(__G38ResultFullPath_, G38DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G38ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+Alphaleonis.Win32.Filesystem.File.Move(__G38ResultFullPath_, G38DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G38ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 G38ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
 G38ConditionLabel.Text = "■Moved■";
 }
@@ -658,7 +658,7 @@ else if(Alphaleonis.Win32.Filesystem.Directory.Exists(__G38ResultFullPath_)){
 if(!Alphaleonis.Win32.Filesystem.Directory.Exists(G38DestinationTextBox1.Text)){
 Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G38DestinationTextBox1.Text);
 }
-Alphaleonis.Win32.Filesystem.Directory.Move(__G38ResultFullPath_, G38DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G38ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+Alphaleonis.Win32.Filesystem.Directory.Move(__G38ResultFullPath_, G38DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G38ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 G38ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
 G38ConditionLabel.Text = "■Moved■";
 }

@@ -331,14 +331,14 @@ namespace Renrelia
 									Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G01DestinationTextBox1.Text);
 								}
 								
-								Alphaleonis.Win32.Filesystem.File.Move(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }), G01DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G01List1_[ranInt - 1].Trim(new char[] { '\"' })), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+								Alphaleonis.Win32.Filesystem.File.Move(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }), G01DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G01List1_[ranInt - 1].Trim(new char[] { '\"' })), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 								G01ConditionLabel.Text = "";
 							} else if(Alphaleonis.Win32.Filesystem.Directory.Exists(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }))) {
 								if (!Alphaleonis.Win32.Filesystem.Directory.Exists(G01DestinationTextBox1.Text)) {
 									Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G01DestinationTextBox1.Text);
 								}
 								
-								Alphaleonis.Win32.Filesystem.Directory.Move(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }), G01DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G01List1_[ranInt - 1].Trim(new char[] { '\"' })), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+								Alphaleonis.Win32.Filesystem.Directory.Move(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }), G01DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G01List1_[ranInt - 1].Trim(new char[] { '\"' })), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 								G01ConditionLabel.Text = "";
 							} else {
 								G01ConditionLabel.ForeColor = Color.LightCoral;
@@ -694,7 +694,7 @@ namespace Renrelia
 							Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G01DestinationTextBox1.Text);
 						}
 						
-						Alphaleonis.Win32.Filesystem.File.Move(__G01ResultFullPath_, G01DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G01ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+						Alphaleonis.Win32.Filesystem.File.Move(__G01ResultFullPath_, G01DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G01ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 						G01ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G01ConditionLabel.Text = "■Moved■";
 					} else if (Alphaleonis.Win32.Filesystem.Directory.Exists(__G01ResultFullPath_)) {
@@ -702,7 +702,7 @@ namespace Renrelia
 							Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G01DestinationTextBox1.Text);
 						}
 						
-						Alphaleonis.Win32.Filesystem.Directory.Move(__G01ResultFullPath_, G01DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G01ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+						Alphaleonis.Win32.Filesystem.Directory.Move(__G01ResultFullPath_, G01DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G01ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 						G01ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G01ConditionLabel.Text = "■Moved■";
 					} else {

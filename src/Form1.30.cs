@@ -389,7 +389,7 @@ namespace Renrelia
                                 {
                                     Directory.CreateDirectory(G03DestinationTextBox1.Text);
                                 }
-                                File.Move(__G03List1_[_R_ - 1].Trim(new Char[] { '\"' }), G03DestinationTextBox1.Text + @"\" + Path.GetFileName(__G03List1_[_R_ - 1].Trim(new Char[] { '\"' })), MoveOptions.ReplaceExisting);
+                                File.Move(__G03List1_[_R_ - 1].Trim(new Char[] { '\"' }), G03DestinationTextBox1.Text + @"\" + Path.GetFileName(__G03List1_[_R_ - 1].Trim(new Char[] { '\"' })), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G03ConditionLabel.Text = "";
                                 G03ConditionLabel.Update();
                             }
@@ -399,7 +399,7 @@ namespace Renrelia
                                 {
                                     Directory.CreateDirectory(G03DestinationTextBox1.Text);
                                 }
-                                Directory.Move(__G03List1_[_R_ - 1].Trim(new Char[] { '\"' }), G03DestinationTextBox1.Text + @"\" + Path.GetFileName(__G03List1_[_R_ - 1].Trim(new Char[] { '\"' })), MoveOptions.ReplaceExisting);
+                                Directory.Move(__G03List1_[_R_ - 1].Trim(new Char[] { '\"' }), G03DestinationTextBox1.Text + @"\" + Path.GetFileName(__G03List1_[_R_ - 1].Trim(new Char[] { '\"' })), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G03ConditionLabel.Text = "";
                                 G03ConditionLabel.Update();
                             }
@@ -867,7 +867,7 @@ namespace Renrelia
                         {
                             Directory.CreateDirectory(G03DestinationTextBox1.Text);
                         }
-                        File.Move(__G03ResultFullPath_, G03DestinationTextBox1.Text + @"\" + Path.GetFileName(__G03ResultFullPath_), MoveOptions.ReplaceExisting);
+                        File.Move(__G03ResultFullPath_, G03DestinationTextBox1.Text + @"\" + Path.GetFileName(__G03ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G03ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G03ConditionLabel.Text = "■Moved■";
                     }
@@ -877,7 +877,7 @@ namespace Renrelia
                         {
                             Directory.CreateDirectory(G03DestinationTextBox1.Text);
                         }
-                        Directory.Move(__G03ResultFullPath_, G03DestinationTextBox1.Text + @"\" + Path.GetFileName(__G03ResultFullPath_), MoveOptions.ReplaceExisting);
+                        Directory.Move(__G03ResultFullPath_, G03DestinationTextBox1.Text + @"\" + Path.GetFileName(__G03ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G03ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G03ConditionLabel.Text = "■Moved■";
                     }

@@ -202,14 +202,14 @@ public partial class Form1 {
 							if (!Directory.Exists(G04DestinationTextBox1.Text)) {
 								Directory.CreateDirectory(G04DestinationTextBox1.Text);
 							}
-							File.Move(itemPath, G04DestinationTextBox1.Text + "\\" + Path.GetFileName(itemPath), MoveOptions.ReplaceExisting);
+							File.Move(itemPath, G04DestinationTextBox1.Text + "\\" + Path.GetFileName(itemPath), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 							G04ConditionLabel.Text = "";
 							G04ConditionLabel.Update();
 						} else if (Directory.Exists(itemPath)) {
 							if (!Directory.Exists(G04DestinationTextBox1.Text)) {
 								Directory.CreateDirectory(G04DestinationTextBox1.Text);
 							}
-							Directory.Move(itemPath, G04DestinationTextBox1.Text + "\\" + Path.GetFileName(itemPath), MoveOptions.ReplaceExisting);
+							Directory.Move(itemPath, G04DestinationTextBox1.Text + "\\" + Path.GetFileName(itemPath), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 							G04ConditionLabel.Text = "";
 							G04ConditionLabel.Update();
 						} else {
@@ -530,14 +530,14 @@ public partial class Form1 {
 					if (!Directory.Exists(G04DestinationTextBox1.Text)) {
 						Directory.CreateDirectory(G04DestinationTextBox1.Text);
 					}
-					File.Move(__G04ResultFullPath_, G04DestinationTextBox1.Text + "\\" + Path.GetFileName(__G04ResultFullPath_), MoveOptions.ReplaceExisting);
+					File.Move(__G04ResultFullPath_, G04DestinationTextBox1.Text + "\\" + Path.GetFileName(__G04ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 					G04ConditionLabel.ForeColor = Color.DeepSkyBlue;
 					G04ConditionLabel.Text = "■Moved■";
 				} else if (Directory.Exists(__G04ResultFullPath_)) {
 					if (!Directory.Exists(G04DestinationTextBox1.Text)) {
 						Directory.CreateDirectory(G04DestinationTextBox1.Text);
 					}
-					Directory.Move(__G04ResultFullPath_, G04DestinationTextBox1.Text + "\\" + Path.GetFileName(__G04ResultFullPath_), MoveOptions.ReplaceExisting);
+					Directory.Move(__G04ResultFullPath_, G04DestinationTextBox1.Text + "\\" + Path.GetFileName(__G04ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 					G04ConditionLabel.ForeColor = Color.DeepSkyBlue;
 					G04ConditionLabel.Text = "■Moved■";
 				} else {

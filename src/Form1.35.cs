@@ -400,7 +400,7 @@ namespace Renrelia
                                 }
                                 // ReplaceExisting overwrites a file of the same name already in
                                 // the destination.
-                                Alphaleonis.Win32.Filesystem.File.Move(__G05List1_[_R_ - 1].Trim('"'), G05DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G05List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.File.Move(__G05List1_[_R_ - 1].Trim('"'), G05DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G05List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G05ConditionLabel.Text = "";
                                 G05ConditionLabel.Update();
                             }
@@ -410,7 +410,7 @@ namespace Renrelia
                                 {
                                     Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G05DestinationTextBox1.Text);
                                 }
-                                Alphaleonis.Win32.Filesystem.Directory.Move(__G05List1_[_R_ - 1].Trim('"'), G05DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G05List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.Directory.Move(__G05List1_[_R_ - 1].Trim('"'), G05DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G05List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G05ConditionLabel.Text = "";
                                 G05ConditionLabel.Update();
                             }
@@ -857,7 +857,7 @@ namespace Renrelia
                         {
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G05DestinationTextBox1.Text);
                         }
-                        Alphaleonis.Win32.Filesystem.File.Move(__G05ResultFullPath_, G05DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G05ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.File.Move(__G05ResultFullPath_, G05DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G05ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G05ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G05ConditionLabel.Text = "■Moved■";
                     }
@@ -867,7 +867,7 @@ namespace Renrelia
                         {
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G05DestinationTextBox1.Text);
                         }
-                        Alphaleonis.Win32.Filesystem.Directory.Move(__G05ResultFullPath_, G05DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G05ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.Directory.Move(__G05ResultFullPath_, G05DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G05ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G05ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G05ConditionLabel.Text = "■Moved■";
                     }

@@ -289,14 +289,14 @@ namespace Renrelia
 								if (!Directory.Exists(G06DestinationTextBox1.Text)) {
 									Directory.CreateDirectory(G06DestinationTextBox1.Text);
 								}
-								File.Move(__G06List1_[_R_ - 1].Trim('"'), G06DestinationTextBox1.Text + "\\" + Path.GetFileName(__G06List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+								File.Move(__G06List1_[_R_ - 1].Trim('"'), G06DestinationTextBox1.Text + "\\" + Path.GetFileName(__G06List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 								G06ConditionLabel.Text = "";
 								G06ConditionLabel.Update();
 							} else if (Directory.Exists(__G06List1_[_R_ - 1].Trim('"'))) {
 								if (!Directory.Exists(G06DestinationTextBox1.Text)) {
 									Directory.CreateDirectory(G06DestinationTextBox1.Text);
 								}
-								Directory.Move(__G06List1_[_R_ - 1].Trim('"'), G06DestinationTextBox1.Text + "\\" + Path.GetFileName(__G06List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+								Directory.Move(__G06List1_[_R_ - 1].Trim('"'), G06DestinationTextBox1.Text + "\\" + Path.GetFileName(__G06List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 								G06ConditionLabel.Text = "";
 								G06ConditionLabel.Update();
 							} else {
@@ -625,14 +625,14 @@ namespace Renrelia
 						if (!Directory.Exists(G06DestinationTextBox1.Text)) {
 							Directory.CreateDirectory(G06DestinationTextBox1.Text);
 						}
-						File.Move(__G06ResultFullPath_, G06DestinationTextBox1.Text + "\\" + Path.GetFileName(__G06ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+						File.Move(__G06ResultFullPath_, G06DestinationTextBox1.Text + "\\" + Path.GetFileName(__G06ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 						G06ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
 						G06ConditionLabel.Text = "■Moved■";
 					} else if (Directory.Exists(__G06ResultFullPath_)) {
 						if (!Directory.Exists(G06DestinationTextBox1.Text)) {
 							Directory.CreateDirectory(G06DestinationTextBox1.Text);
 						}
-						Directory.Move(__G06ResultFullPath_, G06DestinationTextBox1.Text + "\\" + Path.GetFileName(__G06ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+						Directory.Move(__G06ResultFullPath_, G06DestinationTextBox1.Text + "\\" + Path.GetFileName(__G06ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 						G06ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
 						G06ConditionLabel.Text = "■Moved■";
 					} else {

@@ -438,7 +438,7 @@ namespace Renrelia
                                 }
                                 // The target is the destination folder plus the source's file
                                 // name. ReplaceExisting overwrites a same-named item.
-                                AlphaFS.File.Move(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' }), G39DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' })), AlphaFS.MoveOptions.ReplaceExisting);
+                                AlphaFS.File.Move(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' }), G39DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' })), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
 
                                 G39ConditionLabel.Text = "";
                                 G39ConditionLabel.Update();
@@ -449,7 +449,7 @@ namespace Renrelia
                                 {
                                     AlphaFS.Directory.CreateDirectory(G39DestinationTextBox1.Text);
                                 }
-                                AlphaFS.Directory.Move(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' }), G39DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' })), AlphaFS.MoveOptions.ReplaceExisting);
+                                AlphaFS.Directory.Move(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' }), G39DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' })), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
                                 G39ConditionLabel.Text = "";
                                 G39ConditionLabel.Update();
                             }
@@ -942,7 +942,7 @@ namespace Renrelia
                         {
                             AlphaFS.Directory.CreateDirectory(G39DestinationTextBox1.Text);
                         }
-                        AlphaFS.File.Move(__G39ResultFullPath_, G39DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G39ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting);
+                        AlphaFS.File.Move(__G39ResultFullPath_, G39DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G39ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
 
                         G39ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G39ConditionLabel.Text = "■Moved■";
@@ -953,7 +953,7 @@ namespace Renrelia
                         {
                             AlphaFS.Directory.CreateDirectory(G39DestinationTextBox1.Text);
                         }
-                        AlphaFS.Directory.Move(__G39ResultFullPath_, G39DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G39ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting);
+                        AlphaFS.Directory.Move(__G39ResultFullPath_, G39DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G39ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
                         G39ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G39ConditionLabel.Text = "■Moved■";
                     }

@@ -362,7 +362,7 @@ namespace Renrelia
 								{
 									Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G08DestinationTextBox1.Text);
 								}
-								Alphaleonis.Win32.Filesystem.File.Move(__G08List1_[_R_ - 1].Trim(new Char[]{'"'}), G08DestinationTextBox1.Text + "\\" + Path.GetFileName(__G08List1_[_R_ - 1].Trim(new Char[]{'"'})), MoveOptions.ReplaceExisting);
+								Alphaleonis.Win32.Filesystem.File.Move(__G08List1_[_R_ - 1].Trim(new Char[]{'"'}), G08DestinationTextBox1.Text + "\\" + Path.GetFileName(__G08List1_[_R_ - 1].Trim(new Char[]{'"'})), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 								
 								G08ConditionLabel.Text = "";
 								G08ConditionLabel.Update();
@@ -373,7 +373,7 @@ namespace Renrelia
 								{
 									Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G08DestinationTextBox1.Text);
 								}
-								Alphaleonis.Win32.Filesystem.Directory.Move(__G08List1_[_R_ - 1].Trim(new Char[]{'"'}), G08DestinationTextBox1.Text + "\\" + Path.GetFileName(__G08List1_[_R_ - 1].Trim(new Char[]{'"'})), MoveOptions.ReplaceExisting);
+								Alphaleonis.Win32.Filesystem.Directory.Move(__G08List1_[_R_ - 1].Trim(new Char[]{'"'}), G08DestinationTextBox1.Text + "\\" + Path.GetFileName(__G08List1_[_R_ - 1].Trim(new Char[]{'"'})), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 								
 								G08ConditionLabel.Text = "";
 								G08ConditionLabel.Update();
@@ -851,7 +851,7 @@ namespace Renrelia
 					{
 						Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G08DestinationTextBox1.Text);
 					}
-					Alphaleonis.Win32.Filesystem.File.Move(__G08ResultFullPath_, G08DestinationTextBox1.Text + "\\" + Path.GetFileName(__G08ResultFullPath_), MoveOptions.ReplaceExisting);
+					Alphaleonis.Win32.Filesystem.File.Move(__G08ResultFullPath_, G08DestinationTextBox1.Text + "\\" + Path.GetFileName(__G08ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 					
 					G08ConditionLabel.ForeColor = Color.DeepSkyBlue;
 					G08ConditionLabel.Text = "■Moved■";
@@ -862,7 +862,7 @@ namespace Renrelia
 					{
 						Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G08DestinationTextBox1.Text);
 					}
-					Alphaleonis.Win32.Filesystem.Directory.Move(__G08ResultFullPath_, G08DestinationTextBox1.Text + "\\" + Path.GetFileName(__G08ResultFullPath_), MoveOptions.ReplaceExisting);
+					Alphaleonis.Win32.Filesystem.Directory.Move(__G08ResultFullPath_, G08DestinationTextBox1.Text + "\\" + Path.GetFileName(__G08ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 					
 					G08ConditionLabel.ForeColor = Color.DeepSkyBlue;
 					G08ConditionLabel.Text = "■Moved■";

@@ -328,7 +328,7 @@ namespace Renrelia {
 
                                 // The target is the destination folder plus the original name, and
                                 // an existing item of that name is replaced.
-                                File.Move(__G10List1_[_R_ - 1].Trim('"'), G10DestinationTextBox1.Text + "\\" + Path.GetFileName(__G10List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                File.Move(__G10List1_[_R_ - 1].Trim('"'), G10DestinationTextBox1.Text + "\\" + Path.GetFileName(__G10List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G10ConditionLabel.Text = "";
                                 G10ConditionLabel.Update();
                             } else if (Directory.Exists(__G10List1_[_R_ - 1].Trim('"'))) {
@@ -336,7 +336,7 @@ namespace Renrelia {
                                     Directory.CreateDirectory(G10DestinationTextBox1.Text);
                                 }
 
-                                Directory.Move(__G10List1_[_R_ - 1].Trim('"'), G10DestinationTextBox1.Text + "\\" + Path.GetFileName(__G10List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                Directory.Move(__G10List1_[_R_ - 1].Trim('"'), G10DestinationTextBox1.Text + "\\" + Path.GetFileName(__G10List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G10ConditionLabel.Text = "";
                                 G10ConditionLabel.Update();
                             } else {
@@ -710,7 +710,7 @@ namespace Renrelia {
                             Directory.CreateDirectory(G10DestinationTextBox1.Text);
                         }
 
-                        File.Move(__G10ResultFullPath_, G10DestinationTextBox1.Text + "\\" + Path.GetFileName(__G10ResultFullPath_), MoveOptions.ReplaceExisting);
+                        File.Move(__G10ResultFullPath_, G10DestinationTextBox1.Text + "\\" + Path.GetFileName(__G10ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G10ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G10ConditionLabel.Text = "■Moved■";
                     } else if (Directory.Exists(__G10ResultFullPath_)) {
@@ -718,7 +718,7 @@ namespace Renrelia {
                             Directory.CreateDirectory(G10DestinationTextBox1.Text);
                         }
 
-                        Directory.Move(__G10ResultFullPath_, G10DestinationTextBox1.Text + "\\" + Path.GetFileName(__G10ResultFullPath_), MoveOptions.ReplaceExisting);
+                        Directory.Move(__G10ResultFullPath_, G10DestinationTextBox1.Text + "\\" + Path.GetFileName(__G10ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G10ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G10ConditionLabel.Text = "■Moved■";
                     } else {

@@ -398,7 +398,7 @@ namespace Renrelia
 								{
 									Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G11DestinationTextBox1.Text);
 								}
-								Alphaleonis.Win32.Filesystem.File.Move(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\"")), G11DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\""))), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+								Alphaleonis.Win32.Filesystem.File.Move(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\"")), G11DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\""))), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 								G11ConditionLabel.Text = "";
 								G11ConditionLabel.Update();
 							}
@@ -408,7 +408,7 @@ namespace Renrelia
 								{
 									Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G11DestinationTextBox1.Text);
 								}
-								Alphaleonis.Win32.Filesystem.Directory.Move(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\"")), G11DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\""))), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+								Alphaleonis.Win32.Filesystem.Directory.Move(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\"")), G11DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\""))), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 								G11ConditionLabel.Text = "";
 								G11ConditionLabel.Update();
 							}
@@ -850,7 +850,7 @@ namespace Renrelia
 						{
 							Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G11DestinationTextBox1.Text);
 						}
-						Alphaleonis.Win32.Filesystem.File.Move(__G11ResultFullPath_, G11DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G11ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+						Alphaleonis.Win32.Filesystem.File.Move(__G11ResultFullPath_, G11DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G11ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 						G11ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
 						G11ConditionLabel.Text = "■Moved■";
 					}
@@ -860,7 +860,7 @@ namespace Renrelia
 						{
 							Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G11DestinationTextBox1.Text);
 						}
-						Alphaleonis.Win32.Filesystem.Directory.Move(__G11ResultFullPath_, G11DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G11ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+						Alphaleonis.Win32.Filesystem.Directory.Move(__G11ResultFullPath_, G11DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G11ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 						G11ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
 						G11ConditionLabel.Text = "■Moved■";
 					}

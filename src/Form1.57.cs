@@ -387,7 +387,7 @@ namespace Renrelia
 								{
 									Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G14DestinationTextBox1.Text);
 								}
-								Alphaleonis.Win32.Filesystem.File.Move(__G14List1_[_R_ - 1].Trim('"'), G14DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G14List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+								Alphaleonis.Win32.Filesystem.File.Move(__G14List1_[_R_ - 1].Trim('"'), G14DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G14List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 								G14ConditionLabel.Text = "";
 								G14ConditionLabel.Update();
 							}
@@ -397,7 +397,7 @@ namespace Renrelia
 								{
 									Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G14DestinationTextBox1.Text);
 								}
-								Alphaleonis.Win32.Filesystem.Directory.Move(__G14List1_[_R_ - 1].Trim('"'), G14DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G14List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+								Alphaleonis.Win32.Filesystem.Directory.Move(__G14List1_[_R_ - 1].Trim('"'), G14DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G14List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 								G14ConditionLabel.Text = "";
 								G14ConditionLabel.Update();
 							}
@@ -854,7 +854,7 @@ namespace Renrelia
 						{
 							Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G14DestinationTextBox1.Text);
 						}
-						Alphaleonis.Win32.Filesystem.File.Move(__G14ResultFullPath_, G14DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G14ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+						Alphaleonis.Win32.Filesystem.File.Move(__G14ResultFullPath_, G14DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G14ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 						G14ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G14ConditionLabel.Text = "■Moved■";
 					}
@@ -864,7 +864,7 @@ namespace Renrelia
 						{
 							Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G14DestinationTextBox1.Text);
 						}
-						Alphaleonis.Win32.Filesystem.Directory.Move(__G14ResultFullPath_, G14DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G14ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+						Alphaleonis.Win32.Filesystem.Directory.Move(__G14ResultFullPath_, G14DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G14ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 						G14ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G14ConditionLabel.Text = "■Moved■";
 					}

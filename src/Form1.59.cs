@@ -453,7 +453,7 @@ namespace Renrelia
                                         Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G15DestinationTextBox1.Text);
                                     }
 
-                                    Alphaleonis.Win32.Filesystem.File.Move(__G15List1_[_R_ - 1].Trim(new char[] { '"' }), G15DestinationTextBox1.Text + ("\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G15List1_[_R_ - 1].Trim(new char[] { '"' }))), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                    Alphaleonis.Win32.Filesystem.File.Move(__G15List1_[_R_ - 1].Trim(new char[] { '"' }), G15DestinationTextBox1.Text + ("\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G15List1_[_R_ - 1].Trim(new char[] { '"' }))), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                                     G15ConditionLabel.Text = "";
                                     G15ConditionLabel.Update();
@@ -465,7 +465,7 @@ namespace Renrelia
                                         Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G15DestinationTextBox1.Text);
                                     }
 
-                                    Alphaleonis.Win32.Filesystem.Directory.Move(__G15List1_[_R_ - 1].Trim(new char[] { '"' }), G15DestinationTextBox1.Text + ("\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G15List1_[_R_ - 1].Trim(new char[] { '"' }))), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                    Alphaleonis.Win32.Filesystem.Directory.Move(__G15List1_[_R_ - 1].Trim(new char[] { '"' }), G15DestinationTextBox1.Text + ("\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G15List1_[_R_ - 1].Trim(new char[] { '"' }))), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                                     G15ConditionLabel.Text = "";
                                     G15ConditionLabel.Update();
@@ -951,7 +951,7 @@ namespace Renrelia
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G15DestinationTextBox1.Text);
                         }
 
-                        Alphaleonis.Win32.Filesystem.File.Move(__G15ResultFullPath_, G15DestinationTextBox1.Text + ("\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G15ResultFullPath_)), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.File.Move(__G15ResultFullPath_, G15DestinationTextBox1.Text + ("\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G15ResultFullPath_)), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                         G15ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
                         G15ConditionLabel.Text = "■Moved■";
@@ -963,7 +963,7 @@ namespace Renrelia
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G15DestinationTextBox1.Text);
                         }
 
-                        Alphaleonis.Win32.Filesystem.Directory.Move(__G15ResultFullPath_, G15DestinationTextBox1.Text + ("\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G15ResultFullPath_)), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.Directory.Move(__G15ResultFullPath_, G15DestinationTextBox1.Text + ("\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G15ResultFullPath_)), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                         G15ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
                         G15ConditionLabel.Text = "■Moved■";

@@ -405,7 +405,7 @@ namespace Renrelia
                                 }
 
                                 // An item of the same name at the destination is overwritten.
-                                Alphaleonis.Win32.Filesystem.File.Move(__G16List1_[_R_ - 1].Trim('"'), G16DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G16List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.File.Move(__G16List1_[_R_ - 1].Trim('"'), G16DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G16List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                                 G16ConditionLabel.Text = "";
                                 G16ConditionLabel.Update();
@@ -417,7 +417,7 @@ namespace Renrelia
                                     Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G16DestinationTextBox1.Text);
                                 }
 
-                                Alphaleonis.Win32.Filesystem.Directory.Move(__G16List1_[_R_ - 1].Trim('"'), G16DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G16List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.Directory.Move(__G16List1_[_R_ - 1].Trim('"'), G16DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G16List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                                 G16ConditionLabel.Text = "";
                                 G16ConditionLabel.Update();
@@ -887,7 +887,7 @@ namespace Renrelia
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G16DestinationTextBox1.Text);
                         }
 
-                        Alphaleonis.Win32.Filesystem.File.Move(__G16ResultFullPath_, G16DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G16ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.File.Move(__G16ResultFullPath_, G16DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G16ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                         G16ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G16ConditionLabel.Text = "■Moved■";
@@ -899,7 +899,7 @@ namespace Renrelia
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G16DestinationTextBox1.Text);
                         }
 
-                        Alphaleonis.Win32.Filesystem.Directory.Move(__G16ResultFullPath_, G16DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G16ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.Directory.Move(__G16ResultFullPath_, G16DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G16ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                         G16ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G16ConditionLabel.Text = "■Moved■";

@@ -491,7 +491,7 @@ namespace Renrelia
 									Directory.CreateDirectory(G17DestinationTextBox1.Text);
 								}
 								// ReplaceExisting overwrites a same-named item at the destination.
-								File.Move(__G17List1_[_R_ - 1].Trim('"'), G17DestinationTextBox1.Text + "\\" + Path.GetFileName(__G17List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+								File.Move(__G17List1_[_R_ - 1].Trim('"'), G17DestinationTextBox1.Text + "\\" + Path.GetFileName(__G17List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 								G17ConditionLabel.Text = "";
 								G17ConditionLabel.Update();
 							}
@@ -501,7 +501,7 @@ namespace Renrelia
 								{
 									Directory.CreateDirectory(G17DestinationTextBox1.Text);
 								}
-								Directory.Move(__G17List1_[_R_ - 1].Trim('"'), G17DestinationTextBox1.Text + "\\" + Path.GetFileName(__G17List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+								Directory.Move(__G17List1_[_R_ - 1].Trim('"'), G17DestinationTextBox1.Text + "\\" + Path.GetFileName(__G17List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 								G17ConditionLabel.Text = "";
 								G17ConditionLabel.Update();
 							}
@@ -1064,7 +1064,7 @@ namespace Renrelia
 						{
 							Directory.CreateDirectory(G17DestinationTextBox1.Text);
 						}
-						File.Move(__G17ResultFullPath_, G17DestinationTextBox1.Text + "\\" + Path.GetFileName(__G17ResultFullPath_), MoveOptions.ReplaceExisting);
+						File.Move(__G17ResultFullPath_, G17DestinationTextBox1.Text + "\\" + Path.GetFileName(__G17ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 						G17ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
 						G17ConditionLabel.Text = "■Moved■";
 					}
@@ -1074,7 +1074,7 @@ namespace Renrelia
 						{
 							Directory.CreateDirectory(G17DestinationTextBox1.Text);
 						}
-						Directory.Move(__G17ResultFullPath_, G17DestinationTextBox1.Text + "\\" + Path.GetFileName(__G17ResultFullPath_), MoveOptions.ReplaceExisting);
+						Directory.Move(__G17ResultFullPath_, G17DestinationTextBox1.Text + "\\" + Path.GetFileName(__G17ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 						G17ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
 						G17ConditionLabel.Text = "■Moved■";
 					}

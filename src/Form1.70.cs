@@ -295,14 +295,14 @@ namespace Renrelia {
                                 if (!Alphaleonis.Win32.Filesystem.Directory.Exists(G19DestinationTextBox1.Text)) {
                                     Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G19DestinationTextBox1.Text);
                                 }
-                                Alphaleonis.Win32.Filesystem.File.Move(__G19List1_[_R_ - 1].Trim(new char[] { '"' }), G19DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G19List1_[_R_ - 1].Trim(new char[] { '"' })), MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.File.Move(__G19List1_[_R_ - 1].Trim(new char[] { '"' }), G19DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G19List1_[_R_ - 1].Trim(new char[] { '"' })), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G19ConditionLabel.Text = "";
                                 G19ConditionLabel.Update();
                             } else if (Alphaleonis.Win32.Filesystem.Directory.Exists(__G19List1_[_R_ - 1].Trim(new char[] { '"' }))) {
                                 if (!Alphaleonis.Win32.Filesystem.Directory.Exists(G19DestinationTextBox1.Text)) {
                                     Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G19DestinationTextBox1.Text);
                                 }
-                                Alphaleonis.Win32.Filesystem.Directory.Move(__G19List1_[_R_ - 1].Trim(new char[] { '"' }), G19DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G19List1_[_R_ - 1].Trim(new char[] { '"' })), MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.Directory.Move(__G19List1_[_R_ - 1].Trim(new char[] { '"' }), G19DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G19List1_[_R_ - 1].Trim(new char[] { '"' })), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G19ConditionLabel.Text = "";
                                 G19ConditionLabel.Update();
                             } else {
@@ -647,14 +647,14 @@ namespace Renrelia {
                         if (!Alphaleonis.Win32.Filesystem.Directory.Exists(G19DestinationTextBox1.Text)) {
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G19DestinationTextBox1.Text);
                         }
-                        Alphaleonis.Win32.Filesystem.File.Move(__G19ResultFullPath_, G19DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G19ResultFullPath_), MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.File.Move(__G19ResultFullPath_, G19DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G19ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G19ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G19ConditionLabel.Text = "■Moved■";
                     } else if (Alphaleonis.Win32.Filesystem.Directory.Exists(__G19ResultFullPath_)) {
                         if (!Alphaleonis.Win32.Filesystem.Directory.Exists(G19DestinationTextBox1.Text)) {
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G19DestinationTextBox1.Text);
                         }
-                        Alphaleonis.Win32.Filesystem.Directory.Move(__G19ResultFullPath_, G19DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G19ResultFullPath_), MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.Directory.Move(__G19ResultFullPath_, G19DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G19ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G19ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G19ConditionLabel.Text = "■Moved■";
                     } else {

@@ -339,7 +339,7 @@ namespace Renrelia
 								{
 									Directory.CreateDirectory(G21DestinationTextBox1.Text);
 								}
-								File.Move(__G21List1_[(Int32)(__R_-1)].Trim('"'), G21DestinationTextBox1.Text+"\\"+Path.GetFileName(__G21List1_[(Int32)(__R_-1)].Trim('"')), MoveOptions.ReplaceExisting);
+								File.Move(__G21List1_[(Int32)(__R_-1)].Trim('"'), G21DestinationTextBox1.Text+"\\"+Path.GetFileName(__G21List1_[(Int32)(__R_-1)].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 								G21ConditionLabel.Text = "";
 								G21ConditionLabel.Update();
 							} else if(Directory.Exists(__G21List1_[(Int32)(__R_-1)].Trim('"'))==true)
@@ -348,7 +348,7 @@ namespace Renrelia
 								{
 									Directory.CreateDirectory(G21DestinationTextBox1.Text);
 								}
-								Directory.Move(__G21List1_[(Int32)(__R_-1)].Trim('"'), G21DestinationTextBox1.Text+"\\"+Path.GetFileName(__G21List1_[(Int32)(__R_-1)].Trim('"')), MoveOptions.ReplaceExisting);
+								Directory.Move(__G21List1_[(Int32)(__R_-1)].Trim('"'), G21DestinationTextBox1.Text+"\\"+Path.GetFileName(__G21List1_[(Int32)(__R_-1)].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 								G21ConditionLabel.Text = "";
 								G21ConditionLabel.Update();
 							} else {
@@ -718,7 +718,7 @@ namespace Renrelia
 						{
 							Directory.CreateDirectory(G21DestinationTextBox1.Text);
 						}
-						File.Move(__G21ResultFullPath_, G21DestinationTextBox1.Text+"\\"+Path.GetFileName(__G21ResultFullPath_), MoveOptions.ReplaceExisting);
+						File.Move(__G21ResultFullPath_, G21DestinationTextBox1.Text+"\\"+Path.GetFileName(__G21ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 						G21ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G21ConditionLabel.Text = "■Moved■";
 					} else if(Directory.Exists(__G21ResultFullPath_)==true)
@@ -727,7 +727,7 @@ namespace Renrelia
 						{
 							Directory.CreateDirectory(G21DestinationTextBox1.Text);
 						}
-						Directory.Move(__G21ResultFullPath_, G21DestinationTextBox1.Text+"\\"+Path.GetFileName(__G21ResultFullPath_), MoveOptions.ReplaceExisting);
+						Directory.Move(__G21ResultFullPath_, G21DestinationTextBox1.Text+"\\"+Path.GetFileName(__G21ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 						G21ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G21ConditionLabel.Text = "■Moved■";
 					} else {

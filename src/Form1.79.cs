@@ -274,7 +274,7 @@ namespace Renrelia
                                 { Directory.CreateDirectory(G22DestinationTextBox1.Text); }
                                 // ReplaceExisting overwrites an item of the same name at the
                                 // destination.
-                                File.Move(__G22List1_[_R_ - 1].Trim('"'), G22DestinationTextBox1.Text + "\\" + Path.GetFileName(__G22List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                File.Move(__G22List1_[_R_ - 1].Trim('"'), G22DestinationTextBox1.Text + "\\" + Path.GetFileName(__G22List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G22ConditionLabel.Text = "";
                                 G22ConditionLabel.Update();
                             }
@@ -282,7 +282,7 @@ namespace Renrelia
                             {
                                 if (!Directory.Exists(G22DestinationTextBox1.Text))
                                 { Directory.CreateDirectory(G22DestinationTextBox1.Text); }
-                                Directory.Move(__G22List1_[_R_ - 1].Trim('"'), G22DestinationTextBox1.Text + "\\" + Path.GetFileName(__G22List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                Directory.Move(__G22List1_[_R_ - 1].Trim('"'), G22DestinationTextBox1.Text + "\\" + Path.GetFileName(__G22List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G22ConditionLabel.Text = "";
                                 G22ConditionLabel.Update();
                             }
@@ -590,7 +590,7 @@ namespace Renrelia
                     {
                         if (!Directory.Exists(G22DestinationTextBox1.Text))
                         { Directory.CreateDirectory(G22DestinationTextBox1.Text); }
-                        File.Move(__G22ResultFullPath_, G22DestinationTextBox1.Text + "\\" + Path.GetFileName(__G22ResultFullPath_), MoveOptions.ReplaceExisting);
+                        File.Move(__G22ResultFullPath_, G22DestinationTextBox1.Text + "\\" + Path.GetFileName(__G22ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G22ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G22ConditionLabel.Text = "■Moved■";
                     }
@@ -598,7 +598,7 @@ namespace Renrelia
                     {
                         if (!Directory.Exists(G22DestinationTextBox1.Text))
                         { Directory.CreateDirectory(G22DestinationTextBox1.Text); }
-                        Directory.Move(__G22ResultFullPath_, G22DestinationTextBox1.Text + "\\" + Path.GetFileName(__G22ResultFullPath_), MoveOptions.ReplaceExisting);
+                        Directory.Move(__G22ResultFullPath_, G22DestinationTextBox1.Text + "\\" + Path.GetFileName(__G22ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G22ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G22ConditionLabel.Text = "■Moved■";
                     }

@@ -426,7 +426,7 @@ namespace Renrelia
                                         Directory.CreateDirectory(G23DestinationTextBox1.Text);
                                     }
                                     // An item of the same name at the destination is replaced.
-                                    File.Move(__G23List1_[_R_ - 1].Trim(new char[] { '"' }), G23DestinationTextBox1.Text + "\\" + Path.GetFileName(__G23List1_[_R_ - 1].Trim(new char[] { '"' })), MoveOptions.ReplaceExisting);
+                                    File.Move(__G23List1_[_R_ - 1].Trim(new char[] { '"' }), G23DestinationTextBox1.Text + "\\" + Path.GetFileName(__G23List1_[_R_ - 1].Trim(new char[] { '"' })), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                     G23ConditionLabel.Text = "";
                                     G23ConditionLabel.Update();
                                 }
@@ -436,7 +436,7 @@ namespace Renrelia
                                     {
                                         Directory.CreateDirectory(G23DestinationTextBox1.Text);
                                     }
-                                    Directory.Move(__G23List1_[_R_ - 1].Trim(new char[] { '"' }), G23DestinationTextBox1.Text + "\\" + Path.GetFileName(__G23List1_[_R_ - 1].Trim(new char[] { '"' })), MoveOptions.ReplaceExisting);
+                                    Directory.Move(__G23List1_[_R_ - 1].Trim(new char[] { '"' }), G23DestinationTextBox1.Text + "\\" + Path.GetFileName(__G23List1_[_R_ - 1].Trim(new char[] { '"' })), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                     G23ConditionLabel.Text = "";
                                     G23ConditionLabel.Update();
                                 }
@@ -902,7 +902,7 @@ namespace Renrelia
                         {
                             Directory.CreateDirectory(G23DestinationTextBox1.Text);
                         }
-                        File.Move(__G23ResultFullPath_, G23DestinationTextBox1.Text + "\\" + Path.GetFileName(__G23ResultFullPath_), MoveOptions.ReplaceExisting);
+                        File.Move(__G23ResultFullPath_, G23DestinationTextBox1.Text + "\\" + Path.GetFileName(__G23ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G23ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
                         G23ConditionLabel.Text = "■Moved■";
                     }
@@ -912,7 +912,7 @@ namespace Renrelia
                         {
                             Directory.CreateDirectory(G23DestinationTextBox1.Text);
                         }
-                        Directory.Move(__G23ResultFullPath_, G23DestinationTextBox1.Text + "\\" + Path.GetFileName(__G23ResultFullPath_), MoveOptions.ReplaceExisting);
+                        Directory.Move(__G23ResultFullPath_, G23DestinationTextBox1.Text + "\\" + Path.GetFileName(__G23ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G23ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
                         G23ConditionLabel.Text = "■Moved■";
                     }

@@ -468,7 +468,7 @@ namespace Renrelia
                                 // The destination is built by string concatenation with a
                                 // backslash, so a destination ending in a backslash will produce a
                                 // doubled separator.
-                                File.Move(__G24List1_[_R_ - 1].Trim('"'), G24DestinationTextBox1.Text + @"\" + Path.GetFileName(__G24List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                File.Move(__G24List1_[_R_ - 1].Trim('"'), G24DestinationTextBox1.Text + @"\" + Path.GetFileName(__G24List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G24ConditionLabel.Text = "";
                                 G24ConditionLabel.Update();
                             }
@@ -478,7 +478,7 @@ namespace Renrelia
                                 {
                                     Directory.CreateDirectory(G24DestinationTextBox1.Text);
                                 }
-                                Directory.Move(__G24List1_[_R_ - 1].Trim('"'), G24DestinationTextBox1.Text + @"\" + Path.GetFileName(__G24List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                Directory.Move(__G24List1_[_R_ - 1].Trim('"'), G24DestinationTextBox1.Text + @"\" + Path.GetFileName(__G24List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G24ConditionLabel.Text = "";
                                 G24ConditionLabel.Update();
                             }
@@ -970,7 +970,7 @@ namespace Renrelia
 						{
 							Directory.CreateDirectory(G24DestinationTextBox1.Text);
 						}
-						File.Move(__G24ResultFullPath_, G24DestinationTextBox1.Text + @"\" + Path.GetFileName(__G24ResultFullPath_), MoveOptions.ReplaceExisting);
+						File.Move(__G24ResultFullPath_, G24DestinationTextBox1.Text + @"\" + Path.GetFileName(__G24ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 						G24ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G24ConditionLabel.Text = "■Moved■";
 					}
@@ -980,7 +980,7 @@ namespace Renrelia
 						{
 							Directory.CreateDirectory(G24DestinationTextBox1.Text);
 						}
-						Directory.Move(__G24ResultFullPath_, G24DestinationTextBox1.Text + @"\" + Path.GetFileName(__G24ResultFullPath_), MoveOptions.ReplaceExisting);
+						Directory.Move(__G24ResultFullPath_, G24DestinationTextBox1.Text + @"\" + Path.GetFileName(__G24ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 						G24ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G24ConditionLabel.Text = "■Moved■";
 					}

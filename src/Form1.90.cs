@@ -357,7 +357,7 @@ namespace Renrelia
 								{
 									Directory.CreateDirectory(G25DestinationTextBox1.Text);
 								}
-								File.Move(__G25List1_[_R_-1].Trim('"'), G25DestinationTextBox1.Text + @"\" + Path.GetFileName(__G25List1_[_R_-1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+								File.Move(__G25List1_[_R_-1].Trim('"'), G25DestinationTextBox1.Text + @"\" + Path.GetFileName(__G25List1_[_R_-1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 								G25ConditionLabel.Text = "";
 								G25ConditionLabel.Update();
 							}
@@ -367,7 +367,7 @@ namespace Renrelia
 								{
 									Directory.CreateDirectory(G25DestinationTextBox1.Text);
 								}
-								Directory.Move(__G25List1_[_R_-1].Trim('"'), G25DestinationTextBox1.Text + @"\" + Path.GetFileName(__G25List1_[_R_-1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+								Directory.Move(__G25List1_[_R_-1].Trim('"'), G25DestinationTextBox1.Text + @"\" + Path.GetFileName(__G25List1_[_R_-1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 								G25ConditionLabel.Text = "";
 								G25ConditionLabel.Update();
 							}
@@ -816,7 +816,7 @@ namespace Renrelia
 						{
 							Directory.CreateDirectory(G25DestinationTextBox1.Text);
 						}
-						File.Move(__G25ResultFullPath_, G25DestinationTextBox1.Text + @"\" + Path.GetFileName(__G25ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+						File.Move(__G25ResultFullPath_, G25DestinationTextBox1.Text + @"\" + Path.GetFileName(__G25ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 						G25ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G25ConditionLabel.Text = "■Moved■";
 					}
@@ -826,7 +826,7 @@ namespace Renrelia
 						{
 							Directory.CreateDirectory(G25DestinationTextBox1.Text);
 						}
-						Directory.Move(__G25ResultFullPath_, G25DestinationTextBox1.Text + @"\" + Path.GetFileName(__G25ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+						Directory.Move(__G25ResultFullPath_, G25DestinationTextBox1.Text + @"\" + Path.GetFileName(__G25ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 						G25ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G25ConditionLabel.Text = "■Moved■";
 					}

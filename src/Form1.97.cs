@@ -375,7 +375,7 @@ partial class Form1 : Form
                 Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G27DestinationTextBox1.Text);
               }
               // ReplaceExisting overwrites a same-named item in the destination.
-              Alphaleonis.Win32.Filesystem.File.Move(__G27List1_[_R_ -1].Trim('"'), G27DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G27List1_[_R_ -1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+              Alphaleonis.Win32.Filesystem.File.Move(__G27List1_[_R_ -1].Trim('"'), G27DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G27List1_[_R_ -1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
               G27ConditionLabel.Text = "";
               G27ConditionLabel.Update();
             }
@@ -385,7 +385,7 @@ partial class Form1 : Form
               {
                 Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G27DestinationTextBox1.Text);
               }
-              Alphaleonis.Win32.Filesystem.Directory.Move(__G27List1_[_R_ -1].Trim('"'), (G27DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G27List1_[_R_ -1].Trim('"'))), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+              Alphaleonis.Win32.Filesystem.Directory.Move(__G27List1_[_R_ -1].Trim('"'), (G27DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G27List1_[_R_ -1].Trim('"'))), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
               G27ConditionLabel.Text = "";
               G27ConditionLabel.Update();
             }
@@ -813,7 +813,7 @@ partial class Form1 : Form
           {
             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G27DestinationTextBox1.Text);
           }
-          Alphaleonis.Win32.Filesystem.File.Move(__G27ResultFullPath_, G27DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G27ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+          Alphaleonis.Win32.Filesystem.File.Move(__G27ResultFullPath_, G27DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G27ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
           G27ConditionLabel.ForeColor = Color.DeepSkyBlue;
           G27ConditionLabel.Text = "■Moved■";
         }
@@ -823,7 +823,7 @@ partial class Form1 : Form
           {
             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G27DestinationTextBox1.Text);
           }
-          Alphaleonis.Win32.Filesystem.Directory.Move(__G27ResultFullPath_, G27DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G27ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+          Alphaleonis.Win32.Filesystem.Directory.Move(__G27ResultFullPath_, G27DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G27ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
           G27ConditionLabel.ForeColor = Color.DeepSkyBlue;
           G27ConditionLabel.Text = "■Moved■";
         }

@@ -232,11 +232,11 @@ namespace Renrelia
                                 if(!Alphaleonis.Win32.Filesystem.Directory.Exists(G12DestinationTextBox1.Text)){Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G12DestinationTextBox1.Text);}
                                 // The item goes directly under the destination with its own name,
                                 // and any existing item of that name is replaced.
-                                File.Move(__G12List1_[_R_ - 1].Trim('\"'),G12DestinationTextBox1.Text + @"\" + Path.GetFileName(__G12List1_[_R_ - 1].Trim('\"')),MoveOptions.ReplaceExisting);
+                                File.Move(__G12List1_[_R_ - 1].Trim('\"'),G12DestinationTextBox1.Text + @"\" + Path.GetFileName(__G12List1_[_R_ - 1].Trim('\"')),MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G12ConditionLabel.Text = "";G12ConditionLabel.Update();
                             }else if(Alphaleonis.Win32.Filesystem.Directory.Exists(__G12List1_[_R_ - 1].Trim('\"'))){
                                 if(!Alphaleonis.Win32.Filesystem.Directory.Exists(G12DestinationTextBox1.Text)){Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G12DestinationTextBox1.Text);}
-                                Alphaleonis.Win32.Filesystem.Directory.Move(__G12List1_[_R_ - 1].Trim('\"'),G12DestinationTextBox1.Text + @"\" + Path.GetFileName(__G12List1_[_R_ - 1].Trim('\"')),MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.Directory.Move(__G12List1_[_R_ - 1].Trim('\"'),G12DestinationTextBox1.Text + @"\" + Path.GetFileName(__G12List1_[_R_ - 1].Trim('\"')),MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G12ConditionLabel.Text = "";G12ConditionLabel.Update();
                             }else{
                                 G12ConditionLabel.ForeColor = Color.LightCoral;G12ConditionLabel.Text = "■Error■";G12ConditionLabel.Update();_ErrorBool_ = true;
@@ -493,11 +493,11 @@ namespace Renrelia
                 try{
                     if(File.Exists(__G12ResultFullPath_)){
                         if(!Alphaleonis.Win32.Filesystem.Directory.Exists(G12DestinationTextBox1.Text)){Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G12DestinationTextBox1.Text);}
-                        File.Move(__G12ResultFullPath_,G12DestinationTextBox1.Text + @"\" + Path.GetFileName(__G12ResultFullPath_),MoveOptions.ReplaceExisting);
+                        File.Move(__G12ResultFullPath_,G12DestinationTextBox1.Text + @"\" + Path.GetFileName(__G12ResultFullPath_),MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G12ConditionLabel.ForeColor = Color.DeepSkyBlue;G12ConditionLabel.Text = "■Moved■";
                     }else if(Alphaleonis.Win32.Filesystem.Directory.Exists(__G12ResultFullPath_)){
                         if(!Alphaleonis.Win32.Filesystem.Directory.Exists(G12DestinationTextBox1.Text)){Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G12DestinationTextBox1.Text);}
-                        Alphaleonis.Win32.Filesystem.Directory.Move(__G12ResultFullPath_,G12DestinationTextBox1.Text + @"\" + Path.GetFileName(__G12ResultFullPath_),MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.Directory.Move(__G12ResultFullPath_,G12DestinationTextBox1.Text + @"\" + Path.GetFileName(__G12ResultFullPath_),MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G12ConditionLabel.ForeColor = Color.DeepSkyBlue;G12ConditionLabel.Text = "■Moved■";
                     }else{
                         G12ConditionLabel.ForeColor = Color.LightCoral;G12ConditionLabel.Text = "■Error■";

@@ -434,7 +434,7 @@ namespace Renrelia
                                 }
                                 // An existing file of the same name at the destination is
                                 // overwritten.
-                                File.Move(__G09List1_[_R_ - 1].Trim('"'), G09DestinationTextBox1.Text + "\\" + Path.GetFileName(__G09List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                File.Move(__G09List1_[_R_ - 1].Trim('"'), G09DestinationTextBox1.Text + "\\" + Path.GetFileName(__G09List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G09ConditionLabel.Text = "";
                                 G09ConditionLabel.Update(); //まめ知識
                             }
@@ -444,7 +444,7 @@ namespace Renrelia
                                 {
                                     Directory.CreateDirectory(G09DestinationTextBox1.Text);
                                 }
-                                Directory.Move(__G09List1_[_R_ - 1].Trim('"'), G09DestinationTextBox1.Text + "\\" + Path.GetFileName(__G09List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                Directory.Move(__G09List1_[_R_ - 1].Trim('"'), G09DestinationTextBox1.Text + "\\" + Path.GetFileName(__G09List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G09ConditionLabel.Text = "";
                                 G09ConditionLabel.Update(); //まめ知識
                             }
@@ -915,7 +915,7 @@ namespace Renrelia
                         {
                             Directory.CreateDirectory(G09DestinationTextBox1.Text);
                         }
-                        File.Move(__G09ResultFullPath_, G09DestinationTextBox1.Text + "\\" + Path.GetFileName(__G09ResultFullPath_), MoveOptions.ReplaceExisting);
+                        File.Move(__G09ResultFullPath_, G09DestinationTextBox1.Text + "\\" + Path.GetFileName(__G09ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G09ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G09ConditionLabel.Text = "■Moved■";
                     }
@@ -925,7 +925,7 @@ namespace Renrelia
                         {
                             Directory.CreateDirectory(G09DestinationTextBox1.Text);
                         }
-                        Directory.Move(__G09ResultFullPath_, G09DestinationTextBox1.Text + "\\" + Path.GetFileName(__G09ResultFullPath_), MoveOptions.ReplaceExisting);
+                        Directory.Move(__G09ResultFullPath_, G09DestinationTextBox1.Text + "\\" + Path.GetFileName(__G09ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G09ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G09ConditionLabel.Text = "■Moved■";
                     }

@@ -413,7 +413,7 @@ namespace Renrelia
                                 }
                                 // The item keeps its own name inside the destination folder, and
                                 // an existing item with that name is replaced.
-                                Alphaleonis.Win32.Filesystem.File.Move(__G30List1_[_R_ - 1].Trim('"'), G30DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G30List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.File.Move(__G30List1_[_R_ - 1].Trim('"'), G30DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G30List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G30ConditionLabel.Text = "";
                                 G30ConditionLabel.Update();
                             }
@@ -424,7 +424,7 @@ namespace Renrelia
                                     //フォルダ作成
                                     Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G30DestinationTextBox1.Text);
                                 }
-                                Alphaleonis.Win32.Filesystem.Directory.Move(__G30List1_[_R_ - 1].Trim('"'), G30DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G30List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.Directory.Move(__G30List1_[_R_ - 1].Trim('"'), G30DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G30List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G30ConditionLabel.Text = "";
                                 G30ConditionLabel.Update();
                             }
@@ -889,7 +889,7 @@ namespace Renrelia
                         }
                         // As in the run, the item keeps its name and replaces an existing item at
                         // the target.
-                        Alphaleonis.Win32.Filesystem.File.Move(__G30ResultFullPath_, G30DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G30ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.File.Move(__G30ResultFullPath_, G30DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G30ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G30ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G30ConditionLabel.Text = "■Moved■";
                     }
@@ -900,7 +900,7 @@ namespace Renrelia
                             //フォルダ作成
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G30DestinationTextBox1.Text);
                         }
-                        Alphaleonis.Win32.Filesystem.Directory.Move(__G30ResultFullPath_, G30DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G30ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.Directory.Move(__G30ResultFullPath_, G30DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G30ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G30ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G30ConditionLabel.Text = "■Moved■";
                     }

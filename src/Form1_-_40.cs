@@ -447,7 +447,7 @@ namespace Renrelia
 
                                 // An existing file of the same name at the destination is
                                 // replaced.
-                                File.Move(__G40List1_[_R_ - 1].Trim('"'), G40DestinationTextBox1.Text + "\\" + Path.GetFileName(__G40List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                File.Move(__G40List1_[_R_ - 1].Trim('"'), G40DestinationTextBox1.Text + "\\" + Path.GetFileName(__G40List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                                 G40ConditionLabel.Text = "";
                                 G40ConditionLabel.Update();
@@ -459,7 +459,7 @@ namespace Renrelia
                                     Directory.CreateDirectory(G40DestinationTextBox1.Text);
                                 }
 
-                                Directory.Move(__G40List1_[_R_ - 1].Trim('"'), G40DestinationTextBox1.Text + "\\" + Path.GetFileName(__G40List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Directory.Move(__G40List1_[_R_ - 1].Trim('"'), G40DestinationTextBox1.Text + "\\" + Path.GetFileName(__G40List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                                 G40ConditionLabel.Text = "";
                                 G40ConditionLabel.Update();
@@ -983,7 +983,7 @@ namespace Renrelia
                             Directory.CreateDirectory(G40DestinationTextBox1.Text);
                         }
 
-                        File.Move(__G40ResultFullPath_, G40DestinationTextBox1.Text + "\\" + Path.GetFileName(__G40ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        File.Move(__G40ResultFullPath_, G40DestinationTextBox1.Text + "\\" + Path.GetFileName(__G40ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                         G40ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G40ConditionLabel.Text = "■Moved■";
@@ -995,7 +995,7 @@ namespace Renrelia
                             Directory.CreateDirectory(G40DestinationTextBox1.Text);
                         }
 
-                        Directory.Move(__G40ResultFullPath_, G40DestinationTextBox1.Text + "\\" + Path.GetFileName(__G40ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Directory.Move(__G40ResultFullPath_, G40DestinationTextBox1.Text + "\\" + Path.GetFileName(__G40ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                         G40ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G40ConditionLabel.Text = "■Moved■";

@@ -373,7 +373,7 @@ namespace Renrelia
 									                                       __G13List1_[_R_ - 1].Trim(
 										                                       new char[] { '"' })),
 								                                       Alphaleonis.Win32.Filesystem.MoveOptions.
-								                                                                  ReplaceExisting);
+								                                                                  ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
 								G13ConditionLabel.Text = "";
 								G13ConditionLabel.Update();
@@ -390,7 +390,7 @@ namespace Renrelia
 									                                            __G13List1_[_R_ - 1].Trim(
 										                                            new char[] { '"' })),
 								                                            Alphaleonis.Win32.Filesystem.MoveOptions.
-								                                                                       ReplaceExisting);
+								                                                                       ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
 								G13ConditionLabel.Text = "";
 								G13ConditionLabel.Update();
@@ -831,7 +831,7 @@ namespace Renrelia
 						                                       G13DestinationTextBox1.Text + "\\"
 						                                       + Alphaleonis.Win32.Filesystem.Path.GetFileName(
 							                                       __G13ResultFullPath_),
-						                                       Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+						                                       Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
 						G13ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G13ConditionLabel.Text = "■Moved■";
@@ -845,7 +845,7 @@ namespace Renrelia
 						                                            + Alphaleonis.Win32.Filesystem.Path.GetFileName(
 							                                            __G13ResultFullPath_),
 						                                            Alphaleonis.Win32.Filesystem.MoveOptions.
-						                                                                       ReplaceExisting);
+						                                                                       ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
 						G13ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G13ConditionLabel.Text = "■Moved■";

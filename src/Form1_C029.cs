@@ -297,14 +297,14 @@ namespace Renrelia {
                                     Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G29DestinationTextBox1.Text);
                                 }
                                 // The existing target with the same name is overwritten.
-                                File.Move(__G29List1_[_R_ - 1].Trim('"'), G29DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G29List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                File.Move(__G29List1_[_R_ - 1].Trim('"'), G29DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G29List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G29ConditionLabel.Text = "";
                                 G29ConditionLabel.Update();
                             } else if (Alphaleonis.Win32.Filesystem.Directory.Exists(__G29List1_[_R_ - 1].Trim('"'))) {
                                 if (Alphaleonis.Win32.Filesystem.Directory.Exists(G29DestinationTextBox1.Text) == false) {
                                     Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G29DestinationTextBox1.Text);
                                 }
-                                Alphaleonis.Win32.Filesystem.Directory.Move(__G29List1_[_R_ - 1].Trim('"'), G29DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G29List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.Directory.Move(__G29List1_[_R_ - 1].Trim('"'), G29DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G29List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G29ConditionLabel.Text = "";
                                 G29ConditionLabel.Update();
                             } else {
@@ -648,14 +648,14 @@ namespace Renrelia {
                         if (Alphaleonis.Win32.Filesystem.Directory.Exists(G29DestinationTextBox1.Text) == false) {
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G29DestinationTextBox1.Text);
                         }
-                        File.Move(__G29ResultFullPath_, G29DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G29ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        File.Move(__G29ResultFullPath_, G29DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G29ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G29ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G29ConditionLabel.Text = "■Moved■";
                     } else if (Alphaleonis.Win32.Filesystem.Directory.Exists(__G29ResultFullPath_)) {
                         if (Alphaleonis.Win32.Filesystem.Directory.Exists(G29DestinationTextBox1.Text) == false) {
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G29DestinationTextBox1.Text);
                         }
-                        Alphaleonis.Win32.Filesystem.Directory.Move(__G29ResultFullPath_, G29DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G29ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.Directory.Move(__G29ResultFullPath_, G29DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G29ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G29ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G29ConditionLabel.Text = "■Moved■";
                     } else {

@@ -416,7 +416,7 @@ namespace Renrelia
 
                                     // ReplaceExisting means the move overwrites any item with the
                                     // same name already in the destination.
-                                    File.Move(__G20List1_[_R_ - 1].Trim('"'), G20DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G20List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                    File.Move(__G20List1_[_R_ - 1].Trim('"'), G20DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G20List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                     G20ConditionLabel.Text = "";
                                     G20ConditionLabel.Update();
                                 }
@@ -427,7 +427,7 @@ namespace Renrelia
                                         Directory.CreateDirectory(G20DestinationTextBox1.Text);
                                     }
 
-                                    Directory.Move(__G20List1_[_R_ - 1].Trim('"'), G20DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G20List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                    Directory.Move(__G20List1_[_R_ - 1].Trim('"'), G20DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G20List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                     G20ConditionLabel.Text = "";
                                     G20ConditionLabel.Update();
                                 }
@@ -896,7 +896,7 @@ namespace Renrelia
                             Directory.CreateDirectory(G20DestinationTextBox1.Text);
                         }
 
-                        File.Move(__G20ResultFullPath_, G20DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G20ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        File.Move(__G20ResultFullPath_, G20DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G20ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G20ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G20ConditionLabel.Text = "■Moved■";
                     }
@@ -907,7 +907,7 @@ namespace Renrelia
                             Directory.CreateDirectory(G20DestinationTextBox1.Text);
                         }
 
-                        Directory.Move(__G20ResultFullPath_, G20DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G20ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Directory.Move(__G20ResultFullPath_, G20DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G20ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G20ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G20ConditionLabel.Text = "■Moved■";
                     }
