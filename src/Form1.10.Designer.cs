@@ -794,7 +794,7 @@ namespace Renrelia {
       this.G10DestinationTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
       this.G10DestinationTextBox1.TabIndex = 677;
       this.G10DestinationTextBox1.TextChanged += new System.EventHandler(this.G10DestinationTextBox1_TextChanged);
-      this.G10DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G01DestinationTextBox1_KeyDown);
+      this.G10DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G10DestinationTextBox1_KeyDown);
       // 
       // G10DestinationTextBox2
       // 

@@ -89,7 +89,7 @@ namespace Renrelia {
             G27DestinationTextBox1.Size=new System.Drawing.Size(241, HOTKEY_ID_13Start);
             G27DestinationTextBox1.TabIndex=677;
             G27DestinationTextBox1.TextChanged+=new System.EventHandler(G27DestinationTextBox1_TextChanged);
-            G27DestinationTextBox1.KeyDown+=new System.Windows.Forms.KeyEventHandler(G21DestinationTextBox1_KeyDown);
+            G27DestinationTextBox1.KeyDown+=new System.Windows.Forms.KeyEventHandler(G27DestinationTextBox1_KeyDown);
             G27DestinationTextBox2.BackColor=System.Drawing.SystemColors.Window;
             G27DestinationTextBox2.Location=new System.Drawing.Point(114, HOTKEY_ID_29Start);
             G27DestinationTextBox2.Name="G27DestinationTextBox2";
@@ -694,7 +694,7 @@ namespace Renrelia {
             G28DestinationTextBox1.Size=new System.Drawing.Size(241, HOTKEY_ID_13Start);
             G28DestinationTextBox1.TabIndex=677;
             G28DestinationTextBox1.TextChanged+=new System.EventHandler(G28DestinationTextBox1_TextChanged);
-            G28DestinationTextBox1.KeyDown+=new System.Windows.Forms.KeyEventHandler(G21DestinationTextBox1_KeyDown);
+            G28DestinationTextBox1.KeyDown+=new System.Windows.Forms.KeyEventHandler(G28DestinationTextBox1_KeyDown);
             G28DestinationTextBox2.BackColor=System.Drawing.SystemColors.Window;
             G28DestinationTextBox2.Location=new System.Drawing.Point(114, HOTKEY_ID_29Start);
             G28DestinationTextBox2.Name="G28DestinationTextBox2";

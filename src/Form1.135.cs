@@ -552,7 +552,7 @@ namespace Renrelia
 			this.G03DestinationTextBox1.Size = new System.Drawing.Size(241, 20);
 			this.G03DestinationTextBox1.TabIndex = 677;
 			this.G03DestinationTextBox1.TextChanged += new System.EventHandler(this.G03DestinationTextBox1_TextChanged);
-			this.G03DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G01DestinationTextBox1_KeyDown);
+			this.G03DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G03DestinationTextBox1_KeyDown);
 
 			this.G03DestinationTextBox2.BackColor = System.Drawing.SystemColors.Window;
 			this.G03DestinationTextBox2.Location = new System.Drawing.Point(114, 44);

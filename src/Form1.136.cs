@@ -51,7 +51,7 @@ namespace Renrelia
             this.G05DestinationTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
             this.G05DestinationTextBox1.TabIndex = 677;
             this.G05DestinationTextBox1.TextChanged += new System.EventHandler(this.G05DestinationTextBox1_TextChanged);
-            this.G05DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G01DestinationTextBox1_KeyDown);
+            this.G05DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G05DestinationTextBox1_KeyDown);
 
             this.G05DestinationTextBox2.BackColor = System.Drawing.SystemColors.Window;
             this.G05DestinationTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
@@ -755,7 +755,7 @@ namespace Renrelia
             this.G06DestinationTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
             this.G06DestinationTextBox1.TabIndex = 677;
             this.G06DestinationTextBox1.TextChanged += new System.EventHandler(this.G06DestinationTextBox1_TextChanged);
-            this.G06DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G01DestinationTextBox1_KeyDown);
+            this.G06DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G06DestinationTextBox1_KeyDown);
             // G06DestinationTextBox2
             this.G06DestinationTextBox2.BackColor = System.Drawing.SystemColors.Window;
             this.G06DestinationTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);

@@ -498,7 +498,7 @@ namespace Renrelia {
             this.G11DestinationTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G11DestinationTextBox1.TabIndex = 677;
             this.G11DestinationTextBox1.TextChanged += new System.EventHandler(this.G11DestinationTextBox1_TextChanged);
-            this.G11DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G01DestinationTextBox1_KeyDown);
+            this.G11DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G11DestinationTextBox1_KeyDown);
             // 
             // G11DestinationTextBox2
             // 

@@ -178,7 +178,7 @@ namespace Renrelia {
             this.G12DestinationTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
             this.G12DestinationTextBox1.TabIndex = 677;
             this.G12DestinationTextBox1.TextChanged += new System.EventHandler(this.G12DestinationTextBox1_TextChanged);
-            this.G12DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G01DestinationTextBox1_KeyDown);
+            this.G12DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G12DestinationTextBox1_KeyDown);
             // 
             // G12DestinationTextBox2
             // 
@@ -1051,7 +1051,7 @@ namespace Renrelia {
             this.G13DestinationTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
             this.G13DestinationTextBox1.TabIndex = 677;
             this.G13DestinationTextBox1.TextChanged += new System.EventHandler(this.G13DestinationTextBox1_TextChanged);
-            this.G13DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G01DestinationTextBox1_KeyDown);
+            this.G13DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G13DestinationTextBox1_KeyDown);
             // 
             // G13DestinationTextBox2
             // 

@@ -709,7 +709,7 @@ namespace Renrelia {
             this.G14DestinationTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
             this.G14DestinationTextBox1.TabIndex = 677;
             this.G14DestinationTextBox1.TextChanged += new System.EventHandler(this.G14DestinationTextBox1_TextChanged);
-            this.G14DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G01DestinationTextBox1_KeyDown);
+            this.G14DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G14DestinationTextBox1_KeyDown);
             // 
             // G14DestinationTextBox2
             // 

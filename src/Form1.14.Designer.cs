@@ -484,7 +484,7 @@ namespace Renrelia
             this.G37DestinationTextBox1.Size = new global::System.Drawing.Size(241, 19);
             this.G37DestinationTextBox1.TabIndex = 677;
             this.G37DestinationTextBox1.TextChanged += new global::System.EventHandler(this.G37DestinationTextBox1_TextChanged);
-            this.G37DestinationTextBox1.KeyDown += new global::System.Windows.Forms.KeyEventHandler(this.G21DestinationTextBox1_KeyDown);
+            this.G37DestinationTextBox1.KeyDown += new global::System.Windows.Forms.KeyEventHandler(this.G37DestinationTextBox1_KeyDown);
             // //
             // G37DestinationTextBox2 //
             // //

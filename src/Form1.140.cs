@@ -399,7 +399,7 @@ namespace Renrelia
             this.G15DestinationTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G15DestinationTextBox1.TabIndex = 677;
             this.G15DestinationTextBox1.TextChanged += new System.EventHandler(this.G15DestinationTextBox1_TextChanged);
-            this.G15DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G01DestinationTextBox1_KeyDown);
+            this.G15DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G15DestinationTextBox1_KeyDown);
             // 
             // G15DestinationTextBox2
             // 

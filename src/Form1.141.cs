@@ -66,7 +66,7 @@ namespace Renrelia {
       G16DestinationTextBox1.TextChanged +=
           new System.EventHandler(this.G16DestinationTextBox1_TextChanged);
       G16DestinationTextBox1.KeyDown +=
-          new KeyEventHandler(this.G01DestinationTextBox1_KeyDown);
+          new KeyEventHandler(this.G16DestinationTextBox1_KeyDown);
       G16DestinationTextBox2.BackColor = SystemColors.Window;
       G16DestinationTextBox2.Location = new Point(114, HOTKEY_ID_29Start);
       G16DestinationTextBox2.Name = "G16DestinationTextBox2";
@@ -761,7 +761,7 @@ namespace Renrelia {
       G17DestinationTextBox1.TextChanged +=
           new System.EventHandler(this.G17DestinationTextBox1_TextChanged);
       G17DestinationTextBox1.KeyDown +=
-          new KeyEventHandler(this.G01DestinationTextBox1_KeyDown);
+          new KeyEventHandler(this.G17DestinationTextBox1_KeyDown);
       G17DestinationTextBox2.BackColor = SystemColors.Window;
       G17DestinationTextBox2.Location = new Point(114, HOTKEY_ID_29Start);
       G17DestinationTextBox2.Name = "G17DestinationTextBox2";

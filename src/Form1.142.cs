@@ -504,7 +504,7 @@ namespace Renrelia
             this.G18DestinationTextBox1.Size = new System.Drawing.Size(241, 21);
             this.G18DestinationTextBox1.TabIndex = 677;
             G18DestinationTextBox1.TextChanged += new EventHandler(G18DestinationTextBox1_TextChanged);
-            G18DestinationTextBox1.KeyDown += new KeyEventHandler(G01DestinationTextBox1_KeyDown);
+            G18DestinationTextBox1.KeyDown += new KeyEventHandler(G18DestinationTextBox1_KeyDown);
             // G18DestinationTextBox2
             this.G18DestinationTextBox2.BackColor = System.Drawing.SystemColors.Window;
             this.G18DestinationTextBox2.Location = new System.Drawing.Point(114, 29);

@@ -599,7 +599,7 @@ namespace Renrelia
             this.G25DestinationTextBox1.Size = new global::System.Drawing.Size(241, HOTKEY_ID_13Start);
             this.G25DestinationTextBox1.TabIndex = 677;
             this.G25DestinationTextBox1.TextChanged += new global::System.EventHandler(this.G25DestinationTextBox1_TextChanged);
-            this.G25DestinationTextBox1.KeyDown += new global::System.Windows.Forms.KeyEventHandler(this.G21DestinationTextBox1_KeyDown);
+            this.G25DestinationTextBox1.KeyDown += new global::System.Windows.Forms.KeyEventHandler(this.G25DestinationTextBox1_KeyDown);
             this.G25DestinationTextBox2.BackColor = global::System.Drawing.SystemColors.Window;
             this.G25DestinationTextBox2.Location = new global::System.Drawing.Point(114, HOTKEY_ID_29Start);
             this.G25DestinationTextBox2.Name = "G25DestinationTextBox2";

@@ -675,7 +675,7 @@ namespace Renrelia
 			this.G29DestinationTextBox1.Size = new Size(241, HOTKEY_ID_13Start);
 			this.G29DestinationTextBox1.TabIndex = 677;
 			this.G29DestinationTextBox1.TextChanged += new EventHandler(this.G29DestinationTextBox1_TextChanged);
-			this.G29DestinationTextBox1.KeyDown += new KeyEventHandler(this.G21DestinationTextBox1_KeyDown);
+			this.G29DestinationTextBox1.KeyDown += new KeyEventHandler(this.G29DestinationTextBox1_KeyDown);
 			// 
 			// G29DestinationTextBox2
 			// 

@@ -314,7 +314,7 @@ namespace Renrelia
             G30DestinationTextBox1.Size = new Size(241, HOTKEY_ID_13Start);
             G30DestinationTextBox1.TabIndex = 677;
             G30DestinationTextBox1.TextChanged += G30DestinationTextBox1_TextChanged;
-            G30DestinationTextBox1.KeyDown += G21DestinationTextBox1_KeyDown;
+            G30DestinationTextBox1.KeyDown += G30DestinationTextBox1_KeyDown;
             // 
             // G30DestinationTextBox2
             // 

@@ -601,7 +601,7 @@ namespace Renrelia
             this.G33DestinationTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G33DestinationTextBox1.TabIndex = 677;
             this.G33DestinationTextBox1.TextChanged += new System.EventHandler(this.G33DestinationTextBox1_TextChanged);
-            this.G33DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G21DestinationTextBox1_KeyDown);
+            this.G33DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G33DestinationTextBox1_KeyDown);
             // 
             // G33DestinationTextBox2
             // 

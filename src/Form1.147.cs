@@ -284,7 +284,7 @@ namespace Renrelia
             G34DestinationTextBox1.Size = new System.Drawing.Size(241, 19);
             G34DestinationTextBox1.TabIndex = 677;
             G34DestinationTextBox1.TextChanged += new System.EventHandler(this.G34DestinationTextBox1_TextChanged);
-            G34DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G21DestinationTextBox1_KeyDown);
+            G34DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G34DestinationTextBox1_KeyDown);
             //
             // G34DestinationTextBox2
             //
@@ -1157,7 +1157,7 @@ namespace Renrelia
             G35DestinationTextBox1.Size = new System.Drawing.Size(241, 19);
             G35DestinationTextBox1.TabIndex = 677;
             G35DestinationTextBox1.TextChanged += new System.EventHandler(this.G35DestinationTextBox1_TextChanged);
-            G35DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G21DestinationTextBox1_KeyDown);
+            G35DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G35DestinationTextBox1_KeyDown);
             //
             // G35DestinationTextBox2
             //

@@ -799,7 +799,7 @@ namespace Renrelia
             this.G36DestinationTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
             this.G36DestinationTextBox1.TabIndex = 677;
             this.G36DestinationTextBox1.TextChanged += new System.EventHandler(this.G36DestinationTextBox1_TextChanged);
-            this.G36DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G21DestinationTextBox1_KeyDown);
+            this.G36DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G36DestinationTextBox1_KeyDown);
             // 
             // G36DestinationTextBox2
             // 

@@ -159,7 +159,7 @@ namespace Renrelia
             this.G38DestinationTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G38DestinationTextBox1.TabIndex = 677;
             this.G38DestinationTextBox1.TextChanged += new System.EventHandler(this.G38DestinationTextBox1_TextChanged);
-            this.G38DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G21DestinationTextBox1_KeyDown);
+            this.G38DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G38DestinationTextBox1_KeyDown);
             // 
             // G38DestinationTextBox2
             // 
@@ -1032,7 +1032,7 @@ namespace Renrelia
             this.G39DestinationTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G39DestinationTextBox1.TabIndex = 677;
             this.G39DestinationTextBox1.TextChanged += new System.EventHandler(this.G39DestinationTextBox1_TextChanged);
-            this.G39DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G21DestinationTextBox1_KeyDown);
+            this.G39DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G39DestinationTextBox1_KeyDown);
             // 
             // G39DestinationTextBox2
             // 

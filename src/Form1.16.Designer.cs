@@ -609,7 +609,7 @@ namespace Renrelia {
             this.G40DestinationTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
             this.G40DestinationTextBox1.TabIndex = 677;
             this.G40DestinationTextBox1.TextChanged += new System.EventHandler(this.G40DestinationTextBox1_TextChanged);
-            this.G40DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G21DestinationTextBox1_KeyDown);
+            this.G40DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G40DestinationTextBox1_KeyDown);
             // G40DestinationTextBox2
             this.G40DestinationTextBox2.BackColor = System.Drawing.SystemColors.Window;
             this.G40DestinationTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);

@@ -323,7 +323,7 @@ namespace Renrelia
             this.G04DestinationTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
             this.G04DestinationTextBox1.TabIndex = 677;
             this.G04DestinationTextBox1.TextChanged += new System.EventHandler(this.G04DestinationTextBox1_TextChanged);
-            this.G04DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G01DestinationTextBox1_KeyDown);
+            this.G04DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G04DestinationTextBox1_KeyDown);
             // 
             // G04DestinationTextBox2
             // 

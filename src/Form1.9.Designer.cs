@@ -506,7 +506,7 @@ namespace Renrelia
             this.G07DestinationTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
             this.G07DestinationTextBox1.TabIndex = 677;
             this.G07DestinationTextBox1.TextChanged += new System.EventHandler(this.G07DestinationTextBox1_TextChanged);
-            this.G07DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G01DestinationTextBox1_KeyDown);
+            this.G07DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G07DestinationTextBox1_KeyDown);
 
             this.G07DestinationTextBox2.BackColor = System.Drawing.SystemColors.Window;
             this.G07DestinationTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);

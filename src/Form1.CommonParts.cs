@@ -49,7 +49,7 @@ namespace Renrelia
 			this.G31DestinationTextBox1.Size = new Size(241, HOTKEY_ID_13Start);
 			this.G31DestinationTextBox1.TabIndex = 677;
 			this.G31DestinationTextBox1.TextChanged += new EventHandler(this.G31DestinationTextBox1_TextChanged);
-			this.G31DestinationTextBox1.KeyDown += new KeyEventHandler(this.G21DestinationTextBox1_KeyDown);
+			this.G31DestinationTextBox1.KeyDown += new KeyEventHandler(this.G31DestinationTextBox1_KeyDown);
 			this.G31DestinationTextBox2.BackColor = SystemColors.Window;
 			this.G31DestinationTextBox2.Location = new Point(114, HOTKEY_ID_29Start);
 			this.G31DestinationTextBox2.Name = "G31DestinationTextBox2";
@@ -648,7 +648,7 @@ namespace Renrelia
 			this.G32DestinationTextBox1.Size = new Size(241, HOTKEY_ID_13Start);
 			this.G32DestinationTextBox1.TabIndex = 677;
 			this.G32DestinationTextBox1.TextChanged += new EventHandler(this.G32DestinationTextBox1_TextChanged);
-			this.G32DestinationTextBox1.KeyDown += new KeyEventHandler(this.G21DestinationTextBox1_KeyDown);
+			this.G32DestinationTextBox1.KeyDown += new KeyEventHandler(this.G32DestinationTextBox1_KeyDown);
 			this.G32DestinationTextBox2.BackColor = SystemColors.Window;
 			this.G32DestinationTextBox2.Location = new Point(114, HOTKEY_ID_29Start);
 			this.G32DestinationTextBox2.Name = "G32DestinationTextBox2";

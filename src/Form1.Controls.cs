@@ -251,7 +251,7 @@ namespace Renrelia
 			this.G23DestinationTextBox1.TabIndex = 677;
 
             this.G23DestinationTextBox1.TextChanged += new System.EventHandler(this.G23DestinationTextBox1_TextChanged);
-			this.G23DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G21DestinationTextBox1_KeyDown);
+			this.G23DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G23DestinationTextBox1_KeyDown);
 			// 
 			// G23DestinationTextBox2
 			// 
@@ -1107,7 +1107,7 @@ namespace Renrelia
 			this.G24DestinationTextBox1.TabIndex = 677;
 
             this.G24DestinationTextBox1.TextChanged += new System.EventHandler(this.G24DestinationTextBox1_TextChanged);
-			this.G24DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G21DestinationTextBox1_KeyDown);
+			this.G24DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G24DestinationTextBox1_KeyDown);
 			// 
 			// G24DestinationTextBox2
 			// 

@@ -206,7 +206,7 @@ namespace Renrelia {
             this.G08DestinationTextBox1.Size = new Size(0xf1, HOTKEY_ID_13Start);
             this.G08DestinationTextBox1.TabIndex = 0x2a5;
             this.G08DestinationTextBox1.TextChanged += new EventHandler(this.G08DestinationTextBox1_TextChanged);
-            this.G08DestinationTextBox1.KeyDown += new KeyEventHandler(this.G01DestinationTextBox1_KeyDown);
+            this.G08DestinationTextBox1.KeyDown += new KeyEventHandler(this.G08DestinationTextBox1_KeyDown);
             this.G08DestinationTextBox2.BackColor = SystemColors.Window;
             this.G08DestinationTextBox2.Location = new Point(0x72, HOTKEY_ID_29Start);
             this.G08DestinationTextBox2.Name = "G08DestinationTextBox2";
@@ -880,7 +880,7 @@ namespace Renrelia {
             this.G09DestinationTextBox1.Size = new Size(0xf1, HOTKEY_ID_13Start);
             this.G09DestinationTextBox1.TabIndex = 0x2a5;
             this.G09DestinationTextBox1.TextChanged += new EventHandler(this.G09DestinationTextBox1_TextChanged);
-            this.G09DestinationTextBox1.KeyDown += new KeyEventHandler(this.G01DestinationTextBox1_KeyDown);
+            this.G09DestinationTextBox1.KeyDown += new KeyEventHandler(this.G09DestinationTextBox1_KeyDown);
             this.G09DestinationTextBox2.BackColor = SystemColors.Window;
             this.G09DestinationTextBox2.Location = new Point(0x72, HOTKEY_ID_29Start);
             this.G09DestinationTextBox2.Name = "G09DestinationTextBox2";

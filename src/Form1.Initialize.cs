@@ -505,7 +505,7 @@ namespace Renrelia {
             this.G22DestinationTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
             this.G22DestinationTextBox1.TabIndex = 677;
             this.G22DestinationTextBox1.TextChanged += new System.EventHandler(this.G22DestinationTextBox1_TextChanged);
-            this.G22DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G21DestinationTextBox1_KeyDown);
+            this.G22DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G22DestinationTextBox1_KeyDown);
             // 
             // G22DestinationTextBox2
             // 

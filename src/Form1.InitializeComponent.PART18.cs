@@ -319,7 +319,7 @@ namespace Renrelia
             this.G19DestinationTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G19DestinationTextBox1.TabIndex = 677;
             this.G19DestinationTextBox1.TextChanged += new System.EventHandler(this.G19DestinationTextBox1_TextChanged);
-            this.G19DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G01DestinationTextBox1_KeyDown);
+            this.G19DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G19DestinationTextBox1_KeyDown);
             // 
             // G19DestinationTextBox2
             // 
@@ -1147,7 +1147,7 @@ namespace Renrelia
             this.G20DestinationTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G20DestinationTextBox1.TabIndex = 677;
             this.G20DestinationTextBox1.TextChanged += new System.EventHandler(this.G20DestinationTextBox1_TextChanged);
-            this.G20DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G01DestinationTextBox1_KeyDown);
+            this.G20DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G20DestinationTextBox1_KeyDown);
             // 
             // G20DestinationTextBox2
             // 
