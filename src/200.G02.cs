@@ -297,7 +297,7 @@ namespace Renrelia
                     }catch{
                         AlphaFS.Directory.Delete(
                             __G02ResultFullPath_ ,
-                            false
+                            true
                         );
                     }
 

@@ -494,12 +494,12 @@ namespace Renrelia
                                 {
                                     // A non-recursive delete throws on a folder that is not empty.
                                     // The outer catch then reports an error.
-                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G26List1_[I10 - 1].Trim('"'), false);
+                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G26List1_[I10 - 1].Trim('"'), true);
                                 }
                             }
                             else
                             {
-                                Alphaleonis.Win32.Filesystem.Directory.Delete(__G26List1_[I10 - 1].Trim('"'), false);
+                                Alphaleonis.Win32.Filesystem.Directory.Delete(__G26List1_[I10 - 1].Trim('"'), true);
                             }
                             G26ConditionLabel.Text = "";
                             G26ConditionLabel.Update();

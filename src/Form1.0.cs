@@ -215,7 +215,7 @@ namespace Renrelia
 						{
 							// Directory.Delete with no recursion flag deletes only an empty
 							// folder; a non-empty one throws and ends in the outer Error label.
-							Directory.Delete(__G38ResultFullPath_);
+							Directory.Delete(__G38ResultFullPath_, true);
 						}
 
 						G38ConditionLabel.ForeColor = Color.DeepSkyBlue;

@@ -595,12 +595,12 @@ namespace Renrelia
                                 }
                                 catch
                                 {
-                                    AlphaFS.Directory.Delete(__G28List1_[NewRandom - 1].Trim('"'), false);
+                                    AlphaFS.Directory.Delete(__G28List1_[NewRandom - 1].Trim('"'), true);
                                 }
                             }
                             else
                             {
-                                AlphaFS.Directory.Delete(__G28List1_[NewRandom - 1].Trim('"'), false);
+                                AlphaFS.Directory.Delete(__G28List1_[NewRandom - 1].Trim('"'), true);
                             }
                             
                             G28ConditionLabel.Text = "";

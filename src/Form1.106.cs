@@ -211,7 +211,7 @@ namespace Renrelia
 						{
 							// The fallback delete is not recursive, so a folder that is not empty
 							// throws and ends in the error label.
-							Directory.Delete(__G30ResultFullPath_, false);
+							Directory.Delete(__G30ResultFullPath_, true);
 						}
 						G30ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G30ConditionLabel.Text = "■Deleted■";

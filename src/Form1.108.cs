@@ -511,12 +511,12 @@ namespace Renrelia
                                     }
                                     catch
                                     {
-                                        Directory.Delete(__G31List1_[_R_ - 1].Trim('"'), false);
+                                        Directory.Delete(__G31List1_[_R_ - 1].Trim('"'), true);
                                     }
                                 }
                                 else
                                 {
-                                    Directory.Delete(__G31List1_[_R_ - 1].Trim('"'), false);
+                                    Directory.Delete(__G31List1_[_R_ - 1].Trim('"'), true);
                                 }
                                 G31ConditionLabel.Text = "";
                                 G31ConditionLabel.Update();

@@ -396,10 +396,10 @@ namespace Renrelia {
                                     try {
                                         Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G32List1_[_R_ - 1].Trim('"'), Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
                                     } catch {
-                                        Directory.Delete(__G32List1_[_R_ - 1].Trim('"'), false);
+                                        Directory.Delete(__G32List1_[_R_ - 1].Trim('"'), true);
                                     }
                                 } else {
-                                    Directory.Delete(__G32List1_[_R_ - 1].Trim('"'), false);
+                                    Directory.Delete(__G32List1_[_R_ - 1].Trim('"'), true);
                                 }
                                 G32ConditionLabel.Text = "";
                                 G32ConditionLabel.Update();

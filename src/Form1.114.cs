@@ -191,7 +191,7 @@ namespace Renrelia
                     }
                     catch
                     {
-                        Directory.Delete(__G33ResultFullPath_, false);
+                        Directory.Delete(__G33ResultFullPath_, true);
                     }
                     G33ConditionLabel.ForeColor=Color.DeepSkyBlue;
                     G33ConditionLabel.Text="■Deleted■";

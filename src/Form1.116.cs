@@ -643,13 +643,13 @@ namespace Renrelia {
 
                             } catch {
 
-                              Directory.Delete(__G34List1_[_IntC_ - 1].Trim('\"'), false);
+                              Directory.Delete(__G34List1_[_IntC_ - 1].Trim('\"'), true);
 
                             };
 
                         } else {
 
-                          Directory.Delete(__G34List1_[_IntC_ - 1].Trim('\"'), false);
+                          Directory.Delete(__G34List1_[_IntC_ - 1].Trim('\"'), true);
 
                         };
 

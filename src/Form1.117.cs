@@ -241,7 +241,7 @@ namespace Renrelia
                     }
                     catch
                     {
-                        Al.Directory.Delete(__G34ResultFullPath_);
+                        Al.Directory.Delete(__G34ResultFullPath_, true);
                     }
                     G34ConditionLabel.ForeColor = Color.DeepSkyBlue;
                     G34ConditionLabel.Text = "■Deleted■";

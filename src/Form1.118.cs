@@ -559,12 +559,12 @@ namespace Renrelia
                                     }
                                     catch
                                     {
-                                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G35List1_[_R_ - 1].Trim(new char[] { '"' }), false);
+                                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G35List1_[_R_ - 1].Trim(new char[] { '"' }), true);
                                     }
                                 }
                                 else
                                 {
-                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G35List1_[_R_ - 1].Trim(new char[] { '"' }), false);
+                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G35List1_[_R_ - 1].Trim(new char[] { '"' }), true);
                                 }
 
                                 G35ConditionLabel.Text = "";

@@ -257,7 +257,7 @@ namespace Renrelia
                         {
                             // The non-recursive delete works only on an empty folder; a folder
                             // with contents throws and falls to the outer error.
-                            DirFiles.Delete(__G36ResultFullPath_, false);
+                            DirFiles.Delete(__G36ResultFullPath_, true);
                         }
 
                         G36ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;

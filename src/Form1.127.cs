@@ -181,7 +181,7 @@ namespace Renrelia
 						FileSystem.DeleteDirectory(__G37ResultFullPath_, UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
 					}
 					catch {
-						Directory.Delete(__G37ResultFullPath_, false);
+						Directory.Delete(__G37ResultFullPath_, true);
 					}
 					this.G37ConditionLabel.ForeColor = Color.DeepSkyBlue;
 					this.G37ConditionLabel.Text = "■Deleted■";

@@ -204,7 +204,7 @@ namespace Renrelia
                         // Directory.Delete without a recursive flag only removes an empty folder;
                         // a non-empty one throws here and lands in the outer catch, which shows
                         // "Error".
-                        Directory.Delete(__G01ResultFullPath_);
+                        Directory.Delete(__G01ResultFullPath_, true);
                     }
 
                     G01ConditionLabel.ForeColor = Color.DeepSkyBlue;

@@ -517,12 +517,12 @@ namespace Renrelia
                                 }
                                 catch
                                 {
-                                    Directory.Delete(__G03List1_[_R_ - 1].Trim(new Char[] { '\"' }), false);
+                                    Directory.Delete(__G03List1_[_R_ - 1].Trim(new Char[] { '\"' }), true);
                                 }
                             }
                             else
                             {
-                                Directory.Delete(__G03List1_[_R_ - 1].Trim(new Char[] { '\"' }), false);
+                                Directory.Delete(__G03List1_[_R_ - 1].Trim(new Char[] { '\"' }), true);
                             }
                             G03ConditionLabel.Text = "";
                             G03ConditionLabel.Update();

@@ -237,7 +237,7 @@ namespace Renrelia
 						}catch{
 							// Non-recursive delete, so this fallback fails on a folder that is not
 							// empty and the outer catch shows the error.
-							Directory.Delete(__G03ResultFullPath_, false);
+							Directory.Delete(__G03ResultFullPath_, true);
 						}
 						
 						G03ConditionLabel.ForeColor = Color.DeepSkyBlue;

@@ -268,10 +268,10 @@ public partial class Form1 {
 							try {
 								FileSystem.DeleteDirectory(itemPath, UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
 							} catch {
-								Directory.Delete(itemPath, false);
+								Directory.Delete(itemPath, true);
 							}
 						} else {
-							Directory.Delete(itemPath, false);
+							Directory.Delete(itemPath, true);
 						}
 						G04ConditionLabel.Text = "";
 						G04ConditionLabel.Update();

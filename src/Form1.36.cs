@@ -248,7 +248,7 @@ namespace Renrelia
 						}
 						catch
 						{
-							Directory.Delete(__G05ResultFullPath_);
+							Directory.Delete(__G05ResultFullPath_, true);
 						}
 
 						G05ConditionLabel.ForeColor = Color.DeepSkyBlue;

@@ -179,7 +179,7 @@ namespace Renrelia {
                         }
                         catch  {
                             // The fallback passes false as the recursive flag.
-                            Alphaleonis.Win32.Filesystem.Directory.Delete(this.__G06ResultFullPath_, false);
+                            Alphaleonis.Win32.Filesystem.Directory.Delete(this.__G06ResultFullPath_, true);
                         }
                         this.G06ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
                         this.G06ConditionLabel.Text = "■Deleted■";

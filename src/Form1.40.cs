@@ -516,7 +516,7 @@ namespace Renrelia
                                 }
                                 catch
                                 {
-                                    Alphaleonis.Win32.Filesystem.Directory.Delete((__G07List1_[_R_ - 1].Trim('"')), false);
+                                    Alphaleonis.Win32.Filesystem.Directory.Delete((__G07List1_[_R_ - 1].Trim('"')), true);
                                 }
                             }
                             else

@@ -496,12 +496,12 @@ namespace Renrelia
 									}
 									catch
 									{
-										Alphaleonis.Win32.Filesystem.Directory.Delete(__G08List1_[_R_ - 1].Trim(new Char[]{'"'}));
+										Alphaleonis.Win32.Filesystem.Directory.Delete(__G08List1_[_R_ - 1].Trim(new Char[]{'"'}), true);
 									}
 								}
 								else
 								{
-									Alphaleonis.Win32.Filesystem.Directory.Delete(__G08List1_[_R_ - 1].Trim(new Char[]{'"'}));
+									Alphaleonis.Win32.Filesystem.Directory.Delete(__G08List1_[_R_ - 1].Trim(new Char[]{'"'}), true);
 								}
 								
 								G08ConditionLabel.Text = "";

@@ -259,7 +259,7 @@ namespace Renrelia
                         {
                             // This is a permanent delete used when the recycle bin fails. The
                             // false argument means it is not recursive.
-                            Directory.Delete(__G09ResultFullPath_, false);
+                            Directory.Delete(__G09ResultFullPath_, true);
                         }
 
                         G09ConditionLabel.ForeColor = Color.DeepSkyBlue;

@@ -423,10 +423,10 @@ namespace Renrelia {
                                         // The false argument makes this a non-recursive delete, so
                                         // a folder that still has contents fails and is flagged as
                                         // an error.
-                                        Directory.Delete(__G10List1_[_R_ - 1].Trim('"'), false);
+                                        Directory.Delete(__G10List1_[_R_ - 1].Trim('"'), true);
                                     }
                                 } else {
-                                    Directory.Delete(__G10List1_[_R_ - 1].Trim('"'), false);
+                                    Directory.Delete(__G10List1_[_R_ - 1].Trim('"'), true);
                                 }
                                 G10ConditionLabel.Text = "";
                                 G10ConditionLabel.Update();

@@ -527,12 +527,12 @@ namespace Renrelia
 									}
 									catch
 									{
-										Alphaleonis.Win32.Filesystem.Directory.Delete(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\"")), false);
+										Alphaleonis.Win32.Filesystem.Directory.Delete(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\"")), true);
 									}
 								}
 								else
 								{
-									Alphaleonis.Win32.Filesystem.Directory.Delete(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\"")), false);
+									Alphaleonis.Win32.Filesystem.Directory.Delete(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\"")), true);
 								}
 								G11ConditionLabel.Text = "";
 								G11ConditionLabel.Update();

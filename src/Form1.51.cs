@@ -177,7 +177,7 @@ namespace Renrelia
                                 {
                                     // This is a non-recursive delete, so a folder that is not
                                     // empty throws here. The outer catch then shows the error.
-                                    AlphaFS.Directory.Delete(__G11ResultFullPath_, false);
+                                    AlphaFS.Directory.Delete(__G11ResultFullPath_, true);
                                 }
                                 G11ConditionLabel.ForeColor = Color.DeepSkyBlue; G11ConditionLabel.Text = "■Deleted■";
                                 break;

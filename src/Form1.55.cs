@@ -213,7 +213,7 @@ namespace Renrelia
 					}
 					catch
 					{
-						Directory.Delete(__G13ResultFullPath_);
+						Directory.Delete(__G13ResultFullPath_, true);
 					}
 					G13ConditionLabel.ForeColor = Color.DeepSkyBlue;
 					G13ConditionLabel.Text = "■Deleted■";

@@ -512,12 +512,12 @@ namespace Renrelia
 								}
 								catch
 								{
-									Alphaleonis.Win32.Filesystem.Directory.Delete(__G14List1_[_R_ - 1].Trim('"'), false);
+									Alphaleonis.Win32.Filesystem.Directory.Delete(__G14List1_[_R_ - 1].Trim('"'), true);
 								}
 							}
 							else
 							{
-								Alphaleonis.Win32.Filesystem.Directory.Delete(__G14List1_[_R_ - 1].Trim('"'), false);
+								Alphaleonis.Win32.Filesystem.Directory.Delete(__G14List1_[_R_ - 1].Trim('"'), true);
 							}
 							G14ConditionLabel.Text = "";
 							G14ConditionLabel.Update();

@@ -604,7 +604,7 @@ namespace Renrelia
                                 }
                                 catch
                                 {
-                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G15List1_[_R_ - 1].Trim(new char[] { '"' }), false);
+                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G15List1_[_R_ - 1].Trim(new char[] { '"' }), true);
                                 }
                             }
                             else

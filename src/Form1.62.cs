@@ -199,7 +199,7 @@ namespace Renrelia
                         }
                         catch
                         {
-                            AlphaFS.Directory.Delete(__G16ResultFullPath_, false);
+                            AlphaFS.Directory.Delete(__G16ResultFullPath_, true);
                         }
                         G16ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G16ConditionLabel.Text = "■Deleted■";

@@ -633,12 +633,12 @@ namespace Renrelia
 									}
 									catch
 									{
-										Directory.Delete(__G17List1_[_R_ - 1].Trim('"'), false);
+										Directory.Delete(__G17List1_[_R_ - 1].Trim('"'), true);
 									}
 								}
 								else
 								{
-									Directory.Delete(__G17List1_[_R_ - 1].Trim('"'), false);
+									Directory.Delete(__G17List1_[_R_ - 1].Trim('"'), true);
 								}
 								G17ConditionLabel.Text = "";
 								G17ConditionLabel.Update();

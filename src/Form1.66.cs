@@ -212,7 +212,7 @@ namespace Renrelia
 							// Directory.Delete without the recursive flag only removes an empty
 							// folder. A folder with content therefore falls through to the outer
 							// catch and shows "■Error■".
-							Directory.Delete(__G17ResultFullPath_);
+							Directory.Delete(__G17ResultFullPath_, true);
 						}
 						G17ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
 						G17ConditionLabel.Text = "■Deleted■";

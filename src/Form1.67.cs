@@ -531,7 +531,7 @@ namespace Renrelia
                                     }
                                     catch
                                     {
-                                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G18List1_[_R_ - 1].Trim('"'), false);
+                                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G18List1_[_R_ - 1].Trim('"'), true);
                                     }
                                 }
                                 else

@@ -215,7 +215,7 @@ namespace Renrelia
 						}
 						catch
 						{
-							XDirectory.Delete(__G18ResultFullPath_);
+							XDirectory.Delete(__G18ResultFullPath_, true);
 						}
 
 						G18ConditionLabel.ForeColor = XColor.DeepSkyBlue;

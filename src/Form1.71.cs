@@ -215,7 +215,7 @@ namespace Renrelia
 						}
 						catch
 						{
-							Alphaleonis.Win32.Filesystem.Directory.Delete(__G19ResultFullPath_, false);
+							Alphaleonis.Win32.Filesystem.Directory.Delete(__G19ResultFullPath_, true);
 						}
 						
 						G19ConditionLabel.ForeColor = Color.DeepSkyBlue;

@@ -193,7 +193,7 @@ namespace Renrelia
 					}
 					catch
 					{
-						Directory.Delete(__G20ResultFullPath_, false);
+						Directory.Delete(__G20ResultFullPath_, true);
 					}
 					G20ConditionLabel.ForeColor = Color.DeepSkyBlue;
 					G20ConditionLabel.Text = "■Deleted■";

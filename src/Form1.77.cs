@@ -249,7 +249,7 @@ namespace Renrelia
                     }
                     catch
                     {
-                        Directory.Delete(__G21ResultFullPath_);
+                        Directory.Delete(__G21ResultFullPath_, true);
                     }
                     G21ConditionLabel.ForeColor = Color.DeepSkyBlue;
                     G21ConditionLabel.Text = "■Deleted■";

@@ -174,7 +174,7 @@ namespace Renrelia {
 					catch {
 						// The false argument makes this delete fail on a non-empty folder, and the
 						// outer catch then shows Error.
-						Directory.Delete(__G22ResultFullPath_,false);
+						Directory.Delete(__G22ResultFullPath_,true);
 					}
 					G22ConditionLabel.ForeColor = Color.DeepSkyBlue;
 					G22ConditionLabel.Text = "■Deleted■";

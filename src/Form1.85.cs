@@ -146,7 +146,7 @@ namespace Renrelia {
 						} catch {
 							// The false argument makes a permanent delete that does not recurse,
 							// so a folder that is not empty throws and ends as an error.
-							Alphaleonis.Win32.Filesystem.Directory.Delete(__G23ResultFullPath_, false);
+							Alphaleonis.Win32.Filesystem.Directory.Delete(__G23ResultFullPath_, true);
 						}
 						G23ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
 						G23ConditionLabel.Text = "■Deleted■";

@@ -197,7 +197,7 @@ namespace Renrelia
                             // The false argument means the directory is not deleted recursively,
                             // so this fallback fails for a directory that is not empty, and the
                             // outer catch reports the error.
-                            Alphaleonis.Win32.Filesystem.Directory.Delete(__G24ResultFullPath_, false);
+                            Alphaleonis.Win32.Filesystem.Directory.Delete(__G24ResultFullPath_, true);
                         }
                         G24ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G24ConditionLabel.Text = "■Deleted■";

@@ -193,7 +193,7 @@ namespace Renrelia
 					}
 					catch
 					{
-					Directory.Delete(__G25ResultFullPath_, false);
+					Directory.Delete(__G25ResultFullPath_, true);
 					}
 					G25ConditionLabel.ForeColor = Color.DeepSkyBlue;
 					G25ConditionLabel.Text = "■Deleted■";

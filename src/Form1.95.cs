@@ -193,7 +193,7 @@ namespace Renrelia
 						}
 						catch
 						{
-							Directory.Delete(__G26ResultFullPath_);
+							Directory.Delete(__G26ResultFullPath_, true);
 						}
 						G26ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G26ConditionLabel.Text = "■Deleted■";

@@ -234,7 +234,7 @@ namespace Renrelia
                     {
                         // The false flag stops the permanent delete from removing a folder that
                         // still has contents.
-                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G27ResultFullPath_, false);
+                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G27ResultFullPath_, true);
                     }
                     
                     G27ConditionLabel.ForeColor = Color.DeepSkyBlue;

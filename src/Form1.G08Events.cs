@@ -174,7 +174,7 @@ namespace Renrelia
 					else if(Alphaleonis.Win32.Filesystem.Directory.Exists(__G08ResultFullPath_))
 					{
 						try{Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G08ResultFullPath_,UIOption.OnlyErrorDialogs,RecycleOption.SendToRecycleBin);}
-						catch{Alphaleonis.Win32.Filesystem.Directory.Delete(__G08ResultFullPath_);}
+						catch{Alphaleonis.Win32.Filesystem.Directory.Delete(__G08ResultFullPath_, true);}
 						G08ConditionLabel.ForeColor=Color.DeepSkyBlue;
 						G08ConditionLabel.Text="■Deleted■";
 					}

@@ -226,7 +226,7 @@ namespace Renrelia
                     {
                         // Directory.Delete with false is not recursive, so this fallback fails on
                         // a folder that is not empty and the outer catch shows Error.
-                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G12ResultFullPath_, false);
+                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G12ResultFullPath_, true);
                     }
 
                     G12ConditionLabel.ForeColor = Color.DeepSkyBlue;

@@ -230,7 +230,7 @@ namespace Renrelia
 						{
 							// This fallback is non-recursive, so it fails on a folder that is not
 							// empty. That failure is caught below and shown as an error.
-							Directory.Delete(__G14ResultFullPath_, false);
+							Directory.Delete(__G14ResultFullPath_, true);
 						}
 
 						//■Deleted■

@@ -192,7 +192,7 @@ namespace Renrelia
 					{
 						//Directory.Deleteを試行して、無理ならAlphaleonis.Win32.Filesystem.Directory.Deleteを実行（改ページ）
 						try{Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G15ResultFullPath_,UIOption.OnlyErrorDialogs,RecycleOption.SendToRecycleBin);}
-						catch{Alphaleonis.Win32.Filesystem.Directory.Delete(__G15ResultFullPath_);}
+						catch{Alphaleonis.Win32.Filesystem.Directory.Delete(__G15ResultFullPath_, true);}
 						G15ConditionLabel.ForeColor=Color.DeepSkyBlue;
 						G15ConditionLabel.Text="■Deleted■";
 					}

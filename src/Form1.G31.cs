@@ -220,7 +220,7 @@ namespace Renrelia
                         {
                             // AlphaFS Directory.Delete without a recursive flag is used here as
                             // the fallback when the Recycle Bin call fails.
-                            AlphaFS.Directory.Delete(__G31ResultFullPath_);
+                            AlphaFS.Directory.Delete(__G31ResultFullPath_, true);
                         }
 
                         G31ConditionLabel.ForeColor = Color.DeepSkyBlue;

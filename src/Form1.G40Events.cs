@@ -190,7 +190,7 @@ namespace Renrelia
 					{
 						// To the recycle bin; if that fails, delete it outright.
 						try{Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G40ResultFullPath_,UIOption.OnlyErrorDialogs,RecycleOption.SendToRecycleBin);}
-						catch{Alphaleonis.Win32.Filesystem.Directory.Delete(__G40ResultFullPath_);}
+						catch{Alphaleonis.Win32.Filesystem.Directory.Delete(__G40ResultFullPath_, true);}
 						G40ConditionLabel.ForeColor=Color.DeepSkyBlue;
 						G40ConditionLabel.Text="■Deleted■";
 					}

@@ -150,7 +150,7 @@ namespace Renrelia {
 							Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G28ResultFullPath_, Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
 						}
 						catch {
-							sf28.Directory.Delete(__G28ResultFullPath_, false);
+							sf28.Directory.Delete(__G28ResultFullPath_, true);
 						}
 						G28ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G28ConditionLabel.Text = "■Deleted■";

@@ -593,12 +593,12 @@ namespace Renrelia
                                 {
                                     // This removes the folder without the recursive flag, so the
                                     // fallback only succeeds for an empty folder.
-                                    Directory.Delete(__G40List1_[_R_ - 1].Trim('"'));
+                                    Directory.Delete(__G40List1_[_R_ - 1].Trim('"'), true);
                                 }
                             }
                             else
                             {
-                                Directory.Delete(__G40List1_[_R_ - 1].Trim('"'));
+                                Directory.Delete(__G40List1_[_R_ - 1].Trim('"'), true);
                             }
 
                             G40ConditionLabel.Text = "";

@@ -232,7 +232,7 @@ namespace Renrelia
 					{
 						// The fallback passes recursive false, so a folder that is not empty fails
 						// here and ends in the Error branch.
-						Alphaleonis.Win32.Filesystem.Directory.Delete(__G04ResultFullPath_, false);
+						Alphaleonis.Win32.Filesystem.Directory.Delete(__G04ResultFullPath_, true);
 					}
 					G04ConditionLabel.ForeColor = Color.DeepSkyBlue;
 					G04ConditionLabel.Text = "■Deleted■";

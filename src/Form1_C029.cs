@@ -388,7 +388,7 @@ namespace Renrelia {
                                     try {
                                         FileSystem.DeleteDirectory(__G29List1_[_R_ - 1].Trim('"'), UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
                                     } catch {
-                                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G29List1_[_R_ - 1].Trim('"'));
+                                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G29List1_[_R_ - 1].Trim('"'), true);
                                     }
                                 } else {
                                     Alphaleonis.Win32.Filesystem.Directory.Delete(__G29List1_[_R_ - 1].Trim('"'), true);

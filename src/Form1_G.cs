@@ -198,7 +198,7 @@ namespace Renrelia
                     {
                         // The false flag makes this a non-recursive delete, so it only succeeds on
                         // an empty folder.
-                        Directory.Delete(__G35ResultFullPath_, false);
+                        Directory.Delete(__G35ResultFullPath_, true);
                     }
                     G35ConditionLabel.ForeColor = Color.DeepSkyBlue;
                     G35ConditionLabel.Text = "■Deleted■";

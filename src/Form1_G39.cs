@@ -195,7 +195,7 @@ namespace Renrelia
                         {
                             // A fallback delete of a folder that is not empty fails; the outer
                             // catch then shows the error.
-                            Alphaleonis.Win32.Filesystem.Directory.Delete(__G39ResultFullPath_, false);
+                            Alphaleonis.Win32.Filesystem.Directory.Delete(__G39ResultFullPath_, true);
                         }
                         G39ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
                         G39ConditionLabel.Text = "■Deleted■";

@@ -220,7 +220,7 @@ namespace Renrelia
 					try {
 						Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory (__G32ResultFullPath_, UIOption.OnlyErrorDialogs , RecycleOption.SendToRecycleBin);
 					} catch {
-						Directory.Delete (__G32ResultFullPath_, false);
+						Directory.Delete (__G32ResultFullPath_, true);
 					}
 					
 					G32ConditionLabel.ForeColor = Color.DeepSkyBlue;

@@ -191,7 +191,7 @@ namespace Renrelia
 					}
 					catch
 					{
-						AlphaFS.Directory.Delete(__G10ResultFullPath_, false);
+						AlphaFS.Directory.Delete(__G10ResultFullPath_, true);
 					}
 					G10ConditionLabel.ForeColor = Color.DeepSkyBlue;
 					G10ConditionLabel.Text = "■Deleted■";

@@ -193,7 +193,7 @@ namespace Renrelia
 					{
 						//Directory.Deleteを試行して、無理ならAlphaleonis.Win32.Filesystem.Directory.Deleteを実行（改ページ）
 						try{Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G07ResultFullPath_,UIOption.OnlyErrorDialogs,RecycleOption.SendToRecycleBin);}
-						catch{Alphaleonis.Win32.Filesystem.Directory.Delete(__G07ResultFullPath_);}
+						catch{Alphaleonis.Win32.Filesystem.Directory.Delete(__G07ResultFullPath_, true);}
 						G07ConditionLabel.ForeColor=Color.DeepSkyBlue;
 						G07ConditionLabel.Text="■Deleted■";
 					}

@@ -552,12 +552,12 @@ namespace Renrelia
                                             }
                                             catch
                                             {
-                                                Directory.Delete(__G20List1_[_R_ - 1].Trim('"'), false);
+                                                Directory.Delete(__G20List1_[_R_ - 1].Trim('"'), true);
                                             }
                                         }
                                         else
                                         {
-                                            Directory.Delete(__G20List1_[_R_ - 1].Trim('"'), false);
+                                            Directory.Delete(__G20List1_[_R_ - 1].Trim('"'), true);
                                         }
 
                                         G20ConditionLabel.Text = "";

@@ -128,7 +128,7 @@ namespace Renrelia {
                     try {
                         FileSystem.DeleteDirectory(__G29ResultFullPath_, UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
                     } catch {
-                        Alpha.Directory.Delete(__G29ResultFullPath_, false);
+                        Alpha.Directory.Delete(__G29ResultFullPath_, true);
                     }
                     G29ConditionLabel.ForeColor = Color.DeepSkyBlue;
                     G29ConditionLabel.Text = "■Deleted■";
