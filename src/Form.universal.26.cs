@@ -97,7 +97,7 @@ namespace Renrelia
                         __G26SelectedList2_.Clear();
                         for (int I = 1; I <= __G26SelectedList1_.Count; ++I)
                         {
-                            if (__G26List0_.IndexOf(__G26SelectedList1_[I - 1]) == -1)
+                            if (__StList0_.IndexOf(__G26SelectedList1_[I - 1]) == -1)
                             {
                                 __G26SelectedList1_.RemoveAt(I - 1);
                                 I -= 1;
@@ -492,8 +492,8 @@ namespace Renrelia
                                 }
                                 catch
                                 {
-                                    // A non-recursive delete throws on a folder that is not empty.
-                                    // The outer catch then reports an error.
+                                    // The permanent delete removes the folder with its contents.
+                                    // Other failures go to the outer catch.
                                     Alphaleonis.Win32.Filesystem.Directory.Delete(__G26List1_[I10 - 1].Trim('"'), true);
                                 }
                             }
@@ -549,7 +549,14 @@ namespace Renrelia
                         break;
                     case "T":
                         __G26ResultFullPath_ = __G26List1_[I10 - 1].Trim('"');
-                        __G26ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G26List1_[I10 - 1].Trim('"'));
+                        try
+                        {
+                            __G26ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G26List1_[I10 - 1].Trim('"'));
+                        }
+                        catch
+                        {
+                            __G26ResultDirectory_ = "";
+                        }
                         G26FileNameTextBox.Text = __G26List1_[I10 - 1] + " " + __G26List2_[I10 - 1];
                         G26FileNameTextBox.Update();
                         __G26ResultCommand_ = __G26List2_[I10 - 1];

@@ -31,10 +31,11 @@ namespace Renrelia
             }
             catch
             {
-                // Cleared before closing so the closing handler sees no pending text; execution
-                // still continues below after Close returns.
+                // Cleared before closing so the closing handler sees no pending text; the method
+                // then returns after asking the form to close.
                 __FormClosingAllText_ = "";
                 this.Close();
+                return;
             }
             // Blank lines are dropped first so every remaining entry maps to exactly one item in
             // each list.

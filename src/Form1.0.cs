@@ -213,8 +213,7 @@ namespace Renrelia
 						}
 						catch
 						{
-							// Directory.Delete with no recursion flag deletes only an empty
-							// folder; a non-empty one throws and ends in the outer Error label.
+							// Directory.Delete removes the folder with its contents.
 							Directory.Delete(__G38ResultFullPath_, true);
 						}
 

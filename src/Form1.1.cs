@@ -93,8 +93,8 @@ namespace Renrelia
                         {
                             // Walks the recency list by position and steps back after each
                             // RemoveAt so the item that slides into the freed slot is still
-                            // checked; drops entries no longer in the current list.
-                            if ( __G02List0_.IndexOf( __G02SelectedList1_[_0_ - 1] ) == -1 )
+                            // checked; drops entries no longer in the run's snapshot list.
+                            if ( __StList0_.IndexOf( __G02SelectedList1_[_0_ - 1] ) == -1 )
                             {
                                 __G02SelectedList1_.RemoveAt( _0_ - 1 );
                                 _0_--;
@@ -521,7 +521,7 @@ namespace Renrelia
                                             try
                                             {
                                                 // If sending to the Recycle Bin throws, the folder
-                                                // is deleted with the recursive flag off.
+                                                // is deleted with its contents instead.
                                                 Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory( __G02List1_[_R_ - 1].Trim( '"' ), Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin );
                                             }
                                             catch
@@ -577,7 +577,14 @@ namespace Renrelia
                     case "T":
                         //実行
                         __G02ResultFullPath_ = __G02List1_[_R_ - 1].Trim( '"' );
-                        __G02ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName( __G02List1_[_R_ - 1].Trim( '"' ) );
+                        try
+                        {
+                            __G02ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName( __G02List1_[_R_ - 1].Trim( '"' ) );
+                        }
+                        catch
+                        {
+                            __G02ResultDirectory_ = "";
+                        }
                         // Command entries show the path followed by their arguments.
                         G02FileNameTextBox.Text = __G02List1_[_R_ - 1] + " " + __G02List2_[_R_ - 1];
                         G02FileNameTextBox.Update();

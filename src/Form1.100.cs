@@ -128,11 +128,11 @@ namespace Renrelia
 
                             // An entry is removed while the loop walks the list, so the index
                             // steps back one to re-check the item that moves into its place. This
-                            // drops recent picks that are no longer in List0.
+                            // drops recent picks that are no longer in __StList0_.
                             for (S58Count = 1; S58Count <= __G28SelectedList1_.Count; S58Count++)
                             {
                                 // Reset variable
-                                if (__G28List0_.IndexOf(__G28SelectedList1_[S58Count - 1]) == -1)
+                                if (__StList0_.IndexOf(__G28SelectedList1_[S58Count - 1]) == -1)
                                 {
                                     __G28SelectedList1_.RemoveAt(S58Count - 1);
                                     S58Count -= 1;
@@ -654,7 +654,14 @@ namespace Renrelia
                         break;
                     case "T":
                         __G28ResultFullPath_ = __G28List1_[NewRandom - 1].Trim('"');
-                        __G28ResultDirectory_ = PS.GetDirectoryName(__G28List1_[NewRandom - 1].Trim('"'));
+                        try
+                        {
+                            __G28ResultDirectory_ = PS.GetDirectoryName(__G28List1_[NewRandom - 1].Trim('"'));
+                        }
+                        catch
+                        {
+                            __G28ResultDirectory_ = "";
+                        }
                         // Commands show their arguments after the path.
                         G28FileNameTextBox.Text = __G28List1_[NewRandom - 1] + " " + __G28List2_[NewRandom - 1];
                         G28FileNameTextBox.Update();

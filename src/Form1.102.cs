@@ -29,6 +29,7 @@ public partial class Form1 : Form
 		{
 			__FormClosingAllText_ = "";
 			Close();
+			return;
 		}
 		// Blank lines are dropped before parsing so they never count as entries, and the three
 		// parallel lists stay the same length as List0.

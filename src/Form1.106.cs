@@ -209,8 +209,8 @@ namespace Renrelia
 						}
 						catch
 						{
-							// The fallback delete is not recursive, so a folder that is not empty
-							// throws and ends in the error label.
+							// The fallback delete removes the folder with its contents. Other
+							// failures throw and end in the error label.
 							Directory.Delete(__G30ResultFullPath_, true);
 						}
 						G30ConditionLabel.ForeColor = Color.DeepSkyBlue;

@@ -18,7 +18,7 @@ namespace Renrelia
 			__G31List3_.Clear();
 			try
 			{__G31List0_ = Alphaleonis.Win32.Filesystem.File.ReadAllLines("31.utf8").ToList();}
-			catch{__FormClosingAllText_ = "";Close();}
+			catch{__FormClosingAllText_ = "";Close();return;}
 			// Drop blank lines so they are not counted or shown as entries.
 			while (__G31List0_.Contains("")) {
 				__G31List0_.Remove("");

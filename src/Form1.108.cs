@@ -96,7 +96,7 @@ namespace Renrelia
                         // skipped.
                         for (_0_ = 1; _0_ <= __G31SelectedList1_.Count; _0_++)
                         {
-                            if (__G31List0_.IndexOf(__G31SelectedList1_[_0_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G31SelectedList1_[_0_ - 1]) == -1)
                             {
                                 __G31SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_--;
@@ -567,7 +567,14 @@ namespace Renrelia
                         break;
                     case "T":
                         __G31ResultFullPath_ = __G31List1_[_R_ - 1].Trim('"');
-                        __G31ResultDirectory_ = Path.GetDirectoryName(__G31List1_[_R_ - 1].Trim('"'));
+                        try
+                        {
+                            __G31ResultDirectory_ = Path.GetDirectoryName(__G31List1_[_R_ - 1].Trim('"'));
+                        }
+                        catch
+                        {
+                            __G31ResultDirectory_ = "";
+                        }
                         G31FileNameTextBox.Text = __G31List1_[_R_ - 1] + " " + __G31List2_[_R_ - 1];
                         G31FileNameTextBox.Update();
                         __G31ResultCommand_ = __G31List2_[_R_ - 1];

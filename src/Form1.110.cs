@@ -55,6 +55,7 @@ namespace Renrelia
                 // closing text.
                 __FormClosingAllText_ = "";
                 Close();
+                return;
             }
             // Drop every blank line so blank lines are not counted or run as entries.
             while(__G32List0_.Contains(""))

@@ -87,7 +87,7 @@ namespace Renrelia {
                             // History entries no longer in the list are pruned. The index is
                             // stepped back so the element that slides into the removed slot is
                             // checked too.
-                            if (__G32List0_.IndexOf(__G32SelectedList1_[_0_ - 1]) == -1) {
+                            if (__StList0_.IndexOf(__G32SelectedList1_[_0_ - 1]) == -1) {
                                 __G32SelectedList1_.RemoveAt((_0_) - 1);
                                 _0_--;
                             }

@@ -117,7 +117,7 @@ namespace Renrelia
 						// still checked.
 						while (_0_ <= __G33SelectedList1_.Count)
 						{
-							if (__G33List0_.IndexOf(__G33SelectedList1_[_0_ - 1]) == -1)
+							if (__StList0_.IndexOf(__G33SelectedList1_[_0_ - 1]) == -1)
 							{
 								__G33SelectedList1_.RemoveAt(_0_ - 1);
 								_0_--;
@@ -702,7 +702,14 @@ namespace Renrelia
 					
 					case "T":
 						__G33ResultFullPath_ = __G33List1_[_R_ - 1].Trim('"');
-						__G33ResultDirectory_ = AlphaFS.Path.GetDirectoryName(__G33List1_[_R_ - 1].Trim('"'));
+						try
+						{
+							__G33ResultDirectory_ = AlphaFS.Path.GetDirectoryName(__G33List1_[_R_ - 1].Trim('"'));
+						}
+						catch
+						{
+							__G33ResultDirectory_ = "";
+						}
 						G33FileNameTextBox.Text = __G33List1_[_R_ - 1] + " " + __G33List2_[_R_ - 1];
 						G33FileNameTextBox.Update();
 						__G33ResultCommand_ = __G33List2_[_R_ - 1];

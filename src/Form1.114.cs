@@ -172,8 +172,7 @@ namespace Renrelia
                     try
                     {
                         // The item is sent to the recycle bin first. If that throws, it is deleted
-                        // permanently. Directory.Delete with false throws when the folder is not
-                        // empty, and the outer catch reports that as an error.
+                        // permanently; a folder is deleted with its contents.
                         FileSystem.DeleteFile(__G33ResultFullPath_,UIOption.OnlyErrorDialogs,RecycleOption.SendToRecycleBin);
                     }
                     catch

@@ -127,7 +127,7 @@ namespace Renrelia {
                     for (_IntA_ = 1; _IntA_ <= __G34SelectedList1_.Count; ++_IntA_)
                       {
 
-                        if (__G34List0_.IndexOf(__G34SelectedList1_[_IntA_ - 1]) == -1)
+                        if (__StList0_.IndexOf(__G34SelectedList1_[_IntA_ - 1]) == -1)
                           {
 
                             __G34SelectedList1_.RemoveAt(_IntA_ - 1);
@@ -708,7 +708,12 @@ namespace Renrelia {
 
                 case "T":
                   __G34ResultFullPath_ = __G34List1_[_IntC_ - 1].Trim('\"');
-                  __G34ResultDirectory_ = Path.GetDirectoryName(__G34List1_[_IntC_ - 1].Trim('\"'));
+                  try
+                    {
+                      __G34ResultDirectory_ = Path.GetDirectoryName(__G34List1_[_IntC_ - 1].Trim('\"'));
+                    } catch {
+                      __G34ResultDirectory_ = "";
+                    };
                   G34FileNameTextBox.Text = __G34List1_[_IntC_ - 1] + " " + __G34List2_[_IntC_ - 1];
                   G34FileNameTextBox.Update();
                   __G34ResultCommand_ = __G34List2_[_IntC_ - 1];

@@ -116,7 +116,7 @@ namespace Renrelia
                         // slot, is still checked.
                         for (_0_ = 1; _0_ <= __G35SelectedList1_.Count; _0_++)
                         {
-                            if (__G35List0_.IndexOf(__G35SelectedList1_[_0_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G35SelectedList1_[_0_ - 1]) == -1)
                             {
                                 __G35SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_--;

@@ -55,14 +55,15 @@ namespace Renrelia
 			__G36List3_.Clear();
 			try
 			{
-				// Reads the list file relative to the working directory. If reading fails, Close
-				// is called but execution continues below with whatever __G36List0_ already held.
+				// Reads the list file relative to the working directory. If reading fails, the
+				// method returns after asking the form to close.
 				__G36List0_ = Alphaleonis.Win32.Filesystem.File.ReadAllLines("36.utf8").ToList();
 			}
 			catch
 			{
 				__FormClosingAllText_ = "";
 				Close();
+				return;
 			}
 			// Blank lines are stripped first, so every remaining index in __G36List0_ lines up
 			// with the same index in the three parsed lists.

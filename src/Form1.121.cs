@@ -105,7 +105,7 @@ namespace Renrelia
 						_0_ = 1;
 						while(_0_ <= __G36SelectedList1_.Count)
 						{
-							if(__G36List0_.IndexOf(__G36SelectedList1_[_0_-1]) == -1)
+							if(__StList0_.IndexOf(__G36SelectedList1_[_0_-1]) == -1)
 							{
 								__G36SelectedList1_.RemoveAt(_0_-1);
 								_0_--;
@@ -565,7 +565,14 @@ namespace Renrelia
 						break;
 					case "T":
 						__G36ResultFullPath_ = __G36List1_[_R_-1].Trim('"');
-						__G36ResultDirectory_ = Path.GetDirectoryName(__G36List1_[_R_-1].Trim('"'));
+						try
+						{
+							__G36ResultDirectory_ = Path.GetDirectoryName(__G36List1_[_R_-1].Trim('"'));
+						}
+						catch
+						{
+							__G36ResultDirectory_ = "";
+						}
 						G36FileNameTextBox.Text = __G36List1_[_R_-1]+" "+__G36List2_[_R_-1];
 						G36FileNameTextBox.Update();
 						__G36ResultCommand_ = __G36List2_[_R_-1];

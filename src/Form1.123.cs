@@ -255,8 +255,7 @@ namespace Renrelia
                         }
                         catch
                         {
-                            // The non-recursive delete works only on an empty folder; a folder
-                            // with contents throws and falls to the outer error.
+                            // The fallback deletes the folder with its contents.
                             DirFiles.Delete(__G36ResultFullPath_, true);
                         }
 

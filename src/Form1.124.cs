@@ -45,8 +45,7 @@ namespace Renrelia
             try
             {
                 // The file name is relative, so it resolves against the current working directory.
-                // If the read fails, Close() does not stop this method: parsing still runs on
-                // whatever __G37List0_ held before, which is an empty list on a first call.
+                // If the read fails, the method returns after asking the form to close.
                 __G37List0_ = Alphaleonis.Win32.Filesystem.File.ReadAllLines("37.utf8").ToList();
             }
             catch
@@ -54,7 +53,7 @@ namespace Renrelia
 
                 __FormClosingAllText_ = "";
                 Close();
-
+                return;
             }
 
             // Only exactly empty lines are dropped. Lines holding just spaces stay and are parsed

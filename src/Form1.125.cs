@@ -82,7 +82,7 @@ namespace Renrelia
                         //H指定ファイルが削除された時
                         for (_0_ = 1; _0_ <= __G37SelectedList1_.Count;)
                         {
-                            if (__G37List0_.IndexOf(__G37SelectedList1_[_0_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G37SelectedList1_[_0_ - 1]) == -1)
                             { __G37SelectedList1_.RemoveAt(_0_ - 1); _0_--; }
                             _0_++;
                         }//終わり：H指定ファイルが削除された時
@@ -418,7 +418,14 @@ namespace Renrelia
                         break;
                     case "T":
                         __G37ResultFullPath_ = __G37List1_[_R_ - 1].Trim('"');
-                        __G37ResultDirectory_ = Path.GetDirectoryName(__G37List1_[_R_ - 1].Trim('"'));//nullになることがある
+                        try
+                        {
+                            __G37ResultDirectory_ = Path.GetDirectoryName(__G37List1_[_R_ - 1].Trim('"'));//nullになることがある
+                        }
+                        catch
+                        {
+                            __G37ResultDirectory_ = "";
+                        }
                         G37FileNameTextBox.Text = __G37List1_[_R_ - 1] + " " + __G37List2_[_R_ - 1];
                         G37FileNameTextBox.Update();
                         __G37ResultCommand_ = __G37List2_[_R_ - 1];

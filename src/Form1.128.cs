@@ -23,11 +23,10 @@ namespace Renrelia
 
             // 1行ずつ読み込み
             try {
-                // A missing or unreadable file clears the closing text and closes the form.
-                // Close() does not return from this method, so the loop below still runs on
-                // whatever __G38List0_ held before.
+                // A missing or unreadable file clears the closing text, and the method returns
+                // after asking the form to close.
                 __G38List0_ = Filesystem.File.ReadAllLines("38.utf8").ToList();
-            } catch { __FormClosingAllText_ = ""; Close(); }
+            } catch { __FormClosingAllText_ = ""; Close(); return; }
 
             // 空欄を抜く
             while (__G38List0_.Contains(""))

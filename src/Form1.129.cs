@@ -77,7 +77,7 @@ _0_ = 1;
 // Drops remembered picks that are no longer in the list, so their positions do not shift the
 // weights. The index is stepped back after a removal so the next item is not skipped.
 while(_0_ <= __G38SelectedList1_.Count){
-if(__G38List0_.IndexOf(__G38SelectedList1_[_0_ - 1]) == -1){
+if(__StList0_.IndexOf(__G38SelectedList1_[_0_ - 1]) == -1){
 __G38SelectedList1_.RemoveAt(_0_ - 1);
 _0_ = _0_ - 1;
 }
@@ -442,7 +442,12 @@ __G38ResultType_ = "U";
 break;
 
 case "T": __G38ResultFullPath_ = __G38List1_[_R_ - 1].Trim(new char[]{'\"'});
+try{
 __G38ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G38List1_[_R_ - 1].Trim(new char[]{'\"'}));
+}
+catch{
+__G38ResultDirectory_ = "";
+}
 G38FileNameTextBox.Text = __G38List1_[_R_ - 1] + " " + __G38List2_[_R_ - 1];
 G38FileNameTextBox.Update();
 __G38ResultCommand_ = __G38List2_[_R_ - 1];

@@ -29,13 +29,14 @@ public partial class Form1 : System.Windows.Forms.Form
         __G40List2_.Clear();
         __G40List3_.Clear();
 
-        // Any failure to read the file blanks the closing text and closes the form; execution then
-        // continues with whatever __G40List0_ already held.
+        // Any failure to read the file blanks the closing text, and the method returns after
+        // asking the form to close.
         try { __G40List0_ = File.ReadAllLines("40.utf8").ToList(); }
         catch
         {
             __FormClosingAllText_ = "";
             Close();
+            return;
         }
 
         // Blank lines are dropped before parsing, so the index _1_ - 1 in all four lists refers to

@@ -31,6 +31,7 @@ namespace Renrelia
 			{
 				__FormClosingAllText_ = "";
 				Close();
+				return;
 			}
 			// Blank lines are removed before parsing, so the count shown and the list indexes
 			// cover only non-empty lines.

@@ -22,10 +22,10 @@ namespace Renrelia
             __G24List2_.Clear();
             __G24List3_.Clear();
 
-            // If the read fails, the form is closed but the method keeps running, so __G24List0_
-            // still holds whatever it had before.
+            // If the read fails, the method returns after asking the form to close, so nothing
+            // below runs.
             try { __G24List0_ = File.ReadAllLines("24.utf8").ToList(); }
-            catch { __FormClosingAllText_ = ""; Close(); }
+            catch { __FormClosingAllText_ = ""; Close(); return; }
 
             // Drop blank lines so they are neither counted nor started. Remove takes out one match
             // per call, so the loop repeats until none remain.

@@ -90,9 +90,9 @@ namespace Renrelia
 						__TempDecimalList1_.Clear();
 						__G01SelectedList2_.Clear();
 						
-						// existInCurrentList
+						// existInRunSnapshotList
 						for (int j = 1; j <= __G01SelectedList1_.Count; j++) {
-							if (__G01List0_.IndexOf(__G01SelectedList1_[j - 1]) == -1) {
+							if (__StList0_.IndexOf(__G01SelectedList1_[j - 1]) == -1) {
 								__G01SelectedList1_.RemoveAt(j - 1);
 								j--;
 							}
@@ -463,7 +463,11 @@ namespace Renrelia
 						break;
 					case "T":
 						__G01ResultFullPath_ = __G01List1_[ranInt - 1].Trim(new char[] { '\"' });
-						__G01ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }));
+						try {
+							__G01ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }));
+						} catch {
+							__G01ResultDirectory_ = "";
+						}
 						G01FileNameTextBox.Text = __G01List1_[ranInt - 1] + " " + __G01List2_[ranInt - 1];
 						G01FileNameTextBox.Update();
 						__G01ResultCommand_ = __G01List2_[ranInt - 1];

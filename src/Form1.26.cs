@@ -201,9 +201,8 @@ namespace Renrelia
                     }
                     catch
                     {
-                        // Directory.Delete without a recursive flag only removes an empty folder;
-                        // a non-empty one throws here and lands in the outer catch, which shows
-                        // "Error".
+                        // Directory.Delete with the recursive flag removes the folder with its
+                        // contents; if it still throws, the outer catch shows "Error".
                         Directory.Delete(__G01ResultFullPath_, true);
                     }
 

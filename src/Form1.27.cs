@@ -10,12 +10,12 @@ namespace Renrelia {
 			__G02List3_.Clear();
 			try {
 				// The save file "02.utf8" is read relative to the current directory. If the read
-				// fails, the form is closed with an empty closing text, but the rest of this
-				// method still runs on the previous contents of List0.
+				// fails, the method returns after asking the form to close.
 				__G02List0_ = System.Linq.Enumerable.ToList(Alphaleonis.Win32.Filesystem.File.ReadAllLines("02.utf8"));
 			} catch {
 				__FormClosingAllText_ = string.Empty;
 				Close();
+				return;
 			}
 			// Blank lines are removed before parsing, so every remaining line becomes exactly one
 			// queued entry.

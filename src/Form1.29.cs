@@ -24,6 +24,7 @@ namespace Renrelia
             catch {
                 __FormClosingAllText_ = "";
                 Close();
+                return;
             }
             // Blank lines are dropped first, so indexes in the three lists line up with the
             // remaining lines only.

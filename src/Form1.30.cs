@@ -95,10 +95,10 @@ namespace Renrelia
                         //　無くなった項目を___G03SelectedList1のリストから削除する
                         for (_0_ = 1; _0_ <= __G03SelectedList1_.Count; _0_++)
                         {
-                            // History entries no longer in the list are dropped, so history
-                            // positions match only live entries. The index is stepped back after a
-                            // removal so the next item is not skipped.
-                            if (__G03List0_.IndexOf(__G03SelectedList1_[_0_ - 1]) == -1)
+                            // History entries no longer in the run's snapshot list are dropped, so
+                            // history keeps entries not removed for good. The index is stepped back
+                            // after a removal so the next item is not skipped.
+                            if (__StList0_.IndexOf(__G03SelectedList1_[_0_ - 1]) == -1)
                             {
                                 __G03SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_ -= 1;
@@ -487,8 +487,7 @@ namespace Renrelia
                         if (File.Exists(__G03List1_[_R_ - 1].Trim(new Char[] { '\"' })))
                         {
                             // If sending to the Recycle Bin fails, the item is deleted permanently
-                            // instead. A folder that is not empty makes Directory.Delete throw,
-                            // and that ends in the error branch.
+                            // instead. A folder is deleted with its contents.
                             if (RecycleCheckBox.Checked == true)
                             {
                                 try
@@ -574,7 +573,14 @@ namespace Renrelia
 
                     case "T":
                         __G03ResultFullPath_ = __G03List1_[_R_ - 1].Trim(new Char[] { '\"' });
-                        __G03ResultDirectory_ = Path.GetDirectoryName(__G03List1_[_R_ - 1].Trim(new Char[] { '\"' }));
+                        try
+                        {
+                            __G03ResultDirectory_ = Path.GetDirectoryName(__G03List1_[_R_ - 1].Trim(new Char[] { '\"' }));
+                        }
+                        catch
+                        {
+                            __G03ResultDirectory_ = "";
+                        }
                         G03FileNameTextBox.Text = __G03List1_[_R_ - 1] + " " + __G03List2_[_R_ - 1];
                         G03FileNameTextBox.Update();
                         __G03ResultCommand_ = __G03List2_[_R_ - 1];

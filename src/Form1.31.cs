@@ -235,8 +235,7 @@ namespace Renrelia
 							Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G03ResultFullPath_, Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
 							
 						}catch{
-							// Non-recursive delete, so this fallback fails on a folder that is not
-							// empty and the outer catch shows the error.
+							// Recursive fallback: the folder is deleted with its contents.
 							Directory.Delete(__G03ResultFullPath_, true);
 						}
 						

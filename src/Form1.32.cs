@@ -20,6 +20,7 @@ namespace Renrelia
             {
                 this.__FormClosingAllText_ = "";
                 this.Close();
+                return;
             }
             while (this.__G04List0_.Contains(""))
                 this.__G04List0_.Remove("");

@@ -39,17 +39,11 @@ namespace Renrelia
 				
 			} catch {
 				
-				// If the file can't be read, the form is asked to close with empty closing text.
-				// When no earlier list exists there is nothing to parse, so return; otherwise the
-				// previous file contents are parsed again.
+				// If the file can't be read, the method returns after asking the form to close
+				// with empty closing text.
 				__FormClosingAllText_ = "";
 				this.Close();
-				
-				if (__G05List0_ == null) {
-					
-					return;
-					
-				}
+				return;
 				
 			}
 			

@@ -97,12 +97,12 @@ namespace Renrelia
                         __TempDecimalList1_.Clear();
                         __G05SelectedList2_.Clear();
                         _0_ = 1;
-                        // Drops recent-history entries whose key is no longer in __G05List0_.
+                        // Drops recent-history entries whose key is no longer in __StList0_.
                         // After a removal the index steps back one, so the entry that shifted into
                         // this slot is checked next.
                         while (_0_ <= __G05SelectedList1_.Count)
                         {
-                            if (__G05List0_.IndexOf(__G05SelectedList1_[_0_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G05SelectedList1_[_0_ - 1]) == -1)
                             {
                                 __G05SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_ = _0_ - 1;
@@ -586,7 +586,14 @@ namespace Renrelia
                         break;
                     case "T":
                         __G05ResultFullPath_ = __G05List1_[_R_ - 1].Trim('"');
-                        __G05ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G05List1_[_R_ - 1].Trim('"'));
+                        try
+                        {
+                            __G05ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G05List1_[_R_ - 1].Trim('"'));
+                        }
+                        catch
+                        {
+                            __G05ResultDirectory_ = "";
+                        }
                         G05FileNameTextBox.Text = __G05List1_[_R_ - 1] + " " + __G05List2_[_R_ - 1];
                         G05FileNameTextBox.Update();
                         __G05ResultCommand_ = __G05List2_[_R_ - 1];

@@ -26,6 +26,7 @@ namespace Renrelia
       {
         __FormClosingAllText_ = "";
         Close();
+        return;
       }
       // Blank lines are dropped first so they never become entries or count toward the total.
       while (__G06List0_.Contains(""))

@@ -83,10 +83,10 @@ namespace Renrelia
 					if (__G06List0_.Count >= 2 && G06ReduceCheckBox.Checked) {
 						__TempDecimalList1_.Clear();
 						__G06SelectedList2_.Clear();
-						// Drops history entries that are no longer in the list, stepping the
-						// counter back after each removal so the next item is not skipped.
+						// Drops history entries no longer in the run's snapshot list, stepping
+						// the counter back after each removal so the next item is not skipped.
 						for (_0_ = 1; _0_ <= __G06SelectedList1_.Count; _0_++) {
-							if (__G06List0_.IndexOf(__G06SelectedList1_[_0_ - 1]) == -1) {
+							if (__StList0_.IndexOf(__G06SelectedList1_[_0_ - 1]) == -1) {
 								__G06SelectedList1_.RemoveAt(_0_ - 1);
 								_0_--;
 							}
@@ -419,7 +419,11 @@ namespace Renrelia
 						break;
 					case "T":
 						__G06ResultFullPath_ = __G06List1_[_R_ - 1].Trim('"');
-						__G06ResultDirectory_ = Path.GetDirectoryName(__G06List1_[_R_ - 1].Trim('"'));
+						try {
+							__G06ResultDirectory_ = Path.GetDirectoryName(__G06List1_[_R_ - 1].Trim('"'));
+						} catch {
+							__G06ResultDirectory_ = "";
+						}
 						G06FileNameTextBox.Text = __G06List1_[_R_ - 1] + " " + __G06List2_[_R_ - 1];
 						G06FileNameTextBox.Update();
 						__G06ResultCommand_ = __G06List2_[_R_ - 1];

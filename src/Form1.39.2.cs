@@ -117,13 +117,13 @@ namespace Renrelia
                         __TempDecimalList1_.Clear();
 
                         // __G39SelectedList1_ is the recent-pick history, most recent first. Keys
-                        // no longer in List0 are dropped first. The index steps back after each
-                        // RemoveAt so the next item is not skipped.
+                        // no longer in the run's snapshot list are dropped first. The index steps
+                        // back after each RemoveAt so the next item is not skipped.
                         __G39SelectedList2_.Clear();
                         _c_ = 1;
                         while (_c_ <= __G39SelectedList1_.Count)
                         {
-                            if (__G39List0_.IndexOf(__G39SelectedList1_[_c_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G39SelectedList1_[_c_ - 1]) == -1)
                             {
                                 __G39SelectedList1_.RemoveAt(_c_ - 1);
                                 _c_--;
@@ -626,7 +626,14 @@ namespace Renrelia
                         break;
                     case "T":
                         __G39ResultFullPath_ = __G39List1_[_RanCount_ - 1].Trim(new char[] { '"' });
-                        __G39ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' }));
+                        try
+                        {
+                            __G39ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' }));
+                        }
+                        catch
+                        {
+                            __G39ResultDirectory_ = "";
+                        }
                         G39FileNameTextBox.Text = __G39List1_[_RanCount_ - 1] + " " + __G39List2_[_RanCount_ - 1];
                         G39FileNameTextBox.Update();
                         __G39ResultCommand_ = __G39List2_[_RanCount_ - 1];

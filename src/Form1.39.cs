@@ -178,7 +178,7 @@ namespace Renrelia {
                             Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(this.__G06ResultFullPath_, Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
                         }
                         catch  {
-                            // The fallback passes false as the recursive flag.
+                            // Fallback deletes the folder with its contents.
                             Alphaleonis.Win32.Filesystem.Directory.Delete(this.__G06ResultFullPath_, true);
                         }
                         this.G06ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;

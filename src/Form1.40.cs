@@ -97,13 +97,13 @@ namespace Renrelia
                     if (__G07List0_.Count >= 2 && G07ReduceCheckBox.Checked == true)
                     {
                         // __G07SelectedList1_ is the pick history, most recent first. Names no
-                        // longer in the list are dropped first. The index steps back after each
-                        // removal so the next item is not skipped.
+                        // longer in the run's snapshot list are dropped first. The index steps
+                        // back after each removal so the next item is not skipped.
                         __TempDecimalList1_.Clear();
                         __G07SelectedList2_.Clear();
                         for (_0_ = 1; _0_ <= __G07SelectedList1_.Count; _0_++)
                         {
-                            if (__G07List0_.IndexOf(__G07SelectedList1_[_0_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G07SelectedList1_[_0_ - 1]) == -1)
                             {
                                 __G07SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_--;
@@ -573,7 +573,14 @@ namespace Renrelia
 
                     case "T":
                         __G07ResultFullPath_ = __G07List1_[_R_ - 1].Trim('"');
-                        __G07ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G07List1_[_R_ - 1].Trim('"'));
+                        try
+                        {
+                            __G07ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G07List1_[_R_ - 1].Trim('"'));
+                        }
+                        catch
+                        {
+                            __G07ResultDirectory_ = "";
+                        }
                         G07FileNameTextBox.Text = __G07List1_[_R_ - 1] + " " + __G07List2_[_R_ - 1];
                         G07FileNameTextBox.Update();
                         __G07ResultCommand_ = __G07List2_[_R_ - 1];

@@ -553,7 +553,14 @@ namespace Renrelia
 						break;
 					case "T" :
 						__G08ResultFullPath_ = __G08List1_[_R_ - 1].Trim(new Char[]{'"'});
-						__G08ResultDirectory_ = Path.GetDirectoryName(__G08List1_[_R_ - 1].Trim(new Char[]{'"'}));
+						try
+						{
+							__G08ResultDirectory_ = Path.GetDirectoryName(__G08List1_[_R_ - 1].Trim(new Char[]{'"'}));
+						}
+						catch
+						{
+							__G08ResultDirectory_ = "";
+						}
 						G08FileNameTextBox.Text = __G08List1_[_R_ - 1] + " " + __G08List2_[_R_ - 1];
 						G08FileNameTextBox.Update();
 						__G08ResultCommand_ = __G08List2_[_R_ - 1];

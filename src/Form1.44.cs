@@ -23,6 +23,7 @@ namespace Renrelia
 			{
 				__FormClosingAllText_ = "";
 				Close();
+				return;
 			}
 			// Blank lines are dropped before parsing so they are neither counted nor turned into
 			// entries.

@@ -257,8 +257,8 @@ namespace Renrelia
                         }
                         catch
                         {
-                            // This is a permanent delete used when the recycle bin fails. The
-                            // false argument means it is not recursive.
+                            // This is a permanent delete used when the recycle bin fails. It
+                            // removes the folder with its contents.
                             Directory.Delete(__G09ResultFullPath_, true);
                         }
 

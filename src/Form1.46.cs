@@ -48,11 +48,11 @@ namespace Renrelia
             }
             catch
             {
-                // Clearing __FormClosingAllText_ before Close is the only handling of a read
-                // failure here. Close does not return early, so the steps below still run on
-                // whatever __G10List0_ held before.
+                // On a read failure __FormClosingAllText_ is cleared and the method returns
+                // after asking the form to close.
                 __FormClosingAllText_ = "";
                 this.Close();
+                return;
             }
             // Blank lines are dropped before parsing, so indices into __G10List1_, __G10List2_ and
             // __G10List3_ match entry positions only among non-empty lines.

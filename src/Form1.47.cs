@@ -89,8 +89,8 @@ namespace Renrelia {
                         for (_0_ = 1; _0_ <= __G10SelectedList1_.Count; _0_++) {
                             // The loop removes while it walks, so the index steps back to look
                             // again at the entry that slid into the freed slot. This drops names
-                            // that are no longer in the working list before any weights are built.
-                            if (__G10List0_.IndexOf(__G10SelectedList1_[_0_ - 1]) == -1) {
+                            // no longer in the run's snapshot list before any weights are built.
+                            if (__StList0_.IndexOf(__G10SelectedList1_[_0_ - 1]) == -1) {
                                 __G10SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_--;
                             }
@@ -420,9 +420,8 @@ namespace Renrelia {
                                     try {
                                         FileSystem.DeleteDirectory(__G10List1_[_R_ - 1].Trim('"'), UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
                                     } catch {
-                                        // The false argument makes this a non-recursive delete, so
-                                        // a folder that still has contents fails and is flagged as
-                                        // an error.
+                                        // The true argument makes this a recursive delete, so the
+                                        // folder is deleted with its contents.
                                         Directory.Delete(__G10List1_[_R_ - 1].Trim('"'), true);
                                     }
                                 } else {
@@ -471,7 +470,11 @@ namespace Renrelia {
                         break;
                     case "T":
                         __G10ResultFullPath_ = __G10List1_[_R_ - 1].Trim('"');
-                        __G10ResultDirectory_ = Path.GetDirectoryName(__G10List1_[_R_ - 1].Trim('"'));
+                        try {
+                            __G10ResultDirectory_ = Path.GetDirectoryName(__G10List1_[_R_ - 1].Trim('"'));
+                        } catch {
+                            __G10ResultDirectory_ = "";
+                        }
 
                         G10FileNameTextBox.Text = __G10List1_[_R_ - 1] + " " + __G10List2_[_R_ - 1];
                         G10FileNameTextBox.Update();

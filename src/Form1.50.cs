@@ -105,10 +105,10 @@ namespace Renrelia
 						_0_ = 1;
 						// Drops history keys that are no longer in the list. The index steps back
 						// after each removal so the next item is not skipped. This keeps ranks
-						// counted only among entries that can still be picked.
+						// counted only among entries that were not removed for good.
 						while (_0_ <= __G11SelectedList1_.Count)
 						{
-							if (__G11List0_.IndexOf(__G11SelectedList1_[_0_ - 1]) == -1)
+							if (__StList0_.IndexOf(__G11SelectedList1_[_0_ - 1]) == -1)
 							{
 								__G11SelectedList1_.RemoveAt(_0_ - 1);
 								_0_--;

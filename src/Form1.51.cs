@@ -175,8 +175,8 @@ namespace Renrelia
                                 }
                                 catch
                                 {
-                                    // This is a non-recursive delete, so a folder that is not
-                                    // empty throws here. The outer catch then shows the error.
+                                    // The folder is deleted with its contents. If that throws,
+                                    // the outer catch shows the error.
                                     AlphaFS.Directory.Delete(__G11ResultFullPath_, true);
                                 }
                                 G11ConditionLabel.ForeColor = Color.DeepSkyBlue; G11ConditionLabel.Text = "■Deleted■";

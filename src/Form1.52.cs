@@ -28,6 +28,7 @@ namespace Renrelia
 			} catch {
 				__FormClosingAllText_ = "";
 				Close();
+				return;
 			}
 			// Blank lines are removed before parsing, so they never count as entries or shift the
 			// parallel indexes.

@@ -43,6 +43,7 @@ namespace Renrelia
 				// The closing text is blanked before the form is asked to close.
 				__FormClosingAllText_ = "";
 				this.Close();
+				return;
 			}
 			// Blank lines are dropped first, so every remaining line gives exactly one entry in
 			// each of the three lists.

@@ -194,8 +194,8 @@ namespace Renrelia
 					try
 					{
 						// Sends the item to the recycle bin first. If that throws, it is deleted
-						// permanently instead. Directory.Delete without recursion fails on a
-						// non-empty folder, and that failure lands in the outer catch.
+						// permanently instead. Directory.Delete removes a folder with its
+						// contents; any failure lands in the outer catch.
 						FileSystem.DeleteFile(__G13ResultFullPath_, UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
 					}
 					catch

@@ -16,6 +16,7 @@ namespace Renrelia
 			} catch {
 				__FormClosingAllText_ = "";
 				Close();
+				return;
 			}
 			// Blank lines are dropped before parsing, so each remaining line becomes exactly one
 			// entry and list indexes stay aligned.

@@ -98,11 +98,11 @@ namespace Renrelia
 						__TempDecimalList1_.Clear();
 						__G14SelectedList2_.Clear();
 						// Drops remembered picks that are no longer in the list, so the recency
-						// weights only cover items still present. i is stepped back after RemoveAt
-						// so the element that shifted into the gap is checked.
+						// weights only cover items not removed for good. i is stepped back after
+						// RemoveAt so the element that shifted into the gap is checked.
 						for (int i = 1; i <= __G14SelectedList1_.Count; i++)
 						{
-							if (__G14List0_.IndexOf(__G14SelectedList1_[i - 1]) == -1)
+							if (__StList0_.IndexOf(__G14SelectedList1_[i - 1]) == -1)
 							{
 								__G14SelectedList1_.RemoveAt(i - 1);
 								i--;

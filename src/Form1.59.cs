@@ -111,7 +111,7 @@ namespace Renrelia
                         // checked.
                         while (_0_ <= __G15SelectedList1_.Count)
                         {
-                            if (__G15List0_.IndexOf(__G15SelectedList1_[_0_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G15SelectedList1_[_0_ - 1]) == -1)
                             {
                                 __G15SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_ -= 1;
@@ -662,7 +662,14 @@ namespace Renrelia
                         break;
                     case "T":
                         __G15ResultFullPath_ = __G15List1_[_R_ - 1].Trim(new char[] { '"' });
-                        __G15ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G15List1_[_R_ - 1].Trim(new char[] { '"' }));
+                        try
+                        {
+                            __G15ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G15List1_[_R_ - 1].Trim(new char[] { '"' }));
+                        }
+                        catch
+                        {
+                            __G15ResultDirectory_ = "";
+                        }
                         G15FileNameTextBox.Text = __G15List1_[_R_ - 1] + " " + __G15List2_[_R_ - 1];
                         G15FileNameTextBox.Update();
                         __G15ResultCommand_ = __G15List2_[_R_ - 1];

@@ -91,11 +91,11 @@ namespace Renrelia
                         __TempDecimalList1_.Clear();
                         __G16SelectedList2_.Clear();
 
-                        // Drop recent picks that are no longer in __G16List0_. Decrementing _0_
+                        // Drop recent picks that are no longer in __StList0_. Decrementing _0_
                         // after RemoveAt re-checks the item that slid into the freed slot.
                         for (_0_ = 1; _0_ <= __G16SelectedList1_.Count; _0_++)
                         {
-                            if (__G16List0_.IndexOf(__G16SelectedList1_[_0_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G16SelectedList1_[_0_ - 1]) == -1)
                             {
                                 __G16SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_--;
@@ -602,7 +602,14 @@ namespace Renrelia
                         break;
                     case "T":
                         __G16ResultFullPath_ = __G16List1_[_R_ - 1].Trim('"');
-                        __G16ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G16List1_[_R_ - 1].Trim('"'));
+                        try
+                        {
+                            __G16ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G16List1_[_R_ - 1].Trim('"'));
+                        }
+                        catch
+                        {
+                            __G16ResultDirectory_ = "";
+                        }
                         G16FileNameTextBox.Text = __G16List1_[_R_ - 1] + " " + __G16List2_[_R_ - 1];
                         G16FileNameTextBox.Update();
                         __G16ResultCommand_ = __G16List2_[_R_ - 1];

@@ -132,7 +132,7 @@ namespace Renrelia
 						_0_ = 1;
 						while (_0_ <= __G17SelectedList1_.Count)
 						{
-							if (__G17List0_.IndexOf(__G17SelectedList1_[_0_ - 1]) == -1)
+							if (__StList0_.IndexOf(__G17SelectedList1_[_0_ - 1]) == -1)
 							{
 								//Does not exist in the list. Remove from the list.
 								__G17SelectedList1_.RemoveAt(_0_ - 1);

@@ -209,9 +209,8 @@ namespace Renrelia
 						}
 						catch
 						{
-							// Directory.Delete without the recursive flag only removes an empty
-							// folder. A folder with content therefore falls through to the outer
-							// catch and shows "■Error■".
+							// Directory.Delete removes the folder with its contents. A failure
+							// falls through to the outer catch and shows "■Error■".
 							Directory.Delete(__G17ResultFullPath_, true);
 						}
 						G17ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;

@@ -95,7 +95,7 @@ namespace Renrelia
                         _0_ = 1;
                         while (_0_ <= __G18SelectedList1_.Count)
                         {
-                            if (__G18List0_.IndexOf(__G18SelectedList1_[_0_ - 1]) == -1) // Not Found
+                            if (__StList0_.IndexOf(__G18SelectedList1_[_0_ - 1]) == -1) // Not Found
                             {
                                 __G18SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_ -= 1;
@@ -591,7 +591,14 @@ namespace Renrelia
                     case "T":
                         {
                             __G18ResultFullPath_ = __G18List1_[_R_ - 1].Trim('"');
-                            __G18ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G18List1_[_R_ - 1].Trim('"'));
+                            try
+                            {
+                                __G18ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G18List1_[_R_ - 1].Trim('"'));
+                            }
+                            catch
+                            {
+                                __G18ResultDirectory_ = "";
+                            }
                             G18FileNameTextBox.Text = __G18List1_[_R_ - 1] + " " + __G18List2_[_R_ - 1];
                             G18FileNameTextBox.Update();
                             __G18ResultCommand_ = __G18List2_[_R_ - 1];

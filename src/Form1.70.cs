@@ -76,10 +76,10 @@ namespace Renrelia {
                         __TempDecimalList1_.Clear();
                         __G19SelectedList2_.Clear();
                         for (_0_ = 1; _0_ <= __G19SelectedList1_.Count; _0_++) {
-                            // Past picks that are no longer in the current list are dropped first;
+                            // Past picks that are no longer in the snapshot list are dropped first;
                             // the index steps back after RemoveAt so the entry that slid into this
                             // slot is still checked.
-                            if (__G19List0_.IndexOf(__G19SelectedList1_[_0_ - 1]) == -1) {
+                            if (__StList0_.IndexOf(__G19SelectedList1_[_0_ - 1]) == -1) {
                                  __G19SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_--;
                             }
@@ -428,7 +428,11 @@ namespace Renrelia {
                         break;
                     case "T":
                         __G19ResultFullPath_ = __G19List1_[_R_ - 1].Trim(new char[] { '"' });
-                        __G19ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G19List1_[_R_ - 1].Trim(new char[] { '"' }));
+                        try {
+                            __G19ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G19List1_[_R_ - 1].Trim(new char[] { '"' }));
+                        } catch {
+                            __G19ResultDirectory_ = "";
+                        }
                         G19FileNameTextBox.Text = __G19List1_[_R_ - 1] + " " + __G19List2_[_R_ - 1];
                         G19FileNameTextBox.Update();
                         __G19ResultCommand_ = __G19List2_[_R_ - 1];

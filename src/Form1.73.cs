@@ -175,7 +175,7 @@ namespace Renrelia
 					try
 					{
 						// If sending to the Recycle Bin fails, the item is deleted for good. For a
-						// directory, the non-recursive delete only succeeds when it is empty.
+						// directory, the delete removes it with its contents.
 						Microsoft.VisualBasic.FileIO.FileSystem.DeleteFile(__G20ResultFullPath_, Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
 					}
 					catch

@@ -28,6 +28,7 @@ namespace Renrelia
                 // be read.
                 __FormClosingAllText_ = "";
                 Close();
+                return;
             }
             // Blank lines are dropped so they never become empty entries or count toward the
             // total.

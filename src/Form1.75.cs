@@ -95,7 +95,7 @@ namespace Renrelia
 						// after RemoveAt so the entry that slides into that slot is still checked.
 						while(__StartDecimal2_<=__G21SelectedList1_.Count)
 						{
-							if(__G21List0_.IndexOf(__G21SelectedList1_[(Int32)(__StartDecimal2_-1)])==-1)
+							if(__StList0_.IndexOf(__G21SelectedList1_[(Int32)(__StartDecimal2_-1)])==-1)
 							{
 								__G21SelectedList1_.RemoveAt((Int32)(__StartDecimal2_-1));
 								__StartDecimal2_-=1;
@@ -485,7 +485,11 @@ namespace Renrelia
 						break;
 					case "T":
 						__G21ResultFullPath_ = __G21List1_[(Int32)(__R_-1)].Trim('"');
-						__G21ResultDirectory_ = Path.GetDirectoryName(__G21List1_[(Int32)(__R_-1)].Trim('"'));
+						try {
+							__G21ResultDirectory_ = Path.GetDirectoryName(__G21List1_[(Int32)(__R_-1)].Trim('"'));
+						} catch {
+							__G21ResultDirectory_ = "";
+						}
 						G21FileNameTextBox.Text = __G21List1_[(Int32)(__R_-1)]+" "+__G21List2_[(Int32)(__R_-1)];
 						G21FileNameTextBox.Update();
 						__G21ResultCommand_ = __G21List2_[(Int32)(__R_-1)];

@@ -243,8 +243,8 @@ namespace Renrelia
                     try
                     {
                         // A folder gets the same recycle-bin attempt. The fallback
-                        // Directory.Delete is not recursive, so it throws for a non-empty folder
-                        // and that ends in the outer catch.
+                        // Directory.Delete removes the folder with its contents; other failures
+                        // end in the outer catch.
                         FileSystem.DeleteDirectory(__G21ResultFullPath_, UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
                     }
                     catch

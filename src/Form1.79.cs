@@ -76,10 +76,10 @@ namespace Renrelia
                         __G22SelectedList2_.Clear();
                         for (__R2_ = 1; __R2_ <= __G22SelectedList1_.Count; __R2_++)
                         {
-                            // The history can name entries that have since been removed from
-                            // List0. These are dropped first, and __R2_ is stepped back so the
+                            // The history can name entries that have since been removed for
+                            // good. These are dropped first, and __R2_ is stepped back so the
                             // item that shifted into the freed slot is still checked.
-                            if (__G22List0_.IndexOf(__G22SelectedList1_[__R2_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G22SelectedList1_[__R2_ - 1]) == -1)
                             { __G22SelectedList1_.RemoveAt(__R2_ - 1); __R2_--; }
                         }
                         if (__G22SelectedList1_.Count > 0)
@@ -388,7 +388,14 @@ namespace Renrelia
                         break;
                     case "T":
                         __G22ResultFullPath_ = __G22List1_[_R_ - 1].Trim('"');
-                        __G22ResultDirectory_ = Path.GetDirectoryName(__G22List1_[_R_ - 1].Trim('"'));
+                        try
+                        {
+                            __G22ResultDirectory_ = Path.GetDirectoryName(__G22List1_[_R_ - 1].Trim('"'));
+                        }
+                        catch
+                        {
+                            __G22ResultDirectory_ = "";
+                        }
                         G22FileNameTextBox.Text = __G22List1_[_R_ - 1] + " " + __G22List2_[_R_ - 1];
                         G22FileNameTextBox.Update();
                         __G22ResultCommand_ = __G22List2_[_R_ - 1];

@@ -172,8 +172,8 @@ namespace Renrelia {
 						FileSystem.DeleteDirectory(__G22ResultFullPath_ , UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
 					}
 					catch {
-						// The false argument makes this delete fail on a non-empty folder, and the
-						// outer catch then shows Error.
+						// The folder is deleted with its contents; a failure here reaches the
+						// outer catch, which shows Error.
 						Directory.Delete(__G22ResultFullPath_,true);
 					}
 					G22ConditionLabel.ForeColor = Color.DeepSkyBlue;

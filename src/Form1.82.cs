@@ -12,10 +12,10 @@ namespace Renrelia
             __G23List1_.Clear();
             __G23List2_.Clear();
             __G23List3_.Clear();
-            // File.ReadAllLines throws when the file is missing or unreadable. Close() does not
-            // return, so the rest of this method still runs on whatever __G23List0_ already held.
+            // File.ReadAllLines throws when the file is missing or unreadable. The method then
+            // returns after asking the form to close, so no parsing runs.
             try{__G23List0_ = File.ReadAllLines("23.utf8").ToList();}
-            catch{__FormClosingAllText_ = ""; Close();}
+            catch{__FormClosingAllText_ = ""; Close(); return;}
             // Only lines that are exactly empty are dropped. Lines holding just spaces or tabs
             // stay and are sorted below.
             while (__G23List0_.Contains(""))

@@ -104,14 +104,14 @@ namespace Renrelia
                         {
                             __TempDecimalList1_.Clear();
                             __G23SelectedList2_.Clear();
-                            // Drops history entries whose key is no longer in the live list, so
-                            // each remaining history position maps to a current entry. The index
+                            // Drops history entries no longer in the run's snapshot list, so
+                            // history keeps the entries that were not removed for good. The index
                             // is stepped back after a removal so the element that slides into the
                             // slot is not skipped.
                             _0_ = 1;
                             while (_0_ <= __G23SelectedList1_.Count)
                             {
-                                if (__G23List0_.IndexOf(__G23SelectedList1_[_0_-1]) == -1)
+                                if (__StList0_.IndexOf(__G23SelectedList1_[_0_-1]) == -1)
                                 {
                                     __G23SelectedList1_.RemoveAt(_0_-1);
                                     _0_--;
@@ -614,7 +614,14 @@ namespace Renrelia
                             break;
                         case "T":
                             __G23ResultFullPath_ = __G23List1_[_R_ - 1].Trim(new char[] { '"' });
-                            __G23ResultDirectory_ = Path.GetDirectoryName(__G23List1_[_R_ - 1].Trim(new char[] { '"' }));
+                            try
+                            {
+                                __G23ResultDirectory_ = Path.GetDirectoryName(__G23List1_[_R_ - 1].Trim(new char[] { '"' }));
+                            }
+                            catch
+                            {
+                                __G23ResultDirectory_ = "";
+                            }
                             G23FileNameTextBox.Text = __G23List1_[_R_ - 1] + " " + __G23List2_[_R_ - 1];
                             G23FileNameTextBox.Update();
                             __G23ResultCommand_ = __G23List2_[_R_ - 1];

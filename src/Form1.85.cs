@@ -144,8 +144,8 @@ namespace Renrelia {
 						try {
 							Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G23ResultFullPath_, Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
 						} catch {
-							// The false argument makes a permanent delete that does not recurse,
-							// so a folder that is not empty throws and ends as an error.
+							// The permanent delete removes the folder with its contents. Other
+							// failures throw and end as an error.
 							Alphaleonis.Win32.Filesystem.Directory.Delete(__G23ResultFullPath_, true);
 						}
 						G23ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;

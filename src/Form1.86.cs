@@ -143,7 +143,7 @@ namespace Renrelia
                         // still checked.
                         for (_0_ = 1; _0_ <= __G24SelectedList1_.Count; _0_++)
                         {
-                            if (__G24List0_.IndexOf(__G24SelectedList1_[_0_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G24SelectedList1_[_0_ - 1]) == -1)
                             {
                                 __G24SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_ -= 1;
@@ -657,7 +657,14 @@ namespace Renrelia
 
                     case "T":
                         __G24ResultFullPath_ = __G24List1_[_R_ - 1].Trim('"');
-                        __G24ResultDirectory_ = Path.GetDirectoryName(__G24List1_[_R_ - 1].Trim('"'));
+                        try
+                        {
+                            __G24ResultDirectory_ = Path.GetDirectoryName(__G24List1_[_R_ - 1].Trim('"'));
+                        }
+                        catch
+                        {
+                            __G24ResultDirectory_ = "";
+                        }
                         G24FileNameTextBox.Text = __G24List1_[_R_ - 1] + " " + __G24List2_[_R_ - 1];
                         G24FileNameTextBox.Update();
                         __G24ResultCommand_ = __G24List2_[_R_ - 1];

@@ -194,9 +194,8 @@ namespace Renrelia
                         }
                         catch
                         {
-                            // The false argument means the directory is not deleted recursively,
-                            // so this fallback fails for a directory that is not empty, and the
-                            // outer catch reports the error.
+                            // The true argument deletes the directory with its contents. If this
+                            // fallback still fails, the outer catch reports the error.
                             Alphaleonis.Win32.Filesystem.Directory.Delete(__G24ResultFullPath_, true);
                         }
                         G24ConditionLabel.ForeColor = Color.DeepSkyBlue;

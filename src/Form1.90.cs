@@ -94,12 +94,12 @@ namespace Renrelia
 						__TempDecimalList1_.Clear();
 						__G25SelectedList2_.Clear();
 						
-						// Drops history entries no longer present in __G25List0_; the index is
+						// Drops history entries no longer present in __StList0_; the index is
 						// stepped back after RemoveAt so the entry that shifted into the freed
 						// slot is not skipped.
 						for(_0_ = 1; _0_ <= __G25SelectedList1_.Count; _0_++)
 						{
-							if(__G25List0_.IndexOf(__G25SelectedList1_[_0_-1]) == -1)
+							if(__StList0_.IndexOf(__G25SelectedList1_[_0_-1]) == -1)
 							{
 								__G25SelectedList1_.RemoveAt(_0_-1);
 								_0_--;
@@ -543,7 +543,14 @@ namespace Renrelia
 					
 					case "T":
 						__G25ResultFullPath_ = __G25List1_[_R_-1].Trim('"');
-						__G25ResultDirectory_ = Path.GetDirectoryName(__G25List1_[_R_-1].Trim('"'));
+						try
+						{
+							__G25ResultDirectory_ = Path.GetDirectoryName(__G25List1_[_R_-1].Trim('"'));
+						}
+						catch
+						{
+							__G25ResultDirectory_ = "";
+						}
 						G25FileNameTextBox.Text = __G25List1_[_R_-1] + " " + __G25List2_[_R_-1];
 						G25FileNameTextBox.Update();
 						__G25ResultCommand_ = __G25List2_[_R_-1];

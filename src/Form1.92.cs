@@ -174,8 +174,7 @@ namespace Renrelia
 					try
 					{
 					// The entry is sent to the Recycle Bin first. If that throws, it is deleted
-					// permanently, and for a folder that works only when it is empty, since
-					// recursive is false.
+					// permanently; a folder is deleted with its contents.
 					FileSystem.DeleteFile(__G25ResultFullPath_, UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
 					}
 					catch

@@ -26,6 +26,7 @@ namespace Renrelia
             {
                 __FormClosingAllText_ = "";
                 Close();
+                return;
             }
 
             // Only truly empty lines are dropped, so line numbers and list indexes stay aligned.

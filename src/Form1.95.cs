@@ -155,8 +155,8 @@ namespace Renrelia
 		/// <summary>
 		/// The first click only asks for confirmation by showing OK and Cancel. The second click
 		/// deletes. The entry is sent to the Recycle Bin, and if that fails it is deleted
-		/// permanently. Directory.Delete without recursion fails on a folder that isn't empty,
-		/// which is then reported as an error.
+		/// permanently. A folder is deleted with its contents. Other failures are
+		/// reported as an error.
 		/// </summary>
 		public void G26DeleteButton_Click(object sender, EventArgs e)
 		{

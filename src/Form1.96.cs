@@ -28,10 +28,11 @@ namespace Renrelia
             }
             catch
             {
-                // Close() does not leave this method, so the parsing below still runs on whatever
-                // __G27List0_ held before.
+                // The closing text is emptied and the method returns after asking the form to
+                // close, so no parsing runs.
                 __FormClosingAllText_ = "";
                 this.Close();
+                return;
             }
 
             // Blank lines are dropped before parsing, so every line yields an entry and the count

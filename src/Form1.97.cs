@@ -94,7 +94,7 @@ partial class Form1 : Form
           // removal so the next entry is not skipped.
           for (_0_ = 1; _0_ <= __G27SelectedList1_.Count; _0_++)
           {
-            if (__G27List0_.IndexOf(__G27SelectedList1_[_0_ - 1]) == -1)
+            if (__StList0_.IndexOf(__G27SelectedList1_[_0_ - 1]) == -1)
             {
               __G27SelectedList1_.RemoveAt(_0_ - 1);
               _0_--;
@@ -555,7 +555,14 @@ partial class Form1 : Form
         break;
       case "T":
         __G27ResultFullPath_ = __G27List1_[_R_ -1].Trim('"');
-        __G27ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G27List1_[_R_ -1].Trim('"'));
+        try
+        {
+          __G27ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G27List1_[_R_ -1].Trim('"'));
+        }
+        catch
+        {
+          __G27ResultDirectory_ = "";
+        }
         G27FileNameTextBox.Text = __G27List1_[_R_ -1] + " " + __G27List2_[_R_ -1];
         G27FileNameTextBox.Update();
         __G27ResultCommand_ = __G27List2_[_R_ -1];

@@ -232,8 +232,7 @@ namespace Renrelia
                     }
                     catch
                     {
-                        // The false flag stops the permanent delete from removing a folder that
-                        // still has contents.
+                        // The permanent delete removes the folder with its contents.
                         Alphaleonis.Win32.Filesystem.Directory.Delete(__G27ResultFullPath_, true);
                     }
                     

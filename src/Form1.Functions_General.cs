@@ -74,7 +74,7 @@ namespace Renrelia
                         // stepped back after a removal so the element that slid into that slot is
                         // not skipped.
                         _0_ = 1;while(_0_ <= __G12SelectedList1_.Count){
-                        if(!__G12List0_.Contains(__G12SelectedList1_[_0_ - 1])){__G12SelectedList1_.RemoveAt(_0_ - 1);_0_ -= 1;}
+                        if(!__StList0_.Contains(__G12SelectedList1_[_0_ - 1])){__G12SelectedList1_.RemoveAt(_0_ - 1);_0_ -= 1;}
                         _0_ += 1;}
 
                         if(__G12SelectedList1_.Count > 0){

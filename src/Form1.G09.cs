@@ -124,13 +124,13 @@ namespace Renrelia
 
                         _0_ = 1;
 
-                        // Drops history entries that are no longer in the list. The index steps
+                        // Drops history entries no longer in the run's snapshot. The index steps
                         // back after RemoveAt so the element that shifted into the slot is still
                         // checked.
                         while (_0_ <= __G09SelectedList1_.Count)
                         {
 
-                            if (__G09List0_.IndexOf(__G09SelectedList1_[_0_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G09SelectedList1_[_0_ - 1]) == -1)
                             {
                                 __G09SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_ += -1;
@@ -610,7 +610,10 @@ namespace Renrelia
                 else if (__G09List3_[_R_ - 1] == "T")
                 {
                     __G09ResultFullPath_ = __G09List1_[_R_ - 1].Trim('"');
-                    __G09ResultDirectory_ = Path.GetDirectoryName(__G09List1_[_R_ - 1].Trim('"'));
+                    try
+                    { __G09ResultDirectory_ = Path.GetDirectoryName(__G09List1_[_R_ - 1].Trim('"')); }
+                    catch
+                    { __G09ResultDirectory_ = ""; }
                     G09FileNameTextBox.Text = __G09List1_[_R_ - 1] + " " + __G09List2_[_R_ - 1];
                     G09FileNameTextBox.Update();
                     __G09ResultCommand_ = __G09List2_[_R_ - 1];

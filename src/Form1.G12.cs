@@ -224,8 +224,8 @@ namespace Renrelia
                     }
                     catch
                     {
-                        // Directory.Delete with false is not recursive, so this fallback fails on
-                        // a folder that is not empty and the outer catch shows Error.
+                        // This fallback deletes the folder with its contents. If it fails, the
+                        // outer catch shows Error.
                         Alphaleonis.Win32.Filesystem.Directory.Delete(__G12ResultFullPath_, true);
                     }
 

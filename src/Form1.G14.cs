@@ -228,8 +228,8 @@ namespace Renrelia
 						}
 						catch
 						{
-							// This fallback is non-recursive, so it fails on a folder that is not
-							// empty. That failure is caught below and shown as an error.
+							// This fallback deletes the folder with its contents. A failure is
+							// caught below and shown as an error.
 							Directory.Delete(__G14ResultFullPath_, true);
 						}
 

@@ -218,7 +218,7 @@ namespace Renrelia
                         }
                         catch
                         {
-                            // AlphaFS Directory.Delete without a recursive flag is used here as
+                            // AlphaFS Directory.Delete removes the folder with its contents as
                             // the fallback when the Recycle Bin call fails.
                             AlphaFS.Directory.Delete(__G31ResultFullPath_, true);
                         }

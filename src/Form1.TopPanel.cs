@@ -102,7 +102,7 @@ namespace Renrelia
                         // same slot is checked too.
                         while (_0_ <= __G30SelectedList1_.Count)
                         {
-                            if (__G30List0_.IndexOf(__G30SelectedList1_[_0_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G30SelectedList1_[_0_ - 1]) == -1)
                             {
                                 //Remove
                                 __G30SelectedList1_.RemoveAt(_0_ - 1);
@@ -607,7 +607,14 @@ namespace Renrelia
                     case "T":
                         {
                             __G30ResultFullPath_ = __G30List1_[_R_ - 1].Trim('"');
-                            __G30ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G30List1_[_R_ - 1].Trim('"'));
+                            try
+                            {
+                                __G30ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G30List1_[_R_ - 1].Trim('"'));
+                            }
+                            catch
+                            {
+                                __G30ResultDirectory_ = "";
+                            }
                             G30FileNameTextBox.Text = __G30List1_[_R_ - 1] + " " + __G30List2_[_R_ - 1];
                             G30FileNameTextBox.Update();
                             __G30ResultCommand_ = __G30List2_[_R_ - 1];

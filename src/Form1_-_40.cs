@@ -107,11 +107,11 @@ namespace Renrelia
                         __G40SelectedList2_.Clear();
 
                         // __G40SelectedList1_ holds recently chosen keys, most recent first. Keys
-                        // that are no longer in __G40List0_ are pruned here so that ranks only
-                        // count live entries.
+                        // no longer in the run's snapshot list are pruned, so history keeps the
+                        // entries that were not removed for good.
                         for (_0_ = 1; _0_ <= __G40SelectedList1_.Count; _0_++)
                         {
-                            if (__G40List0_.IndexOf(__G40SelectedList1_[_0_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G40SelectedList1_[_0_ - 1]) == -1)
                             {
                                 __G40SelectedList1_.RemoveAt(_0_ - 1);
                                 // Step back after RemoveAt so the item that shifted into this slot
@@ -591,8 +591,7 @@ namespace Renrelia
                                 }
                                 catch
                                 {
-                                    // This removes the folder without the recursive flag, so the
-                                    // fallback only succeeds for an empty folder.
+                                    // This deletes the folder with its contents.
                                     Directory.Delete(__G40List1_[_R_ - 1].Trim('"'), true);
                                 }
                             }
@@ -653,7 +652,14 @@ namespace Renrelia
                         break;
                     case "T":
                         __G40ResultFullPath_ = __G40List1_[_R_ - 1].Trim('"');
-                        __G40ResultDirectory_ = Path.GetDirectoryName(__G40List1_[_R_ - 1].Trim('"'));
+                        try
+                        {
+                            __G40ResultDirectory_ = Path.GetDirectoryName(__G40List1_[_R_ - 1].Trim('"'));
+                        }
+                        catch
+                        {
+                            __G40ResultDirectory_ = "";
+                        }
 
                         G40FileNameTextBox.Text = __G40List1_[_R_ - 1] + " " + __G40List2_[_R_ - 1];
                         G40FileNameTextBox.Update();

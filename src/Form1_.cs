@@ -91,12 +91,12 @@ namespace Renrelia
 						__TempDecimalList1_.Clear();//計算用
 						__G13SelectedList2_.Clear();
 
-						// Drops history entries whose key is no longer in __G13List0_; the index
+						// Drops history entries whose key is no longer in __StList0_; the index
 						// is stepped back after RemoveAt so the entry that slid into this slot is
 						// not skipped.
 						for(_0_ = 1; _0_<= __G13SelectedList1_.Count; _0_++){
 							//G13SelectedList1にない項目は削除
-							if(__G13List0_.IndexOf(__G13SelectedList1_[_0_ - 1]) == -1){
+							if(__StList0_.IndexOf(__G13SelectedList1_[_0_ - 1]) == -1){
 								__G13SelectedList1_.RemoveAt(_0_ - 1);
 								_0_--;
 							}
@@ -563,8 +563,12 @@ namespace Renrelia
 				case "T":
 					//""空が入っていたとしても行う
 					__G13ResultFullPath_ = __G13List1_[_R_ - 1].Trim(new char[] { '"' });
-					__G13ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(
-						__G13List1_[_R_ - 1].Trim(new char[] { '"' }));
+					try{
+						__G13ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(
+							__G13List1_[_R_ - 1].Trim(new char[] { '"' }));
+					}catch{
+						__G13ResultDirectory_ = "";
+					}
 					G13FileNameTextBox.Text = __G13List1_[_R_ - 1] + " " + __G13List2_[_R_ - 1];
 					G13FileNameTextBox.Update();
 					__G13ResultCommand_ = __G13List2_[_R_ - 1];

@@ -230,8 +230,7 @@ namespace Renrelia
 					}
 					catch
 					{
-						// The fallback passes recursive false, so a folder that is not empty fails
-						// here and ends in the Error branch.
+						// The fallback deletes the folder with its contents (recursive true).
 						Alphaleonis.Win32.Filesystem.Directory.Delete(__G04ResultFullPath_, true);
 					}
 					G04ConditionLabel.ForeColor = Color.DeepSkyBlue;

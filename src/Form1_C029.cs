@@ -82,7 +82,7 @@ namespace Renrelia {
                         // back after RemoveAt so the element that shifts into the freed slot is
                         // still checked.
                         for (_0_ = 1; _0_ <= __G29SelectedList1_.Count; _0_++) {
-                            if (__G29List0_.IndexOf(__G29SelectedList1_[_0_ - 1]) == -1) {
+                            if (__StList0_.IndexOf(__G29SelectedList1_[_0_ - 1]) == -1) {
                                 __G29SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_--;
                             }
@@ -438,7 +438,11 @@ namespace Renrelia {
 
                     case "T":
                         __G29ResultFullPath_ = __G29List1_[_R_ - 1].Trim('"');
-                        __G29ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G29List1_[_R_ - 1].Trim('"'));
+                        try {
+                            __G29ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G29List1_[_R_ - 1].Trim('"'));
+                        } catch {
+                            __G29ResultDirectory_ = "";
+                        }
                         G29FileNameTextBox.Text = __G29List1_[_R_ - 1] + " " + __G29List2_[_R_ - 1];
                         G29FileNameTextBox.Update();
                         __G29ResultCommand_ = __G29List2_[_R_ - 1];

@@ -196,8 +196,7 @@ namespace Renrelia
                     }
                     catch
                     {
-                        // The false flag makes this a non-recursive delete, so it only succeeds on
-                        // an empty folder.
+                        // The true flag deletes the folder with its contents.
                         Directory.Delete(__G35ResultFullPath_, true);
                     }
                     G35ConditionLabel.ForeColor = Color.DeepSkyBlue;

@@ -193,8 +193,8 @@ namespace Renrelia
                         }
                         catch
                         {
-                            // A fallback delete of a folder that is not empty fails; the outer
-                            // catch then shows the error.
+                            // The fallback deletes the folder with its contents; the outer catch
+                            // shows any error.
                             Alphaleonis.Win32.Filesystem.Directory.Delete(__G39ResultFullPath_, true);
                         }
                         G39ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;

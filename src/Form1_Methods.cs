@@ -205,8 +205,7 @@ namespace Renrelia
 					
 					try {
 						// Sends the item to the recycle bin first. If that throws, it falls back
-						// to a permanent delete; for folders the fallback is non-recursive and
-						// fails on a folder that is not empty, which ends in the outer catch.
+						// to a permanent delete; a folder is deleted with its contents.
 						Microsoft.VisualBasic.FileIO.FileSystem.DeleteFile (__G32ResultFullPath_, UIOption.OnlyErrorDialogs , RecycleOption.SendToRecycleBin);
 					} catch {
 						File.Delete (__G32ResultFullPath_, false);

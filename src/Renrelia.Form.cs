@@ -105,7 +105,7 @@ namespace Renrelia
                         // on the same index, because RemoveAt shifts the later items down.
                         for (_0_ = 1; _0_ <= __G20SelectedList1_.Count; _0_++)
                         {
-                            if (__G20List0_.IndexOf(__G20SelectedList1_[_0_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G20SelectedList1_[_0_ - 1]) == -1)
                             {
                                 __G20SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_--;
