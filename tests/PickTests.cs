@@ -136,8 +136,12 @@ namespace Tests
                 for (int n = 1; n <= 40; n++)
                 {
                     string dest = Folder("dst" + n);
-                    Options(f, n, 2, dest, count: 1, random: true);
+                    Options(f, n, 2, dest, count: 3, random: true);
                     Check(f, n, "ReduceCheckBox", true);
+                    // A run's picks leave the list only for the run; all three stay in the history.
+                    Click(f, G(n) + "StartButton");
+                    Assert.Equal(3, History(f, n).Distinct().Count());
+                    Options(f, n, 2, dest, count: 1, random: true);
                     for (int run = 0; run < 10; run++)
                     {
                         var before = History(f, n).Take(2).ToList();
@@ -211,9 +215,8 @@ namespace Tests
             Lists(n =>
             {
                 src[n] = Folder("src" + n, "a", "b", "c", "i");
-                // A permanent delete takes a folder only when it is empty (Directory.Delete(path, false)).
-                Directory.CreateDirectory(Path.Combine(src[n], "g"));
-                foreach (var d in new[] { "d", "e", "h" }) { Directory.CreateDirectory(Path.Combine(src[n], d)); File.WriteAllText(Path.Combine(src[n], d, "x"), "x"); }
+                // A permanent delete takes a folder with its contents (g), as sending it to the Recycle Bin does (h).
+                foreach (var d in new[] { "d", "e", "g", "h" }) { Directory.CreateDirectory(Path.Combine(src[n], d)); File.WriteAllText(Path.Combine(src[n], d, "x"), "x"); }
                 return new[] { "a", "d", "b", "e", "c", "g", "h", "i" }.Select(x => Path.Combine(src[n], x));
             });
             Run(f =>
