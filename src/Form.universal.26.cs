@@ -97,7 +97,7 @@ namespace Renrelia
                         __G26SelectedList2_.Clear();
                         for (int I = 1; I <= __G26SelectedList1_.Count; ++I)
                         {
-                            if (__G26List0_.IndexOf(__G26SelectedList1_[I - 1]) == -1)
+                            if (__StList0_.IndexOf(__G26SelectedList1_[I - 1]) == -1)
                             {
                                 __G26SelectedList1_.RemoveAt(I - 1);
                                 I -= 1;
@@ -366,7 +366,7 @@ namespace Renrelia
                                 }
                                 // ReplaceExisting overwrites a file or folder of the same name at
                                 // the destination.
-                                Alphaleonis.Win32.Filesystem.File.Move(__G26List1_[I10 - 1].Trim('"'), G26DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G26List1_[I10 - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.File.Move(__G26List1_[I10 - 1].Trim('"'), G26DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G26List1_[I10 - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G26ConditionLabel.Text = "";
                                 G26ConditionLabel.Update();
                             }
@@ -376,7 +376,7 @@ namespace Renrelia
                                 {
                                     Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G26DestinationTextBox1.Text);
                                 }
-                                Alphaleonis.Win32.Filesystem.Directory.Move(__G26List1_[I10 - 1].Trim('"'), G26DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G26List1_[I10 - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.Directory.Move(__G26List1_[I10 - 1].Trim('"'), G26DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G26List1_[I10 - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G26ConditionLabel.Text = "";
                                 G26ConditionLabel.Update();
                             }
@@ -492,14 +492,14 @@ namespace Renrelia
                                 }
                                 catch
                                 {
-                                    // A non-recursive delete throws on a folder that is not empty.
-                                    // The outer catch then reports an error.
-                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G26List1_[I10 - 1].Trim('"'), false);
+                                    // The permanent delete removes the folder with its contents.
+                                    // Other failures go to the outer catch.
+                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G26List1_[I10 - 1].Trim('"'), true);
                                 }
                             }
                             else
                             {
-                                Alphaleonis.Win32.Filesystem.Directory.Delete(__G26List1_[I10 - 1].Trim('"'), false);
+                                Alphaleonis.Win32.Filesystem.Directory.Delete(__G26List1_[I10 - 1].Trim('"'), true);
                             }
                             G26ConditionLabel.Text = "";
                             G26ConditionLabel.Update();
@@ -549,7 +549,14 @@ namespace Renrelia
                         break;
                     case "T":
                         __G26ResultFullPath_ = __G26List1_[I10 - 1].Trim('"');
-                        __G26ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G26List1_[I10 - 1].Trim('"'));
+                        try
+                        {
+                            __G26ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G26List1_[I10 - 1].Trim('"'));
+                        }
+                        catch
+                        {
+                            __G26ResultDirectory_ = "";
+                        }
                         G26FileNameTextBox.Text = __G26List1_[I10 - 1] + " " + __G26List2_[I10 - 1];
                         G26FileNameTextBox.Update();
                         __G26ResultCommand_ = __G26List2_[I10 - 1];
@@ -810,7 +817,7 @@ namespace Renrelia
                         {
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G26DestinationTextBox1.Text);
                         }
-                        Alphaleonis.Win32.Filesystem.File.Move(__G26ResultFullPath_, G26DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G26ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.File.Move(__G26ResultFullPath_, G26DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G26ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G26ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G26ConditionLabel.Text = "■Moved■";
                     }
@@ -820,7 +827,7 @@ namespace Renrelia
                         {
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G26DestinationTextBox1.Text);
                         }
-                        Alphaleonis.Win32.Filesystem.Directory.Move(__G26ResultFullPath_, G26DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G26ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.Directory.Move(__G26ResultFullPath_, G26DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G26ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G26ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G26ConditionLabel.Text = "■Moved■";
                     }

@@ -213,9 +213,8 @@ namespace Renrelia
 						}
 						catch
 						{
-							// Directory.Delete with no recursion flag deletes only an empty
-							// folder; a non-empty one throws and ends in the outer Error label.
-							Directory.Delete(__G38ResultFullPath_);
+							// Directory.Delete removes the folder with its contents.
+							Directory.Delete(__G38ResultFullPath_, true);
 						}
 
 						G38ConditionLabel.ForeColor = Color.DeepSkyBlue;

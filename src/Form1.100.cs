@@ -128,11 +128,11 @@ namespace Renrelia
 
                             // An entry is removed while the loop walks the list, so the index
                             // steps back one to re-check the item that moves into its place. This
-                            // drops recent picks that are no longer in List0.
+                            // drops recent picks that are no longer in __StList0_.
                             for (S58Count = 1; S58Count <= __G28SelectedList1_.Count; S58Count++)
                             {
                                 // Reset variable
-                                if (__G28List0_.IndexOf(__G28SelectedList1_[S58Count - 1]) == -1)
+                                if (__StList0_.IndexOf(__G28SelectedList1_[S58Count - 1]) == -1)
                                 {
                                     __G28SelectedList1_.RemoveAt(S58Count - 1);
                                     S58Count -= 1;
@@ -453,7 +453,7 @@ namespace Renrelia
 
                                 // ReplaceExisting overwrites a file of the same name in the
                                 // destination.
-                                AlphaFS.File.Move(__G28List1_[NewRandom - 1].Trim('"'), G28DestinationTextBox1.Text + "\\" + PS.GetFileName(__G28List1_[NewRandom - 1].Trim('"')), AlphaFS.MoveOptions.ReplaceExisting);
+                                AlphaFS.File.Move(__G28List1_[NewRandom - 1].Trim('"'), G28DestinationTextBox1.Text + "\\" + PS.GetFileName(__G28List1_[NewRandom - 1].Trim('"')), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
 
                                 G28ConditionLabel.Text = "";
                                 G28ConditionLabel.Update();
@@ -467,7 +467,7 @@ namespace Renrelia
                                 }
 
                                 // The folder lands inside the destination under its own name.
-                                AlphaFS.Directory.Move(__G28List1_[NewRandom - 1].Trim('"'), G28DestinationTextBox1.Text + "\\" + PS.GetFileName(__G28List1_[NewRandom - 1].Trim('"')), AlphaFS.MoveOptions.ReplaceExisting);
+                                AlphaFS.Directory.Move(__G28List1_[NewRandom - 1].Trim('"'), G28DestinationTextBox1.Text + "\\" + PS.GetFileName(__G28List1_[NewRandom - 1].Trim('"')), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
 
                                 G28ConditionLabel.Text = "";
                                 G28ConditionLabel.Update();
@@ -595,12 +595,12 @@ namespace Renrelia
                                 }
                                 catch
                                 {
-                                    AlphaFS.Directory.Delete(__G28List1_[NewRandom - 1].Trim('"'), false);
+                                    AlphaFS.Directory.Delete(__G28List1_[NewRandom - 1].Trim('"'), true);
                                 }
                             }
                             else
                             {
-                                AlphaFS.Directory.Delete(__G28List1_[NewRandom - 1].Trim('"'), false);
+                                AlphaFS.Directory.Delete(__G28List1_[NewRandom - 1].Trim('"'), true);
                             }
                             
                             G28ConditionLabel.Text = "";
@@ -654,7 +654,14 @@ namespace Renrelia
                         break;
                     case "T":
                         __G28ResultFullPath_ = __G28List1_[NewRandom - 1].Trim('"');
-                        __G28ResultDirectory_ = PS.GetDirectoryName(__G28List1_[NewRandom - 1].Trim('"'));
+                        try
+                        {
+                            __G28ResultDirectory_ = PS.GetDirectoryName(__G28List1_[NewRandom - 1].Trim('"'));
+                        }
+                        catch
+                        {
+                            __G28ResultDirectory_ = "";
+                        }
                         // Commands show their arguments after the path.
                         G28FileNameTextBox.Text = __G28List1_[NewRandom - 1] + " " + __G28List2_[NewRandom - 1];
                         G28FileNameTextBox.Update();
@@ -974,7 +981,7 @@ namespace Renrelia
                             AlphaFS.Directory.CreateDirectory(G28DestinationTextBox1.Text);
                         }
 
-                        AlphaFS.File.Move(__G28ResultFullPath_, G28DestinationTextBox1.Text + "\\" + PS.GetFileName(__G28ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting);
+                        AlphaFS.File.Move(__G28ResultFullPath_, G28DestinationTextBox1.Text + "\\" + PS.GetFileName(__G28ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
 
                         G28ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G28ConditionLabel.Text = "■Moved■";
@@ -987,7 +994,7 @@ namespace Renrelia
                             AlphaFS.Directory.CreateDirectory(G28DestinationTextBox1.Text);
                         }
 
-                        AlphaFS.Directory.Move(__G28ResultFullPath_, G28DestinationTextBox1.Text + "\\" + PS.GetFileName(__G28ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting);
+                        AlphaFS.Directory.Move(__G28ResultFullPath_, G28DestinationTextBox1.Text + "\\" + PS.GetFileName(__G28ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
 
                         G28ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G28ConditionLabel.Text = "■Moved■";

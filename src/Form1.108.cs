@@ -96,7 +96,7 @@ namespace Renrelia
                         // skipped.
                         for (_0_ = 1; _0_ <= __G31SelectedList1_.Count; _0_++)
                         {
-                            if (__G31List0_.IndexOf(__G31SelectedList1_[_0_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G31SelectedList1_[_0_ - 1]) == -1)
                             {
                                 __G31SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_--;
@@ -383,7 +383,7 @@ namespace Renrelia
                                 }
                                 // The target is the destination folder plus the source's own name.
                                 // An existing target is replaced.
-                                File.Move(__G31List1_[_R_ - 1].Trim('"'), G31DestinationTextBox1.Text + @"\" + Path.GetFileName(__G31List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                File.Move(__G31List1_[_R_ - 1].Trim('"'), G31DestinationTextBox1.Text + @"\" + Path.GetFileName(__G31List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G31ConditionLabel.Text = "";
                                 G31ConditionLabel.Update();
                             }
@@ -393,7 +393,7 @@ namespace Renrelia
                                 {
                                     Directory.CreateDirectory(G31DestinationTextBox1.Text);
                                 }
-                                Directory.Move(__G31List1_[_R_ - 1].Trim('"'), G31DestinationTextBox1.Text + @"\" + Path.GetFileName(__G31List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                Directory.Move(__G31List1_[_R_ - 1].Trim('"'), G31DestinationTextBox1.Text + @"\" + Path.GetFileName(__G31List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G31ConditionLabel.Text = "";
                                 G31ConditionLabel.Update();
                             }
@@ -511,12 +511,12 @@ namespace Renrelia
                                     }
                                     catch
                                     {
-                                        Directory.Delete(__G31List1_[_R_ - 1].Trim('"'), false);
+                                        Directory.Delete(__G31List1_[_R_ - 1].Trim('"'), true);
                                     }
                                 }
                                 else
                                 {
-                                    Directory.Delete(__G31List1_[_R_ - 1].Trim('"'), false);
+                                    Directory.Delete(__G31List1_[_R_ - 1].Trim('"'), true);
                                 }
                                 G31ConditionLabel.Text = "";
                                 G31ConditionLabel.Update();
@@ -567,7 +567,14 @@ namespace Renrelia
                         break;
                     case "T":
                         __G31ResultFullPath_ = __G31List1_[_R_ - 1].Trim('"');
-                        __G31ResultDirectory_ = Path.GetDirectoryName(__G31List1_[_R_ - 1].Trim('"'));
+                        try
+                        {
+                            __G31ResultDirectory_ = Path.GetDirectoryName(__G31List1_[_R_ - 1].Trim('"'));
+                        }
+                        catch
+                        {
+                            __G31ResultDirectory_ = "";
+                        }
                         G31FileNameTextBox.Text = __G31List1_[_R_ - 1] + " " + __G31List2_[_R_ - 1];
                         G31FileNameTextBox.Update();
                         __G31ResultCommand_ = __G31List2_[_R_ - 1];
@@ -837,7 +844,7 @@ namespace Renrelia
                         {
                             Directory.CreateDirectory(G31DestinationTextBox1.Text);
                         }
-                        File.Move(__G31ResultFullPath_, G31DestinationTextBox1.Text + @"\" + Path.GetFileName(__G31ResultFullPath_), MoveOptions.ReplaceExisting);
+                        File.Move(__G31ResultFullPath_, G31DestinationTextBox1.Text + @"\" + Path.GetFileName(__G31ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G31ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G31ConditionLabel.Text = "■Moved■";
                     }
@@ -847,7 +854,7 @@ namespace Renrelia
                         {
                             Directory.CreateDirectory(G31DestinationTextBox1.Text);
                         }
-                        Directory.Move(__G31ResultFullPath_, G31DestinationTextBox1.Text + @"\" + Path.GetFileName(__G31ResultFullPath_), MoveOptions.ReplaceExisting);
+                        Directory.Move(__G31ResultFullPath_, G31DestinationTextBox1.Text + @"\" + Path.GetFileName(__G31ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G31ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G31ConditionLabel.Text = "■Moved■";
                     }

@@ -87,7 +87,7 @@ namespace Renrelia {
                             // History entries no longer in the list are pruned. The index is
                             // stepped back so the element that slides into the removed slot is
                             // checked too.
-                            if (__G32List0_.IndexOf(__G32SelectedList1_[_0_ - 1]) == -1) {
+                            if (__StList0_.IndexOf(__G32SelectedList1_[_0_ - 1]) == -1) {
                                 __G32SelectedList1_.RemoveAt((_0_) - 1);
                                 _0_--;
                             }
@@ -309,14 +309,14 @@ namespace Renrelia {
                                 }
                                 // The file keeps its name under the destination, and an existing
                                 // file there is replaced.
-                                File.Move(__G32List1_[_R_ - 1].Trim('"'), G32DestinationTextBox1.Text + "\\" + Path.GetFileName(__G32List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                File.Move(__G32List1_[_R_ - 1].Trim('"'), G32DestinationTextBox1.Text + "\\" + Path.GetFileName(__G32List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G32ConditionLabel.Text = "";
                                 G32ConditionLabel.Update();
                             } else if (Directory.Exists(__G32List1_[_R_ - 1].Trim('"'))) {
                                 if (!Directory.Exists(G32DestinationTextBox1.Text)) {
                                     Directory.CreateDirectory(G32DestinationTextBox1.Text);
                                 }
-                                Directory.Move(__G32List1_[_R_ - 1].Trim('"'), G32DestinationTextBox1.Text + "\\" + Path.GetFileName(__G32List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Directory.Move(__G32List1_[_R_ - 1].Trim('"'), G32DestinationTextBox1.Text + "\\" + Path.GetFileName(__G32List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G32ConditionLabel.Text = "";
                                 G32ConditionLabel.Update();
                             } else {
@@ -396,10 +396,10 @@ namespace Renrelia {
                                     try {
                                         Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G32List1_[_R_ - 1].Trim('"'), Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
                                     } catch {
-                                        Directory.Delete(__G32List1_[_R_ - 1].Trim('"'), false);
+                                        Directory.Delete(__G32List1_[_R_ - 1].Trim('"'), true);
                                     }
                                 } else {
-                                    Directory.Delete(__G32List1_[_R_ - 1].Trim('"'), false);
+                                    Directory.Delete(__G32List1_[_R_ - 1].Trim('"'), true);
                                 }
                                 G32ConditionLabel.Text = "";
                                 G32ConditionLabel.Update();
@@ -443,7 +443,11 @@ namespace Renrelia {
                         break;
                     case "T":
                         __G32ResultFullPath_ = __G32List1_[_R_ - 1].Trim('"');
-                        __G32ResultDirectory_ = Path.GetDirectoryName(__G32List1_[_R_ - 1].Trim('"'));
+                        try {
+                            __G32ResultDirectory_ = Path.GetDirectoryName(__G32List1_[_R_ - 1].Trim('"'));
+                        } catch {
+                            __G32ResultDirectory_ = "";
+                        }
                         G32FileNameTextBox.Text = __G32List1_[_R_ - 1] + " " + __G32List2_[_R_ - 1];
                         G32FileNameTextBox.Update();
                         __G32ResultCommand_ = __G32List2_[_R_ - 1];
@@ -651,14 +655,14 @@ namespace Renrelia {
                         if (!Directory.Exists(G32DestinationTextBox1.Text)) {
                             Directory.CreateDirectory(G32DestinationTextBox1.Text);
                         }
-                        File.Move(__G32ResultFullPath_, G32DestinationTextBox1.Text + "\\" + Path.GetFileName(__G32ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        File.Move(__G32ResultFullPath_, G32DestinationTextBox1.Text + "\\" + Path.GetFileName(__G32ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G32ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G32ConditionLabel.Text = "■Moved■";
                     } else if (Directory.Exists(__G32ResultFullPath_)) {
                         if (!Directory.Exists(G32DestinationTextBox1.Text)) {
                             Directory.CreateDirectory(G32DestinationTextBox1.Text);
                         }
-                        Directory.Move(__G32ResultFullPath_, G32DestinationTextBox1.Text + "\\" + Path.GetFileName(__G32ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Directory.Move(__G32ResultFullPath_, G32DestinationTextBox1.Text + "\\" + Path.GetFileName(__G32ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G32ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G32ConditionLabel.Text = "■Moved■";
                     } else {

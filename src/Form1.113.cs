@@ -117,7 +117,7 @@ namespace Renrelia
 						// still checked.
 						while (_0_ <= __G33SelectedList1_.Count)
 						{
-							if (__G33List0_.IndexOf(__G33SelectedList1_[_0_ - 1]) == -1)
+							if (__StList0_.IndexOf(__G33SelectedList1_[_0_ - 1]) == -1)
 							{
 								__G33SelectedList1_.RemoveAt(_0_ - 1);
 								_0_--;
@@ -463,7 +463,7 @@ namespace Renrelia
 								}
 								// Moving into the destination folder under the entry's own name
 								// replaces an existing item with that name.
-								AlphaFS.File.Move(__G33List1_[_R_ - 1].Trim('"'), G33DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G33List1_[_R_ - 1].Trim('"')), AlphaFS.MoveOptions.ReplaceExisting);
+								AlphaFS.File.Move(__G33List1_[_R_ - 1].Trim('"'), G33DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G33List1_[_R_ - 1].Trim('"')), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
 								
 								G33ConditionLabel.Text = "";
 								G33ConditionLabel.Update();
@@ -476,7 +476,7 @@ namespace Renrelia
 								{
 									AlphaFS.Directory.CreateDirectory(G33DestinationTextBox1.Text);
 								}
-								AlphaFS.Directory.Move(__G33List1_[_R_ - 1].Trim('"'), G33DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G33List1_[_R_ - 1].Trim('"')), AlphaFS.MoveOptions.ReplaceExisting);
+								AlphaFS.Directory.Move(__G33List1_[_R_ - 1].Trim('"'), G33DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G33List1_[_R_ - 1].Trim('"')), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
 								
 								G33ConditionLabel.Text = "";
 								G33ConditionLabel.Update();
@@ -629,12 +629,12 @@ namespace Renrelia
 									}
 									catch
 									{
-										AlphaFS.Directory.Delete(__G33List1_[_R_ - 1].Trim('"'), false);
+										AlphaFS.Directory.Delete(__G33List1_[_R_ - 1].Trim('"'), true);
 									}
 								}
 								else
 								{
-									AlphaFS.Directory.Delete(__G33List1_[_R_ - 1].Trim('"'), false);
+									AlphaFS.Directory.Delete(__G33List1_[_R_ - 1].Trim('"'), true);
 								}
 					
 								G33ConditionLabel.Text = "";
@@ -702,7 +702,14 @@ namespace Renrelia
 					
 					case "T":
 						__G33ResultFullPath_ = __G33List1_[_R_ - 1].Trim('"');
-						__G33ResultDirectory_ = AlphaFS.Path.GetDirectoryName(__G33List1_[_R_ - 1].Trim('"'));
+						try
+						{
+							__G33ResultDirectory_ = AlphaFS.Path.GetDirectoryName(__G33List1_[_R_ - 1].Trim('"'));
+						}
+						catch
+						{
+							__G33ResultDirectory_ = "";
+						}
 						G33FileNameTextBox.Text = __G33List1_[_R_ - 1] + " " + __G33List2_[_R_ - 1];
 						G33FileNameTextBox.Update();
 						__G33ResultCommand_ = __G33List2_[_R_ - 1];
@@ -1001,7 +1008,7 @@ namespace Renrelia
 						{
 							AlphaFS.Directory.CreateDirectory(G33DestinationTextBox1.Text);
 						}
-						AlphaFS.File.Move(__G33ResultFullPath_, G33DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G33ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting);
+						AlphaFS.File.Move(__G33ResultFullPath_, G33DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G33ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
 						
 						G33ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G33ConditionLabel.Text = "■Moved■";
@@ -1014,7 +1021,7 @@ namespace Renrelia
 						{
 							AlphaFS.Directory.CreateDirectory(G33DestinationTextBox1.Text);
 						}
-						AlphaFS.Directory.Move(__G33ResultFullPath_, G33DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G33ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting);
+						AlphaFS.Directory.Move(__G33ResultFullPath_, G33DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G33ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
 						
 						G33ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G33ConditionLabel.Text = "■Moved■";

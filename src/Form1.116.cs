@@ -127,7 +127,7 @@ namespace Renrelia {
                     for (_IntA_ = 1; _IntA_ <= __G34SelectedList1_.Count; ++_IntA_)
                       {
 
-                        if (__G34List0_.IndexOf(__G34SelectedList1_[_IntA_ - 1]) == -1)
+                        if (__StList0_.IndexOf(__G34SelectedList1_[_IntA_ - 1]) == -1)
                           {
 
                             __G34SelectedList1_.RemoveAt(_IntA_ - 1);
@@ -490,7 +490,7 @@ namespace Renrelia {
                               };
 
                             // An existing item of the same name at the destination is replaced.
-                            File.Move(__G34List1_[_IntC_ - 1].Trim('\"'), G34DestinationTextBox1.Text + "\\" + Path.GetFileName(__G34List1_[_IntC_ - 1].Trim('\"')), MoveOptions.ReplaceExisting);
+                            File.Move(__G34List1_[_IntC_ - 1].Trim('\"'), G34DestinationTextBox1.Text + "\\" + Path.GetFileName(__G34List1_[_IntC_ - 1].Trim('\"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                             G34ConditionLabel.Text = "";
                             G34ConditionLabel.Update();
 
@@ -503,7 +503,7 @@ namespace Renrelia {
 
                               };
 
-                            Directory.Move(__G34List1_[_IntC_ - 1].Trim('\"'), G34DestinationTextBox1.Text + "\\" + Path.GetFileName(__G34List1_[_IntC_ - 1].Trim('\"')), MoveOptions.ReplaceExisting);
+                            Directory.Move(__G34List1_[_IntC_ - 1].Trim('\"'), G34DestinationTextBox1.Text + "\\" + Path.GetFileName(__G34List1_[_IntC_ - 1].Trim('\"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                             G34ConditionLabel.Text = "";
                             G34ConditionLabel.Update();
 
@@ -643,13 +643,13 @@ namespace Renrelia {
 
                             } catch {
 
-                              Directory.Delete(__G34List1_[_IntC_ - 1].Trim('\"'), false);
+                              Directory.Delete(__G34List1_[_IntC_ - 1].Trim('\"'), true);
 
                             };
 
                         } else {
 
-                          Directory.Delete(__G34List1_[_IntC_ - 1].Trim('\"'), false);
+                          Directory.Delete(__G34List1_[_IntC_ - 1].Trim('\"'), true);
 
                         };
 
@@ -708,7 +708,12 @@ namespace Renrelia {
 
                 case "T":
                   __G34ResultFullPath_ = __G34List1_[_IntC_ - 1].Trim('\"');
-                  __G34ResultDirectory_ = Path.GetDirectoryName(__G34List1_[_IntC_ - 1].Trim('\"'));
+                  try
+                    {
+                      __G34ResultDirectory_ = Path.GetDirectoryName(__G34List1_[_IntC_ - 1].Trim('\"'));
+                    } catch {
+                      __G34ResultDirectory_ = "";
+                    };
                   G34FileNameTextBox.Text = __G34List1_[_IntC_ - 1] + " " + __G34List2_[_IntC_ - 1];
                   G34FileNameTextBox.Update();
                   __G34ResultCommand_ = __G34List2_[_IntC_ - 1];
@@ -1062,7 +1067,7 @@ namespace Renrelia {
 
                       };
 
-                    File.Move(__G34ResultFullPath_, G34DestinationTextBox1.Text + "\\" + Path.GetFileName(__G34ResultFullPath_), MoveOptions.ReplaceExisting);
+                    File.Move(__G34ResultFullPath_, G34DestinationTextBox1.Text + "\\" + Path.GetFileName(__G34ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                     G34ConditionLabel.ForeColor = Color.DeepSkyBlue;
                     G34ConditionLabel.Text = "■Moved■";
 
@@ -1075,7 +1080,7 @@ namespace Renrelia {
 
                       };
 
-                    Directory.Move(__G34ResultFullPath_, G34DestinationTextBox1.Text + "\\" + Path.GetFileName(__G34ResultFullPath_), MoveOptions.ReplaceExisting);
+                    Directory.Move(__G34ResultFullPath_, G34DestinationTextBox1.Text + "\\" + Path.GetFileName(__G34ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                     G34ConditionLabel.ForeColor = Color.DeepSkyBlue;
                     G34ConditionLabel.Text = "■Moved■";
 

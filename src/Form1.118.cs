@@ -116,7 +116,7 @@ namespace Renrelia
                         // slot, is still checked.
                         for (_0_ = 1; _0_ <= __G35SelectedList1_.Count; _0_++)
                         {
-                            if (__G35List0_.IndexOf(__G35SelectedList1_[_0_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G35SelectedList1_[_0_ - 1]) == -1)
                             {
                                 __G35SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_--;
@@ -422,7 +422,7 @@ namespace Renrelia
                                 // Moving replaces an item of the same name already at the
                                 // destination. The destination folder is created first so the move
                                 // has somewhere to go.
-                                Alphaleonis.Win32.Filesystem.File.Move(__G35List1_[_R_ - 1].Trim(new char[] { '"' }), G35DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G35List1_[_R_ - 1].Trim(new char[] { '"' })), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.File.Move(__G35List1_[_R_ - 1].Trim(new char[] { '"' }), G35DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G35List1_[_R_ - 1].Trim(new char[] { '"' })), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                                 G35ConditionLabel.Text = "";
                                 G35ConditionLabel.Update();
@@ -433,7 +433,7 @@ namespace Renrelia
                                 {
                                     Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G35DestinationTextBox1.Text);
                                 }
-                                Alphaleonis.Win32.Filesystem.Directory.Move(__G35List1_[_R_ - 1].Trim(new char[] { '"' }), G35DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G35List1_[_R_ - 1].Trim(new char[] { '"' })), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.Directory.Move(__G35List1_[_R_ - 1].Trim(new char[] { '"' }), G35DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G35List1_[_R_ - 1].Trim(new char[] { '"' })), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 
                                 G35ConditionLabel.Text = "";
                                 G35ConditionLabel.Update();
@@ -559,12 +559,12 @@ namespace Renrelia
                                     }
                                     catch
                                     {
-                                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G35List1_[_R_ - 1].Trim(new char[] { '"' }), false);
+                                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G35List1_[_R_ - 1].Trim(new char[] { '"' }), true);
                                     }
                                 }
                                 else
                                 {
-                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G35List1_[_R_ - 1].Trim(new char[] { '"' }), false);
+                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G35List1_[_R_ - 1].Trim(new char[] { '"' }), true);
                                 }
 
                                 G35ConditionLabel.Text = "";
@@ -617,7 +617,14 @@ namespace Renrelia
                         break;
                     case "T":
                         __G35ResultFullPath_ = __G35List1_[_R_ - 1].Trim(new char[] { '"' });
-                        __G35ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G35List1_[_R_ - 1].Trim(new char[] { '"' }));
+                        try
+                        {
+                            __G35ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G35List1_[_R_ - 1].Trim(new char[] { '"' }));
+                        }
+                        catch
+                        {
+                            __G35ResultDirectory_ = "";
+                        }
                         G35FileNameTextBox.Text = __G35List1_[_R_ - 1] + " " + __G35List2_[_R_ - 1];
                         G35FileNameTextBox.Update();
                         __G35ResultCommand_ = __G35List2_[_R_ - 1];
@@ -927,7 +934,7 @@ namespace Renrelia
                         {
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G35DestinationTextBox1.Text);
                         }
-                        Alphaleonis.Win32.Filesystem.File.Move(__G35ResultFullPath_, G35DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G35ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.File.Move(__G35ResultFullPath_, G35DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G35ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                         G35ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G35ConditionLabel.Text = "■Moved■";
@@ -938,7 +945,7 @@ namespace Renrelia
                         {
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G35DestinationTextBox1.Text);
                         }
-                        Alphaleonis.Win32.Filesystem.Directory.Move(__G35ResultFullPath_, G35DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G35ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.Directory.Move(__G35ResultFullPath_, G35DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G35ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         
                         G35ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G35ConditionLabel.Text = "■Moved■";

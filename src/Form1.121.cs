@@ -105,7 +105,7 @@ namespace Renrelia
 						_0_ = 1;
 						while(_0_ <= __G36SelectedList1_.Count)
 						{
-							if(__G36List0_.IndexOf(__G36SelectedList1_[_0_-1]) == -1)
+							if(__StList0_.IndexOf(__G36SelectedList1_[_0_-1]) == -1)
 							{
 								__G36SelectedList1_.RemoveAt(_0_-1);
 								_0_--;
@@ -389,7 +389,7 @@ namespace Renrelia
 								{
 									Directory.CreateDirectory(G36DestinationTextBox1.Text);
 								}
-								File.Move(__G36List1_[_R_-1].Trim('"'), G36DestinationTextBox1.Text+"\\"+Path.GetFileName(__G36List1_[_R_-1].Trim('"')), MoveOptions.ReplaceExisting);
+								File.Move(__G36List1_[_R_-1].Trim('"'), G36DestinationTextBox1.Text+"\\"+Path.GetFileName(__G36List1_[_R_-1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 								G36ConditionLabel.Text = "";
 								G36ConditionLabel.Update();
 							}
@@ -399,7 +399,7 @@ namespace Renrelia
 								{
 									Directory.CreateDirectory(G36DestinationTextBox1.Text);
 								}
-								Directory.Move(__G36List1_[_R_-1].Trim('"'), G36DestinationTextBox1.Text+"\\"+Path.GetFileName(__G36List1_[_R_-1].Trim('"')), MoveOptions.ReplaceExisting);
+								Directory.Move(__G36List1_[_R_-1].Trim('"'), G36DestinationTextBox1.Text+"\\"+Path.GetFileName(__G36List1_[_R_-1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 								G36ConditionLabel.Text = "";
 								G36ConditionLabel.Update();
 							}
@@ -511,12 +511,12 @@ namespace Renrelia
 								}
 								catch
 								{
-									Directory.Delete(__G36List1_[_R_-1].Trim('"'), false);
+									Directory.Delete(__G36List1_[_R_-1].Trim('"'), true);
 								}
 							}
 							else
 							{
-								Directory.Delete(__G36List1_[_R_-1].Trim('"'), false);
+								Directory.Delete(__G36List1_[_R_-1].Trim('"'), true);
 							}
 							G36ConditionLabel.Text = "";
 							G36ConditionLabel.Update();
@@ -565,7 +565,14 @@ namespace Renrelia
 						break;
 					case "T":
 						__G36ResultFullPath_ = __G36List1_[_R_-1].Trim('"');
-						__G36ResultDirectory_ = Path.GetDirectoryName(__G36List1_[_R_-1].Trim('"'));
+						try
+						{
+							__G36ResultDirectory_ = Path.GetDirectoryName(__G36List1_[_R_-1].Trim('"'));
+						}
+						catch
+						{
+							__G36ResultDirectory_ = "";
+						}
 						G36FileNameTextBox.Text = __G36List1_[_R_-1]+" "+__G36List2_[_R_-1];
 						G36FileNameTextBox.Update();
 						__G36ResultCommand_ = __G36List2_[_R_-1];
@@ -836,7 +843,7 @@ namespace Renrelia
 						{
 							Directory.CreateDirectory(G36DestinationTextBox1.Text);
 						}
-						File.Move(__G36ResultFullPath_, G36DestinationTextBox1.Text+"\\"+Path.GetFileName(__G36ResultFullPath_), MoveOptions.ReplaceExisting);
+						File.Move(__G36ResultFullPath_, G36DestinationTextBox1.Text+"\\"+Path.GetFileName(__G36ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 						G36ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G36ConditionLabel.Text = "■Moved■";
 					}
@@ -846,7 +853,7 @@ namespace Renrelia
 						{
 							Directory.CreateDirectory(G36DestinationTextBox1.Text);
 						}
-						Directory.Move(__G36ResultFullPath_, G36DestinationTextBox1.Text+"\\"+Path.GetFileName(__G36ResultFullPath_), MoveOptions.ReplaceExisting);
+						Directory.Move(__G36ResultFullPath_, G36DestinationTextBox1.Text+"\\"+Path.GetFileName(__G36ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 						G36ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G36ConditionLabel.Text = "■Moved■";
 					}

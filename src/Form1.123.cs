@@ -255,9 +255,8 @@ namespace Renrelia
                         }
                         catch
                         {
-                            // The non-recursive delete works only on an empty folder; a folder
-                            // with contents throws and falls to the outer error.
-                            DirFiles.Delete(__G36ResultFullPath_, false);
+                            // The fallback deletes the folder with its contents.
+                            DirFiles.Delete(__G36ResultFullPath_, true);
                         }
 
                         G36ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;

@@ -82,7 +82,7 @@ namespace Renrelia
                         //H指定ファイルが削除された時
                         for (_0_ = 1; _0_ <= __G37SelectedList1_.Count;)
                         {
-                            if (__G37List0_.IndexOf(__G37SelectedList1_[_0_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G37SelectedList1_[_0_ - 1]) == -1)
                             { __G37SelectedList1_.RemoveAt(_0_ - 1); _0_--; }
                             _0_++;
                         }//終わり：H指定ファイルが削除された時
@@ -277,13 +277,13 @@ namespace Renrelia
                                 if (Directory.Exists(G37DestinationTextBox1.Text) == false) { Directory.CreateDirectory(G37DestinationTextBox1.Text); }
                                 // ReplaceExisting overwrites a file or folder of the same name in
                                 // the destination.
-                                File.Move(__G37List1_[_R_ - 1].Trim('"'), G37DestinationTextBox1.Text + "\\" + Path.GetFileName(__G37List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                File.Move(__G37List1_[_R_ - 1].Trim('"'), G37DestinationTextBox1.Text + "\\" + Path.GetFileName(__G37List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G37ConditionLabel.Text = ""; G37ConditionLabel.Update();
                             }
                             else if (Directory.Exists(__G37List1_[_R_ - 1].Trim('"')))
                             {
                                 if (Directory.Exists(G37DestinationTextBox1.Text) == false) { Directory.CreateDirectory(G37DestinationTextBox1.Text); }
-                                Directory.Move(__G37List1_[_R_ - 1].Trim('"'), G37DestinationTextBox1.Text + "\\" + Path.GetFileName(__G37List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                Directory.Move(__G37List1_[_R_ - 1].Trim('"'), G37DestinationTextBox1.Text + "\\" + Path.GetFileName(__G37List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G37ConditionLabel.Text = ""; G37ConditionLabel.Update();
                             }
                             else
@@ -372,9 +372,9 @@ namespace Renrelia
                                 if (RecycleCheckBox.Checked == true)
                                 {
                                     // Same fallback for folders: a permanent Directory.Delete.
-                                    try { Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G37List1_[_R_ - 1].Trim('"'), Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin); } catch { Directory.Delete(__G37List1_[_R_ - 1].Trim('"')); }
+                                    try { Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G37List1_[_R_ - 1].Trim('"'), Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin); } catch { Directory.Delete(__G37List1_[_R_ - 1].Trim('"'), true); }
                                 }
-                                else { Directory.Delete(__G37List1_[_R_ - 1].Trim('"')); }
+                                else { Directory.Delete(__G37List1_[_R_ - 1].Trim('"'), true); }
                                 G37ConditionLabel.Text = ""; G37ConditionLabel.Update();
                             }
                             else//基本的にあり得ないでしょ（フォルダやファイルが既にない場合）
@@ -418,7 +418,14 @@ namespace Renrelia
                         break;
                     case "T":
                         __G37ResultFullPath_ = __G37List1_[_R_ - 1].Trim('"');
-                        __G37ResultDirectory_ = Path.GetDirectoryName(__G37List1_[_R_ - 1].Trim('"'));//nullになることがある
+                        try
+                        {
+                            __G37ResultDirectory_ = Path.GetDirectoryName(__G37List1_[_R_ - 1].Trim('"'));//nullになることがある
+                        }
+                        catch
+                        {
+                            __G37ResultDirectory_ = "";
+                        }
                         G37FileNameTextBox.Text = __G37List1_[_R_ - 1] + " " + __G37List2_[_R_ - 1];
                         G37FileNameTextBox.Update();
                         __G37ResultCommand_ = __G37List2_[_R_ - 1];
@@ -574,14 +581,14 @@ namespace Renrelia
                     if (File.Exists(__G37ResultFullPath_))
                     {
                         if (Directory.Exists(G37DestinationTextBox1.Text) == false) { Directory.CreateDirectory(G37DestinationTextBox1.Text); }
-                        File.Move(__G37ResultFullPath_, G37DestinationTextBox1.Text + "\\" + Path.GetFileName(__G37ResultFullPath_), MoveOptions.ReplaceExisting);
+                        File.Move(__G37ResultFullPath_, G37DestinationTextBox1.Text + "\\" + Path.GetFileName(__G37ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G37ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G37ConditionLabel.Text = "■Moved■";
                     }
                     else if (Directory.Exists(__G37ResultFullPath_))
                     {
                         if (Directory.Exists(G37DestinationTextBox1.Text) == false) { Directory.CreateDirectory(G37DestinationTextBox1.Text); }
-                        Directory.Move(__G37ResultFullPath_, G37DestinationTextBox1.Text + "\\" + Path.GetFileName(__G37ResultFullPath_), MoveOptions.ReplaceExisting);
+                        Directory.Move(__G37ResultFullPath_, G37DestinationTextBox1.Text + "\\" + Path.GetFileName(__G37ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G37ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G37ConditionLabel.Text = "■Moved■";
                     }

@@ -77,7 +77,7 @@ _0_ = 1;
 // Drops remembered picks that are no longer in the list, so their positions do not shift the
 // weights. The index is stepped back after a removal so the next item is not skipped.
 while(_0_ <= __G38SelectedList1_.Count){
-if(__G38List0_.IndexOf(__G38SelectedList1_[_0_ - 1]) == -1){
+if(__StList0_.IndexOf(__G38SelectedList1_[_0_ - 1]) == -1){
 __G38SelectedList1_.RemoveAt(_0_ - 1);
 _0_ = _0_ - 1;
 }
@@ -296,7 +296,7 @@ if(Alphaleonis.Win32.Filesystem.File.Exists(__G38List1_[_R_ - 1].Trim(new char[]
 if(!Alphaleonis.Win32.Filesystem.Directory.Exists(G38DestinationTextBox1.Text)){
 Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G38DestinationTextBox1.Text);
 }
-Alphaleonis.Win32.Filesystem.File.Move(__G38List1_[_R_ - 1].Trim(new char[]{'\"'}), G38DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G38List1_[_R_ - 1].Trim(new char[]{'\"'})), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+Alphaleonis.Win32.Filesystem.File.Move(__G38List1_[_R_ - 1].Trim(new char[]{'\"'}), G38DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G38List1_[_R_ - 1].Trim(new char[]{'\"'})), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 G38ConditionLabel.Text = "";
 G38ConditionLabel.Update();
 }
@@ -304,7 +304,7 @@ else if(Alphaleonis.Win32.Filesystem.Directory.Exists(__G38List1_[_R_ - 1].Trim(
 if(!Alphaleonis.Win32.Filesystem.Directory.Exists(G38DestinationTextBox1.Text)){
 Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G38DestinationTextBox1.Text);
 }
-Alphaleonis.Win32.Filesystem.Directory.Move(__G38List1_[_R_ - 1].Trim(new char[]{'\"'}), G38DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G38List1_[_R_ - 1].Trim(new char[]{'\"'})), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+Alphaleonis.Win32.Filesystem.Directory.Move(__G38List1_[_R_ - 1].Trim(new char[]{'\"'}), G38DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G38List1_[_R_ - 1].Trim(new char[]{'\"'})), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 G38ConditionLabel.Text = "";
 G38ConditionLabel.Update();
 }
@@ -395,11 +395,11 @@ try{
 Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G38List1_[_R_ - 1].Trim(new char[]{'\"'}), Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
 }
 catch{
-Alphaleonis.Win32.Filesystem.Directory.Delete(__G38List1_[_R_ - 1].Trim(new char[]{'\"'}), false);
+Alphaleonis.Win32.Filesystem.Directory.Delete(__G38List1_[_R_ - 1].Trim(new char[]{'\"'}), true);
 }
 }
 else{
-Alphaleonis.Win32.Filesystem.Directory.Delete(__G38List1_[_R_ - 1].Trim(new char[]{'\"'}), false);
+Alphaleonis.Win32.Filesystem.Directory.Delete(__G38List1_[_R_ - 1].Trim(new char[]{'\"'}), true);
 }
 G38ConditionLabel.Text = "";
 G38ConditionLabel.Update();
@@ -442,7 +442,12 @@ __G38ResultType_ = "U";
 break;
 
 case "T": __G38ResultFullPath_ = __G38List1_[_R_ - 1].Trim(new char[]{'\"'});
+try{
 __G38ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G38List1_[_R_ - 1].Trim(new char[]{'\"'}));
+}
+catch{
+__G38ResultDirectory_ = "";
+}
 G38FileNameTextBox.Text = __G38List1_[_R_ - 1] + " " + __G38List2_[_R_ - 1];
 G38FileNameTextBox.Update();
 __G38ResultCommand_ = __G38List2_[_R_ - 1];
@@ -650,7 +655,7 @@ if(Alphaleonis.Win32.Filesystem.File.Exists(__G38ResultFullPath_)){
 if(!Alphaleonis.Win32.Filesystem.Directory.Exists(G38DestinationTextBox1.Text)){
 Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G38DestinationTextBox1.Text);
 }
-Alphaleonis.Win32.Filesystem.File.Move(__G38ResultFullPath_, G38DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G38ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+Alphaleonis.Win32.Filesystem.File.Move(__G38ResultFullPath_, G38DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G38ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 G38ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
 G38ConditionLabel.Text = "■Moved■";
 }
@@ -658,7 +663,7 @@ else if(Alphaleonis.Win32.Filesystem.Directory.Exists(__G38ResultFullPath_)){
 if(!Alphaleonis.Win32.Filesystem.Directory.Exists(G38DestinationTextBox1.Text)){
 Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G38DestinationTextBox1.Text);
 }
-Alphaleonis.Win32.Filesystem.Directory.Move(__G38ResultFullPath_, G38DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G38ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+Alphaleonis.Win32.Filesystem.Directory.Move(__G38ResultFullPath_, G38DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G38ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 G38ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
 G38ConditionLabel.Text = "■Moved■";
 }

@@ -90,9 +90,9 @@ namespace Renrelia
 						__TempDecimalList1_.Clear();
 						__G01SelectedList2_.Clear();
 						
-						// existInCurrentList
+						// existInRunSnapshotList
 						for (int j = 1; j <= __G01SelectedList1_.Count; j++) {
-							if (__G01List0_.IndexOf(__G01SelectedList1_[j - 1]) == -1) {
+							if (__StList0_.IndexOf(__G01SelectedList1_[j - 1]) == -1) {
 								__G01SelectedList1_.RemoveAt(j - 1);
 								j--;
 							}
@@ -331,14 +331,14 @@ namespace Renrelia
 									Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G01DestinationTextBox1.Text);
 								}
 								
-								Alphaleonis.Win32.Filesystem.File.Move(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }), G01DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G01List1_[ranInt - 1].Trim(new char[] { '\"' })), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+								Alphaleonis.Win32.Filesystem.File.Move(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }), G01DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G01List1_[ranInt - 1].Trim(new char[] { '\"' })), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 								G01ConditionLabel.Text = "";
 							} else if(Alphaleonis.Win32.Filesystem.Directory.Exists(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }))) {
 								if (!Alphaleonis.Win32.Filesystem.Directory.Exists(G01DestinationTextBox1.Text)) {
 									Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G01DestinationTextBox1.Text);
 								}
 								
-								Alphaleonis.Win32.Filesystem.Directory.Move(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }), G01DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G01List1_[ranInt - 1].Trim(new char[] { '\"' })), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+								Alphaleonis.Win32.Filesystem.Directory.Move(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }), G01DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G01List1_[ranInt - 1].Trim(new char[] { '\"' })), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 								G01ConditionLabel.Text = "";
 							} else {
 								G01ConditionLabel.ForeColor = Color.LightCoral;
@@ -417,10 +417,10 @@ namespace Renrelia
 									try {
 										Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }), Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
 									} catch {
-										Alphaleonis.Win32.Filesystem.Directory.Delete(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }), false);
+										Alphaleonis.Win32.Filesystem.Directory.Delete(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }), true);
 									}
 								} else {
-									Alphaleonis.Win32.Filesystem.Directory.Delete(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }), false);
+									Alphaleonis.Win32.Filesystem.Directory.Delete(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }), true);
 								}
 								G01ConditionLabel.Text = "";
 							} else {
@@ -463,7 +463,11 @@ namespace Renrelia
 						break;
 					case "T":
 						__G01ResultFullPath_ = __G01List1_[ranInt - 1].Trim(new char[] { '\"' });
-						__G01ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }));
+						try {
+							__G01ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G01List1_[ranInt - 1].Trim(new char[] { '\"' }));
+						} catch {
+							__G01ResultDirectory_ = "";
+						}
 						G01FileNameTextBox.Text = __G01List1_[ranInt - 1] + " " + __G01List2_[ranInt - 1];
 						G01FileNameTextBox.Update();
 						__G01ResultCommand_ = __G01List2_[ranInt - 1];
@@ -694,7 +698,7 @@ namespace Renrelia
 							Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G01DestinationTextBox1.Text);
 						}
 						
-						Alphaleonis.Win32.Filesystem.File.Move(__G01ResultFullPath_, G01DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G01ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+						Alphaleonis.Win32.Filesystem.File.Move(__G01ResultFullPath_, G01DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G01ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 						G01ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G01ConditionLabel.Text = "■Moved■";
 					} else if (Alphaleonis.Win32.Filesystem.Directory.Exists(__G01ResultFullPath_)) {
@@ -702,7 +706,7 @@ namespace Renrelia
 							Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G01DestinationTextBox1.Text);
 						}
 						
-						Alphaleonis.Win32.Filesystem.Directory.Move(__G01ResultFullPath_, G01DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G01ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+						Alphaleonis.Win32.Filesystem.Directory.Move(__G01ResultFullPath_, G01DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G01ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 						G01ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G01ConditionLabel.Text = "■Moved■";
 					} else {

@@ -235,9 +235,8 @@ namespace Renrelia
 							Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G03ResultFullPath_, Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
 							
 						}catch{
-							// Non-recursive delete, so this fallback fails on a folder that is not
-							// empty and the outer catch shows the error.
-							Directory.Delete(__G03ResultFullPath_, false);
+							// Recursive fallback: the folder is deleted with its contents.
+							Directory.Delete(__G03ResultFullPath_, true);
 						}
 						
 						G03ConditionLabel.ForeColor = Color.DeepSkyBlue;

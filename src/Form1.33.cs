@@ -65,9 +65,9 @@ public partial class Form1 {
 				if (__G04List0_.Count >= 2 && G04ReduceCheckBox.Checked) {
 					__TempDecimalList1_.Clear();
 					__G04SelectedList2_.Clear();
-					// Drop history entries that are no longer in the list, so history positions
-					// match live entries only.
-					__G04SelectedList1_.RemoveAll(selected => !__G04List0_.Contains(selected));
+					// Drop history entries that are no longer in the run's snapshot list, so
+					// history positions match entries that were not removed for good.
+					__G04SelectedList1_.RemoveAll(selected => !__StList0_.Contains(selected));
 					if (__G04SelectedList1_.Count > 0) {
 						// The first _01_ history positions get the lowest weight, __Reduce0_
 						// percent. The count is __Reduce1_ percent of the list, at least 1. It is
@@ -202,14 +202,14 @@ public partial class Form1 {
 							if (!Directory.Exists(G04DestinationTextBox1.Text)) {
 								Directory.CreateDirectory(G04DestinationTextBox1.Text);
 							}
-							File.Move(itemPath, G04DestinationTextBox1.Text + "\\" + Path.GetFileName(itemPath), MoveOptions.ReplaceExisting);
+							File.Move(itemPath, G04DestinationTextBox1.Text + "\\" + Path.GetFileName(itemPath), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 							G04ConditionLabel.Text = "";
 							G04ConditionLabel.Update();
 						} else if (Directory.Exists(itemPath)) {
 							if (!Directory.Exists(G04DestinationTextBox1.Text)) {
 								Directory.CreateDirectory(G04DestinationTextBox1.Text);
 							}
-							Directory.Move(itemPath, G04DestinationTextBox1.Text + "\\" + Path.GetFileName(itemPath), MoveOptions.ReplaceExisting);
+							Directory.Move(itemPath, G04DestinationTextBox1.Text + "\\" + Path.GetFileName(itemPath), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 							G04ConditionLabel.Text = "";
 							G04ConditionLabel.Update();
 						} else {
@@ -268,10 +268,10 @@ public partial class Form1 {
 							try {
 								FileSystem.DeleteDirectory(itemPath, UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
 							} catch {
-								Directory.Delete(itemPath, false);
+								Directory.Delete(itemPath, true);
 							}
 						} else {
-							Directory.Delete(itemPath, false);
+							Directory.Delete(itemPath, true);
 						}
 						G04ConditionLabel.Text = "";
 						G04ConditionLabel.Update();
@@ -304,7 +304,11 @@ public partial class Form1 {
 				break;
 			case "T":
 				__G04ResultFullPath_ = itemPath;
-				__G04ResultDirectory_ = Path.GetDirectoryName(itemPath);
+				try {
+					__G04ResultDirectory_ = Path.GetDirectoryName(itemPath);
+				} catch {
+					__G04ResultDirectory_ = "";
+				}
 				G04FileNameTextBox.Text = item + " " + __G04List2_[_R_ - 1];
 				G04FileNameTextBox.Update();
 				__G04ResultCommand_ = __G04List2_[_R_ - 1];
@@ -526,14 +530,14 @@ public partial class Form1 {
 					if (!Directory.Exists(G04DestinationTextBox1.Text)) {
 						Directory.CreateDirectory(G04DestinationTextBox1.Text);
 					}
-					File.Move(__G04ResultFullPath_, G04DestinationTextBox1.Text + "\\" + Path.GetFileName(__G04ResultFullPath_), MoveOptions.ReplaceExisting);
+					File.Move(__G04ResultFullPath_, G04DestinationTextBox1.Text + "\\" + Path.GetFileName(__G04ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 					G04ConditionLabel.ForeColor = Color.DeepSkyBlue;
 					G04ConditionLabel.Text = "■Moved■";
 				} else if (Directory.Exists(__G04ResultFullPath_)) {
 					if (!Directory.Exists(G04DestinationTextBox1.Text)) {
 						Directory.CreateDirectory(G04DestinationTextBox1.Text);
 					}
-					Directory.Move(__G04ResultFullPath_, G04DestinationTextBox1.Text + "\\" + Path.GetFileName(__G04ResultFullPath_), MoveOptions.ReplaceExisting);
+					Directory.Move(__G04ResultFullPath_, G04DestinationTextBox1.Text + "\\" + Path.GetFileName(__G04ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 					G04ConditionLabel.ForeColor = Color.DeepSkyBlue;
 					G04ConditionLabel.Text = "■Moved■";
 				} else {

@@ -97,12 +97,12 @@ namespace Renrelia
                         __TempDecimalList1_.Clear();
                         __G05SelectedList2_.Clear();
                         _0_ = 1;
-                        // Drops recent-history entries whose key is no longer in __G05List0_.
+                        // Drops recent-history entries whose key is no longer in __StList0_.
                         // After a removal the index steps back one, so the entry that shifted into
                         // this slot is checked next.
                         while (_0_ <= __G05SelectedList1_.Count)
                         {
-                            if (__G05List0_.IndexOf(__G05SelectedList1_[_0_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G05SelectedList1_[_0_ - 1]) == -1)
                             {
                                 __G05SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_ = _0_ - 1;
@@ -400,7 +400,7 @@ namespace Renrelia
                                 }
                                 // ReplaceExisting overwrites a file of the same name already in
                                 // the destination.
-                                Alphaleonis.Win32.Filesystem.File.Move(__G05List1_[_R_ - 1].Trim('"'), G05DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G05List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.File.Move(__G05List1_[_R_ - 1].Trim('"'), G05DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G05List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G05ConditionLabel.Text = "";
                                 G05ConditionLabel.Update();
                             }
@@ -410,7 +410,7 @@ namespace Renrelia
                                 {
                                     Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G05DestinationTextBox1.Text);
                                 }
-                                Alphaleonis.Win32.Filesystem.Directory.Move(__G05List1_[_R_ - 1].Trim('"'), G05DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G05List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.Directory.Move(__G05List1_[_R_ - 1].Trim('"'), G05DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G05List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G05ConditionLabel.Text = "";
                                 G05ConditionLabel.Update();
                             }
@@ -530,12 +530,12 @@ namespace Renrelia
                                     }
                                     catch
                                     {
-                                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G05List1_[_R_ - 1].Trim('"'), false);
+                                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G05List1_[_R_ - 1].Trim('"'), true);
                                     }
                                 }
                                 else
                                 {
-                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G05List1_[_R_ - 1].Trim('"'), false);
+                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G05List1_[_R_ - 1].Trim('"'), true);
                                 }
                                 G05ConditionLabel.Text = "";
                                 G05ConditionLabel.Update();
@@ -586,7 +586,14 @@ namespace Renrelia
                         break;
                     case "T":
                         __G05ResultFullPath_ = __G05List1_[_R_ - 1].Trim('"');
-                        __G05ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G05List1_[_R_ - 1].Trim('"'));
+                        try
+                        {
+                            __G05ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G05List1_[_R_ - 1].Trim('"'));
+                        }
+                        catch
+                        {
+                            __G05ResultDirectory_ = "";
+                        }
                         G05FileNameTextBox.Text = __G05List1_[_R_ - 1] + " " + __G05List2_[_R_ - 1];
                         G05FileNameTextBox.Update();
                         __G05ResultCommand_ = __G05List2_[_R_ - 1];
@@ -857,7 +864,7 @@ namespace Renrelia
                         {
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G05DestinationTextBox1.Text);
                         }
-                        Alphaleonis.Win32.Filesystem.File.Move(__G05ResultFullPath_, G05DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G05ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.File.Move(__G05ResultFullPath_, G05DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G05ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G05ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G05ConditionLabel.Text = "■Moved■";
                     }
@@ -867,7 +874,7 @@ namespace Renrelia
                         {
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G05DestinationTextBox1.Text);
                         }
-                        Alphaleonis.Win32.Filesystem.Directory.Move(__G05ResultFullPath_, G05DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G05ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.Directory.Move(__G05ResultFullPath_, G05DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G05ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G05ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G05ConditionLabel.Text = "■Moved■";
                     }

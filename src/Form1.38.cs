@@ -83,10 +83,10 @@ namespace Renrelia
 					if (__G06List0_.Count >= 2 && G06ReduceCheckBox.Checked) {
 						__TempDecimalList1_.Clear();
 						__G06SelectedList2_.Clear();
-						// Drops history entries that are no longer in the list, stepping the
-						// counter back after each removal so the next item is not skipped.
+						// Drops history entries no longer in the run's snapshot list, stepping
+						// the counter back after each removal so the next item is not skipped.
 						for (_0_ = 1; _0_ <= __G06SelectedList1_.Count; _0_++) {
-							if (__G06List0_.IndexOf(__G06SelectedList1_[_0_ - 1]) == -1) {
+							if (__StList0_.IndexOf(__G06SelectedList1_[_0_ - 1]) == -1) {
 								__G06SelectedList1_.RemoveAt(_0_ - 1);
 								_0_--;
 							}
@@ -289,14 +289,14 @@ namespace Renrelia
 								if (!Directory.Exists(G06DestinationTextBox1.Text)) {
 									Directory.CreateDirectory(G06DestinationTextBox1.Text);
 								}
-								File.Move(__G06List1_[_R_ - 1].Trim('"'), G06DestinationTextBox1.Text + "\\" + Path.GetFileName(__G06List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+								File.Move(__G06List1_[_R_ - 1].Trim('"'), G06DestinationTextBox1.Text + "\\" + Path.GetFileName(__G06List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 								G06ConditionLabel.Text = "";
 								G06ConditionLabel.Update();
 							} else if (Directory.Exists(__G06List1_[_R_ - 1].Trim('"'))) {
 								if (!Directory.Exists(G06DestinationTextBox1.Text)) {
 									Directory.CreateDirectory(G06DestinationTextBox1.Text);
 								}
-								Directory.Move(__G06List1_[_R_ - 1].Trim('"'), G06DestinationTextBox1.Text + "\\" + Path.GetFileName(__G06List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+								Directory.Move(__G06List1_[_R_ - 1].Trim('"'), G06DestinationTextBox1.Text + "\\" + Path.GetFileName(__G06List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 								G06ConditionLabel.Text = "";
 								G06ConditionLabel.Update();
 							} else {
@@ -374,10 +374,10 @@ namespace Renrelia
 									try {
 										Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G06List1_[_R_ - 1].Trim('"'), Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
 									} catch (Exception ex) {
-										Directory.Delete(__G06List1_[_R_ - 1].Trim('"'), false);
+										Directory.Delete(__G06List1_[_R_ - 1].Trim('"'), true);
 									}
 								} else {
-									Directory.Delete(__G06List1_[_R_ - 1].Trim('"'), false);
+									Directory.Delete(__G06List1_[_R_ - 1].Trim('"'), true);
 								}
 								G06ConditionLabel.Text = "";
 								G06ConditionLabel.Update();
@@ -419,7 +419,11 @@ namespace Renrelia
 						break;
 					case "T":
 						__G06ResultFullPath_ = __G06List1_[_R_ - 1].Trim('"');
-						__G06ResultDirectory_ = Path.GetDirectoryName(__G06List1_[_R_ - 1].Trim('"'));
+						try {
+							__G06ResultDirectory_ = Path.GetDirectoryName(__G06List1_[_R_ - 1].Trim('"'));
+						} catch {
+							__G06ResultDirectory_ = "";
+						}
 						G06FileNameTextBox.Text = __G06List1_[_R_ - 1] + " " + __G06List2_[_R_ - 1];
 						G06FileNameTextBox.Update();
 						__G06ResultCommand_ = __G06List2_[_R_ - 1];
@@ -625,14 +629,14 @@ namespace Renrelia
 						if (!Directory.Exists(G06DestinationTextBox1.Text)) {
 							Directory.CreateDirectory(G06DestinationTextBox1.Text);
 						}
-						File.Move(__G06ResultFullPath_, G06DestinationTextBox1.Text + "\\" + Path.GetFileName(__G06ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+						File.Move(__G06ResultFullPath_, G06DestinationTextBox1.Text + "\\" + Path.GetFileName(__G06ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 						G06ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
 						G06ConditionLabel.Text = "■Moved■";
 					} else if (Directory.Exists(__G06ResultFullPath_)) {
 						if (!Directory.Exists(G06DestinationTextBox1.Text)) {
 							Directory.CreateDirectory(G06DestinationTextBox1.Text);
 						}
-						Directory.Move(__G06ResultFullPath_, G06DestinationTextBox1.Text + "\\" + Path.GetFileName(__G06ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+						Directory.Move(__G06ResultFullPath_, G06DestinationTextBox1.Text + "\\" + Path.GetFileName(__G06ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 						G06ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
 						G06ConditionLabel.Text = "■Moved■";
 					} else {

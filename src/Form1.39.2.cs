@@ -117,13 +117,13 @@ namespace Renrelia
                         __TempDecimalList1_.Clear();
 
                         // __G39SelectedList1_ is the recent-pick history, most recent first. Keys
-                        // no longer in List0 are dropped first. The index steps back after each
-                        // RemoveAt so the next item is not skipped.
+                        // no longer in the run's snapshot list are dropped first. The index steps
+                        // back after each RemoveAt so the next item is not skipped.
                         __G39SelectedList2_.Clear();
                         _c_ = 1;
                         while (_c_ <= __G39SelectedList1_.Count)
                         {
-                            if (__G39List0_.IndexOf(__G39SelectedList1_[_c_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G39SelectedList1_[_c_ - 1]) == -1)
                             {
                                 __G39SelectedList1_.RemoveAt(_c_ - 1);
                                 _c_--;
@@ -438,7 +438,7 @@ namespace Renrelia
                                 }
                                 // The target is the destination folder plus the source's file
                                 // name. ReplaceExisting overwrites a same-named item.
-                                AlphaFS.File.Move(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' }), G39DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' })), AlphaFS.MoveOptions.ReplaceExisting);
+                                AlphaFS.File.Move(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' }), G39DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' })), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
 
                                 G39ConditionLabel.Text = "";
                                 G39ConditionLabel.Update();
@@ -449,7 +449,7 @@ namespace Renrelia
                                 {
                                     AlphaFS.Directory.CreateDirectory(G39DestinationTextBox1.Text);
                                 }
-                                AlphaFS.Directory.Move(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' }), G39DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' })), AlphaFS.MoveOptions.ReplaceExisting);
+                                AlphaFS.Directory.Move(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' }), G39DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' })), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
                                 G39ConditionLabel.Text = "";
                                 G39ConditionLabel.Update();
                             }
@@ -573,12 +573,12 @@ namespace Renrelia
                                     }
                                     catch
                                     {
-                                        AlphaFS.Directory.Delete(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' }), false);
+                                        AlphaFS.Directory.Delete(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' }), true);
                                     }
                                 }
                                 else
                                 {
-                                    AlphaFS.Directory.Delete(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' }), false);
+                                    AlphaFS.Directory.Delete(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' }), true);
                                 }
 
                                 G39ConditionLabel.Text = "";
@@ -626,7 +626,14 @@ namespace Renrelia
                         break;
                     case "T":
                         __G39ResultFullPath_ = __G39List1_[_RanCount_ - 1].Trim(new char[] { '"' });
-                        __G39ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' }));
+                        try
+                        {
+                            __G39ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G39List1_[_RanCount_ - 1].Trim(new char[] { '"' }));
+                        }
+                        catch
+                        {
+                            __G39ResultDirectory_ = "";
+                        }
                         G39FileNameTextBox.Text = __G39List1_[_RanCount_ - 1] + " " + __G39List2_[_RanCount_ - 1];
                         G39FileNameTextBox.Update();
                         __G39ResultCommand_ = __G39List2_[_RanCount_ - 1];
@@ -942,7 +949,7 @@ namespace Renrelia
                         {
                             AlphaFS.Directory.CreateDirectory(G39DestinationTextBox1.Text);
                         }
-                        AlphaFS.File.Move(__G39ResultFullPath_, G39DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G39ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting);
+                        AlphaFS.File.Move(__G39ResultFullPath_, G39DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G39ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
 
                         G39ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G39ConditionLabel.Text = "■Moved■";
@@ -953,7 +960,7 @@ namespace Renrelia
                         {
                             AlphaFS.Directory.CreateDirectory(G39DestinationTextBox1.Text);
                         }
-                        AlphaFS.Directory.Move(__G39ResultFullPath_, G39DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G39ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting);
+                        AlphaFS.Directory.Move(__G39ResultFullPath_, G39DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G39ResultFullPath_), AlphaFS.MoveOptions.ReplaceExisting | AlphaFS.MoveOptions.CopyAllowed);
                         G39ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G39ConditionLabel.Text = "■Moved■";
                     }

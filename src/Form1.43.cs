@@ -97,7 +97,7 @@ namespace Renrelia
 						_0_ = 1;
 						while(_0_ <= __G08SelectedList1_.Count)
 						{
-							if(__G08List0_.IndexOf(__G08SelectedList1_[_0_ -1]) == -1)
+							if(__StList0_.IndexOf(__G08SelectedList1_[_0_ -1]) == -1)
 							{
 								__G08SelectedList1_.RemoveAt(_0_ -1);
 								_0_ -= 1;
@@ -362,7 +362,7 @@ namespace Renrelia
 								{
 									Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G08DestinationTextBox1.Text);
 								}
-								Alphaleonis.Win32.Filesystem.File.Move(__G08List1_[_R_ - 1].Trim(new Char[]{'"'}), G08DestinationTextBox1.Text + "\\" + Path.GetFileName(__G08List1_[_R_ - 1].Trim(new Char[]{'"'})), MoveOptions.ReplaceExisting);
+								Alphaleonis.Win32.Filesystem.File.Move(__G08List1_[_R_ - 1].Trim(new Char[]{'"'}), G08DestinationTextBox1.Text + "\\" + Path.GetFileName(__G08List1_[_R_ - 1].Trim(new Char[]{'"'})), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 								
 								G08ConditionLabel.Text = "";
 								G08ConditionLabel.Update();
@@ -373,7 +373,7 @@ namespace Renrelia
 								{
 									Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G08DestinationTextBox1.Text);
 								}
-								Alphaleonis.Win32.Filesystem.Directory.Move(__G08List1_[_R_ - 1].Trim(new Char[]{'"'}), G08DestinationTextBox1.Text + "\\" + Path.GetFileName(__G08List1_[_R_ - 1].Trim(new Char[]{'"'})), MoveOptions.ReplaceExisting);
+								Alphaleonis.Win32.Filesystem.Directory.Move(__G08List1_[_R_ - 1].Trim(new Char[]{'"'}), G08DestinationTextBox1.Text + "\\" + Path.GetFileName(__G08List1_[_R_ - 1].Trim(new Char[]{'"'})), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 								
 								G08ConditionLabel.Text = "";
 								G08ConditionLabel.Update();
@@ -496,12 +496,12 @@ namespace Renrelia
 									}
 									catch
 									{
-										Alphaleonis.Win32.Filesystem.Directory.Delete(__G08List1_[_R_ - 1].Trim(new Char[]{'"'}));
+										Alphaleonis.Win32.Filesystem.Directory.Delete(__G08List1_[_R_ - 1].Trim(new Char[]{'"'}), true);
 									}
 								}
 								else
 								{
-									Alphaleonis.Win32.Filesystem.Directory.Delete(__G08List1_[_R_ - 1].Trim(new Char[]{'"'}));
+									Alphaleonis.Win32.Filesystem.Directory.Delete(__G08List1_[_R_ - 1].Trim(new Char[]{'"'}), true);
 								}
 								
 								G08ConditionLabel.Text = "";
@@ -553,7 +553,14 @@ namespace Renrelia
 						break;
 					case "T" :
 						__G08ResultFullPath_ = __G08List1_[_R_ - 1].Trim(new Char[]{'"'});
-						__G08ResultDirectory_ = Path.GetDirectoryName(__G08List1_[_R_ - 1].Trim(new Char[]{'"'}));
+						try
+						{
+							__G08ResultDirectory_ = Path.GetDirectoryName(__G08List1_[_R_ - 1].Trim(new Char[]{'"'}));
+						}
+						catch
+						{
+							__G08ResultDirectory_ = "";
+						}
 						G08FileNameTextBox.Text = __G08List1_[_R_ - 1] + " " + __G08List2_[_R_ - 1];
 						G08FileNameTextBox.Update();
 						__G08ResultCommand_ = __G08List2_[_R_ - 1];
@@ -851,7 +858,7 @@ namespace Renrelia
 					{
 						Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G08DestinationTextBox1.Text);
 					}
-					Alphaleonis.Win32.Filesystem.File.Move(__G08ResultFullPath_, G08DestinationTextBox1.Text + "\\" + Path.GetFileName(__G08ResultFullPath_), MoveOptions.ReplaceExisting);
+					Alphaleonis.Win32.Filesystem.File.Move(__G08ResultFullPath_, G08DestinationTextBox1.Text + "\\" + Path.GetFileName(__G08ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 					
 					G08ConditionLabel.ForeColor = Color.DeepSkyBlue;
 					G08ConditionLabel.Text = "■Moved■";
@@ -862,7 +869,7 @@ namespace Renrelia
 					{
 						Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G08DestinationTextBox1.Text);
 					}
-					Alphaleonis.Win32.Filesystem.Directory.Move(__G08ResultFullPath_, G08DestinationTextBox1.Text + "\\" + Path.GetFileName(__G08ResultFullPath_), MoveOptions.ReplaceExisting);
+					Alphaleonis.Win32.Filesystem.Directory.Move(__G08ResultFullPath_, G08DestinationTextBox1.Text + "\\" + Path.GetFileName(__G08ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 					
 					G08ConditionLabel.ForeColor = Color.DeepSkyBlue;
 					G08ConditionLabel.Text = "■Moved■";

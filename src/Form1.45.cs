@@ -257,9 +257,9 @@ namespace Renrelia
                         }
                         catch
                         {
-                            // This is a permanent delete used when the recycle bin fails. The
-                            // false argument means it is not recursive.
-                            Directory.Delete(__G09ResultFullPath_, false);
+                            // This is a permanent delete used when the recycle bin fails. It
+                            // removes the folder with its contents.
+                            Directory.Delete(__G09ResultFullPath_, true);
                         }
 
                         G09ConditionLabel.ForeColor = Color.DeepSkyBlue;

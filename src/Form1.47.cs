@@ -89,8 +89,8 @@ namespace Renrelia {
                         for (_0_ = 1; _0_ <= __G10SelectedList1_.Count; _0_++) {
                             // The loop removes while it walks, so the index steps back to look
                             // again at the entry that slid into the freed slot. This drops names
-                            // that are no longer in the working list before any weights are built.
-                            if (__G10List0_.IndexOf(__G10SelectedList1_[_0_ - 1]) == -1) {
+                            // no longer in the run's snapshot list before any weights are built.
+                            if (__StList0_.IndexOf(__G10SelectedList1_[_0_ - 1]) == -1) {
                                 __G10SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_--;
                             }
@@ -328,7 +328,7 @@ namespace Renrelia {
 
                                 // The target is the destination folder plus the original name, and
                                 // an existing item of that name is replaced.
-                                File.Move(__G10List1_[_R_ - 1].Trim('"'), G10DestinationTextBox1.Text + "\\" + Path.GetFileName(__G10List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                File.Move(__G10List1_[_R_ - 1].Trim('"'), G10DestinationTextBox1.Text + "\\" + Path.GetFileName(__G10List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G10ConditionLabel.Text = "";
                                 G10ConditionLabel.Update();
                             } else if (Directory.Exists(__G10List1_[_R_ - 1].Trim('"'))) {
@@ -336,7 +336,7 @@ namespace Renrelia {
                                     Directory.CreateDirectory(G10DestinationTextBox1.Text);
                                 }
 
-                                Directory.Move(__G10List1_[_R_ - 1].Trim('"'), G10DestinationTextBox1.Text + "\\" + Path.GetFileName(__G10List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                Directory.Move(__G10List1_[_R_ - 1].Trim('"'), G10DestinationTextBox1.Text + "\\" + Path.GetFileName(__G10List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G10ConditionLabel.Text = "";
                                 G10ConditionLabel.Update();
                             } else {
@@ -420,13 +420,12 @@ namespace Renrelia {
                                     try {
                                         FileSystem.DeleteDirectory(__G10List1_[_R_ - 1].Trim('"'), UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
                                     } catch {
-                                        // The false argument makes this a non-recursive delete, so
-                                        // a folder that still has contents fails and is flagged as
-                                        // an error.
-                                        Directory.Delete(__G10List1_[_R_ - 1].Trim('"'), false);
+                                        // The true argument makes this a recursive delete, so the
+                                        // folder is deleted with its contents.
+                                        Directory.Delete(__G10List1_[_R_ - 1].Trim('"'), true);
                                     }
                                 } else {
-                                    Directory.Delete(__G10List1_[_R_ - 1].Trim('"'), false);
+                                    Directory.Delete(__G10List1_[_R_ - 1].Trim('"'), true);
                                 }
                                 G10ConditionLabel.Text = "";
                                 G10ConditionLabel.Update();
@@ -471,7 +470,11 @@ namespace Renrelia {
                         break;
                     case "T":
                         __G10ResultFullPath_ = __G10List1_[_R_ - 1].Trim('"');
-                        __G10ResultDirectory_ = Path.GetDirectoryName(__G10List1_[_R_ - 1].Trim('"'));
+                        try {
+                            __G10ResultDirectory_ = Path.GetDirectoryName(__G10List1_[_R_ - 1].Trim('"'));
+                        } catch {
+                            __G10ResultDirectory_ = "";
+                        }
 
                         G10FileNameTextBox.Text = __G10List1_[_R_ - 1] + " " + __G10List2_[_R_ - 1];
                         G10FileNameTextBox.Update();
@@ -710,7 +713,7 @@ namespace Renrelia {
                             Directory.CreateDirectory(G10DestinationTextBox1.Text);
                         }
 
-                        File.Move(__G10ResultFullPath_, G10DestinationTextBox1.Text + "\\" + Path.GetFileName(__G10ResultFullPath_), MoveOptions.ReplaceExisting);
+                        File.Move(__G10ResultFullPath_, G10DestinationTextBox1.Text + "\\" + Path.GetFileName(__G10ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G10ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G10ConditionLabel.Text = "■Moved■";
                     } else if (Directory.Exists(__G10ResultFullPath_)) {
@@ -718,7 +721,7 @@ namespace Renrelia {
                             Directory.CreateDirectory(G10DestinationTextBox1.Text);
                         }
 
-                        Directory.Move(__G10ResultFullPath_, G10DestinationTextBox1.Text + "\\" + Path.GetFileName(__G10ResultFullPath_), MoveOptions.ReplaceExisting);
+                        Directory.Move(__G10ResultFullPath_, G10DestinationTextBox1.Text + "\\" + Path.GetFileName(__G10ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G10ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G10ConditionLabel.Text = "■Moved■";
                     } else {

@@ -105,10 +105,10 @@ namespace Renrelia
 						_0_ = 1;
 						// Drops history keys that are no longer in the list. The index steps back
 						// after each removal so the next item is not skipped. This keeps ranks
-						// counted only among entries that can still be picked.
+						// counted only among entries that were not removed for good.
 						while (_0_ <= __G11SelectedList1_.Count)
 						{
-							if (__G11List0_.IndexOf(__G11SelectedList1_[_0_ - 1]) == -1)
+							if (__StList0_.IndexOf(__G11SelectedList1_[_0_ - 1]) == -1)
 							{
 								__G11SelectedList1_.RemoveAt(_0_ - 1);
 								_0_--;
@@ -398,7 +398,7 @@ namespace Renrelia
 								{
 									Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G11DestinationTextBox1.Text);
 								}
-								Alphaleonis.Win32.Filesystem.File.Move(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\"")), G11DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\""))), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+								Alphaleonis.Win32.Filesystem.File.Move(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\"")), G11DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\""))), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 								G11ConditionLabel.Text = "";
 								G11ConditionLabel.Update();
 							}
@@ -408,7 +408,7 @@ namespace Renrelia
 								{
 									Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G11DestinationTextBox1.Text);
 								}
-								Alphaleonis.Win32.Filesystem.Directory.Move(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\"")), G11DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\""))), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+								Alphaleonis.Win32.Filesystem.Directory.Move(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\"")), G11DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\""))), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 								G11ConditionLabel.Text = "";
 								G11ConditionLabel.Update();
 							}
@@ -527,12 +527,12 @@ namespace Renrelia
 									}
 									catch
 									{
-										Alphaleonis.Win32.Filesystem.Directory.Delete(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\"")), false);
+										Alphaleonis.Win32.Filesystem.Directory.Delete(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\"")), true);
 									}
 								}
 								else
 								{
-									Alphaleonis.Win32.Filesystem.Directory.Delete(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\"")), false);
+									Alphaleonis.Win32.Filesystem.Directory.Delete(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\"")), true);
 								}
 								G11ConditionLabel.Text = "";
 								G11ConditionLabel.Update();
@@ -581,7 +581,14 @@ namespace Renrelia
 						break;
 					case "T":
 						__G11ResultFullPath_ = __G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\""));
-						__G11ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\"")));
+						try
+						{
+							__G11ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G11List1_[_R_ - 1].Trim(System.Convert.ToChar("\"")));
+						}
+						catch
+						{
+							__G11ResultDirectory_ = "";
+						}
 						G11FileNameTextBox.Text = __G11List1_[_R_ - 1] + " " + __G11List2_[_R_ - 1];
 						G11FileNameTextBox.Update();
 						__G11ResultCommand_ = __G11List2_[_R_ - 1];
@@ -843,7 +850,7 @@ namespace Renrelia
 						{
 							Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G11DestinationTextBox1.Text);
 						}
-						Alphaleonis.Win32.Filesystem.File.Move(__G11ResultFullPath_, G11DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G11ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+						Alphaleonis.Win32.Filesystem.File.Move(__G11ResultFullPath_, G11DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G11ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 						G11ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
 						G11ConditionLabel.Text = "■Moved■";
 					}
@@ -853,7 +860,7 @@ namespace Renrelia
 						{
 							Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G11DestinationTextBox1.Text);
 						}
-						Alphaleonis.Win32.Filesystem.Directory.Move(__G11ResultFullPath_, G11DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G11ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+						Alphaleonis.Win32.Filesystem.Directory.Move(__G11ResultFullPath_, G11DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G11ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 						G11ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
 						G11ConditionLabel.Text = "■Moved■";
 					}

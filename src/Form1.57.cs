@@ -98,11 +98,11 @@ namespace Renrelia
 						__TempDecimalList1_.Clear();
 						__G14SelectedList2_.Clear();
 						// Drops remembered picks that are no longer in the list, so the recency
-						// weights only cover items still present. i is stepped back after RemoveAt
-						// so the element that shifted into the gap is checked.
+						// weights only cover items not removed for good. i is stepped back after
+						// RemoveAt so the element that shifted into the gap is checked.
 						for (int i = 1; i <= __G14SelectedList1_.Count; i++)
 						{
-							if (__G14List0_.IndexOf(__G14SelectedList1_[i - 1]) == -1)
+							if (__StList0_.IndexOf(__G14SelectedList1_[i - 1]) == -1)
 							{
 								__G14SelectedList1_.RemoveAt(i - 1);
 								i--;
@@ -387,7 +387,7 @@ namespace Renrelia
 								{
 									Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G14DestinationTextBox1.Text);
 								}
-								Alphaleonis.Win32.Filesystem.File.Move(__G14List1_[_R_ - 1].Trim('"'), G14DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G14List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+								Alphaleonis.Win32.Filesystem.File.Move(__G14List1_[_R_ - 1].Trim('"'), G14DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G14List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 								G14ConditionLabel.Text = "";
 								G14ConditionLabel.Update();
 							}
@@ -397,7 +397,7 @@ namespace Renrelia
 								{
 									Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G14DestinationTextBox1.Text);
 								}
-								Alphaleonis.Win32.Filesystem.Directory.Move(__G14List1_[_R_ - 1].Trim('"'), G14DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G14List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+								Alphaleonis.Win32.Filesystem.Directory.Move(__G14List1_[_R_ - 1].Trim('"'), G14DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G14List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 								G14ConditionLabel.Text = "";
 								G14ConditionLabel.Update();
 							}
@@ -512,12 +512,12 @@ namespace Renrelia
 								}
 								catch
 								{
-									Alphaleonis.Win32.Filesystem.Directory.Delete(__G14List1_[_R_ - 1].Trim('"'), false);
+									Alphaleonis.Win32.Filesystem.Directory.Delete(__G14List1_[_R_ - 1].Trim('"'), true);
 								}
 							}
 							else
 							{
-								Alphaleonis.Win32.Filesystem.Directory.Delete(__G14List1_[_R_ - 1].Trim('"'), false);
+								Alphaleonis.Win32.Filesystem.Directory.Delete(__G14List1_[_R_ - 1].Trim('"'), true);
 							}
 							G14ConditionLabel.Text = "";
 							G14ConditionLabel.Update();
@@ -566,7 +566,14 @@ namespace Renrelia
 						break;
 					case "T":
 						__G14ResultFullPath_ = __G14List1_[_R_ - 1].Trim('"');
-						__G14ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G14List1_[_R_ - 1].Trim('"'));
+						try
+						{
+							__G14ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G14List1_[_R_ - 1].Trim('"'));
+						}
+						catch
+						{
+							__G14ResultDirectory_ = "";
+						}
 						G14FileNameTextBox.Text = __G14List1_[_R_ - 1] + " " + __G14List2_[_R_ - 1];
 						G14FileNameTextBox.Update();
 						__G14ResultCommand_ = __G14List2_[_R_ - 1];
@@ -847,7 +854,7 @@ namespace Renrelia
 						{
 							Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G14DestinationTextBox1.Text);
 						}
-						Alphaleonis.Win32.Filesystem.File.Move(__G14ResultFullPath_, G14DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G14ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+						Alphaleonis.Win32.Filesystem.File.Move(__G14ResultFullPath_, G14DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G14ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 						G14ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G14ConditionLabel.Text = "■Moved■";
 					}
@@ -857,7 +864,7 @@ namespace Renrelia
 						{
 							Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G14DestinationTextBox1.Text);
 						}
-						Alphaleonis.Win32.Filesystem.Directory.Move(__G14ResultFullPath_, G14DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G14ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+						Alphaleonis.Win32.Filesystem.Directory.Move(__G14ResultFullPath_, G14DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G14ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 						G14ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G14ConditionLabel.Text = "■Moved■";
 					}

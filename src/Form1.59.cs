@@ -111,7 +111,7 @@ namespace Renrelia
                         // checked.
                         while (_0_ <= __G15SelectedList1_.Count)
                         {
-                            if (__G15List0_.IndexOf(__G15SelectedList1_[_0_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G15SelectedList1_[_0_ - 1]) == -1)
                             {
                                 __G15SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_ -= 1;
@@ -453,7 +453,7 @@ namespace Renrelia
                                         Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G15DestinationTextBox1.Text);
                                     }
 
-                                    Alphaleonis.Win32.Filesystem.File.Move(__G15List1_[_R_ - 1].Trim(new char[] { '"' }), G15DestinationTextBox1.Text + ("\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G15List1_[_R_ - 1].Trim(new char[] { '"' }))), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                    Alphaleonis.Win32.Filesystem.File.Move(__G15List1_[_R_ - 1].Trim(new char[] { '"' }), G15DestinationTextBox1.Text + ("\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G15List1_[_R_ - 1].Trim(new char[] { '"' }))), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                                     G15ConditionLabel.Text = "";
                                     G15ConditionLabel.Update();
@@ -465,7 +465,7 @@ namespace Renrelia
                                         Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G15DestinationTextBox1.Text);
                                     }
 
-                                    Alphaleonis.Win32.Filesystem.Directory.Move(__G15List1_[_R_ - 1].Trim(new char[] { '"' }), G15DestinationTextBox1.Text + ("\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G15List1_[_R_ - 1].Trim(new char[] { '"' }))), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                    Alphaleonis.Win32.Filesystem.Directory.Move(__G15List1_[_R_ - 1].Trim(new char[] { '"' }), G15DestinationTextBox1.Text + ("\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G15List1_[_R_ - 1].Trim(new char[] { '"' }))), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                                     G15ConditionLabel.Text = "";
                                     G15ConditionLabel.Update();
@@ -604,12 +604,12 @@ namespace Renrelia
                                 }
                                 catch
                                 {
-                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G15List1_[_R_ - 1].Trim(new char[] { '"' }), false);
+                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G15List1_[_R_ - 1].Trim(new char[] { '"' }), true);
                                 }
                             }
                             else
                             {
-                                Alphaleonis.Win32.Filesystem.Directory.Delete(__G15List1_[_R_ - 1].Trim(new char[] { '"' }), false);
+                                Alphaleonis.Win32.Filesystem.Directory.Delete(__G15List1_[_R_ - 1].Trim(new char[] { '"' }), true);
                             }
 
                             G15ConditionLabel.Text = "";
@@ -662,7 +662,14 @@ namespace Renrelia
                         break;
                     case "T":
                         __G15ResultFullPath_ = __G15List1_[_R_ - 1].Trim(new char[] { '"' });
-                        __G15ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G15List1_[_R_ - 1].Trim(new char[] { '"' }));
+                        try
+                        {
+                            __G15ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G15List1_[_R_ - 1].Trim(new char[] { '"' }));
+                        }
+                        catch
+                        {
+                            __G15ResultDirectory_ = "";
+                        }
                         G15FileNameTextBox.Text = __G15List1_[_R_ - 1] + " " + __G15List2_[_R_ - 1];
                         G15FileNameTextBox.Update();
                         __G15ResultCommand_ = __G15List2_[_R_ - 1];
@@ -951,7 +958,7 @@ namespace Renrelia
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G15DestinationTextBox1.Text);
                         }
 
-                        Alphaleonis.Win32.Filesystem.File.Move(__G15ResultFullPath_, G15DestinationTextBox1.Text + ("\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G15ResultFullPath_)), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.File.Move(__G15ResultFullPath_, G15DestinationTextBox1.Text + ("\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G15ResultFullPath_)), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                         G15ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
                         G15ConditionLabel.Text = "■Moved■";
@@ -963,7 +970,7 @@ namespace Renrelia
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G15DestinationTextBox1.Text);
                         }
 
-                        Alphaleonis.Win32.Filesystem.Directory.Move(__G15ResultFullPath_, G15DestinationTextBox1.Text + ("\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G15ResultFullPath_)), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.Directory.Move(__G15ResultFullPath_, G15DestinationTextBox1.Text + ("\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G15ResultFullPath_)), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                         G15ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
                         G15ConditionLabel.Text = "■Moved■";

@@ -132,7 +132,7 @@ namespace Renrelia
 						_0_ = 1;
 						while (_0_ <= __G17SelectedList1_.Count)
 						{
-							if (__G17List0_.IndexOf(__G17SelectedList1_[_0_ - 1]) == -1)
+							if (__StList0_.IndexOf(__G17SelectedList1_[_0_ - 1]) == -1)
 							{
 								//Does not exist in the list. Remove from the list.
 								__G17SelectedList1_.RemoveAt(_0_ - 1);
@@ -491,7 +491,7 @@ namespace Renrelia
 									Directory.CreateDirectory(G17DestinationTextBox1.Text);
 								}
 								// ReplaceExisting overwrites a same-named item at the destination.
-								File.Move(__G17List1_[_R_ - 1].Trim('"'), G17DestinationTextBox1.Text + "\\" + Path.GetFileName(__G17List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+								File.Move(__G17List1_[_R_ - 1].Trim('"'), G17DestinationTextBox1.Text + "\\" + Path.GetFileName(__G17List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 								G17ConditionLabel.Text = "";
 								G17ConditionLabel.Update();
 							}
@@ -501,7 +501,7 @@ namespace Renrelia
 								{
 									Directory.CreateDirectory(G17DestinationTextBox1.Text);
 								}
-								Directory.Move(__G17List1_[_R_ - 1].Trim('"'), G17DestinationTextBox1.Text + "\\" + Path.GetFileName(__G17List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+								Directory.Move(__G17List1_[_R_ - 1].Trim('"'), G17DestinationTextBox1.Text + "\\" + Path.GetFileName(__G17List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 								G17ConditionLabel.Text = "";
 								G17ConditionLabel.Update();
 							}
@@ -633,12 +633,12 @@ namespace Renrelia
 									}
 									catch
 									{
-										Directory.Delete(__G17List1_[_R_ - 1].Trim('"'), false);
+										Directory.Delete(__G17List1_[_R_ - 1].Trim('"'), true);
 									}
 								}
 								else
 								{
-									Directory.Delete(__G17List1_[_R_ - 1].Trim('"'), false);
+									Directory.Delete(__G17List1_[_R_ - 1].Trim('"'), true);
 								}
 								G17ConditionLabel.Text = "";
 								G17ConditionLabel.Update();
@@ -698,7 +698,14 @@ namespace Renrelia
 						break;
 					case "T":
 						__G17ResultFullPath_ = __G17List1_[_R_ - 1].Trim('"');
-						__G17ResultDirectory_ = Path.GetDirectoryName(__G17List1_[_R_ - 1].Trim('"'));
+						try
+						{
+							__G17ResultDirectory_ = Path.GetDirectoryName(__G17List1_[_R_ - 1].Trim('"'));
+						}
+						catch
+						{
+							__G17ResultDirectory_ = "";
+						}
 						G17FileNameTextBox.Text = __G17List1_[_R_ - 1] + " " + __G17List2_[_R_ - 1];
 						G17FileNameTextBox.Update();
 						__G17ResultCommand_ = __G17List2_[_R_ - 1];
@@ -1057,7 +1064,7 @@ namespace Renrelia
 						{
 							Directory.CreateDirectory(G17DestinationTextBox1.Text);
 						}
-						File.Move(__G17ResultFullPath_, G17DestinationTextBox1.Text + "\\" + Path.GetFileName(__G17ResultFullPath_), MoveOptions.ReplaceExisting);
+						File.Move(__G17ResultFullPath_, G17DestinationTextBox1.Text + "\\" + Path.GetFileName(__G17ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 						G17ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
 						G17ConditionLabel.Text = "■Moved■";
 					}
@@ -1067,7 +1074,7 @@ namespace Renrelia
 						{
 							Directory.CreateDirectory(G17DestinationTextBox1.Text);
 						}
-						Directory.Move(__G17ResultFullPath_, G17DestinationTextBox1.Text + "\\" + Path.GetFileName(__G17ResultFullPath_), MoveOptions.ReplaceExisting);
+						Directory.Move(__G17ResultFullPath_, G17DestinationTextBox1.Text + "\\" + Path.GetFileName(__G17ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 						G17ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
 						G17ConditionLabel.Text = "■Moved■";
 					}

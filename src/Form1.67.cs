@@ -95,7 +95,7 @@ namespace Renrelia
                         _0_ = 1;
                         while (_0_ <= __G18SelectedList1_.Count)
                         {
-                            if (__G18List0_.IndexOf(__G18SelectedList1_[_0_ - 1]) == -1) // Not Found
+                            if (__StList0_.IndexOf(__G18SelectedList1_[_0_ - 1]) == -1) // Not Found
                             {
                                 __G18SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_ -= 1;
@@ -401,7 +401,7 @@ namespace Renrelia
                                     Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G18DestinationTextBox1.Text);
                                 }
 
-                                Alphaleonis.Win32.Filesystem.File.Move(__G18List1_[_R_ - 1].Trim('"'), G18DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G18List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.File.Move(__G18List1_[_R_ - 1].Trim('"'), G18DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G18List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G18ConditionLabel.Text = "";
                                 G18ConditionLabel.Update();
                             }
@@ -412,7 +412,7 @@ namespace Renrelia
                                     Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G18DestinationTextBox1.Text);
                                 }
 
-                                Alphaleonis.Win32.Filesystem.Directory.Move(__G18List1_[_R_ - 1].Trim('"'), G18DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G18List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.Directory.Move(__G18List1_[_R_ - 1].Trim('"'), G18DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G18List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G18ConditionLabel.Text = "";
                                 G18ConditionLabel.Update();
                             }
@@ -531,12 +531,12 @@ namespace Renrelia
                                     }
                                     catch
                                     {
-                                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G18List1_[_R_ - 1].Trim('"'), false);
+                                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G18List1_[_R_ - 1].Trim('"'), true);
                                     }
                                 }
                                 else
                                 {
-                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G18List1_[_R_ - 1].Trim('"'), false);
+                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G18List1_[_R_ - 1].Trim('"'), true);
                                 }
 
                                 G18ConditionLabel.Text = "";
@@ -591,7 +591,14 @@ namespace Renrelia
                     case "T":
                         {
                             __G18ResultFullPath_ = __G18List1_[_R_ - 1].Trim('"');
-                            __G18ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G18List1_[_R_ - 1].Trim('"'));
+                            try
+                            {
+                                __G18ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G18List1_[_R_ - 1].Trim('"'));
+                            }
+                            catch
+                            {
+                                __G18ResultDirectory_ = "";
+                            }
                             G18FileNameTextBox.Text = __G18List1_[_R_ - 1] + " " + __G18List2_[_R_ - 1];
                             G18FileNameTextBox.Update();
                             __G18ResultCommand_ = __G18List2_[_R_ - 1];
@@ -848,7 +855,7 @@ namespace Renrelia
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G18DestinationTextBox1.Text);
                         }
 
-                        Alphaleonis.Win32.Filesystem.File.Move(__G18ResultFullPath_, G18DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G18ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.File.Move(__G18ResultFullPath_, G18DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G18ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G18ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G18ConditionLabel.Text = "■Moved■";
                     }
@@ -859,7 +866,7 @@ namespace Renrelia
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G18DestinationTextBox1.Text);
                         }
 
-                        Alphaleonis.Win32.Filesystem.Directory.Move(__G18ResultFullPath_, G18DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G18ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.Directory.Move(__G18ResultFullPath_, G18DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G18ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G18ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G18ConditionLabel.Text = "■Moved■";
                     }

@@ -95,7 +95,7 @@ namespace Renrelia
 						// after RemoveAt so the entry that slides into that slot is still checked.
 						while(__StartDecimal2_<=__G21SelectedList1_.Count)
 						{
-							if(__G21List0_.IndexOf(__G21SelectedList1_[(Int32)(__StartDecimal2_-1)])==-1)
+							if(__StList0_.IndexOf(__G21SelectedList1_[(Int32)(__StartDecimal2_-1)])==-1)
 							{
 								__G21SelectedList1_.RemoveAt((Int32)(__StartDecimal2_-1));
 								__StartDecimal2_-=1;
@@ -339,7 +339,7 @@ namespace Renrelia
 								{
 									Directory.CreateDirectory(G21DestinationTextBox1.Text);
 								}
-								File.Move(__G21List1_[(Int32)(__R_-1)].Trim('"'), G21DestinationTextBox1.Text+"\\"+Path.GetFileName(__G21List1_[(Int32)(__R_-1)].Trim('"')), MoveOptions.ReplaceExisting);
+								File.Move(__G21List1_[(Int32)(__R_-1)].Trim('"'), G21DestinationTextBox1.Text+"\\"+Path.GetFileName(__G21List1_[(Int32)(__R_-1)].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 								G21ConditionLabel.Text = "";
 								G21ConditionLabel.Update();
 							} else if(Directory.Exists(__G21List1_[(Int32)(__R_-1)].Trim('"'))==true)
@@ -348,7 +348,7 @@ namespace Renrelia
 								{
 									Directory.CreateDirectory(G21DestinationTextBox1.Text);
 								}
-								Directory.Move(__G21List1_[(Int32)(__R_-1)].Trim('"'), G21DestinationTextBox1.Text+"\\"+Path.GetFileName(__G21List1_[(Int32)(__R_-1)].Trim('"')), MoveOptions.ReplaceExisting);
+								Directory.Move(__G21List1_[(Int32)(__R_-1)].Trim('"'), G21DestinationTextBox1.Text+"\\"+Path.GetFileName(__G21List1_[(Int32)(__R_-1)].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 								G21ConditionLabel.Text = "";
 								G21ConditionLabel.Update();
 							} else {
@@ -438,10 +438,10 @@ namespace Renrelia
 								try {
 									FileSystem.DeleteDirectory(__G21List1_[(Int32)(__R_-1)].Trim('"'), UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
 								} catch {
-									Directory.Delete(__G21List1_[(Int32)(__R_-1)].Trim('"'),false);
+									Directory.Delete(__G21List1_[(Int32)(__R_-1)].Trim('"'),true);
 								}
 							} else {
-								Directory.Delete(__G21List1_[(Int32)(__R_-1)].Trim('"'),false);
+								Directory.Delete(__G21List1_[(Int32)(__R_-1)].Trim('"'),true);
 							}
 							G21ConditionLabel.Text = "";
 							G21ConditionLabel.Update();
@@ -485,7 +485,11 @@ namespace Renrelia
 						break;
 					case "T":
 						__G21ResultFullPath_ = __G21List1_[(Int32)(__R_-1)].Trim('"');
-						__G21ResultDirectory_ = Path.GetDirectoryName(__G21List1_[(Int32)(__R_-1)].Trim('"'));
+						try {
+							__G21ResultDirectory_ = Path.GetDirectoryName(__G21List1_[(Int32)(__R_-1)].Trim('"'));
+						} catch {
+							__G21ResultDirectory_ = "";
+						}
 						G21FileNameTextBox.Text = __G21List1_[(Int32)(__R_-1)]+" "+__G21List2_[(Int32)(__R_-1)];
 						G21FileNameTextBox.Update();
 						__G21ResultCommand_ = __G21List2_[(Int32)(__R_-1)];
@@ -718,7 +722,7 @@ namespace Renrelia
 						{
 							Directory.CreateDirectory(G21DestinationTextBox1.Text);
 						}
-						File.Move(__G21ResultFullPath_, G21DestinationTextBox1.Text+"\\"+Path.GetFileName(__G21ResultFullPath_), MoveOptions.ReplaceExisting);
+						File.Move(__G21ResultFullPath_, G21DestinationTextBox1.Text+"\\"+Path.GetFileName(__G21ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 						G21ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G21ConditionLabel.Text = "■Moved■";
 					} else if(Directory.Exists(__G21ResultFullPath_)==true)
@@ -727,7 +731,7 @@ namespace Renrelia
 						{
 							Directory.CreateDirectory(G21DestinationTextBox1.Text);
 						}
-						Directory.Move(__G21ResultFullPath_, G21DestinationTextBox1.Text+"\\"+Path.GetFileName(__G21ResultFullPath_), MoveOptions.ReplaceExisting);
+						Directory.Move(__G21ResultFullPath_, G21DestinationTextBox1.Text+"\\"+Path.GetFileName(__G21ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 						G21ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G21ConditionLabel.Text = "■Moved■";
 					} else {

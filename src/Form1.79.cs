@@ -76,10 +76,10 @@ namespace Renrelia
                         __G22SelectedList2_.Clear();
                         for (__R2_ = 1; __R2_ <= __G22SelectedList1_.Count; __R2_++)
                         {
-                            // The history can name entries that have since been removed from
-                            // List0. These are dropped first, and __R2_ is stepped back so the
+                            // The history can name entries that have since been removed for
+                            // good. These are dropped first, and __R2_ is stepped back so the
                             // item that shifted into the freed slot is still checked.
-                            if (__G22List0_.IndexOf(__G22SelectedList1_[__R2_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G22SelectedList1_[__R2_ - 1]) == -1)
                             { __G22SelectedList1_.RemoveAt(__R2_ - 1); __R2_--; }
                         }
                         if (__G22SelectedList1_.Count > 0)
@@ -274,7 +274,7 @@ namespace Renrelia
                                 { Directory.CreateDirectory(G22DestinationTextBox1.Text); }
                                 // ReplaceExisting overwrites an item of the same name at the
                                 // destination.
-                                File.Move(__G22List1_[_R_ - 1].Trim('"'), G22DestinationTextBox1.Text + "\\" + Path.GetFileName(__G22List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                File.Move(__G22List1_[_R_ - 1].Trim('"'), G22DestinationTextBox1.Text + "\\" + Path.GetFileName(__G22List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G22ConditionLabel.Text = "";
                                 G22ConditionLabel.Update();
                             }
@@ -282,7 +282,7 @@ namespace Renrelia
                             {
                                 if (!Directory.Exists(G22DestinationTextBox1.Text))
                                 { Directory.CreateDirectory(G22DestinationTextBox1.Text); }
-                                Directory.Move(__G22List1_[_R_ - 1].Trim('"'), G22DestinationTextBox1.Text + "\\" + Path.GetFileName(__G22List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                Directory.Move(__G22List1_[_R_ - 1].Trim('"'), G22DestinationTextBox1.Text + "\\" + Path.GetFileName(__G22List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G22ConditionLabel.Text = "";
                                 G22ConditionLabel.Update();
                             }
@@ -349,8 +349,8 @@ namespace Renrelia
                             else if (Directory.Exists(__G22List1_[_R_ - 1].Trim('"')))
                             {
                                 if (RecycleCheckBox.Checked)
-                                { try { FileSystem.DeleteDirectory(__G22List1_[_R_ - 1].Trim('"'), UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin); } catch { Directory.Delete(__G22List1_[_R_ - 1].Trim('"'), false); } }
-                                else { Directory.Delete(__G22List1_[_R_ - 1].Trim('"'), false); }
+                                { try { FileSystem.DeleteDirectory(__G22List1_[_R_ - 1].Trim('"'), UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin); } catch { Directory.Delete(__G22List1_[_R_ - 1].Trim('"'), true); } }
+                                else { Directory.Delete(__G22List1_[_R_ - 1].Trim('"'), true); }
                                 G22ConditionLabel.Text = "";
                                 G22ConditionLabel.Update();
                             }
@@ -388,7 +388,14 @@ namespace Renrelia
                         break;
                     case "T":
                         __G22ResultFullPath_ = __G22List1_[_R_ - 1].Trim('"');
-                        __G22ResultDirectory_ = Path.GetDirectoryName(__G22List1_[_R_ - 1].Trim('"'));
+                        try
+                        {
+                            __G22ResultDirectory_ = Path.GetDirectoryName(__G22List1_[_R_ - 1].Trim('"'));
+                        }
+                        catch
+                        {
+                            __G22ResultDirectory_ = "";
+                        }
                         G22FileNameTextBox.Text = __G22List1_[_R_ - 1] + " " + __G22List2_[_R_ - 1];
                         G22FileNameTextBox.Update();
                         __G22ResultCommand_ = __G22List2_[_R_ - 1];
@@ -590,7 +597,7 @@ namespace Renrelia
                     {
                         if (!Directory.Exists(G22DestinationTextBox1.Text))
                         { Directory.CreateDirectory(G22DestinationTextBox1.Text); }
-                        File.Move(__G22ResultFullPath_, G22DestinationTextBox1.Text + "\\" + Path.GetFileName(__G22ResultFullPath_), MoveOptions.ReplaceExisting);
+                        File.Move(__G22ResultFullPath_, G22DestinationTextBox1.Text + "\\" + Path.GetFileName(__G22ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G22ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G22ConditionLabel.Text = "■Moved■";
                     }
@@ -598,7 +605,7 @@ namespace Renrelia
                     {
                         if (!Directory.Exists(G22DestinationTextBox1.Text))
                         { Directory.CreateDirectory(G22DestinationTextBox1.Text); }
-                        Directory.Move(__G22ResultFullPath_, G22DestinationTextBox1.Text + "\\" + Path.GetFileName(__G22ResultFullPath_), MoveOptions.ReplaceExisting);
+                        Directory.Move(__G22ResultFullPath_, G22DestinationTextBox1.Text + "\\" + Path.GetFileName(__G22ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G22ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G22ConditionLabel.Text = "■Moved■";
                     }

@@ -143,7 +143,7 @@ namespace Renrelia
                         // still checked.
                         for (_0_ = 1; _0_ <= __G24SelectedList1_.Count; _0_++)
                         {
-                            if (__G24List0_.IndexOf(__G24SelectedList1_[_0_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G24SelectedList1_[_0_ - 1]) == -1)
                             {
                                 __G24SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_ -= 1;
@@ -468,7 +468,7 @@ namespace Renrelia
                                 // The destination is built by string concatenation with a
                                 // backslash, so a destination ending in a backslash will produce a
                                 // doubled separator.
-                                File.Move(__G24List1_[_R_ - 1].Trim('"'), G24DestinationTextBox1.Text + @"\" + Path.GetFileName(__G24List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                File.Move(__G24List1_[_R_ - 1].Trim('"'), G24DestinationTextBox1.Text + @"\" + Path.GetFileName(__G24List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G24ConditionLabel.Text = "";
                                 G24ConditionLabel.Update();
                             }
@@ -478,7 +478,7 @@ namespace Renrelia
                                 {
                                     Directory.CreateDirectory(G24DestinationTextBox1.Text);
                                 }
-                                Directory.Move(__G24List1_[_R_ - 1].Trim('"'), G24DestinationTextBox1.Text + @"\" + Path.GetFileName(__G24List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                Directory.Move(__G24List1_[_R_ - 1].Trim('"'), G24DestinationTextBox1.Text + @"\" + Path.GetFileName(__G24List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G24ConditionLabel.Text = "";
                                 G24ConditionLabel.Update();
                             }
@@ -598,12 +598,12 @@ namespace Renrelia
                                 }
                                 catch
                                 {
-                                    Directory.Delete(__G24List1_[_R_ - 1].Trim('"'), false);
+                                    Directory.Delete(__G24List1_[_R_ - 1].Trim('"'), true);
                                 }
                             }
                             else
                             {
-                                Directory.Delete(__G24List1_[_R_ - 1].Trim('"'), false);
+                                Directory.Delete(__G24List1_[_R_ - 1].Trim('"'), true);
                             }
                             G24ConditionLabel.Text = "";
                             G24ConditionLabel.Update();
@@ -657,7 +657,14 @@ namespace Renrelia
 
                     case "T":
                         __G24ResultFullPath_ = __G24List1_[_R_ - 1].Trim('"');
-                        __G24ResultDirectory_ = Path.GetDirectoryName(__G24List1_[_R_ - 1].Trim('"'));
+                        try
+                        {
+                            __G24ResultDirectory_ = Path.GetDirectoryName(__G24List1_[_R_ - 1].Trim('"'));
+                        }
+                        catch
+                        {
+                            __G24ResultDirectory_ = "";
+                        }
                         G24FileNameTextBox.Text = __G24List1_[_R_ - 1] + " " + __G24List2_[_R_ - 1];
                         G24FileNameTextBox.Update();
                         __G24ResultCommand_ = __G24List2_[_R_ - 1];
@@ -970,7 +977,7 @@ namespace Renrelia
 						{
 							Directory.CreateDirectory(G24DestinationTextBox1.Text);
 						}
-						File.Move(__G24ResultFullPath_, G24DestinationTextBox1.Text + @"\" + Path.GetFileName(__G24ResultFullPath_), MoveOptions.ReplaceExisting);
+						File.Move(__G24ResultFullPath_, G24DestinationTextBox1.Text + @"\" + Path.GetFileName(__G24ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 						G24ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G24ConditionLabel.Text = "■Moved■";
 					}
@@ -980,7 +987,7 @@ namespace Renrelia
 						{
 							Directory.CreateDirectory(G24DestinationTextBox1.Text);
 						}
-						Directory.Move(__G24ResultFullPath_, G24DestinationTextBox1.Text + @"\" + Path.GetFileName(__G24ResultFullPath_), MoveOptions.ReplaceExisting);
+						Directory.Move(__G24ResultFullPath_, G24DestinationTextBox1.Text + @"\" + Path.GetFileName(__G24ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
 						G24ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G24ConditionLabel.Text = "■Moved■";
 					}

@@ -94,12 +94,12 @@ namespace Renrelia
 						__TempDecimalList1_.Clear();
 						__G25SelectedList2_.Clear();
 						
-						// Drops history entries no longer present in __G25List0_; the index is
+						// Drops history entries no longer present in __StList0_; the index is
 						// stepped back after RemoveAt so the entry that shifted into the freed
 						// slot is not skipped.
 						for(_0_ = 1; _0_ <= __G25SelectedList1_.Count; _0_++)
 						{
-							if(__G25List0_.IndexOf(__G25SelectedList1_[_0_-1]) == -1)
+							if(__StList0_.IndexOf(__G25SelectedList1_[_0_-1]) == -1)
 							{
 								__G25SelectedList1_.RemoveAt(_0_-1);
 								_0_--;
@@ -357,7 +357,7 @@ namespace Renrelia
 								{
 									Directory.CreateDirectory(G25DestinationTextBox1.Text);
 								}
-								File.Move(__G25List1_[_R_-1].Trim('"'), G25DestinationTextBox1.Text + @"\" + Path.GetFileName(__G25List1_[_R_-1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+								File.Move(__G25List1_[_R_-1].Trim('"'), G25DestinationTextBox1.Text + @"\" + Path.GetFileName(__G25List1_[_R_-1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 								G25ConditionLabel.Text = "";
 								G25ConditionLabel.Update();
 							}
@@ -367,7 +367,7 @@ namespace Renrelia
 								{
 									Directory.CreateDirectory(G25DestinationTextBox1.Text);
 								}
-								Directory.Move(__G25List1_[_R_-1].Trim('"'), G25DestinationTextBox1.Text + @"\" + Path.GetFileName(__G25List1_[_R_-1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+								Directory.Move(__G25List1_[_R_-1].Trim('"'), G25DestinationTextBox1.Text + @"\" + Path.GetFileName(__G25List1_[_R_-1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 								G25ConditionLabel.Text = "";
 								G25ConditionLabel.Update();
 							}
@@ -485,12 +485,12 @@ namespace Renrelia
 									}
 									catch
 									{
-										Directory.Delete(__G25List1_[_R_-1].Trim('"'));
+										Directory.Delete(__G25List1_[_R_-1].Trim('"'), true);
 									}
 								}
 								else
 								{
-									Directory.Delete(__G25List1_[_R_-1].Trim('"'));
+									Directory.Delete(__G25List1_[_R_-1].Trim('"'), true);
 								}
 								G25ConditionLabel.Text = "";
 								G25ConditionLabel.Update();
@@ -543,7 +543,14 @@ namespace Renrelia
 					
 					case "T":
 						__G25ResultFullPath_ = __G25List1_[_R_-1].Trim('"');
-						__G25ResultDirectory_ = Path.GetDirectoryName(__G25List1_[_R_-1].Trim('"'));
+						try
+						{
+							__G25ResultDirectory_ = Path.GetDirectoryName(__G25List1_[_R_-1].Trim('"'));
+						}
+						catch
+						{
+							__G25ResultDirectory_ = "";
+						}
 						G25FileNameTextBox.Text = __G25List1_[_R_-1] + " " + __G25List2_[_R_-1];
 						G25FileNameTextBox.Update();
 						__G25ResultCommand_ = __G25List2_[_R_-1];
@@ -816,7 +823,7 @@ namespace Renrelia
 						{
 							Directory.CreateDirectory(G25DestinationTextBox1.Text);
 						}
-						File.Move(__G25ResultFullPath_, G25DestinationTextBox1.Text + @"\" + Path.GetFileName(__G25ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+						File.Move(__G25ResultFullPath_, G25DestinationTextBox1.Text + @"\" + Path.GetFileName(__G25ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 						G25ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G25ConditionLabel.Text = "■Moved■";
 					}
@@ -826,7 +833,7 @@ namespace Renrelia
 						{
 							Directory.CreateDirectory(G25DestinationTextBox1.Text);
 						}
-						Directory.Move(__G25ResultFullPath_, G25DestinationTextBox1.Text + @"\" + Path.GetFileName(__G25ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+						Directory.Move(__G25ResultFullPath_, G25DestinationTextBox1.Text + @"\" + Path.GetFileName(__G25ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 						G25ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G25ConditionLabel.Text = "■Moved■";
 					}

@@ -174,8 +174,7 @@ namespace Renrelia
 					try
 					{
 					// The entry is sent to the Recycle Bin first. If that throws, it is deleted
-					// permanently, and for a folder that works only when it is empty, since
-					// recursive is false.
+					// permanently; a folder is deleted with its contents.
 					FileSystem.DeleteFile(__G25ResultFullPath_, UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
 					}
 					catch
@@ -193,7 +192,7 @@ namespace Renrelia
 					}
 					catch
 					{
-					Directory.Delete(__G25ResultFullPath_, false);
+					Directory.Delete(__G25ResultFullPath_, true);
 					}
 					G25ConditionLabel.ForeColor = Color.DeepSkyBlue;
 					G25ConditionLabel.Text = "■Deleted■";

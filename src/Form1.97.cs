@@ -94,7 +94,7 @@ partial class Form1 : Form
           // removal so the next entry is not skipped.
           for (_0_ = 1; _0_ <= __G27SelectedList1_.Count; _0_++)
           {
-            if (__G27List0_.IndexOf(__G27SelectedList1_[_0_ - 1]) == -1)
+            if (__StList0_.IndexOf(__G27SelectedList1_[_0_ - 1]) == -1)
             {
               __G27SelectedList1_.RemoveAt(_0_ - 1);
               _0_--;
@@ -375,7 +375,7 @@ partial class Form1 : Form
                 Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G27DestinationTextBox1.Text);
               }
               // ReplaceExisting overwrites a same-named item in the destination.
-              Alphaleonis.Win32.Filesystem.File.Move(__G27List1_[_R_ -1].Trim('"'), G27DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G27List1_[_R_ -1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+              Alphaleonis.Win32.Filesystem.File.Move(__G27List1_[_R_ -1].Trim('"'), G27DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G27List1_[_R_ -1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
               G27ConditionLabel.Text = "";
               G27ConditionLabel.Update();
             }
@@ -385,7 +385,7 @@ partial class Form1 : Form
               {
                 Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G27DestinationTextBox1.Text);
               }
-              Alphaleonis.Win32.Filesystem.Directory.Move(__G27List1_[_R_ -1].Trim('"'), (G27DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G27List1_[_R_ -1].Trim('"'))), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+              Alphaleonis.Win32.Filesystem.Directory.Move(__G27List1_[_R_ -1].Trim('"'), (G27DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G27List1_[_R_ -1].Trim('"'))), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
               G27ConditionLabel.Text = "";
               G27ConditionLabel.Update();
             }
@@ -501,12 +501,12 @@ partial class Form1 : Form
               }
               catch
               {
-                Alphaleonis.Win32.Filesystem.Directory.Delete(__G27List1_[_R_ -1].Trim('"'), false);
+                Alphaleonis.Win32.Filesystem.Directory.Delete(__G27List1_[_R_ -1].Trim('"'), true);
               }
             }
             else
             {
-              Alphaleonis.Win32.Filesystem.Directory.Delete(__G27List1_[_R_ -1].Trim('"'), false);
+              Alphaleonis.Win32.Filesystem.Directory.Delete(__G27List1_[_R_ -1].Trim('"'), true);
             }
             G27ConditionLabel.Text = "";
             G27ConditionLabel.Update();
@@ -555,7 +555,14 @@ partial class Form1 : Form
         break;
       case "T":
         __G27ResultFullPath_ = __G27List1_[_R_ -1].Trim('"');
-        __G27ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G27List1_[_R_ -1].Trim('"'));
+        try
+        {
+          __G27ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G27List1_[_R_ -1].Trim('"'));
+        }
+        catch
+        {
+          __G27ResultDirectory_ = "";
+        }
         G27FileNameTextBox.Text = __G27List1_[_R_ -1] + " " + __G27List2_[_R_ -1];
         G27FileNameTextBox.Update();
         __G27ResultCommand_ = __G27List2_[_R_ -1];
@@ -813,7 +820,7 @@ partial class Form1 : Form
           {
             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G27DestinationTextBox1.Text);
           }
-          Alphaleonis.Win32.Filesystem.File.Move(__G27ResultFullPath_, G27DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G27ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+          Alphaleonis.Win32.Filesystem.File.Move(__G27ResultFullPath_, G27DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G27ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
           G27ConditionLabel.ForeColor = Color.DeepSkyBlue;
           G27ConditionLabel.Text = "■Moved■";
         }
@@ -823,7 +830,7 @@ partial class Form1 : Form
           {
             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G27DestinationTextBox1.Text);
           }
-          Alphaleonis.Win32.Filesystem.Directory.Move(__G27ResultFullPath_, G27DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G27ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+          Alphaleonis.Win32.Filesystem.Directory.Move(__G27ResultFullPath_, G27DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G27ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
           G27ConditionLabel.ForeColor = Color.DeepSkyBlue;
           G27ConditionLabel.Text = "■Moved■";
         }

@@ -74,7 +74,7 @@ namespace Renrelia
                         // stepped back after a removal so the element that slid into that slot is
                         // not skipped.
                         _0_ = 1;while(_0_ <= __G12SelectedList1_.Count){
-                        if(!__G12List0_.Contains(__G12SelectedList1_[_0_ - 1])){__G12SelectedList1_.RemoveAt(_0_ - 1);_0_ -= 1;}
+                        if(!__StList0_.Contains(__G12SelectedList1_[_0_ - 1])){__G12SelectedList1_.RemoveAt(_0_ - 1);_0_ -= 1;}
                         _0_ += 1;}
 
                         if(__G12SelectedList1_.Count > 0){
@@ -232,11 +232,11 @@ namespace Renrelia
                                 if(!Alphaleonis.Win32.Filesystem.Directory.Exists(G12DestinationTextBox1.Text)){Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G12DestinationTextBox1.Text);}
                                 // The item goes directly under the destination with its own name,
                                 // and any existing item of that name is replaced.
-                                File.Move(__G12List1_[_R_ - 1].Trim('\"'),G12DestinationTextBox1.Text + @"\" + Path.GetFileName(__G12List1_[_R_ - 1].Trim('\"')),MoveOptions.ReplaceExisting);
+                                File.Move(__G12List1_[_R_ - 1].Trim('\"'),G12DestinationTextBox1.Text + @"\" + Path.GetFileName(__G12List1_[_R_ - 1].Trim('\"')),MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G12ConditionLabel.Text = "";G12ConditionLabel.Update();
                             }else if(Alphaleonis.Win32.Filesystem.Directory.Exists(__G12List1_[_R_ - 1].Trim('\"'))){
                                 if(!Alphaleonis.Win32.Filesystem.Directory.Exists(G12DestinationTextBox1.Text)){Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G12DestinationTextBox1.Text);}
-                                Alphaleonis.Win32.Filesystem.Directory.Move(__G12List1_[_R_ - 1].Trim('\"'),G12DestinationTextBox1.Text + @"\" + Path.GetFileName(__G12List1_[_R_ - 1].Trim('\"')),MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.Directory.Move(__G12List1_[_R_ - 1].Trim('\"'),G12DestinationTextBox1.Text + @"\" + Path.GetFileName(__G12List1_[_R_ - 1].Trim('\"')),MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G12ConditionLabel.Text = "";G12ConditionLabel.Update();
                             }else{
                                 G12ConditionLabel.ForeColor = Color.LightCoral;G12ConditionLabel.Text = "■Error■";G12ConditionLabel.Update();_ErrorBool_ = true;
@@ -292,10 +292,10 @@ namespace Renrelia
                                     try{
                                         Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G12List1_[_R_ - 1].Trim('\"'),Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs,Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
                                     }catch{
-                                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G12List1_[_R_ - 1].Trim('\"'));
+                                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G12List1_[_R_ - 1].Trim('\"'),true);
                                     }
                                 }else{
-                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G12List1_[_R_ - 1].Trim('\"'));
+                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G12List1_[_R_ - 1].Trim('\"'),true);
                                 }
                                 G12ConditionLabel.Text = "";G12ConditionLabel.Update();
                             }else{
@@ -328,7 +328,9 @@ namespace Renrelia
                     break;
                 case "T":
                     __G12ResultFullPath_ = __G12List1_[_R_ - 1].Trim('\"');
-                    __G12ResultDirectory_ = Path.GetDirectoryName(__G12List1_[_R_ - 1].Trim('\"'));
+                    try{
+                        __G12ResultDirectory_ = Path.GetDirectoryName(__G12List1_[_R_ - 1].Trim('\"'));
+                    }catch{__G12ResultDirectory_ = "";}
                     G12FileNameTextBox.Text = __G12List1_[_R_ - 1] + " " + __G12List2_[_R_ - 1];G12FileNameTextBox.Update();
                     __G12ResultCommand_ = __G12List2_[_R_ - 1];
                     __G12ResultType_ = "T";
@@ -491,11 +493,11 @@ namespace Renrelia
                 try{
                     if(File.Exists(__G12ResultFullPath_)){
                         if(!Alphaleonis.Win32.Filesystem.Directory.Exists(G12DestinationTextBox1.Text)){Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G12DestinationTextBox1.Text);}
-                        File.Move(__G12ResultFullPath_,G12DestinationTextBox1.Text + @"\" + Path.GetFileName(__G12ResultFullPath_),MoveOptions.ReplaceExisting);
+                        File.Move(__G12ResultFullPath_,G12DestinationTextBox1.Text + @"\" + Path.GetFileName(__G12ResultFullPath_),MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G12ConditionLabel.ForeColor = Color.DeepSkyBlue;G12ConditionLabel.Text = "■Moved■";
                     }else if(Alphaleonis.Win32.Filesystem.Directory.Exists(__G12ResultFullPath_)){
                         if(!Alphaleonis.Win32.Filesystem.Directory.Exists(G12DestinationTextBox1.Text)){Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G12DestinationTextBox1.Text);}
-                        Alphaleonis.Win32.Filesystem.Directory.Move(__G12ResultFullPath_,G12DestinationTextBox1.Text + @"\" + Path.GetFileName(__G12ResultFullPath_),MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.Directory.Move(__G12ResultFullPath_,G12DestinationTextBox1.Text + @"\" + Path.GetFileName(__G12ResultFullPath_),MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G12ConditionLabel.ForeColor = Color.DeepSkyBlue;G12ConditionLabel.Text = "■Moved■";
                     }else{
                         G12ConditionLabel.ForeColor = Color.LightCoral;G12ConditionLabel.Text = "■Error■";

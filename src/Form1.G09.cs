@@ -124,13 +124,13 @@ namespace Renrelia
 
                         _0_ = 1;
 
-                        // Drops history entries that are no longer in the list. The index steps
+                        // Drops history entries no longer in the run's snapshot. The index steps
                         // back after RemoveAt so the element that shifted into the slot is still
                         // checked.
                         while (_0_ <= __G09SelectedList1_.Count)
                         {
 
-                            if (__G09List0_.IndexOf(__G09SelectedList1_[_0_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G09SelectedList1_[_0_ - 1]) == -1)
                             {
                                 __G09SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_ += -1;
@@ -434,7 +434,7 @@ namespace Renrelia
                                 }
                                 // An existing file of the same name at the destination is
                                 // overwritten.
-                                File.Move(__G09List1_[_R_ - 1].Trim('"'), G09DestinationTextBox1.Text + "\\" + Path.GetFileName(__G09List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                File.Move(__G09List1_[_R_ - 1].Trim('"'), G09DestinationTextBox1.Text + "\\" + Path.GetFileName(__G09List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G09ConditionLabel.Text = "";
                                 G09ConditionLabel.Update(); //まめ知識
                             }
@@ -444,7 +444,7 @@ namespace Renrelia
                                 {
                                     Directory.CreateDirectory(G09DestinationTextBox1.Text);
                                 }
-                                Directory.Move(__G09List1_[_R_ - 1].Trim('"'), G09DestinationTextBox1.Text + "\\" + Path.GetFileName(__G09List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting);
+                                Directory.Move(__G09List1_[_R_ - 1].Trim('"'), G09DestinationTextBox1.Text + "\\" + Path.GetFileName(__G09List1_[_R_ - 1].Trim('"')), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                                 G09ConditionLabel.Text = "";
                                 G09ConditionLabel.Update(); //まめ知識
                             }
@@ -553,10 +553,10 @@ namespace Renrelia
                                 try
                                 { FileSystem.DeleteDirectory(__G09List1_[_R_ - 1].Trim('"'), UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin); }
                                 catch
-                                { Directory.Delete(__G09List1_[_R_ - 1].Trim('"')); }
+                                { Directory.Delete(__G09List1_[_R_ - 1].Trim('"'), true); }
                             }
                             else
-                            { Directory.Delete(__G09List1_[_R_ - 1].Trim('"')); }
+                            { Directory.Delete(__G09List1_[_R_ - 1].Trim('"'), true); }
 
                             G09ConditionLabel.Text = "";
                             G09ConditionLabel.Update(); //まめ知識
@@ -610,7 +610,10 @@ namespace Renrelia
                 else if (__G09List3_[_R_ - 1] == "T")
                 {
                     __G09ResultFullPath_ = __G09List1_[_R_ - 1].Trim('"');
-                    __G09ResultDirectory_ = Path.GetDirectoryName(__G09List1_[_R_ - 1].Trim('"'));
+                    try
+                    { __G09ResultDirectory_ = Path.GetDirectoryName(__G09List1_[_R_ - 1].Trim('"')); }
+                    catch
+                    { __G09ResultDirectory_ = ""; }
                     G09FileNameTextBox.Text = __G09List1_[_R_ - 1] + " " + __G09List2_[_R_ - 1];
                     G09FileNameTextBox.Update();
                     __G09ResultCommand_ = __G09List2_[_R_ - 1];
@@ -915,7 +918,7 @@ namespace Renrelia
                         {
                             Directory.CreateDirectory(G09DestinationTextBox1.Text);
                         }
-                        File.Move(__G09ResultFullPath_, G09DestinationTextBox1.Text + "\\" + Path.GetFileName(__G09ResultFullPath_), MoveOptions.ReplaceExisting);
+                        File.Move(__G09ResultFullPath_, G09DestinationTextBox1.Text + "\\" + Path.GetFileName(__G09ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G09ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G09ConditionLabel.Text = "■Moved■";
                     }
@@ -925,7 +928,7 @@ namespace Renrelia
                         {
                             Directory.CreateDirectory(G09DestinationTextBox1.Text);
                         }
-                        Directory.Move(__G09ResultFullPath_, G09DestinationTextBox1.Text + "\\" + Path.GetFileName(__G09ResultFullPath_), MoveOptions.ReplaceExisting);
+                        Directory.Move(__G09ResultFullPath_, G09DestinationTextBox1.Text + "\\" + Path.GetFileName(__G09ResultFullPath_), MoveOptions.ReplaceExisting | MoveOptions.CopyAllowed);
                         G09ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G09ConditionLabel.Text = "■Moved■";
                     }

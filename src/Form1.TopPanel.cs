@@ -102,7 +102,7 @@ namespace Renrelia
                         // same slot is checked too.
                         while (_0_ <= __G30SelectedList1_.Count)
                         {
-                            if (__G30List0_.IndexOf(__G30SelectedList1_[_0_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G30SelectedList1_[_0_ - 1]) == -1)
                             {
                                 //Remove
                                 __G30SelectedList1_.RemoveAt(_0_ - 1);
@@ -413,7 +413,7 @@ namespace Renrelia
                                 }
                                 // The item keeps its own name inside the destination folder, and
                                 // an existing item with that name is replaced.
-                                Alphaleonis.Win32.Filesystem.File.Move(__G30List1_[_R_ - 1].Trim('"'), G30DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G30List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.File.Move(__G30List1_[_R_ - 1].Trim('"'), G30DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G30List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G30ConditionLabel.Text = "";
                                 G30ConditionLabel.Update();
                             }
@@ -424,7 +424,7 @@ namespace Renrelia
                                     //フォルダ作成
                                     Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G30DestinationTextBox1.Text);
                                 }
-                                Alphaleonis.Win32.Filesystem.Directory.Move(__G30List1_[_R_ - 1].Trim('"'), G30DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G30List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.Directory.Move(__G30List1_[_R_ - 1].Trim('"'), G30DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G30List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G30ConditionLabel.Text = "";
                                 G30ConditionLabel.Update();
                             }
@@ -546,12 +546,12 @@ namespace Renrelia
                                 catch
                                 {
                                     //希に失敗するので、そういうときはもう確実に削る
-                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G30List1_[_R_ - 1].Trim('"'), false);
+                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G30List1_[_R_ - 1].Trim('"'), true);
                                 }
                             }
                             else
                             {
-                                Alphaleonis.Win32.Filesystem.Directory.Delete(__G30List1_[_R_ - 1].Trim('"'), false);
+                                Alphaleonis.Win32.Filesystem.Directory.Delete(__G30List1_[_R_ - 1].Trim('"'), true);
                             }
                             G30ConditionLabel.Text = "";
                             G30ConditionLabel.Update();
@@ -607,7 +607,14 @@ namespace Renrelia
                     case "T":
                         {
                             __G30ResultFullPath_ = __G30List1_[_R_ - 1].Trim('"');
-                            __G30ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G30List1_[_R_ - 1].Trim('"'));
+                            try
+                            {
+                                __G30ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G30List1_[_R_ - 1].Trim('"'));
+                            }
+                            catch
+                            {
+                                __G30ResultDirectory_ = "";
+                            }
                             G30FileNameTextBox.Text = __G30List1_[_R_ - 1] + " " + __G30List2_[_R_ - 1];
                             G30FileNameTextBox.Update();
                             __G30ResultCommand_ = __G30List2_[_R_ - 1];
@@ -889,7 +896,7 @@ namespace Renrelia
                         }
                         // As in the run, the item keeps its name and replaces an existing item at
                         // the target.
-                        Alphaleonis.Win32.Filesystem.File.Move(__G30ResultFullPath_, G30DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G30ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.File.Move(__G30ResultFullPath_, G30DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G30ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G30ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G30ConditionLabel.Text = "■Moved■";
                     }
@@ -900,7 +907,7 @@ namespace Renrelia
                             //フォルダ作成
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G30DestinationTextBox1.Text);
                         }
-                        Alphaleonis.Win32.Filesystem.Directory.Move(__G30ResultFullPath_, G30DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G30ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.Directory.Move(__G30ResultFullPath_, G30DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G30ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G30ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G30ConditionLabel.Text = "■Moved■";
                     }

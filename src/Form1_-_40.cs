@@ -107,11 +107,11 @@ namespace Renrelia
                         __G40SelectedList2_.Clear();
 
                         // __G40SelectedList1_ holds recently chosen keys, most recent first. Keys
-                        // that are no longer in __G40List0_ are pruned here so that ranks only
-                        // count live entries.
+                        // no longer in the run's snapshot list are pruned, so history keeps the
+                        // entries that were not removed for good.
                         for (_0_ = 1; _0_ <= __G40SelectedList1_.Count; _0_++)
                         {
-                            if (__G40List0_.IndexOf(__G40SelectedList1_[_0_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G40SelectedList1_[_0_ - 1]) == -1)
                             {
                                 __G40SelectedList1_.RemoveAt(_0_ - 1);
                                 // Step back after RemoveAt so the item that shifted into this slot
@@ -447,7 +447,7 @@ namespace Renrelia
 
                                 // An existing file of the same name at the destination is
                                 // replaced.
-                                File.Move(__G40List1_[_R_ - 1].Trim('"'), G40DestinationTextBox1.Text + "\\" + Path.GetFileName(__G40List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                File.Move(__G40List1_[_R_ - 1].Trim('"'), G40DestinationTextBox1.Text + "\\" + Path.GetFileName(__G40List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                                 G40ConditionLabel.Text = "";
                                 G40ConditionLabel.Update();
@@ -459,7 +459,7 @@ namespace Renrelia
                                     Directory.CreateDirectory(G40DestinationTextBox1.Text);
                                 }
 
-                                Directory.Move(__G40List1_[_R_ - 1].Trim('"'), G40DestinationTextBox1.Text + "\\" + Path.GetFileName(__G40List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Directory.Move(__G40List1_[_R_ - 1].Trim('"'), G40DestinationTextBox1.Text + "\\" + Path.GetFileName(__G40List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                                 G40ConditionLabel.Text = "";
                                 G40ConditionLabel.Update();
@@ -591,14 +591,13 @@ namespace Renrelia
                                 }
                                 catch
                                 {
-                                    // This removes the folder without the recursive flag, so the
-                                    // fallback only succeeds for an empty folder.
-                                    Directory.Delete(__G40List1_[_R_ - 1].Trim('"'));
+                                    // This deletes the folder with its contents.
+                                    Directory.Delete(__G40List1_[_R_ - 1].Trim('"'), true);
                                 }
                             }
                             else
                             {
-                                Directory.Delete(__G40List1_[_R_ - 1].Trim('"'));
+                                Directory.Delete(__G40List1_[_R_ - 1].Trim('"'), true);
                             }
 
                             G40ConditionLabel.Text = "";
@@ -653,7 +652,14 @@ namespace Renrelia
                         break;
                     case "T":
                         __G40ResultFullPath_ = __G40List1_[_R_ - 1].Trim('"');
-                        __G40ResultDirectory_ = Path.GetDirectoryName(__G40List1_[_R_ - 1].Trim('"'));
+                        try
+                        {
+                            __G40ResultDirectory_ = Path.GetDirectoryName(__G40List1_[_R_ - 1].Trim('"'));
+                        }
+                        catch
+                        {
+                            __G40ResultDirectory_ = "";
+                        }
 
                         G40FileNameTextBox.Text = __G40List1_[_R_ - 1] + " " + __G40List2_[_R_ - 1];
                         G40FileNameTextBox.Update();
@@ -983,7 +989,7 @@ namespace Renrelia
                             Directory.CreateDirectory(G40DestinationTextBox1.Text);
                         }
 
-                        File.Move(__G40ResultFullPath_, G40DestinationTextBox1.Text + "\\" + Path.GetFileName(__G40ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        File.Move(__G40ResultFullPath_, G40DestinationTextBox1.Text + "\\" + Path.GetFileName(__G40ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                         G40ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G40ConditionLabel.Text = "■Moved■";
@@ -995,7 +1001,7 @@ namespace Renrelia
                             Directory.CreateDirectory(G40DestinationTextBox1.Text);
                         }
 
-                        Directory.Move(__G40ResultFullPath_, G40DestinationTextBox1.Text + "\\" + Path.GetFileName(__G40ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Directory.Move(__G40ResultFullPath_, G40DestinationTextBox1.Text + "\\" + Path.GetFileName(__G40ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
 
                         G40ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G40ConditionLabel.Text = "■Moved■";

@@ -82,7 +82,7 @@ namespace Renrelia {
                         // back after RemoveAt so the element that shifts into the freed slot is
                         // still checked.
                         for (_0_ = 1; _0_ <= __G29SelectedList1_.Count; _0_++) {
-                            if (__G29List0_.IndexOf(__G29SelectedList1_[_0_ - 1]) == -1) {
+                            if (__StList0_.IndexOf(__G29SelectedList1_[_0_ - 1]) == -1) {
                                 __G29SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_--;
                             }
@@ -297,14 +297,14 @@ namespace Renrelia {
                                     Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G29DestinationTextBox1.Text);
                                 }
                                 // The existing target with the same name is overwritten.
-                                File.Move(__G29List1_[_R_ - 1].Trim('"'), G29DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G29List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                File.Move(__G29List1_[_R_ - 1].Trim('"'), G29DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G29List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G29ConditionLabel.Text = "";
                                 G29ConditionLabel.Update();
                             } else if (Alphaleonis.Win32.Filesystem.Directory.Exists(__G29List1_[_R_ - 1].Trim('"'))) {
                                 if (Alphaleonis.Win32.Filesystem.Directory.Exists(G29DestinationTextBox1.Text) == false) {
                                     Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G29DestinationTextBox1.Text);
                                 }
-                                Alphaleonis.Win32.Filesystem.Directory.Move(__G29List1_[_R_ - 1].Trim('"'), G29DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G29List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                Alphaleonis.Win32.Filesystem.Directory.Move(__G29List1_[_R_ - 1].Trim('"'), G29DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G29List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                 G29ConditionLabel.Text = "";
                                 G29ConditionLabel.Update();
                             } else {
@@ -326,9 +326,9 @@ namespace Renrelia {
                         _ErrorBool_ = true;
                     }
                 } else if (G29ActionRadioButton2.Checked) {
-                    // Copy (ActionRadioButton2). A file copy with CopyOptions.None is assumed to
-                    // fail if the target already exists, and that case ends up as an error in the
-                    // catch.
+                    // Copy (ActionRadioButton2). A file copy with CopyOptions.None replaces a target
+                    // of the same name, as the move's MoveOptions.ReplaceExisting does; a failed
+                    // copy ends up as an error in the catch.
                     if ((G29DestinationTextBox1.Text != "") && (__G29List3_[_R_ - 1] == "F")) {
                         try {
                             if (File.Exists(__G29List1_[_R_ - 1].Trim('"'))) {
@@ -388,10 +388,10 @@ namespace Renrelia {
                                     try {
                                         FileSystem.DeleteDirectory(__G29List1_[_R_ - 1].Trim('"'), UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
                                     } catch {
-                                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G29List1_[_R_ - 1].Trim('"'));
+                                        Alphaleonis.Win32.Filesystem.Directory.Delete(__G29List1_[_R_ - 1].Trim('"'), true);
                                     }
                                 } else {
-                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G29List1_[_R_ - 1].Trim('"'));
+                                    Alphaleonis.Win32.Filesystem.Directory.Delete(__G29List1_[_R_ - 1].Trim('"'), true);
                                 }
                                 G29ConditionLabel.Text = "";
                                 G29ConditionLabel.Update();
@@ -438,7 +438,11 @@ namespace Renrelia {
 
                     case "T":
                         __G29ResultFullPath_ = __G29List1_[_R_ - 1].Trim('"');
-                        __G29ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G29List1_[_R_ - 1].Trim('"'));
+                        try {
+                            __G29ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G29List1_[_R_ - 1].Trim('"'));
+                        } catch {
+                            __G29ResultDirectory_ = "";
+                        }
                         G29FileNameTextBox.Text = __G29List1_[_R_ - 1] + " " + __G29List2_[_R_ - 1];
                         G29FileNameTextBox.Update();
                         __G29ResultCommand_ = __G29List2_[_R_ - 1];
@@ -648,14 +652,14 @@ namespace Renrelia {
                         if (Alphaleonis.Win32.Filesystem.Directory.Exists(G29DestinationTextBox1.Text) == false) {
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G29DestinationTextBox1.Text);
                         }
-                        File.Move(__G29ResultFullPath_, G29DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G29ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        File.Move(__G29ResultFullPath_, G29DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G29ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G29ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G29ConditionLabel.Text = "■Moved■";
                     } else if (Alphaleonis.Win32.Filesystem.Directory.Exists(__G29ResultFullPath_)) {
                         if (Alphaleonis.Win32.Filesystem.Directory.Exists(G29DestinationTextBox1.Text) == false) {
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G29DestinationTextBox1.Text);
                         }
-                        Alphaleonis.Win32.Filesystem.Directory.Move(__G29ResultFullPath_, G29DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G29ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Alphaleonis.Win32.Filesystem.Directory.Move(__G29ResultFullPath_, G29DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G29ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G29ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G29ConditionLabel.Text = "■Moved■";
                     } else {

@@ -196,9 +196,8 @@ namespace Renrelia
                     }
                     catch
                     {
-                        // The false flag makes this a non-recursive delete, so it only succeeds on
-                        // an empty folder.
-                        Directory.Delete(__G35ResultFullPath_, false);
+                        // The true flag deletes the folder with its contents.
+                        Directory.Delete(__G35ResultFullPath_, true);
                     }
                     G35ConditionLabel.ForeColor = Color.DeepSkyBlue;
                     G35ConditionLabel.Text = "■Deleted■";

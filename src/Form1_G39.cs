@@ -193,9 +193,9 @@ namespace Renrelia
                         }
                         catch
                         {
-                            // A fallback delete of a folder that is not empty fails; the outer
-                            // catch then shows the error.
-                            Alphaleonis.Win32.Filesystem.Directory.Delete(__G39ResultFullPath_, false);
+                            // The fallback deletes the folder with its contents; the outer catch
+                            // shows any error.
+                            Alphaleonis.Win32.Filesystem.Directory.Delete(__G39ResultFullPath_, true);
                         }
                         G39ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
                         G39ConditionLabel.Text = "■Deleted■";

@@ -105,7 +105,7 @@ namespace Renrelia
                         // on the same index, because RemoveAt shifts the later items down.
                         for (_0_ = 1; _0_ <= __G20SelectedList1_.Count; _0_++)
                         {
-                            if (__G20List0_.IndexOf(__G20SelectedList1_[_0_ - 1]) == -1)
+                            if (__StList0_.IndexOf(__G20SelectedList1_[_0_ - 1]) == -1)
                             {
                                 __G20SelectedList1_.RemoveAt(_0_ - 1);
                                 _0_--;
@@ -416,7 +416,7 @@ namespace Renrelia
 
                                     // ReplaceExisting means the move overwrites any item with the
                                     // same name already in the destination.
-                                    File.Move(__G20List1_[_R_ - 1].Trim('"'), G20DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G20List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                    File.Move(__G20List1_[_R_ - 1].Trim('"'), G20DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G20List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                     G20ConditionLabel.Text = "";
                                     G20ConditionLabel.Update();
                                 }
@@ -427,7 +427,7 @@ namespace Renrelia
                                         Directory.CreateDirectory(G20DestinationTextBox1.Text);
                                     }
 
-                                    Directory.Move(__G20List1_[_R_ - 1].Trim('"'), G20DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G20List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                                    Directory.Move(__G20List1_[_R_ - 1].Trim('"'), G20DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G20List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                                     G20ConditionLabel.Text = "";
                                     G20ConditionLabel.Update();
                                 }
@@ -552,12 +552,12 @@ namespace Renrelia
                                             }
                                             catch
                                             {
-                                                Directory.Delete(__G20List1_[_R_ - 1].Trim('"'), false);
+                                                Directory.Delete(__G20List1_[_R_ - 1].Trim('"'), true);
                                             }
                                         }
                                         else
                                         {
-                                            Directory.Delete(__G20List1_[_R_ - 1].Trim('"'), false);
+                                            Directory.Delete(__G20List1_[_R_ - 1].Trim('"'), true);
                                         }
 
                                         G20ConditionLabel.Text = "";
@@ -612,7 +612,14 @@ namespace Renrelia
                         break;
                     case "T":
                         __G20ResultFullPath_ = __G20List1_[_R_ - 1].Trim('"');
-                        __G20ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G20List1_[_R_ - 1].Trim('"'));
+                        try
+                        {
+                            __G20ResultDirectory_ = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(__G20List1_[_R_ - 1].Trim('"'));
+                        }
+                        catch
+                        {
+                            __G20ResultDirectory_ = "";
+                        }
                         G20FileNameTextBox.Text = __G20List1_[_R_ - 1] + " " + __G20List2_[_R_ - 1];
                         G20FileNameTextBox.Update();
                         __G20ResultCommand_ = __G20List2_[_R_ - 1];
@@ -889,7 +896,7 @@ namespace Renrelia
                             Directory.CreateDirectory(G20DestinationTextBox1.Text);
                         }
 
-                        File.Move(__G20ResultFullPath_, G20DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G20ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        File.Move(__G20ResultFullPath_, G20DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G20ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G20ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G20ConditionLabel.Text = "■Moved■";
                     }
@@ -900,7 +907,7 @@ namespace Renrelia
                             Directory.CreateDirectory(G20DestinationTextBox1.Text);
                         }
 
-                        Directory.Move(__G20ResultFullPath_, G20DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G20ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting);
+                        Directory.Move(__G20ResultFullPath_, G20DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G20ResultFullPath_), Alphaleonis.Win32.Filesystem.MoveOptions.ReplaceExisting | Alphaleonis.Win32.Filesystem.MoveOptions.CopyAllowed);
                         G20ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G20ConditionLabel.Text = "■Moved■";
                     }
