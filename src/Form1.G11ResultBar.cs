@@ -466,10 +466,10 @@ namespace Renrelia
             // everything from the file start up to the line break before "[List]", which is the
             // settings block. If there is no "[List]" line, it is empty and every lookup below
             // finds nothing.
-            __TempStList0_.Add((string)System.Text.RegularExpressions.Regex.Match(_st1_, @"^.+?(^|\r\n)(?=[[]List[]])", System.Text.RegularExpressions.RegexOptions.Singleline).Value);
+            __TempStList0_.Add(System.Text.RegularExpressions.Regex.Match(_st1_, @"^.+?(^|\r\n)(?=[[]List[]])", System.Text.RegularExpressions.RegexOptions.Singleline).Value);
             // The second match takes everything after the "[List]" line to the end of the file.
             // Singleline lets "." cross line breaks, so the whole list comes back as one string.
-            __TempStList0_.Add((string)System.Text.RegularExpressions.Regex.Match(_st1_, @"(?<=(^|\n)[[]List[]]\r\n).+", System.Text.RegularExpressions.RegexOptions.Singleline).Value);
+            __TempStList0_.Add(System.Text.RegularExpressions.Regex.Match(_st1_, @"(?<=(^|\n)[[]List[]]\r\n).+", System.Text.RegularExpressions.RegexOptions.Singleline).Value);
             // string.Join with a single string gives back that string unchanged. The only effect
             // is the trailing CRLF. An empty list section becomes a lone "\r\n", which the switch
             // below turns back into an empty file.
@@ -519,18 +519,18 @@ namespace Renrelia
             G11Process3ComboBox.SelectedIndex = Convert.ToInt32(System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=^G11Process3ComboBox\t+)[^\t\r\n]+?(?=(\t+//|\t|\r|\n|$))", System.Text.RegularExpressions.RegexOptions.Multiline).Value) - 1;
             // Path, destination and title use a pattern that allows leading tabs before the key.
             // Its value ends at the first tab, so a value that itself holds a tab is cut there.
-            G11ExeTextBox1.Text = (string)System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)\t*G11ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
-            G11DestinationTextBox1.Text = (string)System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)\t*G11DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
-            G11TitleTextBox.Text = (string)System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)\t*G11TitleTextBox\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
+            G11ExeTextBox1.Text = System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)\t*G11ExeTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
+            G11DestinationTextBox1.Text = System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)\t*G11DestinationTextBox1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
+            G11TitleTextBox.Text = System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)\t*G11TitleTextBox\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
             G11DateTextBox.Text = __G11Date1_ + "\r\n\r\n" + __G11Date2_ + "\r\n" + __G11Date3_ + "\r\n" + __G11Date4_ + "\r\n" + __G11Date5_ + "\r\n" + __G11Date6_;
             // The dates come back as plain strings. They are not parsed, so any text that was
             // saved is restored as it was.
-            __G11Date1_ = (string)System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)\t*G11Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
-            __G11Date2_ = (string)System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)\t*G11Date2\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
-            __G11Date3_ = (string)System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)\t*G11Date3\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
-            __G11Date4_ = (string)System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)\t*G11Date4\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
-            __G11Date5_ = (string)System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)\t*G11Date5\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
-            __G11Date6_ = (string)System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)\t*G11Date6\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
+            __G11Date1_ = System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)\t*G11Date1\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
+            __G11Date2_ = System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)\t*G11Date2\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
+            __G11Date3_ = System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)\t*G11Date3\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
+            __G11Date4_ = System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)\t*G11Date4\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
+            __G11Date5_ = System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)\t*G11Date5\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
+            __G11Date6_ = System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)\t*G11Date6\t+).*?(?=(\t+//|\t|\r|\n|$))").Value;
             // The date box shows date 1, then a blank line, then dates 2 to 6 on one line each.
             G11DateTextBox.Text = __G11Date1_ + "\r\n\r\n" + __G11Date2_ + "\r\n" + __G11Date3_ + "\r\n" + __G11Date4_ + "\r\n" + __G11Date5_ + "\r\n" + __G11Date6_;
             SideG11StartLabelStamp.Text = __G11Date1_;
@@ -550,7 +550,7 @@ namespace Renrelia
             _st1_ = "";
             // Takes the tab-indented lines after "G11Recent", up to the first line that does not start
             // with a tab or the end of the settings part, where the writer puts this block last.
-            _st1_ = (string)System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G11Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
+            _st1_ = System.Text.RegularExpressions.Regex.Match(__TempStList0_[0], @"(?<=(^|\n)G11Recent[\r\n]+)(\t[^\r\n]*?[\r\n]+)+(?=[\r\n]+[^\t]|$)").Value;
             _st1_ = _st1_.TrimEnd('\r', '\n');
             // The split keeps empty pieces. The TrimEnd above has already removed trailing breaks,
             // so no empty last item is left.

@@ -60,10 +60,10 @@ namespace Renrelia
             }
             // Snapshot before the loop. The arrays restore the full list after the run. The __St
             // lists track which entries remain while removals happen during the run.
-            __StList0_ = ((IEnumerable<string>)__G31List0_).ToList();
-            __StList1_ = ((IEnumerable<string>)__G31List1_).ToList();
-            __StList2_ = ((IEnumerable<string>)__G31List2_).ToList();
-            __StList3_ = ((IEnumerable<string>)__G31List3_).ToList();
+            __StList0_ = __G31List0_.ToList();
+            __StList1_ = __G31List1_.ToList();
+            __StList2_ = __G31List2_.ToList();
+            __StList3_ = __G31List3_.ToList();
             _StArray0_ = new string[__G31List0_.Count];
             _StArray1_ = new string[__G31List1_.Count];
             _StArray2_ = new string[__G31List2_.Count];
@@ -733,10 +733,10 @@ namespace Renrelia
             {
                 // The full list is restored from the snapshot, and then only the entries removed
                 // on purpose in this run are taken out again, by id.
-                __G31List0_ = ((IEnumerable<string>)_StArray0_).ToList();
-                __G31List1_ = ((IEnumerable<string>)_StArray1_).ToList();
-                __G31List2_ = ((IEnumerable<string>)_StArray2_).ToList();
-                __G31List3_ = ((IEnumerable<string>)_StArray3_).ToList();
+                __G31List0_ = _StArray0_.ToList();
+                __G31List1_ = _StArray1_.ToList();
+                __G31List2_ = _StArray2_.ToList();
+                __G31List3_ = _StArray3_.ToList();
                 if (_ClearInt_ > 0)
                 {
                     for (_1_ = 1; _1_ <= __StCList_.Count; _1_++)
@@ -891,7 +891,7 @@ namespace Renrelia
                     _st1_ = "";
                 }
                 // Blank lines in the file are ignored in the comparison.
-                __StList2_ = ((IEnumerable<string>)File.ReadAllLines("31.utf8")).ToList();
+                __StList2_ = File.ReadAllLines("31.utf8").ToList();
                 while (__StList2_.Contains(""))
                 {
                     __StList2_.Remove("");
