@@ -346,9 +346,8 @@ namespace Renrelia
 
 		private void Form1_Resize(object sender, EventArgs e)
 		{
-			// MidPanel height tracks SidePanel height plus the HOTKEY_ID_16Start offset on every
-			// resize.
-			this.MidPanel.Height = this.SidePanel.Height + HOTKEY_ID_16Start;
+			// MidPanel height tracks SidePanel height plus 22 on every resize.
+			this.MidPanel.Height = this.SidePanel.Height + 22;
 		}
 
 		public void ReadConfig()

@@ -18,7 +18,7 @@ namespace Renrelia
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(Form1));
 
-            G01Process3ComboBox.Size = new Size(76, HOTKEY_ID_14Start);
+            G01Process3ComboBox.Size = new Size(76, 20);
             G01Process3ComboBox.TabIndex = 721;
             G01Process3ComboBox.SelectedIndexChanged += G01Process3ComboBox_SelectedIndexChanged;
 
@@ -38,7 +38,7 @@ namespace Renrelia
             G01IntervalComboBox.Items.AddRange(new object[] { "msec", "sec", "min", "hour" });
             G01IntervalComboBox.Location = new Point(279, 233);
             G01IntervalComboBox.Name = "G01IntervalComboBox";
-            G01IntervalComboBox.Size = new Size(HOTKEY_ID_32Start, HOTKEY_ID_14Start);
+            G01IntervalComboBox.Size = new Size(50, 20);
             G01IntervalComboBox.TabIndex = 709;
             G01IntervalComboBox.SelectedIndexChanged += G01IntervalComboBox_SelectedIndexChanged;
 
@@ -83,9 +83,9 @@ namespace Renrelia
             G01DestinationPanel.DragEnter += G01DestinationPanel_DragEnter;
 
             G01DestinationOpenButton.BackColor = Color.Transparent;
-            G01DestinationOpenButton.Location = new Point(59, HOTKEY_ID_27Start);
+            G01DestinationOpenButton.Location = new Point(59, 39);
             G01DestinationOpenButton.Name = "G01DestinationOpenButton";
-            G01DestinationOpenButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            G01DestinationOpenButton.Size = new Size(52, 23);
             G01DestinationOpenButton.TabIndex = 715;
             G01DestinationOpenButton.Text = "Open";
             G01DestinationOpenButton.UseVisualStyleBackColor = false;
@@ -101,27 +101,27 @@ namespace Renrelia
 
             G01DestinationClearButton.BackColor = Color.White;
             G01DestinationClearButton.FlatStyle = FlatStyle.Flat;
-            G01DestinationClearButton.Location = new Point(4, HOTKEY_ID_28Start);
+            G01DestinationClearButton.Location = new Point(4, 40);
             G01DestinationClearButton.Name = "G01DestinationClearButton";
-            G01DestinationClearButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            G01DestinationClearButton.Size = new Size(52, 21);
             G01DestinationClearButton.TabIndex = 679;
             G01DestinationClearButton.Text = "Clear";
             G01DestinationClearButton.UseVisualStyleBackColor = false;
             G01DestinationClearButton.Click += G01DestinationClearButton_Click;
 
             G01DestinationTextBox1.BackColor = SystemColors.Window;
-            G01DestinationTextBox1.Location = new Point(4, HOTKEY_ID_11Start);
+            G01DestinationTextBox1.Location = new Point(4, 17);
             G01DestinationTextBox1.Name = "G01DestinationTextBox1";
-            G01DestinationTextBox1.Size = new Size(241, HOTKEY_ID_13Start);
+            G01DestinationTextBox1.Size = new Size(241, 19);
             G01DestinationTextBox1.TabIndex = 677;
             G01DestinationTextBox1.TextChanged += G01DestinationTextBox1_TextChanged;
             G01DestinationTextBox1.KeyDown += G01DestinationTextBox1_KeyDown;
 
             G01DestinationTextBox2.BackColor = SystemColors.Window;
-            G01DestinationTextBox2.Location = new Point(114, HOTKEY_ID_29Start);
+            G01DestinationTextBox2.Location = new Point(114, 41);
             G01DestinationTextBox2.Name = "G01DestinationTextBox2";
             G01DestinationTextBox2.ReadOnly = true;
-            G01DestinationTextBox2.Size = new Size(131, HOTKEY_ID_13Start);
+            G01DestinationTextBox2.Size = new Size(131, 19);
             G01DestinationTextBox2.TabIndex = 678;
             G01DestinationTextBox2.KeyDown += G01DestinationTextBox2_KeyDown;
 
@@ -131,7 +131,7 @@ namespace Renrelia
             G01SaveButton.ForeColor = Color.White;
             G01SaveButton.Location = new Point(3, 297);
             G01SaveButton.Name = "G01SaveButton";
-            G01SaveButton.Size = new Size(HOTKEY_ID_29Start, 30);
+            G01SaveButton.Size = new Size(41, 30);
             G01SaveButton.TabIndex = 706;
             G01SaveButton.Text = "Save";
             G01SaveButton.UseVisualStyleBackColor = false;
@@ -176,7 +176,7 @@ namespace Renrelia
             G01ClearButton.FlatStyle = FlatStyle.Flat;
             G01ClearButton.Location = new Point(71, 329);
             G01ClearButton.Name = "G01ClearButton";
-            G01ClearButton.Size = new Size(47, HOTKEY_ID_18Start);
+            G01ClearButton.Size = new Size(47, 24);
             G01ClearButton.TabIndex = 670;
             G01ClearButton.Text = "Clear";
             G01ClearButton.UseVisualStyleBackColor = false;
@@ -222,7 +222,7 @@ namespace Renrelia
             G01ConditionLabel.ForeColor = Color.LightCoral;
             G01ConditionLabel.Location = new Point(266, 299);
             G01ConditionLabel.Name = "G01ConditionLabel";
-            G01ConditionLabel.Size = new Size(71, HOTKEY_ID_13Start);
+            G01ConditionLabel.Size = new Size(71, 19);
             G01ConditionLabel.TabIndex = 688;
             G01ConditionLabel.TextAlign = ContentAlignment.MiddleCenter;
 
@@ -230,7 +230,7 @@ namespace Renrelia
             G01IntervalNumericUpDown.Location = new Point(203, 234);
             G01IntervalNumericUpDown.Maximum = new decimal(new[] { int.MaxValue, 0, 0, 0 });
             G01IntervalNumericUpDown.Name = "G01IntervalNumericUpDown";
-            G01IntervalNumericUpDown.Size = new Size(70, HOTKEY_ID_13Start);
+            G01IntervalNumericUpDown.Size = new Size(70, 19);
             G01IntervalNumericUpDown.TabIndex = 691;
             G01IntervalNumericUpDown.TextAlign = HorizontalAlignment.Right;
             G01IntervalNumericUpDown.MouseWheel += G01IntervalNumericUpDown_MouseWheel;
@@ -240,7 +240,7 @@ namespace Renrelia
             G01NumTextBox.Location = new Point(3, 332);
             G01NumTextBox.Name = "G01NumTextBox";
             G01NumTextBox.ReadOnly = true;
-            G01NumTextBox.Size = new Size(65, HOTKEY_ID_13Start);
+            G01NumTextBox.Size = new Size(65, 19);
             G01NumTextBox.TabIndex = 670;
 
             G01DateClearButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
@@ -250,7 +250,7 @@ namespace Renrelia
             G01DateClearButton.Location = new Point(81, 185);
             G01DateClearButton.Name = "G01DateClearButton";
             G01DateClearButton.Padding = new Padding(0, 0, 1, 1);
-            G01DateClearButton.Size = new Size(HOTKEY_ID_14Start, HOTKEY_ID_14Start);
+            G01DateClearButton.Size = new Size(20, 20);
             G01DateClearButton.TabIndex = 704;
             G01DateClearButton.UseVisualStyleBackColor = false;
             G01DateClearButton.Click += G01DateClearButton_Click;
@@ -259,7 +259,7 @@ namespace Renrelia
             G01TitleTextBox.BackColor = Color.Gainsboro;
             G01TitleTextBox.Location = new Point(3, 356);
             G01TitleTextBox.Name = "G01TitleTextBox";
-            G01TitleTextBox.Size = new Size(115, HOTKEY_ID_13Start);
+            G01TitleTextBox.Size = new Size(115, 19);
             G01TitleTextBox.TabIndex = 3;
             G01TitleTextBox.TextChanged += G01TitleTextBox_TextChanged;
             G01TitleTextBox.DoubleClick += G01TitleTextBox_DoubleClick;
@@ -282,7 +282,7 @@ namespace Renrelia
             G01CountNumericUpDown.Maximum = new decimal(new[] { int.MaxValue, 0, 0, 0 });
             G01CountNumericUpDown.Minimum = new decimal(new[] { 1, 0, 0, 0 });
             G01CountNumericUpDown.Name = "G01CountNumericUpDown";
-            G01CountNumericUpDown.Size = new Size(70, HOTKEY_ID_13Start);
+            G01CountNumericUpDown.Size = new Size(70, 19);
             G01CountNumericUpDown.TabIndex = 693;
             G01CountNumericUpDown.TextAlign = HorizontalAlignment.Right;
             G01CountNumericUpDown.Value = new decimal(new[] { 1, 0, 0, 0 });
@@ -297,7 +297,7 @@ namespace Renrelia
             G01ExePanel.Controls.Add(G01ExeClearButton);
             G01ExePanel.Controls.Add(G01ExeTextBox1);
             G01ExePanel.Controls.Add(G01ExeTextBox2);
-            G01ExePanel.Location = new Point(-1, HOTKEY_ID_31Start);
+            G01ExePanel.Location = new Point(-1, 49);
             G01ExePanel.Name = "G01ExePanel";
             G01ExePanel.Size = new Size(251, 67);
             G01ExePanel.TabIndex = 676;
@@ -308,14 +308,14 @@ namespace Renrelia
             G01ExeLabel.ForeColor = Color.Black;
             G01ExeLabel.Location = new Point(2, 2);
             G01ExeLabel.Name = "G01ExeLabel";
-            G01ExeLabel.Size = new Size(HOTKEY_ID_38Start, 12);
+            G01ExeLabel.Size = new Size(56, 12);
             G01ExeLabel.TabIndex = 677;
             G01ExeLabel.Text = "Open with";
 
             G01ExeOpenButton.BackColor = Color.Transparent;
-            G01ExeOpenButton.Location = new Point(59, HOTKEY_ID_27Start);
+            G01ExeOpenButton.Location = new Point(59, 39);
             G01ExeOpenButton.Name = "G01ExeOpenButton";
-            G01ExeOpenButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            G01ExeOpenButton.Size = new Size(52, 23);
             G01ExeOpenButton.TabIndex = 680;
             G01ExeOpenButton.Text = "Open";
             G01ExeOpenButton.UseVisualStyleBackColor = false;
@@ -323,27 +323,27 @@ namespace Renrelia
 
             G01ExeClearButton.BackColor = Color.White;
             G01ExeClearButton.FlatStyle = FlatStyle.Flat;
-            G01ExeClearButton.Location = new Point(4, HOTKEY_ID_28Start);
+            G01ExeClearButton.Location = new Point(4, 40);
             G01ExeClearButton.Name = "G01ExeClearButton";
-            G01ExeClearButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            G01ExeClearButton.Size = new Size(52, 21);
             G01ExeClearButton.TabIndex = 679;
             G01ExeClearButton.Text = "Clear";
             G01ExeClearButton.UseVisualStyleBackColor = false;
             G01ExeClearButton.Click += G01ExeClearButton_Click;
 
             G01ExeTextBox1.BackColor = SystemColors.Window;
-            G01ExeTextBox1.Location = new Point(4, HOTKEY_ID_11Start);
+            G01ExeTextBox1.Location = new Point(4, 17);
             G01ExeTextBox1.Name = "G01ExeTextBox1";
-            G01ExeTextBox1.Size = new Size(241, HOTKEY_ID_13Start);
+            G01ExeTextBox1.Size = new Size(241, 19);
             G01ExeTextBox1.TabIndex = 677;
             G01ExeTextBox1.TextChanged += G01ExeTextBox1_TextChanged;
             G01ExeTextBox1.KeyDown += G01ExeTextBox1_KeyDown;
 
             G01ExeTextBox2.BackColor = SystemColors.Window;
-            G01ExeTextBox2.Location = new Point(114, HOTKEY_ID_29Start);
+            G01ExeTextBox2.Location = new Point(114, 41);
             G01ExeTextBox2.Name = "G01ExeTextBox2";
             G01ExeTextBox2.ReadOnly = true;
-            G01ExeTextBox2.Size = new Size(131, HOTKEY_ID_13Start);
+            G01ExeTextBox2.Size = new Size(131, 19);
             G01ExeTextBox2.TabIndex = 678;
             G01ExeTextBox2.KeyDown += G01ExeTextBox2_KeyDown;
 
@@ -376,7 +376,7 @@ namespace Renrelia
             G01AllCheckBox.ForeColor = Color.Black;
             G01AllCheckBox.Location = new Point(279, 214);
             G01AllCheckBox.Name = "G01AllCheckBox";
-            G01AllCheckBox.Size = new Size(HOTKEY_ID_23Start, 16);
+            G01AllCheckBox.Size = new Size(35, 16);
             G01AllCheckBox.TabIndex = 694;
             G01AllCheckBox.Text = "All";
             G01AllCheckBox.UseVisualStyleBackColor = false;
@@ -406,7 +406,7 @@ namespace Renrelia
             G01ActionRadioButton4.AutoSize = true;
             G01ActionRadioButton4.Location = new Point(166, 11);
             G01ActionRadioButton4.Name = "G01ActionRadioButton4";
-            G01ActionRadioButton4.Size = new Size(HOTKEY_ID_38Start, 16);
+            G01ActionRadioButton4.Size = new Size(56, 16);
             G01ActionRadioButton4.TabIndex = 3;
             G01ActionRadioButton4.Text = "Delete";
             G01ActionRadioButton4.UseVisualStyleBackColor = true;
@@ -414,7 +414,7 @@ namespace Renrelia
             G01ActionRadioButton3.AutoSize = true;
             G01ActionRadioButton3.Location = new Point(112, 11);
             G01ActionRadioButton3.Name = "G01ActionRadioButton3";
-            G01ActionRadioButton3.Size = new Size(HOTKEY_ID_32Start, 16);
+            G01ActionRadioButton3.Size = new Size(50, 16);
             G01ActionRadioButton3.TabIndex = 2;
             G01ActionRadioButton3.Text = "Move";
             G01ActionRadioButton3.UseVisualStyleBackColor = true;
@@ -422,7 +422,7 @@ namespace Renrelia
             G01ActionRadioButton2.AutoSize = true;
             G01ActionRadioButton2.Location = new Point(59, 11);
             G01ActionRadioButton2.Name = "G01ActionRadioButton2";
-            G01ActionRadioButton2.Size = new Size(HOTKEY_ID_31Start, 16);
+            G01ActionRadioButton2.Size = new Size(49, 16);
             G01ActionRadioButton2.TabIndex = 1;
             G01ActionRadioButton2.Text = "Copy";
             G01ActionRadioButton2.UseVisualStyleBackColor = true;
@@ -430,15 +430,15 @@ namespace Renrelia
             G01ActionRadioButton1.AutoSize = true;
             G01ActionRadioButton1.Location = new Point(6, 11);
             G01ActionRadioButton1.Name = "G01ActionRadioButton1";
-            G01ActionRadioButton1.Size = new Size(HOTKEY_ID_31Start, 16);
+            G01ActionRadioButton1.Size = new Size(49, 16);
             G01ActionRadioButton1.TabIndex = 0;
             G01ActionRadioButton1.Text = "Open";
             G01ActionRadioButton1.UseVisualStyleBackColor = true;
 
             G01OpenDirectoryButton.BackColor = Color.Transparent;
-            G01OpenDirectoryButton.Location = new Point(3, HOTKEY_ID_18Start);
+            G01OpenDirectoryButton.Location = new Point(3, 24);
             G01OpenDirectoryButton.Name = "G01OpenDirectoryButton";
-            G01OpenDirectoryButton.Size = new Size(62, HOTKEY_ID_15Start);
+            G01OpenDirectoryButton.Size = new Size(62, 21);
             G01OpenDirectoryButton.TabIndex = 11;
             G01OpenDirectoryButton.Text = "Explorer";
             G01OpenDirectoryButton.UseVisualStyleBackColor = false;
@@ -448,31 +448,31 @@ namespace Renrelia
             G01FileNameTextBox.Location = new Point(3, 3);
             G01FileNameTextBox.Name = "G01FileNameTextBox";
             G01FileNameTextBox.ReadOnly = true;
-            G01FileNameTextBox.Size = new Size(326, HOTKEY_ID_13Start);
+            G01FileNameTextBox.Size = new Size(326, 19);
             G01FileNameTextBox.TabIndex = 670;
 
             G01OpenFileNameButton.BackColor = Color.Transparent;
-            G01OpenFileNameButton.Location = new Point(118, HOTKEY_ID_18Start);
+            G01OpenFileNameButton.Location = new Point(118, 24);
             G01OpenFileNameButton.Name = "G01OpenFileNameButton";
-            G01OpenFileNameButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            G01OpenFileNameButton.Size = new Size(52, 21);
             G01OpenFileNameButton.TabIndex = 11;
             G01OpenFileNameButton.Text = "Open";
             G01OpenFileNameButton.UseVisualStyleBackColor = false;
             G01OpenFileNameButton.Click += G01OpenFileNameButton_Click;
 
             G01DestinationCopyButton.BackColor = Color.Transparent;
-            G01DestinationCopyButton.Location = new Point(171, HOTKEY_ID_18Start);
+            G01DestinationCopyButton.Location = new Point(171, 24);
             G01DestinationCopyButton.Name = "G01DestinationCopyButton";
-            G01DestinationCopyButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            G01DestinationCopyButton.Size = new Size(52, 21);
             G01DestinationCopyButton.TabIndex = 684;
             G01DestinationCopyButton.Text = "Copy";
             G01DestinationCopyButton.UseVisualStyleBackColor = false;
             G01DestinationCopyButton.Click += G01DestinationCopyButton_Click;
 
             G01DestinationMoveButton.BackColor = Color.Transparent;
-            G01DestinationMoveButton.Location = new Point(224, HOTKEY_ID_18Start);
+            G01DestinationMoveButton.Location = new Point(224, 24);
             G01DestinationMoveButton.Name = "G01DestinationMoveButton";
-            G01DestinationMoveButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            G01DestinationMoveButton.Size = new Size(52, 21);
             G01DestinationMoveButton.TabIndex = 680;
             G01DestinationMoveButton.Text = "Move";
             G01DestinationMoveButton.UseVisualStyleBackColor = false;
@@ -480,9 +480,9 @@ namespace Renrelia
 
             G01DeleteCancelButton.BackColor = Color.Transparent;
             G01DeleteCancelButton.ForeColor = Color.Black;
-            G01DeleteCancelButton.Location = new Point(224, HOTKEY_ID_18Start);
+            G01DeleteCancelButton.Location = new Point(224, 24);
             G01DeleteCancelButton.Name = "G01DeleteCancelButton";
-            G01DeleteCancelButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            G01DeleteCancelButton.Size = new Size(52, 21);
             G01DeleteCancelButton.TabIndex = 686;
             G01DeleteCancelButton.Text = "Cancel";
             G01DeleteCancelButton.UseVisualStyleBackColor = false;
@@ -491,9 +491,9 @@ namespace Renrelia
 
             G01DeleteButton.BackColor = Color.Transparent;
             G01DeleteButton.ForeColor = Color.Black;
-            G01DeleteButton.Location = new Point(277, HOTKEY_ID_18Start);
+            G01DeleteButton.Location = new Point(277, 24);
             G01DeleteButton.Name = "G01DeleteButton";
-            G01DeleteButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            G01DeleteButton.Size = new Size(52, 21);
             G01DeleteButton.TabIndex = 685;
             G01DeleteButton.Text = "Delete";
             G01DeleteButton.UseVisualStyleBackColor = false;
@@ -597,7 +597,7 @@ namespace Renrelia
 
             G02IntervalLabel.AutoSize = true;
             G02IntervalLabel.Dock = DockStyle.Right;
-            G02IntervalLabel.Location = new Point(HOTKEY_ID_35Start, 0);
+            G02IntervalLabel.Location = new Point(53, 0);
             G02IntervalLabel.Name = "G02IntervalLabel";
             G02IntervalLabel.Size = new Size(43, 12);
             G02IntervalLabel.TabIndex = 695;
@@ -616,17 +616,17 @@ namespace Renrelia
             G02CountLabel.Dock = DockStyle.Right;
             G02CountLabel.Location = new Point(61, 0);
             G02CountLabel.Name = "G02CountLabel";
-            G02CountLabel.Size = new Size(HOTKEY_ID_23Start, 12);
+            G02CountLabel.Size = new Size(35, 12);
             G02CountLabel.TabIndex = 698;
             G02CountLabel.Text = "Count";
 
             G02Process3NumericUpDown.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             G02Process3NumericUpDown.BackColor = Color.White;
             G02Process3NumericUpDown.Location = new Point(289, 163);
-            G02Process3NumericUpDown.Maximum = new decimal(new[] { HOTKEY_ID_28Start, 0, 0, 0 });
+            G02Process3NumericUpDown.Maximum = new decimal(new[] { 40, 0, 0, 0 });
             G02Process3NumericUpDown.Minimum = new decimal(new[] { 1, 0, 0, 0 });
             G02Process3NumericUpDown.Name = "G02Process3NumericUpDown";
-            G02Process3NumericUpDown.Size = new Size(HOTKEY_ID_28Start, HOTKEY_ID_13Start);
+            G02Process3NumericUpDown.Size = new Size(40, 19);
             G02Process3NumericUpDown.TabIndex = 722;
             G02Process3NumericUpDown.TextAlign = HorizontalAlignment.Right;
             G02Process3NumericUpDown.Value = new decimal(new[] { 1, 0, 0, 0 });
@@ -637,7 +637,7 @@ namespace Renrelia
             G02Process1Label.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             G02Process1Label.AutoSize = true;
             G02Process1Label.ForeColor = Color.Black;
-            G02Process1Label.Location = new Point(253, HOTKEY_ID_31Start);
+            G02Process1Label.Location = new Point(253, 49);
             G02Process1Label.Name = "G02Process1Label";
             G02Process1Label.Size = new Size(28, 12);
             G02Process1Label.TabIndex = 716;
@@ -647,9 +647,9 @@ namespace Renrelia
             G02Process1ComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             G02Process1ComboBox.FormattingEnabled = true;
             G02Process1ComboBox.Items.AddRange(new object[] { " ", "Minimize", "Hide" });
-            G02Process1ComboBox.Location = new Point(253, HOTKEY_ID_40Start);
+            G02Process1ComboBox.Location = new Point(253, 64);
             G02Process1ComboBox.Name = "G02Process1ComboBox";
-            G02Process1ComboBox.Size = new Size(76, HOTKEY_ID_14Start);
+            G02Process1ComboBox.Size = new Size(76, 20);
             G02Process1ComboBox.TabIndex = 717;
 
             G02Process2Label.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
@@ -667,7 +667,7 @@ namespace Renrelia
             G02Process2ComboBox.Items.AddRange(new object[] { " ", "Minimize", "Hide", "Maximize" });
             G02Process2ComboBox.Location = new Point(253, 102);
             G02Process2ComboBox.Name = "G02Process2ComboBox";
-            G02Process2ComboBox.Size = new Size(76, HOTKEY_ID_14Start);
+            G02Process2ComboBox.Size = new Size(76, 20);
             G02Process2ComboBox.TabIndex = 719;
 
             G02Process3Label.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
@@ -675,7 +675,7 @@ namespace Renrelia
             G02Process3Label.ForeColor = Color.Black;
             G02Process3Label.Location = new Point(253, 125);
             G02Process3Label.Name = "G02Process3Label";
-            G02Process3Label.Size = new Size(HOTKEY_ID_18Start, 12);
+            G02Process3Label.Size = new Size(24, 12);
             G02Process3Label.TabIndex = 720;
             G02Process3Label.Text = "End";
 
@@ -685,7 +685,7 @@ namespace Renrelia
             G02Process3ComboBox.Items.AddRange(new object[] { " ", "Start", "Save all", "Close" });
             G02Process3ComboBox.Location = new Point(253, 140);
             G02Process3ComboBox.Name = "G02Process3ComboBox";
-            G02Process3ComboBox.Size = new Size(76, HOTKEY_ID_14Start);
+            G02Process3ComboBox.Size = new Size(76, 20);
             G02Process3ComboBox.TabIndex = 721;
             G02Process3ComboBox.SelectedIndexChanged += G02Process3ComboBox_SelectedIndexChanged;
 
@@ -705,7 +705,7 @@ namespace Renrelia
             G02IntervalComboBox.Items.AddRange(new object[] { "msec", "sec", "min", "hour" });
             G02IntervalComboBox.Location = new Point(279, 233);
             G02IntervalComboBox.Name = "G02IntervalComboBox";
-            G02IntervalComboBox.Size = new Size(HOTKEY_ID_32Start, HOTKEY_ID_14Start);
+            G02IntervalComboBox.Size = new Size(50, 20);
             G02IntervalComboBox.TabIndex = 715;
             G02IntervalComboBox.SelectedIndexChanged += G02IntervalComboBox_SelectedIndexChanged;
 
@@ -736,9 +736,9 @@ namespace Renrelia
             G02DestinationPanel.DragEnter += G02DestinationPanel_DragEnter;
 
             G02DestinationOpenButton.BackColor = Color.Transparent;
-            G02DestinationOpenButton.Location = new Point(59, HOTKEY_ID_27Start);
+            G02DestinationOpenButton.Location = new Point(59, 39);
             G02DestinationOpenButton.Name = "G02DestinationOpenButton";
-            G02DestinationOpenButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            G02DestinationOpenButton.Size = new Size(52, 23);
             G02DestinationOpenButton.TabIndex = 714;
             G02DestinationOpenButton.Text = "Open";
             G02DestinationOpenButton.UseVisualStyleBackColor = false;
@@ -754,27 +754,27 @@ namespace Renrelia
 
             G02DestinationClearButton.BackColor = Color.White;
             G02DestinationClearButton.FlatStyle = FlatStyle.Flat;
-            G02DestinationClearButton.Location = new Point(4, HOTKEY_ID_28Start);
+            G02DestinationClearButton.Location = new Point(4, 40);
             G02DestinationClearButton.Name = "G02DestinationClearButton";
-            G02DestinationClearButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            G02DestinationClearButton.Size = new Size(52, 21);
             G02DestinationClearButton.TabIndex = 679;
             G02DestinationClearButton.Text = "Clear";
             G02DestinationClearButton.UseVisualStyleBackColor = false;
             G02DestinationClearButton.Click += G02DestinationClearButton_Click;
 
             G02DestinationTextBox1.BackColor = SystemColors.Window;
-            G02DestinationTextBox1.Location = new Point(4, HOTKEY_ID_11Start);
+            G02DestinationTextBox1.Location = new Point(4, 17);
             G02DestinationTextBox1.Name = "G02DestinationTextBox1";
-            G02DestinationTextBox1.Size = new Size(241, HOTKEY_ID_13Start);
+            G02DestinationTextBox1.Size = new Size(241, 19);
             G02DestinationTextBox1.TabIndex = 677;
             G02DestinationTextBox1.TextChanged += G02DestinationTextBox1_TextChanged;
             G02DestinationTextBox1.KeyDown += G02DestinationTextBox1_KeyDown;
 
             G02DestinationTextBox2.BackColor = SystemColors.Window;
-            G02DestinationTextBox2.Location = new Point(114, HOTKEY_ID_29Start);
+            G02DestinationTextBox2.Location = new Point(114, 41);
             G02DestinationTextBox2.Name = "G02DestinationTextBox2";
             G02DestinationTextBox2.ReadOnly = true;
-            G02DestinationTextBox2.Size = new Size(131, HOTKEY_ID_13Start);
+            G02DestinationTextBox2.Size = new Size(131, 19);
             G02DestinationTextBox2.TabIndex = 678;
             G02DestinationTextBox2.KeyDown += G02DestinationTextBox2_KeyDown;
 
@@ -783,7 +783,7 @@ namespace Renrelia
             G02SaveButton.ForeColor = Color.White;
             G02SaveButton.Location = new Point(3, 297);
             G02SaveButton.Name = "G02SaveButton";
-            G02SaveButton.Size = new Size(HOTKEY_ID_29Start, 30);
+            G02SaveButton.Size = new Size(41, 30);
             G02SaveButton.TabIndex = 714;
             G02SaveButton.Text = "Save";
             G02SaveButton.UseVisualStyleBackColor = false;
@@ -840,7 +840,7 @@ namespace Renrelia
             G02ClearButton.FlatStyle = FlatStyle.Flat;
             G02ClearButton.Location = new Point(71, 329);
             G02ClearButton.Name = "G02ClearButton";
-            G02ClearButton.Size = new Size(47, HOTKEY_ID_18Start);
+            G02ClearButton.Size = new Size(47, 24);
             G02ClearButton.TabIndex = 670;
             G02ClearButton.Text = "Clear";
             G02ClearButton.UseVisualStyleBackColor = false;
@@ -850,7 +850,7 @@ namespace Renrelia
             G02ConditionLabel.ForeColor = Color.LightCoral;
             G02ConditionLabel.Location = new Point(266, 299);
             G02ConditionLabel.Name = "G02ConditionLabel";
-            G02ConditionLabel.Size = new Size(71, HOTKEY_ID_13Start);
+            G02ConditionLabel.Size = new Size(71, 19);
             G02ConditionLabel.TabIndex = 689;
             G02ConditionLabel.TextAlign = ContentAlignment.MiddleCenter;
 
@@ -896,7 +896,7 @@ namespace Renrelia
             G02DateClearButton.Location = new Point(81, 185);
             G02DateClearButton.Name = "G02DateClearButton";
             G02DateClearButton.Padding = new Padding(0, 0, 1, 1);
-            G02DateClearButton.Size = new Size(HOTKEY_ID_14Start, HOTKEY_ID_14Start);
+            G02DateClearButton.Size = new Size(20, 20);
             G02DateClearButton.TabIndex = 705;
             G02DateClearButton.UseVisualStyleBackColor = false;
             G02DateClearButton.Click += G02DateClearButton_Click;
@@ -905,7 +905,7 @@ namespace Renrelia
             G02IntervalNumericUpDown.Location = new Point(203, 234);
             G02IntervalNumericUpDown.Maximum = new decimal(new[] { int.MaxValue, 0, 0, 0 });
             G02IntervalNumericUpDown.Name = "G02IntervalNumericUpDown";
-            G02IntervalNumericUpDown.Size = new Size(70, HOTKEY_ID_13Start);
+            G02IntervalNumericUpDown.Size = new Size(70, 19);
             G02IntervalNumericUpDown.TabIndex = 697;
             G02IntervalNumericUpDown.TextAlign = HorizontalAlignment.Right;
             G02IntervalNumericUpDown.MouseWheel += G02IntervalNumericUpDown_MouseWheel;
@@ -914,13 +914,13 @@ namespace Renrelia
             G02NumTextBox.Location = new Point(3, 332);
             G02NumTextBox.Name = "G02NumTextBox";
             G02NumTextBox.ReadOnly = true;
-            G02NumTextBox.Size = new Size(65, HOTKEY_ID_13Start);
+            G02NumTextBox.Size = new Size(65, 19);
             G02NumTextBox.TabIndex = 673;
 
             G02TitleTextBox.BackColor = Color.Gainsboro;
             G02TitleTextBox.Location = new Point(3, 356);
             G02TitleTextBox.Name = "G02TitleTextBox";
-            G02TitleTextBox.Size = new Size(115, HOTKEY_ID_13Start);
+            G02TitleTextBox.Size = new Size(115, 19);
             G02TitleTextBox.TabIndex = 3;
             G02TitleTextBox.TextChanged += G02TitleTextBox_TextChanged;
             G02TitleTextBox.DoubleClick += G02TitleTextBox_DoubleClick;

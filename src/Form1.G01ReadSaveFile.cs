@@ -196,39 +196,39 @@ namespace Renrelia
 					{
 						NextG16();
 					}
-					else if (value == HOTKEY_ID_11Start)
+					else if (value == 17)
 					{
 						NextG17();
 					}
-					else if (value == HOTKEY_ID_12Start)
+					else if (value == 18)
 					{
 						NextG18();
 					}
-					else if (value == HOTKEY_ID_13Start)
+					else if (value == 19)
 					{
 						NextG19();
 					}
-					else if (value == HOTKEY_ID_14Start)
+					else if (value == 20)
 					{
 						NextG20();
 					}
-					else if (value == HOTKEY_ID_15Start)
+					else if (value == 21)
 					{
 						NextG21();
 					}
-					else if (value == HOTKEY_ID_16Start)
+					else if (value == 22)
 					{
 						NextG22();
 					}
-					else if (value == HOTKEY_ID_17Start)
+					else if (value == 23)
 					{
 						NextG23();
 					}
-					else if (value == HOTKEY_ID_18Start)
+					else if (value == 24)
 					{
 						NextG24();
 					}
-					else if (value == HOTKEY_ID_19Start)
+					else if (value == 25)
 					{
 						NextG25();
 					}
@@ -256,39 +256,39 @@ namespace Renrelia
 					{
 						NextG31();
 					}
-					else if (value == HOTKEY_ID_20Start)
+					else if (value == 32)
 					{
 						NextG32();
 					}
-					else if (value == HOTKEY_ID_21Start)
+					else if (value == 33)
 					{
 						NextG33();
 					}
-					else if (value == HOTKEY_ID_22Start)
+					else if (value == 34)
 					{
 						NextG34();
 					}
-					else if (value == HOTKEY_ID_23Start)
+					else if (value == 35)
 					{
 						NextG35();
 					}
-					else if (value == HOTKEY_ID_24Start)
+					else if (value == 36)
 					{
 						NextG36();
 					}
-					else if (value == HOTKEY_ID_25Start)
+					else if (value == 37)
 					{
 						NextG37();
 					}
-					else if (value == HOTKEY_ID_26Start)
+					else if (value == 38)
 					{
 						NextG38();
 					}
-					else if (value == HOTKEY_ID_27Start)
+					else if (value == 39)
 					{
 						NextG39();
 					}
-					else if (value == HOTKEY_ID_28Start)
+					else if (value == 40)
 					{
 						NextG40();
 					}

@@ -91,7 +91,7 @@ namespace Renrelia
             // 
             this.G04IntervalLabel.AutoSize = true;
             this.G04IntervalLabel.Dock = System.Windows.Forms.DockStyle.Right;
-            this.G04IntervalLabel.Location = new System.Drawing.Point(HOTKEY_ID_35Start, 0);
+            this.G04IntervalLabel.Location = new System.Drawing.Point(53, 0);
             this.G04IntervalLabel.Name = "G04IntervalLabel";
             this.G04IntervalLabel.Size = new System.Drawing.Size(43, 12);
             this.G04IntervalLabel.TabIndex = 695;
@@ -114,7 +114,7 @@ namespace Renrelia
             this.G04CountLabel.Dock = System.Windows.Forms.DockStyle.Right;
             this.G04CountLabel.Location = new System.Drawing.Point(61, 0);
             this.G04CountLabel.Name = "G04CountLabel";
-            this.G04CountLabel.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 12);
+            this.G04CountLabel.Size = new System.Drawing.Size(35, 12);
             this.G04CountLabel.TabIndex = 698;
             this.G04CountLabel.Text = "Count";
             // 
@@ -124,7 +124,7 @@ namespace Renrelia
             this.G04Process3NumericUpDown.BackColor = System.Drawing.Color.White;
             this.G04Process3NumericUpDown.Location = new System.Drawing.Point(289, 163);
             this.G04Process3NumericUpDown.Maximum = new decimal(new int[] {
-            HOTKEY_ID_28Start,
+            40,
             0,
             0,
             0});
@@ -134,7 +134,7 @@ namespace Renrelia
             0,
             0});
             this.G04Process3NumericUpDown.Name = "G04Process3NumericUpDown";
-            this.G04Process3NumericUpDown.Size = new System.Drawing.Size(HOTKEY_ID_28Start, HOTKEY_ID_13Start);
+            this.G04Process3NumericUpDown.Size = new System.Drawing.Size(40, 19);
             this.G04Process3NumericUpDown.TabIndex = 722;
             this.G04Process3NumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G04Process3NumericUpDown.Value = new decimal(new int[] {
@@ -151,7 +151,7 @@ namespace Renrelia
             this.G04Process1Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.G04Process1Label.AutoSize = true;
             this.G04Process1Label.ForeColor = System.Drawing.Color.Black;
-            this.G04Process1Label.Location = new System.Drawing.Point(253, HOTKEY_ID_31Start);
+            this.G04Process1Label.Location = new System.Drawing.Point(253, 49);
             this.G04Process1Label.Name = "G04Process1Label";
             this.G04Process1Label.Size = new System.Drawing.Size(28, 12);
             this.G04Process1Label.TabIndex = 716;
@@ -166,9 +166,9 @@ namespace Renrelia
             " ",
             "Minimize",
             "Hide"});
-            this.G04Process1ComboBox.Location = new System.Drawing.Point(253, HOTKEY_ID_40Start);
+            this.G04Process1ComboBox.Location = new System.Drawing.Point(253, 64);
             this.G04Process1ComboBox.Name = "G04Process1ComboBox";
-            this.G04Process1ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G04Process1ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G04Process1ComboBox.TabIndex = 717;
             // 
             // G04Process2Label
@@ -194,7 +194,7 @@ namespace Renrelia
             "Maximize"});
             this.G04Process2ComboBox.Location = new System.Drawing.Point(253, 102);
             this.G04Process2ComboBox.Name = "G04Process2ComboBox";
-            this.G04Process2ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G04Process2ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G04Process2ComboBox.TabIndex = 719;
             // 
             // G04Process3Label
@@ -204,7 +204,7 @@ namespace Renrelia
             this.G04Process3Label.ForeColor = System.Drawing.Color.Black;
             this.G04Process3Label.Location = new System.Drawing.Point(253, 125);
             this.G04Process3Label.Name = "G04Process3Label";
-            this.G04Process3Label.Size = new System.Drawing.Size(HOTKEY_ID_18Start, 12);
+            this.G04Process3Label.Size = new System.Drawing.Size(24, 12);
             this.G04Process3Label.TabIndex = 720;
             this.G04Process3Label.Text = "End";
             // 
@@ -220,7 +220,7 @@ namespace Renrelia
             "Close"});
             this.G04Process3ComboBox.Location = new System.Drawing.Point(253, 140);
             this.G04Process3ComboBox.Name = "G04Process3ComboBox";
-            this.G04Process3ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G04Process3ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G04Process3ComboBox.TabIndex = 721;
             this.G04Process3ComboBox.SelectedIndexChanged += new System.EventHandler(this.G04Process3ComboBox_SelectedIndexChanged);
             // 
@@ -248,7 +248,7 @@ namespace Renrelia
             "hour"});
             this.G04IntervalComboBox.Location = new System.Drawing.Point(279, 233);
             this.G04IntervalComboBox.Name = "G04IntervalComboBox";
-            this.G04IntervalComboBox.Size = new System.Drawing.Size(HOTKEY_ID_32Start, HOTKEY_ID_14Start);
+            this.G04IntervalComboBox.Size = new System.Drawing.Size(50, 20);
             this.G04IntervalComboBox.TabIndex = 713;
             this.G04IntervalComboBox.SelectedIndexChanged += new System.EventHandler(this.G04IntervalComboBox_SelectedIndexChanged);
             // 
@@ -285,9 +285,9 @@ namespace Renrelia
             // G04DestinationOpenButton
             // 
             this.G04DestinationOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G04DestinationOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G04DestinationOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G04DestinationOpenButton.Name = "G04DestinationOpenButton";
-            this.G04DestinationOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G04DestinationOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G04DestinationOpenButton.TabIndex = 712;
             this.G04DestinationOpenButton.Text = "Open";
             this.G04DestinationOpenButton.UseVisualStyleBackColor = false;
@@ -307,9 +307,9 @@ namespace Renrelia
             // 
             this.G04DestinationClearButton.BackColor = System.Drawing.Color.White;
             this.G04DestinationClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G04DestinationClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G04DestinationClearButton.Location = new System.Drawing.Point(4, 40);
             this.G04DestinationClearButton.Name = "G04DestinationClearButton";
-            this.G04DestinationClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G04DestinationClearButton.Size = new System.Drawing.Size(52, 21);
             this.G04DestinationClearButton.TabIndex = 679;
             this.G04DestinationClearButton.Text = "Clear";
             this.G04DestinationClearButton.UseVisualStyleBackColor = false;
@@ -318,9 +318,9 @@ namespace Renrelia
             // G04DestinationTextBox1
             // 
             this.G04DestinationTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G04DestinationTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G04DestinationTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G04DestinationTextBox1.Name = "G04DestinationTextBox1";
-            this.G04DestinationTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G04DestinationTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G04DestinationTextBox1.TabIndex = 677;
             this.G04DestinationTextBox1.TextChanged += new System.EventHandler(this.G04DestinationTextBox1_TextChanged);
             this.G04DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G04DestinationTextBox1_KeyDown);
@@ -328,10 +328,10 @@ namespace Renrelia
             // G04DestinationTextBox2
             // 
             this.G04DestinationTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G04DestinationTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G04DestinationTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G04DestinationTextBox2.Name = "G04DestinationTextBox2";
             this.G04DestinationTextBox2.ReadOnly = true;
-            this.G04DestinationTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G04DestinationTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G04DestinationTextBox2.TabIndex = 678;
             this.G04DestinationTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G04DestinationTextBox2_KeyDown);
             // 
@@ -342,7 +342,7 @@ namespace Renrelia
             this.G04SaveButton.ForeColor = System.Drawing.Color.White;
             this.G04SaveButton.Location = new System.Drawing.Point(3, 297);
             this.G04SaveButton.Name = "G04SaveButton";
-            this.G04SaveButton.Size = new System.Drawing.Size(HOTKEY_ID_29Start, 30);
+            this.G04SaveButton.Size = new System.Drawing.Size(41, 30);
             this.G04SaveButton.TabIndex = 712;
             this.G04SaveButton.Text = "Save";
             this.G04SaveButton.UseVisualStyleBackColor = false;
@@ -409,7 +409,7 @@ namespace Renrelia
             this.G04ClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.G04ClearButton.Location = new System.Drawing.Point(71, 329);
             this.G04ClearButton.Name = "G04ClearButton";
-            this.G04ClearButton.Size = new System.Drawing.Size(47, HOTKEY_ID_18Start);
+            this.G04ClearButton.Size = new System.Drawing.Size(47, 24);
             this.G04ClearButton.TabIndex = 670;
             this.G04ClearButton.Text = "Clear";
             this.G04ClearButton.UseVisualStyleBackColor = false;
@@ -435,7 +435,7 @@ namespace Renrelia
             this.G04ConditionLabel.ForeColor = System.Drawing.Color.LightCoral;
             this.G04ConditionLabel.Location = new System.Drawing.Point(266, 299);
             this.G04ConditionLabel.Name = "G04ConditionLabel";
-            this.G04ConditionLabel.Size = new System.Drawing.Size(71, HOTKEY_ID_13Start);
+            this.G04ConditionLabel.Size = new System.Drawing.Size(71, 19);
             this.G04ConditionLabel.TabIndex = 689;
             this.G04ConditionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -461,7 +461,7 @@ namespace Renrelia
             this.G04DateClearButton.Location = new System.Drawing.Point(81, 185);
             this.G04DateClearButton.Name = "G04DateClearButton";
             this.G04DateClearButton.Padding = new System.Windows.Forms.Padding(0, 0, 1, 1);
-            this.G04DateClearButton.Size = new System.Drawing.Size(HOTKEY_ID_14Start, HOTKEY_ID_14Start);
+            this.G04DateClearButton.Size = new System.Drawing.Size(20, 20);
             this.G04DateClearButton.TabIndex = 705;
             this.G04DateClearButton.UseVisualStyleBackColor = false;
             this.G04DateClearButton.Click += new System.EventHandler(this.G04DateClearButton_Click);
@@ -487,7 +487,7 @@ namespace Renrelia
             this.G04NumTextBox.Location = new System.Drawing.Point(3, 332);
             this.G04NumTextBox.Name = "G04NumTextBox";
             this.G04NumTextBox.ReadOnly = true;
-            this.G04NumTextBox.Size = new System.Drawing.Size(65, HOTKEY_ID_13Start);
+            this.G04NumTextBox.Size = new System.Drawing.Size(65, 19);
             this.G04NumTextBox.TabIndex = 673;
             // 
             // G04ReSelectCheckBox
@@ -513,7 +513,7 @@ namespace Renrelia
             0,
             0});
             this.G04IntervalNumericUpDown.Name = "G04IntervalNumericUpDown";
-            this.G04IntervalNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G04IntervalNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G04IntervalNumericUpDown.TabIndex = 697;
             this.G04IntervalNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G04IntervalNumericUpDown.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.G04IntervalNumericUpDown_MouseWheel);
@@ -523,7 +523,7 @@ namespace Renrelia
             this.G04TitleTextBox.BackColor = System.Drawing.Color.Gainsboro;
             this.G04TitleTextBox.Location = new System.Drawing.Point(3, 356);
             this.G04TitleTextBox.Name = "G04TitleTextBox";
-            this.G04TitleTextBox.Size = new System.Drawing.Size(115, HOTKEY_ID_13Start);
+            this.G04TitleTextBox.Size = new System.Drawing.Size(115, 19);
             this.G04TitleTextBox.TabIndex = 3;
             this.G04TitleTextBox.TextChanged += new System.EventHandler(this.G04TitleTextBox_TextChanged);
             this.G04TitleTextBox.DoubleClick += new System.EventHandler(this.G04TitleTextBox_DoubleClick);
@@ -553,7 +553,7 @@ namespace Renrelia
             this.G04ExePanel.Controls.Add(this.G04ExeClearButton);
             this.G04ExePanel.Controls.Add(this.G04ExeTextBox1);
             this.G04ExePanel.Controls.Add(this.G04ExeTextBox2);
-            this.G04ExePanel.Location = new System.Drawing.Point(-1, HOTKEY_ID_31Start);
+            this.G04ExePanel.Location = new System.Drawing.Point(-1, 49);
             this.G04ExePanel.Name = "G04ExePanel";
             this.G04ExePanel.Size = new System.Drawing.Size(251, 67);
             this.G04ExePanel.TabIndex = 677;
@@ -566,16 +566,16 @@ namespace Renrelia
             this.G04ExeLabel.ForeColor = System.Drawing.Color.Black;
             this.G04ExeLabel.Location = new System.Drawing.Point(2, 2);
             this.G04ExeLabel.Name = "G04ExeLabel";
-            this.G04ExeLabel.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 12);
+            this.G04ExeLabel.Size = new System.Drawing.Size(56, 12);
             this.G04ExeLabel.TabIndex = 677;
             this.G04ExeLabel.Text = "Open with";
             // 
             // G04ExeOpenButton
             // 
             this.G04ExeOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G04ExeOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G04ExeOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G04ExeOpenButton.Name = "G04ExeOpenButton";
-            this.G04ExeOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G04ExeOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G04ExeOpenButton.TabIndex = 680;
             this.G04ExeOpenButton.Text = "Open";
             this.G04ExeOpenButton.UseVisualStyleBackColor = false;
@@ -585,9 +585,9 @@ namespace Renrelia
             // 
             this.G04ExeClearButton.BackColor = System.Drawing.Color.White;
             this.G04ExeClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G04ExeClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G04ExeClearButton.Location = new System.Drawing.Point(4, 40);
             this.G04ExeClearButton.Name = "G04ExeClearButton";
-            this.G04ExeClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G04ExeClearButton.Size = new System.Drawing.Size(52, 21);
             this.G04ExeClearButton.TabIndex = 679;
             this.G04ExeClearButton.Text = "Clear";
             this.G04ExeClearButton.UseVisualStyleBackColor = false;
@@ -596,9 +596,9 @@ namespace Renrelia
             // G04ExeTextBox1
             // 
             this.G04ExeTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G04ExeTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G04ExeTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G04ExeTextBox1.Name = "G04ExeTextBox1";
-            this.G04ExeTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G04ExeTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G04ExeTextBox1.TabIndex = 677;
             this.G04ExeTextBox1.TextChanged += new System.EventHandler(this.G04ExeTextBox1_TextChanged);
             this.G04ExeTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G04ExeTextBox1_KeyDown);
@@ -606,10 +606,10 @@ namespace Renrelia
             // G04ExeTextBox2
             // 
             this.G04ExeTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G04ExeTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G04ExeTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G04ExeTextBox2.Name = "G04ExeTextBox2";
             this.G04ExeTextBox2.ReadOnly = true;
-            this.G04ExeTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G04ExeTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G04ExeTextBox2.TabIndex = 678;
             this.G04ExeTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G04ExeTextBox2_KeyDown);
             // 
@@ -635,7 +635,7 @@ namespace Renrelia
             this.G04AllCheckBox.ForeColor = System.Drawing.Color.Black;
             this.G04AllCheckBox.Location = new System.Drawing.Point(279, 214);
             this.G04AllCheckBox.Name = "G04AllCheckBox";
-            this.G04AllCheckBox.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 16);
+            this.G04AllCheckBox.Size = new System.Drawing.Size(35, 16);
             this.G04AllCheckBox.TabIndex = 700;
             this.G04AllCheckBox.Text = "All";
             this.G04AllCheckBox.UseVisualStyleBackColor = false;
@@ -657,7 +657,7 @@ namespace Renrelia
             0,
             0});
             this.G04CountNumericUpDown.Name = "G04CountNumericUpDown";
-            this.G04CountNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G04CountNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G04CountNumericUpDown.TabIndex = 699;
             this.G04CountNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G04CountNumericUpDown.Value = new decimal(new int[] {
@@ -696,7 +696,7 @@ namespace Renrelia
             this.G04ActionRadioButton4.AutoSize = true;
             this.G04ActionRadioButton4.Location = new System.Drawing.Point(166, 11);
             this.G04ActionRadioButton4.Name = "G04ActionRadioButton4";
-            this.G04ActionRadioButton4.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 16);
+            this.G04ActionRadioButton4.Size = new System.Drawing.Size(56, 16);
             this.G04ActionRadioButton4.TabIndex = 4;
             this.G04ActionRadioButton4.Text = "Delete";
             this.G04ActionRadioButton4.UseVisualStyleBackColor = true;
@@ -706,7 +706,7 @@ namespace Renrelia
             this.G04ActionRadioButton3.AutoSize = true;
             this.G04ActionRadioButton3.Location = new System.Drawing.Point(112, 11);
             this.G04ActionRadioButton3.Name = "G04ActionRadioButton3";
-            this.G04ActionRadioButton3.Size = new System.Drawing.Size(HOTKEY_ID_32Start, 16);
+            this.G04ActionRadioButton3.Size = new System.Drawing.Size(50, 16);
             this.G04ActionRadioButton3.TabIndex = 2;
             this.G04ActionRadioButton3.Text = "Move";
             this.G04ActionRadioButton3.UseVisualStyleBackColor = true;
@@ -716,7 +716,7 @@ namespace Renrelia
             this.G04ActionRadioButton2.AutoSize = true;
             this.G04ActionRadioButton2.Location = new System.Drawing.Point(59, 11);
             this.G04ActionRadioButton2.Name = "G04ActionRadioButton2";
-            this.G04ActionRadioButton2.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G04ActionRadioButton2.Size = new System.Drawing.Size(49, 16);
             this.G04ActionRadioButton2.TabIndex = 1;
             this.G04ActionRadioButton2.Text = "Copy";
             this.G04ActionRadioButton2.UseVisualStyleBackColor = true;
@@ -726,7 +726,7 @@ namespace Renrelia
             this.G04ActionRadioButton1.AutoSize = true;
             this.G04ActionRadioButton1.Location = new System.Drawing.Point(6, 11);
             this.G04ActionRadioButton1.Name = "G04ActionRadioButton1";
-            this.G04ActionRadioButton1.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G04ActionRadioButton1.Size = new System.Drawing.Size(49, 16);
             this.G04ActionRadioButton1.TabIndex = 0;
             this.G04ActionRadioButton1.Text = "Open";
             this.G04ActionRadioButton1.UseVisualStyleBackColor = true;
@@ -734,9 +734,9 @@ namespace Renrelia
             // G04OpenDirectoryButton
             // 
             this.G04OpenDirectoryButton.BackColor = System.Drawing.Color.Transparent;
-            this.G04OpenDirectoryButton.Location = new System.Drawing.Point(3, HOTKEY_ID_18Start);
+            this.G04OpenDirectoryButton.Location = new System.Drawing.Point(3, 24);
             this.G04OpenDirectoryButton.Name = "G04OpenDirectoryButton";
-            this.G04OpenDirectoryButton.Size = new System.Drawing.Size(62, HOTKEY_ID_15Start);
+            this.G04OpenDirectoryButton.Size = new System.Drawing.Size(62, 21);
             this.G04OpenDirectoryButton.TabIndex = 11;
             this.G04OpenDirectoryButton.Text = "Explorer";
             this.G04OpenDirectoryButton.UseVisualStyleBackColor = false;
@@ -748,15 +748,15 @@ namespace Renrelia
             this.G04FileNameTextBox.Location = new System.Drawing.Point(3, 3);
             this.G04FileNameTextBox.Name = "G04FileNameTextBox";
             this.G04FileNameTextBox.ReadOnly = true;
-            this.G04FileNameTextBox.Size = new System.Drawing.Size(326, HOTKEY_ID_13Start);
+            this.G04FileNameTextBox.Size = new System.Drawing.Size(326, 19);
             this.G04FileNameTextBox.TabIndex = 673;
             // 
             // G04OpenFileNameButton
             // 
             this.G04OpenFileNameButton.BackColor = System.Drawing.Color.Transparent;
-            this.G04OpenFileNameButton.Location = new System.Drawing.Point(118, HOTKEY_ID_18Start);
+            this.G04OpenFileNameButton.Location = new System.Drawing.Point(118, 24);
             this.G04OpenFileNameButton.Name = "G04OpenFileNameButton";
-            this.G04OpenFileNameButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G04OpenFileNameButton.Size = new System.Drawing.Size(52, 21);
             this.G04OpenFileNameButton.TabIndex = 11;
             this.G04OpenFileNameButton.Text = "Open";
             this.G04OpenFileNameButton.UseVisualStyleBackColor = false;
@@ -765,9 +765,9 @@ namespace Renrelia
             // G04DestinationCopyButton
             // 
             this.G04DestinationCopyButton.BackColor = System.Drawing.Color.Transparent;
-            this.G04DestinationCopyButton.Location = new System.Drawing.Point(171, HOTKEY_ID_18Start);
+            this.G04DestinationCopyButton.Location = new System.Drawing.Point(171, 24);
             this.G04DestinationCopyButton.Name = "G04DestinationCopyButton";
-            this.G04DestinationCopyButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G04DestinationCopyButton.Size = new System.Drawing.Size(52, 21);
             this.G04DestinationCopyButton.TabIndex = 685;
             this.G04DestinationCopyButton.Text = "Copy";
             this.G04DestinationCopyButton.UseVisualStyleBackColor = false;
@@ -776,9 +776,9 @@ namespace Renrelia
             // G04DestinationMoveButton
             // 
             this.G04DestinationMoveButton.BackColor = System.Drawing.Color.Transparent;
-            this.G04DestinationMoveButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G04DestinationMoveButton.Location = new System.Drawing.Point(224, 24);
             this.G04DestinationMoveButton.Name = "G04DestinationMoveButton";
-            this.G04DestinationMoveButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G04DestinationMoveButton.Size = new System.Drawing.Size(52, 21);
             this.G04DestinationMoveButton.TabIndex = 680;
             this.G04DestinationMoveButton.Text = "Move";
             this.G04DestinationMoveButton.UseVisualStyleBackColor = false;
@@ -788,9 +788,9 @@ namespace Renrelia
             // 
             this.G04DeleteCancelButton.BackColor = System.Drawing.Color.Transparent;
             this.G04DeleteCancelButton.ForeColor = System.Drawing.Color.Black;
-            this.G04DeleteCancelButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G04DeleteCancelButton.Location = new System.Drawing.Point(224, 24);
             this.G04DeleteCancelButton.Name = "G04DeleteCancelButton";
-            this.G04DeleteCancelButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G04DeleteCancelButton.Size = new System.Drawing.Size(52, 21);
             this.G04DeleteCancelButton.TabIndex = 686;
             this.G04DeleteCancelButton.Text = "Cancel";
             this.G04DeleteCancelButton.UseVisualStyleBackColor = false;
@@ -801,9 +801,9 @@ namespace Renrelia
             // 
             this.G04DeleteButton.BackColor = System.Drawing.Color.Transparent;
             this.G04DeleteButton.ForeColor = System.Drawing.Color.Black;
-            this.G04DeleteButton.Location = new System.Drawing.Point(277, HOTKEY_ID_18Start);
+            this.G04DeleteButton.Location = new System.Drawing.Point(277, 24);
             this.G04DeleteButton.Name = "G04DeleteButton";
-            this.G04DeleteButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G04DeleteButton.Size = new System.Drawing.Size(52, 21);
             this.G04DeleteButton.TabIndex = 685;
             this.G04DeleteButton.Text = "Delete";
             this.G04DeleteButton.UseVisualStyleBackColor = false;
@@ -964,7 +964,7 @@ namespace Renrelia
             // 
             this.G05IntervalLabel.AutoSize = true;
             this.G05IntervalLabel.Dock = System.Windows.Forms.DockStyle.Right;
-            this.G05IntervalLabel.Location = new System.Drawing.Point(HOTKEY_ID_35Start, 0);
+            this.G05IntervalLabel.Location = new System.Drawing.Point(53, 0);
             this.G05IntervalLabel.Name = "G05IntervalLabel";
             this.G05IntervalLabel.Size = new System.Drawing.Size(43, 12);
             this.G05IntervalLabel.TabIndex = 695;
@@ -987,7 +987,7 @@ namespace Renrelia
             this.G05CountLabel.Dock = System.Windows.Forms.DockStyle.Right;
             this.G05CountLabel.Location = new System.Drawing.Point(61, 0);
             this.G05CountLabel.Name = "G05CountLabel";
-            this.G05CountLabel.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 12);
+            this.G05CountLabel.Size = new System.Drawing.Size(35, 12);
             this.G05CountLabel.TabIndex = 698;
             this.G05CountLabel.Text = "Count";
             // 
@@ -997,7 +997,7 @@ namespace Renrelia
             this.G05Process3NumericUpDown.BackColor = System.Drawing.Color.White;
             this.G05Process3NumericUpDown.Location = new System.Drawing.Point(289, 163);
             this.G05Process3NumericUpDown.Maximum = new decimal(new int[] {
-            HOTKEY_ID_28Start,
+            40,
             0,
             0,
             0});
@@ -1007,7 +1007,7 @@ namespace Renrelia
             0,
             0});
             this.G05Process3NumericUpDown.Name = "G05Process3NumericUpDown";
-            this.G05Process3NumericUpDown.Size = new System.Drawing.Size(HOTKEY_ID_28Start, HOTKEY_ID_13Start);
+            this.G05Process3NumericUpDown.Size = new System.Drawing.Size(40, 19);
             this.G05Process3NumericUpDown.TabIndex = 722;
             this.G05Process3NumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G05Process3NumericUpDown.Value = new decimal(new int[] {
@@ -1024,7 +1024,7 @@ namespace Renrelia
             this.G05Process1Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.G05Process1Label.AutoSize = true;
             this.G05Process1Label.ForeColor = System.Drawing.Color.Black;
-            this.G05Process1Label.Location = new System.Drawing.Point(253, HOTKEY_ID_31Start);
+            this.G05Process1Label.Location = new System.Drawing.Point(253, 49);
             this.G05Process1Label.Name = "G05Process1Label";
             this.G05Process1Label.Size = new System.Drawing.Size(28, 12);
             this.G05Process1Label.TabIndex = 716;
@@ -1039,9 +1039,9 @@ namespace Renrelia
             " ",
             "Minimize",
             "Hide"});
-            this.G05Process1ComboBox.Location = new System.Drawing.Point(253, HOTKEY_ID_40Start);
+            this.G05Process1ComboBox.Location = new System.Drawing.Point(253, 64);
             this.G05Process1ComboBox.Name = "G05Process1ComboBox";
-            this.G05Process1ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G05Process1ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G05Process1ComboBox.TabIndex = 717;
             // 
             // G05Process2Label
@@ -1067,7 +1067,7 @@ namespace Renrelia
             "Maximize"});
             this.G05Process2ComboBox.Location = new System.Drawing.Point(253, 102);
             this.G05Process2ComboBox.Name = "G05Process2ComboBox";
-            this.G05Process2ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G05Process2ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G05Process2ComboBox.TabIndex = 719;
             // 
             // G05Process3Label
@@ -1077,7 +1077,7 @@ namespace Renrelia
             this.G05Process3Label.ForeColor = System.Drawing.Color.Black;
             this.G05Process3Label.Location = new System.Drawing.Point(253, 125);
             this.G05Process3Label.Name = "G05Process3Label";
-            this.G05Process3Label.Size = new System.Drawing.Size(HOTKEY_ID_18Start, 12);
+            this.G05Process3Label.Size = new System.Drawing.Size(24, 12);
             this.G05Process3Label.TabIndex = 720;
             this.G05Process3Label.Text = "End";
             // 
@@ -1093,7 +1093,7 @@ namespace Renrelia
             "Close"});
             this.G05Process3ComboBox.Location = new System.Drawing.Point(253, 140);
             this.G05Process3ComboBox.Name = "G05Process3ComboBox";
-            this.G05Process3ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G05Process3ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G05Process3ComboBox.TabIndex = 721;
             this.G05Process3ComboBox.SelectedIndexChanged += new System.EventHandler(this.G05Process3ComboBox_SelectedIndexChanged);
             // 
@@ -1121,7 +1121,7 @@ namespace Renrelia
             "hour"});
             this.G05IntervalComboBox.Location = new System.Drawing.Point(279, 233);
             this.G05IntervalComboBox.Name = "G05IntervalComboBox";
-            this.G05IntervalComboBox.Size = new System.Drawing.Size(HOTKEY_ID_32Start, HOTKEY_ID_14Start);
+            this.G05IntervalComboBox.Size = new System.Drawing.Size(50, 20);
             this.G05IntervalComboBox.TabIndex = 714;
             this.G05IntervalComboBox.SelectedIndexChanged += new System.EventHandler(this.G05IntervalComboBox_SelectedIndexChanged);
             // 
@@ -1158,9 +1158,9 @@ namespace Renrelia
             // G05DestinationOpenButton
             // 
             this.G05DestinationOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G05DestinationOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G05DestinationOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G05DestinationOpenButton.Name = "G05DestinationOpenButton";
-            this.G05DestinationOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G05DestinationOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G05DestinationOpenButton.TabIndex = 711;
             this.G05DestinationOpenButton.Text = "Open";
         }

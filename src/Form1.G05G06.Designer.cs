@@ -37,27 +37,27 @@ namespace Renrelia
 
             this.G05DestinationClearButton.BackColor = System.Drawing.Color.White;
             this.G05DestinationClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G05DestinationClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G05DestinationClearButton.Location = new System.Drawing.Point(4, 40);
             this.G05DestinationClearButton.Name = "G05DestinationClearButton";
-            this.G05DestinationClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G05DestinationClearButton.Size = new System.Drawing.Size(52, 21);
             this.G05DestinationClearButton.TabIndex = 679;
             this.G05DestinationClearButton.Text = "Clear";
             this.G05DestinationClearButton.UseVisualStyleBackColor = false;
             this.G05DestinationClearButton.Click += new System.EventHandler(this.G05DestinationClearButton_Click);
 
             this.G05DestinationTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G05DestinationTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G05DestinationTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G05DestinationTextBox1.Name = "G05DestinationTextBox1";
-            this.G05DestinationTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G05DestinationTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G05DestinationTextBox1.TabIndex = 677;
             this.G05DestinationTextBox1.TextChanged += new System.EventHandler(this.G05DestinationTextBox1_TextChanged);
             this.G05DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G05DestinationTextBox1_KeyDown);
 
             this.G05DestinationTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G05DestinationTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G05DestinationTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G05DestinationTextBox2.Name = "G05DestinationTextBox2";
             this.G05DestinationTextBox2.ReadOnly = true;
-            this.G05DestinationTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G05DestinationTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G05DestinationTextBox2.TabIndex = 678;
             this.G05DestinationTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G05DestinationTextBox2_KeyDown);
 
@@ -66,7 +66,7 @@ namespace Renrelia
             this.G05SaveButton.ForeColor = System.Drawing.Color.White;
             this.G05SaveButton.Location = new System.Drawing.Point(3, 297);
             this.G05SaveButton.Name = "G05SaveButton";
-            this.G05SaveButton.Size = new System.Drawing.Size(HOTKEY_ID_29Start, 30);
+            this.G05SaveButton.Size = new System.Drawing.Size(41, 30);
             this.G05SaveButton.TabIndex = 711;
             this.G05SaveButton.Text = "Save";
             this.G05SaveButton.UseVisualStyleBackColor = false;
@@ -123,7 +123,7 @@ namespace Renrelia
             this.G05ClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.G05ClearButton.Location = new System.Drawing.Point(71, 329);
             this.G05ClearButton.Name = "G05ClearButton";
-            this.G05ClearButton.Size = new System.Drawing.Size(47, HOTKEY_ID_18Start);
+            this.G05ClearButton.Size = new System.Drawing.Size(47, 24);
             this.G05ClearButton.TabIndex = 670;
             this.G05ClearButton.Text = "Clear";
             this.G05ClearButton.UseVisualStyleBackColor = false;
@@ -145,7 +145,7 @@ namespace Renrelia
             this.G05ConditionLabel.ForeColor = System.Drawing.Color.LightCoral;
             this.G05ConditionLabel.Location = new System.Drawing.Point(266, 299);
             this.G05ConditionLabel.Name = "G05ConditionLabel";
-            this.G05ConditionLabel.Size = new System.Drawing.Size(71, HOTKEY_ID_13Start);
+            this.G05ConditionLabel.Size = new System.Drawing.Size(71, 19);
             this.G05ConditionLabel.TabIndex = 689;
             this.G05ConditionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 
@@ -167,7 +167,7 @@ namespace Renrelia
             this.G05DateClearButton.Location = new System.Drawing.Point(81, 185);
             this.G05DateClearButton.Name = "G05DateClearButton";
             this.G05DateClearButton.Padding = new System.Windows.Forms.Padding(0, 0, 1, 1);
-            this.G05DateClearButton.Size = new System.Drawing.Size(HOTKEY_ID_14Start, HOTKEY_ID_14Start);
+            this.G05DateClearButton.Size = new System.Drawing.Size(20, 20);
             this.G05DateClearButton.TabIndex = 705;
             this.G05DateClearButton.UseVisualStyleBackColor = false;
             this.G05DateClearButton.Click += new System.EventHandler(this.G05DateClearButton_Click);
@@ -189,7 +189,7 @@ namespace Renrelia
             this.G05NumTextBox.Location = new System.Drawing.Point(3, 332);
             this.G05NumTextBox.Name = "G05NumTextBox";
             this.G05NumTextBox.ReadOnly = true;
-            this.G05NumTextBox.Size = new System.Drawing.Size(65, HOTKEY_ID_13Start);
+            this.G05NumTextBox.Size = new System.Drawing.Size(65, 19);
             this.G05NumTextBox.TabIndex = 670;
 
             this.G05ReSelectCheckBox.AutoSize = true;
@@ -211,7 +211,7 @@ namespace Renrelia
             0,
             0});
             this.G05IntervalNumericUpDown.Name = "G05IntervalNumericUpDown";
-            this.G05IntervalNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G05IntervalNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G05IntervalNumericUpDown.TabIndex = 697;
             this.G05IntervalNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G05IntervalNumericUpDown.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.G05IntervalNumericUpDown_MouseWheel);
@@ -219,7 +219,7 @@ namespace Renrelia
             this.G05TitleTextBox.BackColor = System.Drawing.Color.Gainsboro;
             this.G05TitleTextBox.Location = new System.Drawing.Point(3, 356);
             this.G05TitleTextBox.Name = "G05TitleTextBox";
-            this.G05TitleTextBox.Size = new System.Drawing.Size(115, HOTKEY_ID_13Start);
+            this.G05TitleTextBox.Size = new System.Drawing.Size(115, 19);
             this.G05TitleTextBox.TabIndex = 3;
             this.G05TitleTextBox.TextChanged += new System.EventHandler(this.G05TitleTextBox_TextChanged);
             this.G05TitleTextBox.DoubleClick += new System.EventHandler(this.G05TitleTextBox_DoubleClick);
@@ -245,7 +245,7 @@ namespace Renrelia
             this.G05ExePanel.Controls.Add(this.G05ExeClearButton);
             this.G05ExePanel.Controls.Add(this.G05ExeTextBox1);
             this.G05ExePanel.Controls.Add(this.G05ExeTextBox2);
-            this.G05ExePanel.Location = new System.Drawing.Point(-1, HOTKEY_ID_31Start);
+            this.G05ExePanel.Location = new System.Drawing.Point(-1, 49);
             this.G05ExePanel.Name = "G05ExePanel";
             this.G05ExePanel.Size = new System.Drawing.Size(251, 67);
             this.G05ExePanel.TabIndex = 676;
@@ -256,14 +256,14 @@ namespace Renrelia
             this.G05ExeLabel.ForeColor = System.Drawing.Color.Black;
             this.G05ExeLabel.Location = new System.Drawing.Point(2, 2);
             this.G05ExeLabel.Name = "G05ExeLabel";
-            this.G05ExeLabel.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 12);
+            this.G05ExeLabel.Size = new System.Drawing.Size(56, 12);
             this.G05ExeLabel.TabIndex = 677;
             this.G05ExeLabel.Text = "Open with";
             // G05ExeOpenButton
             this.G05ExeOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G05ExeOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G05ExeOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G05ExeOpenButton.Name = "G05ExeOpenButton";
-            this.G05ExeOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G05ExeOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G05ExeOpenButton.TabIndex = 680;
             this.G05ExeOpenButton.Text = "Open";
             this.G05ExeOpenButton.UseVisualStyleBackColor = false;
@@ -271,27 +271,27 @@ namespace Renrelia
             // G05ExeClearButton
             this.G05ExeClearButton.BackColor = System.Drawing.Color.White;
             this.G05ExeClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G05ExeClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G05ExeClearButton.Location = new System.Drawing.Point(4, 40);
             this.G05ExeClearButton.Name = "G05ExeClearButton";
-            this.G05ExeClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G05ExeClearButton.Size = new System.Drawing.Size(52, 21);
             this.G05ExeClearButton.TabIndex = 679;
             this.G05ExeClearButton.Text = "Clear";
             this.G05ExeClearButton.UseVisualStyleBackColor = false;
             this.G05ExeClearButton.Click += new System.EventHandler(this.G05ExeClearButton_Click);
             // G05ExeTextBox1
             this.G05ExeTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G05ExeTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G05ExeTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G05ExeTextBox1.Name = "G05ExeTextBox1";
-            this.G05ExeTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G05ExeTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G05ExeTextBox1.TabIndex = 677;
             this.G05ExeTextBox1.TextChanged += new System.EventHandler(this.G05ExeTextBox1_TextChanged);
             this.G05ExeTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G05ExeTextBox1_KeyDown);
             // G05ExeTextBox2
             this.G05ExeTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G05ExeTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G05ExeTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G05ExeTextBox2.Name = "G05ExeTextBox2";
             this.G05ExeTextBox2.ReadOnly = true;
-            this.G05ExeTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G05ExeTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G05ExeTextBox2.TabIndex = 678;
             this.G05ExeTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G05ExeTextBox2_KeyDown);
             // G05SaveCheckBox
@@ -313,7 +313,7 @@ namespace Renrelia
             this.G05AllCheckBox.ForeColor = System.Drawing.Color.Black;
             this.G05AllCheckBox.Location = new System.Drawing.Point(279, 214);
             this.G05AllCheckBox.Name = "G05AllCheckBox";
-            this.G05AllCheckBox.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 16);
+            this.G05AllCheckBox.Size = new System.Drawing.Size(35, 16);
             this.G05AllCheckBox.TabIndex = 700;
             this.G05AllCheckBox.Text = "All";
             this.G05AllCheckBox.UseVisualStyleBackColor = false;
@@ -333,7 +333,7 @@ namespace Renrelia
             0,
             0});
             this.G05CountNumericUpDown.Name = "G05CountNumericUpDown";
-            this.G05CountNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G05CountNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G05CountNumericUpDown.TabIndex = 699;
             this.G05CountNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G05CountNumericUpDown.Value = new decimal(new int[] {
@@ -366,7 +366,7 @@ namespace Renrelia
             this.G05ActionRadioButton4.AutoSize = true;
             this.G05ActionRadioButton4.Location = new System.Drawing.Point(166, 11);
             this.G05ActionRadioButton4.Name = "G05ActionRadioButton4";
-            this.G05ActionRadioButton4.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 16);
+            this.G05ActionRadioButton4.Size = new System.Drawing.Size(56, 16);
             this.G05ActionRadioButton4.TabIndex = 4;
             this.G05ActionRadioButton4.Text = "Delete";
             this.G05ActionRadioButton4.UseVisualStyleBackColor = true;
@@ -374,7 +374,7 @@ namespace Renrelia
             this.G05ActionRadioButton3.AutoSize = true;
             this.G05ActionRadioButton3.Location = new System.Drawing.Point(112, 11);
             this.G05ActionRadioButton3.Name = "G05ActionRadioButton3";
-            this.G05ActionRadioButton3.Size = new System.Drawing.Size(HOTKEY_ID_32Start, 16);
+            this.G05ActionRadioButton3.Size = new System.Drawing.Size(50, 16);
             this.G05ActionRadioButton3.TabIndex = 2;
             this.G05ActionRadioButton3.Text = "Move";
             this.G05ActionRadioButton3.UseVisualStyleBackColor = true;
@@ -382,7 +382,7 @@ namespace Renrelia
             this.G05ActionRadioButton2.AutoSize = true;
             this.G05ActionRadioButton2.Location = new System.Drawing.Point(59, 11);
             this.G05ActionRadioButton2.Name = "G05ActionRadioButton2";
-            this.G05ActionRadioButton2.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G05ActionRadioButton2.Size = new System.Drawing.Size(49, 16);
             this.G05ActionRadioButton2.TabIndex = 1;
             this.G05ActionRadioButton2.Text = "Copy";
             this.G05ActionRadioButton2.UseVisualStyleBackColor = true;
@@ -390,15 +390,15 @@ namespace Renrelia
             this.G05ActionRadioButton1.AutoSize = true;
             this.G05ActionRadioButton1.Location = new System.Drawing.Point(6, 11);
             this.G05ActionRadioButton1.Name = "G05ActionRadioButton1";
-            this.G05ActionRadioButton1.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G05ActionRadioButton1.Size = new System.Drawing.Size(49, 16);
             this.G05ActionRadioButton1.TabIndex = 0;
             this.G05ActionRadioButton1.Text = "Open";
             this.G05ActionRadioButton1.UseVisualStyleBackColor = true;
             // G05OpenDirectoryButton
             this.G05OpenDirectoryButton.BackColor = System.Drawing.Color.Transparent;
-            this.G05OpenDirectoryButton.Location = new System.Drawing.Point(3, HOTKEY_ID_18Start);
+            this.G05OpenDirectoryButton.Location = new System.Drawing.Point(3, 24);
             this.G05OpenDirectoryButton.Name = "G05OpenDirectoryButton";
-            this.G05OpenDirectoryButton.Size = new System.Drawing.Size(62, HOTKEY_ID_15Start);
+            this.G05OpenDirectoryButton.Size = new System.Drawing.Size(62, 21);
             this.G05OpenDirectoryButton.TabIndex = 11;
             this.G05OpenDirectoryButton.Text = "Explorer";
             this.G05OpenDirectoryButton.UseVisualStyleBackColor = false;
@@ -408,31 +408,31 @@ namespace Renrelia
             this.G05FileNameTextBox.Location = new System.Drawing.Point(3, 3);
             this.G05FileNameTextBox.Name = "G05FileNameTextBox";
             this.G05FileNameTextBox.ReadOnly = true;
-            this.G05FileNameTextBox.Size = new System.Drawing.Size(326, HOTKEY_ID_13Start);
+            this.G05FileNameTextBox.Size = new System.Drawing.Size(326, 19);
             this.G05FileNameTextBox.TabIndex = 670;
             // G05OpenFileNameButton
             this.G05OpenFileNameButton.BackColor = System.Drawing.Color.Transparent;
-            this.G05OpenFileNameButton.Location = new System.Drawing.Point(118, HOTKEY_ID_18Start);
+            this.G05OpenFileNameButton.Location = new System.Drawing.Point(118, 24);
             this.G05OpenFileNameButton.Name = "G05OpenFileNameButton";
-            this.G05OpenFileNameButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G05OpenFileNameButton.Size = new System.Drawing.Size(52, 21);
             this.G05OpenFileNameButton.TabIndex = 11;
             this.G05OpenFileNameButton.Text = "Open";
             this.G05OpenFileNameButton.UseVisualStyleBackColor = false;
             this.G05OpenFileNameButton.Click += new System.EventHandler(this.G05OpenFileNameButton_Click);
             // G05DestinationCopyButton
             this.G05DestinationCopyButton.BackColor = System.Drawing.Color.Transparent;
-            this.G05DestinationCopyButton.Location = new System.Drawing.Point(171, HOTKEY_ID_18Start);
+            this.G05DestinationCopyButton.Location = new System.Drawing.Point(171, 24);
             this.G05DestinationCopyButton.Name = "G05DestinationCopyButton";
-            this.G05DestinationCopyButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G05DestinationCopyButton.Size = new System.Drawing.Size(52, 21);
             this.G05DestinationCopyButton.TabIndex = 685;
             this.G05DestinationCopyButton.Text = "Copy";
             this.G05DestinationCopyButton.UseVisualStyleBackColor = false;
             this.G05DestinationCopyButton.Click += new System.EventHandler(this.G05DestinationCopyButton_Click);
 
             this.G05DestinationMoveButton.BackColor = System.Drawing.Color.Transparent;
-            this.G05DestinationMoveButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G05DestinationMoveButton.Location = new System.Drawing.Point(224, 24);
             this.G05DestinationMoveButton.Name = "G05DestinationMoveButton";
-            this.G05DestinationMoveButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G05DestinationMoveButton.Size = new System.Drawing.Size(52, 21);
             this.G05DestinationMoveButton.TabIndex = 680;
             this.G05DestinationMoveButton.Text = "Move";
             this.G05DestinationMoveButton.UseVisualStyleBackColor = false;
@@ -440,9 +440,9 @@ namespace Renrelia
 
             this.G05DeleteCancelButton.BackColor = System.Drawing.Color.Transparent;
             this.G05DeleteCancelButton.ForeColor = System.Drawing.Color.Black;
-            this.G05DeleteCancelButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G05DeleteCancelButton.Location = new System.Drawing.Point(224, 24);
             this.G05DeleteCancelButton.Name = "G05DeleteCancelButton";
-            this.G05DeleteCancelButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G05DeleteCancelButton.Size = new System.Drawing.Size(52, 21);
             this.G05DeleteCancelButton.TabIndex = 686;
             this.G05DeleteCancelButton.Text = "Cancel";
             this.G05DeleteCancelButton.UseVisualStyleBackColor = false;
@@ -451,9 +451,9 @@ namespace Renrelia
 
             this.G05DeleteButton.BackColor = System.Drawing.Color.Transparent;
             this.G05DeleteButton.ForeColor = System.Drawing.Color.Black;
-            this.G05DeleteButton.Location = new System.Drawing.Point(277, HOTKEY_ID_18Start);
+            this.G05DeleteButton.Location = new System.Drawing.Point(277, 24);
             this.G05DeleteButton.Name = "G05DeleteButton";
-            this.G05DeleteButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G05DeleteButton.Size = new System.Drawing.Size(52, 21);
             this.G05DeleteButton.TabIndex = 685;
             this.G05DeleteButton.Text = "Delete";
             this.G05DeleteButton.UseVisualStyleBackColor = false;
@@ -557,7 +557,7 @@ namespace Renrelia
             // G06IntervalLabel
             this.G06IntervalLabel.AutoSize = true;
             this.G06IntervalLabel.Dock = System.Windows.Forms.DockStyle.Right;
-            this.G06IntervalLabel.Location = new System.Drawing.Point(HOTKEY_ID_35Start, 0);
+            this.G06IntervalLabel.Location = new System.Drawing.Point(53, 0);
             this.G06IntervalLabel.Name = "G06IntervalLabel";
             this.G06IntervalLabel.Size = new System.Drawing.Size(43, 12);
             this.G06IntervalLabel.TabIndex = 695;
@@ -576,7 +576,7 @@ namespace Renrelia
             this.G06CountLabel.Dock = System.Windows.Forms.DockStyle.Right;
             this.G06CountLabel.Location = new System.Drawing.Point(61, 0);
             this.G06CountLabel.Name = "G06CountLabel";
-            this.G06CountLabel.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 12);
+            this.G06CountLabel.Size = new System.Drawing.Size(35, 12);
             this.G06CountLabel.TabIndex = 698;
             this.G06CountLabel.Text = "Count";
             // G06Process3NumericUpDown
@@ -584,7 +584,7 @@ namespace Renrelia
             this.G06Process3NumericUpDown.BackColor = System.Drawing.Color.White;
             this.G06Process3NumericUpDown.Location = new System.Drawing.Point(289, 163);
             this.G06Process3NumericUpDown.Maximum = new decimal(new int[] {
-            HOTKEY_ID_28Start,
+            40,
             0,
             0,
             0});
@@ -594,7 +594,7 @@ namespace Renrelia
             0,
             0});
             this.G06Process3NumericUpDown.Name = "G06Process3NumericUpDown";
-            this.G06Process3NumericUpDown.Size = new System.Drawing.Size(HOTKEY_ID_28Start, HOTKEY_ID_13Start);
+            this.G06Process3NumericUpDown.Size = new System.Drawing.Size(40, 19);
             this.G06Process3NumericUpDown.TabIndex = 722;
             this.G06Process3NumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G06Process3NumericUpDown.Value = new decimal(new int[] {
@@ -609,7 +609,7 @@ namespace Renrelia
             this.G06Process1Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.G06Process1Label.AutoSize = true;
             this.G06Process1Label.ForeColor = System.Drawing.Color.Black;
-            this.G06Process1Label.Location = new System.Drawing.Point(253, HOTKEY_ID_31Start);
+            this.G06Process1Label.Location = new System.Drawing.Point(253, 49);
             this.G06Process1Label.Name = "G06Process1Label";
             this.G06Process1Label.Size = new System.Drawing.Size(28, 12);
             this.G06Process1Label.TabIndex = 716;
@@ -622,9 +622,9 @@ namespace Renrelia
             " ",
             "Minimize",
             "Hide"});
-            this.G06Process1ComboBox.Location = new System.Drawing.Point(253, HOTKEY_ID_40Start);
+            this.G06Process1ComboBox.Location = new System.Drawing.Point(253, 64);
             this.G06Process1ComboBox.Name = "G06Process1ComboBox";
-            this.G06Process1ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G06Process1ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G06Process1ComboBox.TabIndex = 717;
             // G06Process2Label
             this.G06Process2Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
@@ -646,7 +646,7 @@ namespace Renrelia
             "Maximize"});
             this.G06Process2ComboBox.Location = new System.Drawing.Point(253, 102);
             this.G06Process2ComboBox.Name = "G06Process2ComboBox";
-            this.G06Process2ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G06Process2ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G06Process2ComboBox.TabIndex = 719;
             // G06Process3Label
             this.G06Process3Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
@@ -654,7 +654,7 @@ namespace Renrelia
             this.G06Process3Label.ForeColor = System.Drawing.Color.Black;
             this.G06Process3Label.Location = new System.Drawing.Point(253, 125);
             this.G06Process3Label.Name = "G06Process3Label";
-            this.G06Process3Label.Size = new System.Drawing.Size(HOTKEY_ID_18Start, 12);
+            this.G06Process3Label.Size = new System.Drawing.Size(24, 12);
             this.G06Process3Label.TabIndex = 720;
             this.G06Process3Label.Text = "End";
             // G06Process3ComboBox
@@ -668,7 +668,7 @@ namespace Renrelia
             "Close"});
             this.G06Process3ComboBox.Location = new System.Drawing.Point(253, 140);
             this.G06Process3ComboBox.Name = "G06Process3ComboBox";
-            this.G06Process3ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G06Process3ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G06Process3ComboBox.TabIndex = 721;
             this.G06Process3ComboBox.SelectedIndexChanged += new System.EventHandler(this.G06Process3ComboBox_SelectedIndexChanged);
             // G06ProgressCheckBox
@@ -692,7 +692,7 @@ namespace Renrelia
             "hour"});
             this.G06IntervalComboBox.Location = new System.Drawing.Point(279, 233);
             this.G06IntervalComboBox.Name = "G06IntervalComboBox";
-            this.G06IntervalComboBox.Size = new System.Drawing.Size(HOTKEY_ID_32Start, HOTKEY_ID_14Start);
+            this.G06IntervalComboBox.Size = new System.Drawing.Size(50, 20);
             this.G06IntervalComboBox.TabIndex = 715;
             this.G06IntervalComboBox.SelectedIndexChanged += new System.EventHandler(this.G06IntervalComboBox_SelectedIndexChanged);
             // G06utf8Button
@@ -723,9 +723,9 @@ namespace Renrelia
             this.G06DestinationPanel.DragEnter += new System.Windows.Forms.DragEventHandler(this.G06DestinationPanel_DragEnter);
             // G06DestinationOpenButton
             this.G06DestinationOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G06DestinationOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G06DestinationOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G06DestinationOpenButton.Name = "G06DestinationOpenButton";
-            this.G06DestinationOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G06DestinationOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G06DestinationOpenButton.TabIndex = 710;
             this.G06DestinationOpenButton.Text = "Open";
             this.G06DestinationOpenButton.UseVisualStyleBackColor = false;
@@ -741,27 +741,27 @@ namespace Renrelia
             // G06DestinationClearButton
             this.G06DestinationClearButton.BackColor = System.Drawing.Color.White;
             this.G06DestinationClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G06DestinationClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G06DestinationClearButton.Location = new System.Drawing.Point(4, 40);
             this.G06DestinationClearButton.Name = "G06DestinationClearButton";
-            this.G06DestinationClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G06DestinationClearButton.Size = new System.Drawing.Size(52, 21);
             this.G06DestinationClearButton.TabIndex = 679;
             this.G06DestinationClearButton.Text = "Clear";
             this.G06DestinationClearButton.UseVisualStyleBackColor = false;
             this.G06DestinationClearButton.Click += new System.EventHandler(this.G06DestinationClearButton_Click);
             // G06DestinationTextBox1
             this.G06DestinationTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G06DestinationTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G06DestinationTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G06DestinationTextBox1.Name = "G06DestinationTextBox1";
-            this.G06DestinationTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G06DestinationTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G06DestinationTextBox1.TabIndex = 677;
             this.G06DestinationTextBox1.TextChanged += new System.EventHandler(this.G06DestinationTextBox1_TextChanged);
             this.G06DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G06DestinationTextBox1_KeyDown);
             // G06DestinationTextBox2
             this.G06DestinationTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G06DestinationTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G06DestinationTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G06DestinationTextBox2.Name = "G06DestinationTextBox2";
             this.G06DestinationTextBox2.ReadOnly = true;
-            this.G06DestinationTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G06DestinationTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G06DestinationTextBox2.TabIndex = 678;
             this.G06DestinationTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G06DestinationTextBox2_KeyDown);
             // G06SaveButton
@@ -770,7 +770,7 @@ namespace Renrelia
             this.G06SaveButton.ForeColor = System.Drawing.Color.White;
             this.G06SaveButton.Location = new System.Drawing.Point(3, 297);
             this.G06SaveButton.Name = "G06SaveButton";
-            this.G06SaveButton.Size = new System.Drawing.Size(HOTKEY_ID_29Start, 30);
+            this.G06SaveButton.Size = new System.Drawing.Size(41, 30);
             this.G06SaveButton.TabIndex = 710;
             this.G06SaveButton.Text = "Save";
             this.G06SaveButton.UseVisualStyleBackColor = false;
@@ -827,7 +827,7 @@ namespace Renrelia
             this.G06ClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.G06ClearButton.Location = new System.Drawing.Point(71, 329);
             this.G06ClearButton.Name = "G06ClearButton";
-            this.G06ClearButton.Size = new System.Drawing.Size(47, HOTKEY_ID_18Start);
+            this.G06ClearButton.Size = new System.Drawing.Size(47, 24);
             this.G06ClearButton.TabIndex = 670;
             this.G06ClearButton.Text = "Clear";
             this.G06ClearButton.UseVisualStyleBackColor = false;
@@ -849,7 +849,7 @@ namespace Renrelia
             this.G06ConditionLabel.ForeColor = System.Drawing.Color.LightCoral;
             this.G06ConditionLabel.Location = new System.Drawing.Point(266, 299);
             this.G06ConditionLabel.Name = "G06ConditionLabel";
-            this.G06ConditionLabel.Size = new System.Drawing.Size(71, HOTKEY_ID_13Start);
+            this.G06ConditionLabel.Size = new System.Drawing.Size(71, 19);
             this.G06ConditionLabel.TabIndex = 689;
             this.G06ConditionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // G06RemoveSelectedCheckBox
@@ -871,7 +871,7 @@ namespace Renrelia
             this.G06DateClearButton.Location = new System.Drawing.Point(81, 185);
             this.G06DateClearButton.Name = "G06DateClearButton";
             this.G06DateClearButton.Padding = new System.Windows.Forms.Padding(0, 0, 1, 1);
-            this.G06DateClearButton.Size = new System.Drawing.Size(HOTKEY_ID_14Start, HOTKEY_ID_14Start);
+            this.G06DateClearButton.Size = new System.Drawing.Size(20, 20);
             this.G06DateClearButton.TabIndex = 705;
             this.G06DateClearButton.UseVisualStyleBackColor = false;
             this.G06DateClearButton.Click += new System.EventHandler(this.G06DateClearButton_Click);
@@ -893,7 +893,7 @@ namespace Renrelia
             this.G06NumTextBox.Location = new System.Drawing.Point(3, 332);
             this.G06NumTextBox.Name = "G06NumTextBox";
             this.G06NumTextBox.ReadOnly = true;
-            this.G06NumTextBox.Size = new System.Drawing.Size(65, HOTKEY_ID_13Start);
+            this.G06NumTextBox.Size = new System.Drawing.Size(65, 19);
             this.G06NumTextBox.TabIndex = 673;
             // G06ReSelectCheckBox
             this.G06ReSelectCheckBox.AutoSize = true;
@@ -915,7 +915,7 @@ namespace Renrelia
             0,
             0});
             this.G06IntervalNumericUpDown.Name = "G06IntervalNumericUpDown";
-            this.G06IntervalNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G06IntervalNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G06IntervalNumericUpDown.TabIndex = 697;
             this.G06IntervalNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G06IntervalNumericUpDown.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.G06IntervalNumericUpDown_MouseWheel);
@@ -923,7 +923,7 @@ namespace Renrelia
             this.G06TitleTextBox.BackColor = System.Drawing.Color.Gainsboro;
             this.G06TitleTextBox.Location = new System.Drawing.Point(3, 356);
             this.G06TitleTextBox.Name = "G06TitleTextBox";
-            this.G06TitleTextBox.Size = new System.Drawing.Size(115, HOTKEY_ID_13Start);
+            this.G06TitleTextBox.Size = new System.Drawing.Size(115, 19);
             this.G06TitleTextBox.TabIndex = 3;
             this.G06TitleTextBox.TextChanged += new System.EventHandler(this.G06TitleTextBox_TextChanged);
             this.G06TitleTextBox.DoubleClick += new System.EventHandler(this.G06TitleTextBox_DoubleClick);
@@ -949,7 +949,7 @@ namespace Renrelia
             this.G06ExePanel.Controls.Add(this.G06ExeClearButton);
             this.G06ExePanel.Controls.Add(this.G06ExeTextBox1);
             this.G06ExePanel.Controls.Add(this.G06ExeTextBox2);
-            this.G06ExePanel.Location = new System.Drawing.Point(-1, HOTKEY_ID_31Start);
+            this.G06ExePanel.Location = new System.Drawing.Point(-1, 49);
             this.G06ExePanel.Name = "G06ExePanel";
             this.G06ExePanel.Size = new System.Drawing.Size(251, 67);
             this.G06ExePanel.TabIndex = 677;
@@ -960,14 +960,14 @@ namespace Renrelia
             this.G06ExeLabel.ForeColor = System.Drawing.Color.Black;
             this.G06ExeLabel.Location = new System.Drawing.Point(2, 2);
             this.G06ExeLabel.Name = "G06ExeLabel";
-            this.G06ExeLabel.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 12);
+            this.G06ExeLabel.Size = new System.Drawing.Size(56, 12);
             this.G06ExeLabel.TabIndex = 677;
             this.G06ExeLabel.Text = "Open with";
             // G06ExeOpenButton
             this.G06ExeOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G06ExeOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G06ExeOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G06ExeOpenButton.Name = "G06ExeOpenButton";
-            this.G06ExeOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G06ExeOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G06ExeOpenButton.TabIndex = 680;
             this.G06ExeOpenButton.Text = "Open";
             this.G06ExeOpenButton.UseVisualStyleBackColor = false;
@@ -975,27 +975,27 @@ namespace Renrelia
             // G06ExeClearButton
             this.G06ExeClearButton.BackColor = System.Drawing.Color.White;
             this.G06ExeClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G06ExeClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G06ExeClearButton.Location = new System.Drawing.Point(4, 40);
             this.G06ExeClearButton.Name = "G06ExeClearButton";
-            this.G06ExeClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G06ExeClearButton.Size = new System.Drawing.Size(52, 21);
             this.G06ExeClearButton.TabIndex = 679;
             this.G06ExeClearButton.Text = "Clear";
             this.G06ExeClearButton.UseVisualStyleBackColor = false;
             this.G06ExeClearButton.Click += new System.EventHandler(this.G06ExeClearButton_Click);
             // G06ExeTextBox1
             this.G06ExeTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G06ExeTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G06ExeTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G06ExeTextBox1.Name = "G06ExeTextBox1";
-            this.G06ExeTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G06ExeTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G06ExeTextBox1.TabIndex = 677;
             this.G06ExeTextBox1.TextChanged += new System.EventHandler(this.G06ExeTextBox1_TextChanged);
             this.G06ExeTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G06ExeTextBox1_KeyDown);
             // G06ExeTextBox2
             this.G06ExeTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G06ExeTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G06ExeTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G06ExeTextBox2.Name = "G06ExeTextBox2";
             this.G06ExeTextBox2.ReadOnly = true;
-            this.G06ExeTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G06ExeTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G06ExeTextBox2.TabIndex = 678;
             this.G06ExeTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G06ExeTextBox2_KeyDown);
             // G06SaveCheckBox

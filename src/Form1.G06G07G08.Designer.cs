@@ -25,7 +25,7 @@ namespace Renrelia
             this.G06AllCheckBox.ForeColor = System.Drawing.Color.Black;
             this.G06AllCheckBox.Location = new System.Drawing.Point(279, 214);
             this.G06AllCheckBox.Name = "G06AllCheckBox";
-            this.G06AllCheckBox.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 16);
+            this.G06AllCheckBox.Size = new System.Drawing.Size(35, 16);
             this.G06AllCheckBox.TabIndex = 700;
             this.G06AllCheckBox.Text = "All";
             this.G06AllCheckBox.UseVisualStyleBackColor = false;
@@ -45,7 +45,7 @@ namespace Renrelia
             0,
             0});
             this.G06CountNumericUpDown.Name = "G06CountNumericUpDown";
-            this.G06CountNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G06CountNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G06CountNumericUpDown.TabIndex = 699;
             this.G06CountNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G06CountNumericUpDown.Value = new decimal(new int[] {
@@ -78,7 +78,7 @@ namespace Renrelia
             this.G06ActionRadioButton4.AutoSize = true;
             this.G06ActionRadioButton4.Location = new System.Drawing.Point(166, 11);
             this.G06ActionRadioButton4.Name = "G06ActionRadioButton4";
-            this.G06ActionRadioButton4.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 16);
+            this.G06ActionRadioButton4.Size = new System.Drawing.Size(56, 16);
             this.G06ActionRadioButton4.TabIndex = 4;
             this.G06ActionRadioButton4.Text = "Delete";
             this.G06ActionRadioButton4.UseVisualStyleBackColor = true;
@@ -86,7 +86,7 @@ namespace Renrelia
             this.G06ActionRadioButton3.AutoSize = true;
             this.G06ActionRadioButton3.Location = new System.Drawing.Point(112, 11);
             this.G06ActionRadioButton3.Name = "G06ActionRadioButton3";
-            this.G06ActionRadioButton3.Size = new System.Drawing.Size(HOTKEY_ID_32Start, 16);
+            this.G06ActionRadioButton3.Size = new System.Drawing.Size(50, 16);
             this.G06ActionRadioButton3.TabIndex = 2;
             this.G06ActionRadioButton3.Text = "Move";
             this.G06ActionRadioButton3.UseVisualStyleBackColor = true;
@@ -94,7 +94,7 @@ namespace Renrelia
             this.G06ActionRadioButton2.AutoSize = true;
             this.G06ActionRadioButton2.Location = new System.Drawing.Point(59, 11);
             this.G06ActionRadioButton2.Name = "G06ActionRadioButton2";
-            this.G06ActionRadioButton2.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G06ActionRadioButton2.Size = new System.Drawing.Size(49, 16);
             this.G06ActionRadioButton2.TabIndex = 1;
             this.G06ActionRadioButton2.Text = "Copy";
             this.G06ActionRadioButton2.UseVisualStyleBackColor = true;
@@ -102,15 +102,15 @@ namespace Renrelia
             this.G06ActionRadioButton1.AutoSize = true;
             this.G06ActionRadioButton1.Location = new System.Drawing.Point(6, 11);
             this.G06ActionRadioButton1.Name = "G06ActionRadioButton1";
-            this.G06ActionRadioButton1.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G06ActionRadioButton1.Size = new System.Drawing.Size(49, 16);
             this.G06ActionRadioButton1.TabIndex = 0;
             this.G06ActionRadioButton1.Text = "Open";
             this.G06ActionRadioButton1.UseVisualStyleBackColor = true;
 
             this.G06OpenDirectoryButton.BackColor = System.Drawing.Color.Transparent;
-            this.G06OpenDirectoryButton.Location = new System.Drawing.Point(3, HOTKEY_ID_18Start);
+            this.G06OpenDirectoryButton.Location = new System.Drawing.Point(3, 24);
             this.G06OpenDirectoryButton.Name = "G06OpenDirectoryButton";
-            this.G06OpenDirectoryButton.Size = new System.Drawing.Size(62, HOTKEY_ID_15Start);
+            this.G06OpenDirectoryButton.Size = new System.Drawing.Size(62, 21);
             this.G06OpenDirectoryButton.TabIndex = 11;
             this.G06OpenDirectoryButton.Text = "Explorer";
             this.G06OpenDirectoryButton.UseVisualStyleBackColor = false;
@@ -120,31 +120,31 @@ namespace Renrelia
             this.G06FileNameTextBox.Location = new System.Drawing.Point(3, 3);
             this.G06FileNameTextBox.Name = "G06FileNameTextBox";
             this.G06FileNameTextBox.ReadOnly = true;
-            this.G06FileNameTextBox.Size = new System.Drawing.Size(326, HOTKEY_ID_13Start);
+            this.G06FileNameTextBox.Size = new System.Drawing.Size(326, 19);
             this.G06FileNameTextBox.TabIndex = 673;
 
             this.G06OpenFileNameButton.BackColor = System.Drawing.Color.Transparent;
-            this.G06OpenFileNameButton.Location = new System.Drawing.Point(118, HOTKEY_ID_18Start);
+            this.G06OpenFileNameButton.Location = new System.Drawing.Point(118, 24);
             this.G06OpenFileNameButton.Name = "G06OpenFileNameButton";
-            this.G06OpenFileNameButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G06OpenFileNameButton.Size = new System.Drawing.Size(52, 21);
             this.G06OpenFileNameButton.TabIndex = 11;
             this.G06OpenFileNameButton.Text = "Open";
             this.G06OpenFileNameButton.UseVisualStyleBackColor = false;
             this.G06OpenFileNameButton.Click += new System.EventHandler(this.G06OpenFileNameButton_Click);
 
             this.G06DestinationCopyButton.BackColor = System.Drawing.Color.Transparent;
-            this.G06DestinationCopyButton.Location = new System.Drawing.Point(171, HOTKEY_ID_18Start);
+            this.G06DestinationCopyButton.Location = new System.Drawing.Point(171, 24);
             this.G06DestinationCopyButton.Name = "G06DestinationCopyButton";
-            this.G06DestinationCopyButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G06DestinationCopyButton.Size = new System.Drawing.Size(52, 21);
             this.G06DestinationCopyButton.TabIndex = 685;
             this.G06DestinationCopyButton.Text = "Copy";
             this.G06DestinationCopyButton.UseVisualStyleBackColor = false;
             this.G06DestinationCopyButton.Click += new System.EventHandler(this.G06DestinationCopyButton_Click);
 
             this.G06DestinationMoveButton.BackColor = System.Drawing.Color.Transparent;
-            this.G06DestinationMoveButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G06DestinationMoveButton.Location = new System.Drawing.Point(224, 24);
             this.G06DestinationMoveButton.Name = "G06DestinationMoveButton";
-            this.G06DestinationMoveButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G06DestinationMoveButton.Size = new System.Drawing.Size(52, 21);
             this.G06DestinationMoveButton.TabIndex = 680;
             this.G06DestinationMoveButton.Text = "Move";
             this.G06DestinationMoveButton.UseVisualStyleBackColor = false;
@@ -152,9 +152,9 @@ namespace Renrelia
 
             this.G06DeleteCancelButton.BackColor = System.Drawing.Color.Transparent;
             this.G06DeleteCancelButton.ForeColor = System.Drawing.Color.Black;
-            this.G06DeleteCancelButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G06DeleteCancelButton.Location = new System.Drawing.Point(224, 24);
             this.G06DeleteCancelButton.Name = "G06DeleteCancelButton";
-            this.G06DeleteCancelButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G06DeleteCancelButton.Size = new System.Drawing.Size(52, 21);
             this.G06DeleteCancelButton.TabIndex = 686;
             this.G06DeleteCancelButton.Text = "Cancel";
             this.G06DeleteCancelButton.UseVisualStyleBackColor = false;
@@ -163,9 +163,9 @@ namespace Renrelia
 
             this.G06DeleteButton.BackColor = System.Drawing.Color.Transparent;
             this.G06DeleteButton.ForeColor = System.Drawing.Color.Black;
-            this.G06DeleteButton.Location = new System.Drawing.Point(277, HOTKEY_ID_18Start);
+            this.G06DeleteButton.Location = new System.Drawing.Point(277, 24);
             this.G06DeleteButton.Name = "G06DeleteButton";
-            this.G06DeleteButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G06DeleteButton.Size = new System.Drawing.Size(52, 21);
             this.G06DeleteButton.TabIndex = 685;
             this.G06DeleteButton.Text = "Delete";
             this.G06DeleteButton.UseVisualStyleBackColor = false;
@@ -308,7 +308,7 @@ namespace Renrelia
 
             this.G07IntervalLabel.AutoSize = true;
             this.G07IntervalLabel.Dock = System.Windows.Forms.DockStyle.Right;
-            this.G07IntervalLabel.Location = new System.Drawing.Point(HOTKEY_ID_35Start, 0);
+            this.G07IntervalLabel.Location = new System.Drawing.Point(53, 0);
             this.G07IntervalLabel.Name = "G07IntervalLabel";
             this.G07IntervalLabel.Size = new System.Drawing.Size(43, 12);
             this.G07IntervalLabel.TabIndex = 695;
@@ -327,7 +327,7 @@ namespace Renrelia
             this.G07CountLabel.Dock = System.Windows.Forms.DockStyle.Right;
             this.G07CountLabel.Location = new System.Drawing.Point(61, 0);
             this.G07CountLabel.Name = "G07CountLabel";
-            this.G07CountLabel.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 12);
+            this.G07CountLabel.Size = new System.Drawing.Size(35, 12);
             this.G07CountLabel.TabIndex = 698;
             this.G07CountLabel.Text = "Count";
 
@@ -335,7 +335,7 @@ namespace Renrelia
             this.G07Process3NumericUpDown.BackColor = System.Drawing.Color.White;
             this.G07Process3NumericUpDown.Location = new System.Drawing.Point(289, 163);
             this.G07Process3NumericUpDown.Maximum = new decimal(new int[] {
-            HOTKEY_ID_28Start,
+            40,
             0,
             0,
             0});
@@ -345,7 +345,7 @@ namespace Renrelia
             0,
             0});
             this.G07Process3NumericUpDown.Name = "G07Process3NumericUpDown";
-            this.G07Process3NumericUpDown.Size = new System.Drawing.Size(HOTKEY_ID_28Start, HOTKEY_ID_13Start);
+            this.G07Process3NumericUpDown.Size = new System.Drawing.Size(40, 19);
             this.G07Process3NumericUpDown.TabIndex = 722;
             this.G07Process3NumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G07Process3NumericUpDown.Value = new decimal(new int[] {
@@ -360,7 +360,7 @@ namespace Renrelia
             this.G07Process1Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.G07Process1Label.AutoSize = true;
             this.G07Process1Label.ForeColor = System.Drawing.Color.Black;
-            this.G07Process1Label.Location = new System.Drawing.Point(253, HOTKEY_ID_31Start);
+            this.G07Process1Label.Location = new System.Drawing.Point(253, 49);
             this.G07Process1Label.Name = "G07Process1Label";
             this.G07Process1Label.Size = new System.Drawing.Size(28, 12);
             this.G07Process1Label.TabIndex = 716;
@@ -373,9 +373,9 @@ namespace Renrelia
             " ",
             "Minimize",
             "Hide"});
-            this.G07Process1ComboBox.Location = new System.Drawing.Point(253, HOTKEY_ID_40Start);
+            this.G07Process1ComboBox.Location = new System.Drawing.Point(253, 64);
             this.G07Process1ComboBox.Name = "G07Process1ComboBox";
-            this.G07Process1ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G07Process1ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G07Process1ComboBox.TabIndex = 717;
 
             this.G07Process2Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
@@ -397,7 +397,7 @@ namespace Renrelia
             "Maximize"});
             this.G07Process2ComboBox.Location = new System.Drawing.Point(253, 102);
             this.G07Process2ComboBox.Name = "G07Process2ComboBox";
-            this.G07Process2ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G07Process2ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G07Process2ComboBox.TabIndex = 719;
 
             this.G07Process3Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
@@ -405,7 +405,7 @@ namespace Renrelia
             this.G07Process3Label.ForeColor = System.Drawing.Color.Black;
             this.G07Process3Label.Location = new System.Drawing.Point(253, 125);
             this.G07Process3Label.Name = "G07Process3Label";
-            this.G07Process3Label.Size = new System.Drawing.Size(HOTKEY_ID_18Start, 12);
+            this.G07Process3Label.Size = new System.Drawing.Size(24, 12);
             this.G07Process3Label.TabIndex = 720;
             this.G07Process3Label.Text = "End";
 
@@ -419,7 +419,7 @@ namespace Renrelia
             "Close"});
             this.G07Process3ComboBox.Location = new System.Drawing.Point(253, 140);
             this.G07Process3ComboBox.Name = "G07Process3ComboBox";
-            this.G07Process3ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G07Process3ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G07Process3ComboBox.TabIndex = 721;
             this.G07Process3ComboBox.SelectedIndexChanged += new System.EventHandler(this.G07Process3ComboBox_SelectedIndexChanged);
 
@@ -443,7 +443,7 @@ namespace Renrelia
             "hour"});
             this.G07IntervalComboBox.Location = new System.Drawing.Point(279, 233);
             this.G07IntervalComboBox.Name = "G07IntervalComboBox";
-            this.G07IntervalComboBox.Size = new System.Drawing.Size(HOTKEY_ID_32Start, HOTKEY_ID_14Start);
+            this.G07IntervalComboBox.Size = new System.Drawing.Size(50, 20);
             this.G07IntervalComboBox.TabIndex = 716;
             this.G07IntervalComboBox.SelectedIndexChanged += new System.EventHandler(this.G07IntervalComboBox_SelectedIndexChanged);
 
@@ -474,9 +474,9 @@ namespace Renrelia
             this.G07DestinationPanel.DragEnter += new System.Windows.Forms.DragEventHandler(this.G07DestinationPanel_DragEnter);
 
             this.G07DestinationOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G07DestinationOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G07DestinationOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G07DestinationOpenButton.Name = "G07DestinationOpenButton";
-            this.G07DestinationOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G07DestinationOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G07DestinationOpenButton.TabIndex = 709;
             this.G07DestinationOpenButton.Text = "Open";
             this.G07DestinationOpenButton.UseVisualStyleBackColor = false;
@@ -492,27 +492,27 @@ namespace Renrelia
 
             this.G07DestinationClearButton.BackColor = System.Drawing.Color.White;
             this.G07DestinationClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G07DestinationClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G07DestinationClearButton.Location = new System.Drawing.Point(4, 40);
             this.G07DestinationClearButton.Name = "G07DestinationClearButton";
-            this.G07DestinationClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G07DestinationClearButton.Size = new System.Drawing.Size(52, 21);
             this.G07DestinationClearButton.TabIndex = 679;
             this.G07DestinationClearButton.Text = "Clear";
             this.G07DestinationClearButton.UseVisualStyleBackColor = false;
             this.G07DestinationClearButton.Click += new System.EventHandler(this.G07DestinationClearButton_Click);
 
             this.G07DestinationTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G07DestinationTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G07DestinationTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G07DestinationTextBox1.Name = "G07DestinationTextBox1";
-            this.G07DestinationTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G07DestinationTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G07DestinationTextBox1.TabIndex = 677;
             this.G07DestinationTextBox1.TextChanged += new System.EventHandler(this.G07DestinationTextBox1_TextChanged);
             this.G07DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G07DestinationTextBox1_KeyDown);
 
             this.G07DestinationTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G07DestinationTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G07DestinationTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G07DestinationTextBox2.Name = "G07DestinationTextBox2";
             this.G07DestinationTextBox2.ReadOnly = true;
-            this.G07DestinationTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G07DestinationTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G07DestinationTextBox2.TabIndex = 678;
             this.G07DestinationTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G07DestinationTextBox2_KeyDown);
 
@@ -521,7 +521,7 @@ namespace Renrelia
             this.G07SaveButton.ForeColor = System.Drawing.Color.White;
             this.G07SaveButton.Location = new System.Drawing.Point(3, 297);
             this.G07SaveButton.Name = "G07SaveButton";
-            this.G07SaveButton.Size = new System.Drawing.Size(HOTKEY_ID_29Start, 30);
+            this.G07SaveButton.Size = new System.Drawing.Size(41, 30);
             this.G07SaveButton.TabIndex = 709;
             this.G07SaveButton.Text = "Save";
             this.G07SaveButton.UseVisualStyleBackColor = false;
@@ -578,7 +578,7 @@ namespace Renrelia
             this.G07ClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.G07ClearButton.Location = new System.Drawing.Point(71, 329);
             this.G07ClearButton.Name = "G07ClearButton";
-            this.G07ClearButton.Size = new System.Drawing.Size(47, HOTKEY_ID_18Start);
+            this.G07ClearButton.Size = new System.Drawing.Size(47, 24);
             this.G07ClearButton.TabIndex = 670;
             this.G07ClearButton.Text = "Clear";
             this.G07ClearButton.UseVisualStyleBackColor = false;
@@ -600,7 +600,7 @@ namespace Renrelia
             this.G07ConditionLabel.ForeColor = System.Drawing.Color.LightCoral;
             this.G07ConditionLabel.Location = new System.Drawing.Point(266, 299);
             this.G07ConditionLabel.Name = "G07ConditionLabel";
-            this.G07ConditionLabel.Size = new System.Drawing.Size(71, HOTKEY_ID_13Start);
+            this.G07ConditionLabel.Size = new System.Drawing.Size(71, 19);
             this.G07ConditionLabel.TabIndex = 689;
             this.G07ConditionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 
@@ -622,7 +622,7 @@ namespace Renrelia
             this.G07DateClearButton.Location = new System.Drawing.Point(81, 185);
             this.G07DateClearButton.Name = "G07DateClearButton";
             this.G07DateClearButton.Padding = new System.Windows.Forms.Padding(0, 0, 1, 1);
-            this.G07DateClearButton.Size = new System.Drawing.Size(HOTKEY_ID_14Start, HOTKEY_ID_14Start);
+            this.G07DateClearButton.Size = new System.Drawing.Size(20, 20);
             this.G07DateClearButton.TabIndex = 705;
             this.G07DateClearButton.UseVisualStyleBackColor = false;
             this.G07DateClearButton.Click += new System.EventHandler(this.G07DateClearButton_Click);
@@ -644,7 +644,7 @@ namespace Renrelia
             this.G07NumTextBox.Location = new System.Drawing.Point(3, 332);
             this.G07NumTextBox.Name = "G07NumTextBox";
             this.G07NumTextBox.ReadOnly = true;
-            this.G07NumTextBox.Size = new System.Drawing.Size(65, HOTKEY_ID_13Start);
+            this.G07NumTextBox.Size = new System.Drawing.Size(65, 19);
             this.G07NumTextBox.TabIndex = 670;
             // G07ReSelectCheckBox
             this.G07ReSelectCheckBox.AutoSize = true;
@@ -666,7 +666,7 @@ namespace Renrelia
             0,
             0});
             this.G07IntervalNumericUpDown.Name = "G07IntervalNumericUpDown";
-            this.G07IntervalNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G07IntervalNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G07IntervalNumericUpDown.TabIndex = 697;
             this.G07IntervalNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G07IntervalNumericUpDown.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.G07IntervalNumericUpDown_MouseWheel);
@@ -674,7 +674,7 @@ namespace Renrelia
             this.G07TitleTextBox.BackColor = System.Drawing.Color.Gainsboro;
             this.G07TitleTextBox.Location = new System.Drawing.Point(3, 356);
             this.G07TitleTextBox.Name = "G07TitleTextBox";
-            this.G07TitleTextBox.Size = new System.Drawing.Size(115, HOTKEY_ID_13Start);
+            this.G07TitleTextBox.Size = new System.Drawing.Size(115, 19);
             this.G07TitleTextBox.TabIndex = 3;
             this.G07TitleTextBox.TextChanged += new System.EventHandler(this.G07TitleTextBox_TextChanged);
             this.G07TitleTextBox.DoubleClick += new System.EventHandler(this.G07TitleTextBox_DoubleClick);
@@ -700,7 +700,7 @@ namespace Renrelia
             this.G07ExePanel.Controls.Add(this.G07ExeClearButton);
             this.G07ExePanel.Controls.Add(this.G07ExeTextBox1);
             this.G07ExePanel.Controls.Add(this.G07ExeTextBox2);
-            this.G07ExePanel.Location = new System.Drawing.Point(-1, HOTKEY_ID_31Start);
+            this.G07ExePanel.Location = new System.Drawing.Point(-1, 49);
             this.G07ExePanel.Name = "G07ExePanel";
             this.G07ExePanel.Size = new System.Drawing.Size(251, 67);
             this.G07ExePanel.TabIndex = 676;
@@ -711,14 +711,14 @@ namespace Renrelia
             this.G07ExeLabel.ForeColor = System.Drawing.Color.Black;
             this.G07ExeLabel.Location = new System.Drawing.Point(2, 2);
             this.G07ExeLabel.Name = "G07ExeLabel";
-            this.G07ExeLabel.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 12);
+            this.G07ExeLabel.Size = new System.Drawing.Size(56, 12);
             this.G07ExeLabel.TabIndex = 677;
             this.G07ExeLabel.Text = "Open with";
 
             this.G07ExeOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G07ExeOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G07ExeOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G07ExeOpenButton.Name = "G07ExeOpenButton";
-            this.G07ExeOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G07ExeOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G07ExeOpenButton.TabIndex = 680;
             this.G07ExeOpenButton.Text = "Open";
             this.G07ExeOpenButton.UseVisualStyleBackColor = false;
@@ -726,27 +726,27 @@ namespace Renrelia
 
             this.G07ExeClearButton.BackColor = System.Drawing.Color.White;
             this.G07ExeClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G07ExeClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G07ExeClearButton.Location = new System.Drawing.Point(4, 40);
             this.G07ExeClearButton.Name = "G07ExeClearButton";
-            this.G07ExeClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G07ExeClearButton.Size = new System.Drawing.Size(52, 21);
             this.G07ExeClearButton.TabIndex = 679;
             this.G07ExeClearButton.Text = "Clear";
             this.G07ExeClearButton.UseVisualStyleBackColor = false;
             this.G07ExeClearButton.Click += new System.EventHandler(this.G07ExeClearButton_Click);
 
             this.G07ExeTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G07ExeTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G07ExeTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G07ExeTextBox1.Name = "G07ExeTextBox1";
-            this.G07ExeTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G07ExeTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G07ExeTextBox1.TabIndex = 677;
             this.G07ExeTextBox1.TextChanged += new System.EventHandler(this.G07ExeTextBox1_TextChanged);
             this.G07ExeTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G07ExeTextBox1_KeyDown);
 
             this.G07ExeTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G07ExeTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G07ExeTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G07ExeTextBox2.Name = "G07ExeTextBox2";
             this.G07ExeTextBox2.ReadOnly = true;
-            this.G07ExeTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G07ExeTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G07ExeTextBox2.TabIndex = 678;
             this.G07ExeTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G07ExeTextBox2_KeyDown);
 
@@ -768,7 +768,7 @@ namespace Renrelia
             this.G07AllCheckBox.ForeColor = System.Drawing.Color.Black;
             this.G07AllCheckBox.Location = new System.Drawing.Point(279, 214);
             this.G07AllCheckBox.Name = "G07AllCheckBox";
-            this.G07AllCheckBox.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 16);
+            this.G07AllCheckBox.Size = new System.Drawing.Size(35, 16);
             this.G07AllCheckBox.TabIndex = 700;
             this.G07AllCheckBox.Text = "All";
             this.G07AllCheckBox.UseVisualStyleBackColor = false;
@@ -788,7 +788,7 @@ namespace Renrelia
             0,
             0});
             this.G07CountNumericUpDown.Name = "G07CountNumericUpDown";
-            this.G07CountNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G07CountNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G07CountNumericUpDown.TabIndex = 699;
             this.G07CountNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G07CountNumericUpDown.Value = new decimal(new int[] {
@@ -821,7 +821,7 @@ namespace Renrelia
             this.G07ActionRadioButton4.AutoSize = true;
             this.G07ActionRadioButton4.Location = new System.Drawing.Point(166, 11);
             this.G07ActionRadioButton4.Name = "G07ActionRadioButton4";
-            this.G07ActionRadioButton4.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 16);
+            this.G07ActionRadioButton4.Size = new System.Drawing.Size(56, 16);
             this.G07ActionRadioButton4.TabIndex = 4;
             this.G07ActionRadioButton4.Text = "Delete";
             this.G07ActionRadioButton4.UseVisualStyleBackColor = true;
@@ -829,7 +829,7 @@ namespace Renrelia
             this.G07ActionRadioButton3.AutoSize = true;
             this.G07ActionRadioButton3.Location = new System.Drawing.Point(112, 11);
             this.G07ActionRadioButton3.Name = "G07ActionRadioButton3";
-            this.G07ActionRadioButton3.Size = new System.Drawing.Size(HOTKEY_ID_32Start, 16);
+            this.G07ActionRadioButton3.Size = new System.Drawing.Size(50, 16);
             this.G07ActionRadioButton3.TabIndex = 2;
             this.G07ActionRadioButton3.Text = "Move";
             this.G07ActionRadioButton3.UseVisualStyleBackColor = true;
@@ -837,7 +837,7 @@ namespace Renrelia
             this.G07ActionRadioButton2.AutoSize = true;
             this.G07ActionRadioButton2.Location = new System.Drawing.Point(59, 11);
             this.G07ActionRadioButton2.Name = "G07ActionRadioButton2";
-            this.G07ActionRadioButton2.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G07ActionRadioButton2.Size = new System.Drawing.Size(49, 16);
             this.G07ActionRadioButton2.TabIndex = 1;
             this.G07ActionRadioButton2.Text = "Copy";
             this.G07ActionRadioButton2.UseVisualStyleBackColor = true;
@@ -845,15 +845,15 @@ namespace Renrelia
             this.G07ActionRadioButton1.AutoSize = true;
             this.G07ActionRadioButton1.Location = new System.Drawing.Point(6, 11);
             this.G07ActionRadioButton1.Name = "G07ActionRadioButton1";
-            this.G07ActionRadioButton1.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G07ActionRadioButton1.Size = new System.Drawing.Size(49, 16);
             this.G07ActionRadioButton1.TabIndex = 0;
             this.G07ActionRadioButton1.Text = "Open";
             this.G07ActionRadioButton1.UseVisualStyleBackColor = true;
             // G07OpenDirectoryButton
             this.G07OpenDirectoryButton.BackColor = System.Drawing.Color.Transparent;
-            this.G07OpenDirectoryButton.Location = new System.Drawing.Point(3, HOTKEY_ID_18Start);
+            this.G07OpenDirectoryButton.Location = new System.Drawing.Point(3, 24);
             this.G07OpenDirectoryButton.Name = "G07OpenDirectoryButton";
-            this.G07OpenDirectoryButton.Size = new System.Drawing.Size(62, HOTKEY_ID_15Start);
+            this.G07OpenDirectoryButton.Size = new System.Drawing.Size(62, 21);
             this.G07OpenDirectoryButton.TabIndex = 11;
             this.G07OpenDirectoryButton.Text = "Explorer";
             this.G07OpenDirectoryButton.UseVisualStyleBackColor = false;
@@ -863,31 +863,31 @@ namespace Renrelia
             this.G07FileNameTextBox.Location = new System.Drawing.Point(3, 3);
             this.G07FileNameTextBox.Name = "G07FileNameTextBox";
             this.G07FileNameTextBox.ReadOnly = true;
-            this.G07FileNameTextBox.Size = new System.Drawing.Size(326, HOTKEY_ID_13Start);
+            this.G07FileNameTextBox.Size = new System.Drawing.Size(326, 19);
             this.G07FileNameTextBox.TabIndex = 670;
             // G07OpenFileNameButton
             this.G07OpenFileNameButton.BackColor = System.Drawing.Color.Transparent;
-            this.G07OpenFileNameButton.Location = new System.Drawing.Point(118, HOTKEY_ID_18Start);
+            this.G07OpenFileNameButton.Location = new System.Drawing.Point(118, 24);
             this.G07OpenFileNameButton.Name = "G07OpenFileNameButton";
-            this.G07OpenFileNameButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G07OpenFileNameButton.Size = new System.Drawing.Size(52, 21);
             this.G07OpenFileNameButton.TabIndex = 11;
             this.G07OpenFileNameButton.Text = "Open";
             this.G07OpenFileNameButton.UseVisualStyleBackColor = false;
             this.G07OpenFileNameButton.Click += new System.EventHandler(this.G07OpenFileNameButton_Click);
             // G07DestinationCopyButton
             this.G07DestinationCopyButton.BackColor = System.Drawing.Color.Transparent;
-            this.G07DestinationCopyButton.Location = new System.Drawing.Point(171, HOTKEY_ID_18Start);
+            this.G07DestinationCopyButton.Location = new System.Drawing.Point(171, 24);
             this.G07DestinationCopyButton.Name = "G07DestinationCopyButton";
-            this.G07DestinationCopyButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G07DestinationCopyButton.Size = new System.Drawing.Size(52, 21);
             this.G07DestinationCopyButton.TabIndex = 685;
             this.G07DestinationCopyButton.Text = "Copy";
             this.G07DestinationCopyButton.UseVisualStyleBackColor = false;
             this.G07DestinationCopyButton.Click += new System.EventHandler(this.G07DestinationCopyButton_Click);
             // G07DestinationMoveButton
             this.G07DestinationMoveButton.BackColor = System.Drawing.Color.Transparent;
-            this.G07DestinationMoveButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G07DestinationMoveButton.Location = new System.Drawing.Point(224, 24);
             this.G07DestinationMoveButton.Name = "G07DestinationMoveButton";
-            this.G07DestinationMoveButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G07DestinationMoveButton.Size = new System.Drawing.Size(52, 21);
             this.G07DestinationMoveButton.TabIndex = 680;
             this.G07DestinationMoveButton.Text = "Move";
             this.G07DestinationMoveButton.UseVisualStyleBackColor = false;
@@ -895,9 +895,9 @@ namespace Renrelia
             // G07DeleteCancelButton
             this.G07DeleteCancelButton.BackColor = System.Drawing.Color.Transparent;
             this.G07DeleteCancelButton.ForeColor = System.Drawing.Color.Black;
-            this.G07DeleteCancelButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G07DeleteCancelButton.Location = new System.Drawing.Point(224, 24);
             this.G07DeleteCancelButton.Name = "G07DeleteCancelButton";
-            this.G07DeleteCancelButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G07DeleteCancelButton.Size = new System.Drawing.Size(52, 21);
             this.G07DeleteCancelButton.TabIndex = 686;
             this.G07DeleteCancelButton.Text = "Cancel";
             this.G07DeleteCancelButton.UseVisualStyleBackColor = false;
@@ -906,9 +906,9 @@ namespace Renrelia
             // G07DeleteButton
             this.G07DeleteButton.BackColor = System.Drawing.Color.Transparent;
             this.G07DeleteButton.ForeColor = System.Drawing.Color.Black;
-            this.G07DeleteButton.Location = new System.Drawing.Point(277, HOTKEY_ID_18Start);
+            this.G07DeleteButton.Location = new System.Drawing.Point(277, 24);
             this.G07DeleteButton.Name = "G07DeleteButton";
-            this.G07DeleteButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G07DeleteButton.Size = new System.Drawing.Size(52, 21);
             this.G07DeleteButton.TabIndex = 685;
             this.G07DeleteButton.Text = "Delete";
             this.G07DeleteButton.UseVisualStyleBackColor = false;

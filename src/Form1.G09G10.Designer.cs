@@ -37,7 +37,7 @@ namespace Renrelia {
       this.G09ClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
       this.G09ClearButton.Location = new System.Drawing.Point(71, 329);
       this.G09ClearButton.Name = "G09ClearButton";
-      this.G09ClearButton.Size = new System.Drawing.Size(47, HOTKEY_ID_18Start);
+      this.G09ClearButton.Size = new System.Drawing.Size(47, 24);
       this.G09ClearButton.TabIndex = 670;
       this.G09ClearButton.Text = "Clear";
       this.G09ClearButton.UseVisualStyleBackColor = false;
@@ -63,7 +63,7 @@ namespace Renrelia {
       this.G09ConditionLabel.ForeColor = System.Drawing.Color.LightCoral;
       this.G09ConditionLabel.Location = new System.Drawing.Point(266, 299);
       this.G09ConditionLabel.Name = "G09ConditionLabel";
-      this.G09ConditionLabel.Size = new System.Drawing.Size(71, HOTKEY_ID_13Start);
+      this.G09ConditionLabel.Size = new System.Drawing.Size(71, 19);
       this.G09ConditionLabel.TabIndex = 689;
       this.G09ConditionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
       // 
@@ -89,7 +89,7 @@ namespace Renrelia {
       this.G09DateClearButton.Location = new System.Drawing.Point(81, 185);
       this.G09DateClearButton.Name = "G09DateClearButton";
       this.G09DateClearButton.Padding = new System.Windows.Forms.Padding(0, 0, 1, 1);
-      this.G09DateClearButton.Size = new System.Drawing.Size(HOTKEY_ID_14Start, HOTKEY_ID_14Start);
+      this.G09DateClearButton.Size = new System.Drawing.Size(20, 20);
       this.G09DateClearButton.TabIndex = 705;
       this.G09DateClearButton.UseVisualStyleBackColor = false;
       this.G09DateClearButton.Click += new System.EventHandler(this.G09DateClearButton_Click);
@@ -115,7 +115,7 @@ namespace Renrelia {
       this.G09NumTextBox.Location = new System.Drawing.Point(3, 332);
       this.G09NumTextBox.Name = "G09NumTextBox";
       this.G09NumTextBox.ReadOnly = true;
-      this.G09NumTextBox.Size = new System.Drawing.Size(65, HOTKEY_ID_13Start);
+      this.G09NumTextBox.Size = new System.Drawing.Size(65, 19);
       this.G09NumTextBox.TabIndex = 670;
       // 
       // G09ReSelectCheckBox
@@ -141,7 +141,7 @@ namespace Renrelia {
               0,
               0});
       this.G09IntervalNumericUpDown.Name = "G09IntervalNumericUpDown";
-      this.G09IntervalNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+      this.G09IntervalNumericUpDown.Size = new System.Drawing.Size(70, 19);
       this.G09IntervalNumericUpDown.TabIndex = 697;
       this.G09IntervalNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.G09IntervalNumericUpDown.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.G09IntervalNumericUpDown_MouseWheel);
@@ -151,7 +151,7 @@ namespace Renrelia {
       this.G09TitleTextBox.BackColor = System.Drawing.Color.Gainsboro;
       this.G09TitleTextBox.Location = new System.Drawing.Point(3, 356);
       this.G09TitleTextBox.Name = "G09TitleTextBox";
-      this.G09TitleTextBox.Size = new System.Drawing.Size(115, HOTKEY_ID_13Start);
+      this.G09TitleTextBox.Size = new System.Drawing.Size(115, 19);
       this.G09TitleTextBox.TabIndex = 3;
       this.G09TitleTextBox.TextChanged += new System.EventHandler(this.G09TitleTextBox_TextChanged);
       this.G09TitleTextBox.DoubleClick += new System.EventHandler(this.G09TitleTextBox_DoubleClick);
@@ -181,7 +181,7 @@ namespace Renrelia {
       this.G09ExePanel.Controls.Add(this.G09ExeClearButton);
       this.G09ExePanel.Controls.Add(this.G09ExeTextBox1);
       this.G09ExePanel.Controls.Add(this.G09ExeTextBox2);
-      this.G09ExePanel.Location = new System.Drawing.Point(-1, HOTKEY_ID_31Start);
+      this.G09ExePanel.Location = new System.Drawing.Point(-1, 49);
       this.G09ExePanel.Name = "G09ExePanel";
       this.G09ExePanel.Size = new System.Drawing.Size(251, 67);
       this.G09ExePanel.TabIndex = 676;
@@ -194,16 +194,16 @@ namespace Renrelia {
       this.G09ExeLabel.ForeColor = System.Drawing.Color.Black;
       this.G09ExeLabel.Location = new System.Drawing.Point(2, 2);
       this.G09ExeLabel.Name = "G09ExeLabel";
-      this.G09ExeLabel.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 12);
+      this.G09ExeLabel.Size = new System.Drawing.Size(56, 12);
       this.G09ExeLabel.TabIndex = 677;
       this.G09ExeLabel.Text = "Open with";
       // 
       // G09ExeOpenButton
       // 
       this.G09ExeOpenButton.BackColor = System.Drawing.Color.Transparent;
-      this.G09ExeOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+      this.G09ExeOpenButton.Location = new System.Drawing.Point(59, 39);
       this.G09ExeOpenButton.Name = "G09ExeOpenButton";
-      this.G09ExeOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+      this.G09ExeOpenButton.Size = new System.Drawing.Size(52, 23);
       this.G09ExeOpenButton.TabIndex = 680;
       this.G09ExeOpenButton.Text = "Open";
       this.G09ExeOpenButton.UseVisualStyleBackColor = false;
@@ -213,9 +213,9 @@ namespace Renrelia {
       // 
       this.G09ExeClearButton.BackColor = System.Drawing.Color.White;
       this.G09ExeClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-      this.G09ExeClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+      this.G09ExeClearButton.Location = new System.Drawing.Point(4, 40);
       this.G09ExeClearButton.Name = "G09ExeClearButton";
-      this.G09ExeClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+      this.G09ExeClearButton.Size = new System.Drawing.Size(52, 21);
       this.G09ExeClearButton.TabIndex = 679;
       this.G09ExeClearButton.Text = "Clear";
       this.G09ExeClearButton.UseVisualStyleBackColor = false;
@@ -224,9 +224,9 @@ namespace Renrelia {
       // G09ExeTextBox1
       // 
       this.G09ExeTextBox1.BackColor = System.Drawing.SystemColors.Window;
-      this.G09ExeTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+      this.G09ExeTextBox1.Location = new System.Drawing.Point(4, 17);
       this.G09ExeTextBox1.Name = "G09ExeTextBox1";
-      this.G09ExeTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+      this.G09ExeTextBox1.Size = new System.Drawing.Size(241, 19);
       this.G09ExeTextBox1.TabIndex = 677;
       this.G09ExeTextBox1.TextChanged += new System.EventHandler(this.G09ExeTextBox1_TextChanged);
       this.G09ExeTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G09ExeTextBox1_KeyDown);
@@ -234,10 +234,10 @@ namespace Renrelia {
       // G09ExeTextBox2
       // 
       this.G09ExeTextBox2.BackColor = System.Drawing.SystemColors.Window;
-      this.G09ExeTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+      this.G09ExeTextBox2.Location = new System.Drawing.Point(114, 41);
       this.G09ExeTextBox2.Name = "G09ExeTextBox2";
       this.G09ExeTextBox2.ReadOnly = true;
-      this.G09ExeTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+      this.G09ExeTextBox2.Size = new System.Drawing.Size(131, 19);
       this.G09ExeTextBox2.TabIndex = 678;
       this.G09ExeTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G09ExeTextBox2_KeyDown);
       // 
@@ -263,7 +263,7 @@ namespace Renrelia {
       this.G09AllCheckBox.ForeColor = System.Drawing.Color.Black;
       this.G09AllCheckBox.Location = new System.Drawing.Point(279, 214);
       this.G09AllCheckBox.Name = "G09AllCheckBox";
-      this.G09AllCheckBox.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 16);
+      this.G09AllCheckBox.Size = new System.Drawing.Size(35, 16);
       this.G09AllCheckBox.TabIndex = 700;
       this.G09AllCheckBox.Text = "All";
       this.G09AllCheckBox.UseVisualStyleBackColor = false;
@@ -285,7 +285,7 @@ namespace Renrelia {
               0,
               0});
       this.G09CountNumericUpDown.Name = "G09CountNumericUpDown";
-      this.G09CountNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+      this.G09CountNumericUpDown.Size = new System.Drawing.Size(70, 19);
       this.G09CountNumericUpDown.TabIndex = 699;
       this.G09CountNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.G09CountNumericUpDown.Value = new decimal(new int[] {
@@ -324,7 +324,7 @@ namespace Renrelia {
       this.G09ActionRadioButton4.AutoSize = true;
       this.G09ActionRadioButton4.Location = new System.Drawing.Point(166, 11);
       this.G09ActionRadioButton4.Name = "G09ActionRadioButton4";
-      this.G09ActionRadioButton4.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 16);
+      this.G09ActionRadioButton4.Size = new System.Drawing.Size(56, 16);
       this.G09ActionRadioButton4.TabIndex = 4;
       this.G09ActionRadioButton4.Text = "Delete";
       this.G09ActionRadioButton4.UseVisualStyleBackColor = true;
@@ -334,7 +334,7 @@ namespace Renrelia {
       this.G09ActionRadioButton3.AutoSize = true;
       this.G09ActionRadioButton3.Location = new System.Drawing.Point(112, 11);
       this.G09ActionRadioButton3.Name = "G09ActionRadioButton3";
-      this.G09ActionRadioButton3.Size = new System.Drawing.Size(HOTKEY_ID_32Start, 16);
+      this.G09ActionRadioButton3.Size = new System.Drawing.Size(50, 16);
       this.G09ActionRadioButton3.TabIndex = 2;
       this.G09ActionRadioButton3.Text = "Move";
       this.G09ActionRadioButton3.UseVisualStyleBackColor = true;
@@ -344,7 +344,7 @@ namespace Renrelia {
       this.G09ActionRadioButton2.AutoSize = true;
       this.G09ActionRadioButton2.Location = new System.Drawing.Point(59, 11);
       this.G09ActionRadioButton2.Name = "G09ActionRadioButton2";
-      this.G09ActionRadioButton2.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+      this.G09ActionRadioButton2.Size = new System.Drawing.Size(49, 16);
       this.G09ActionRadioButton2.TabIndex = 1;
       this.G09ActionRadioButton2.Text = "Copy";
       this.G09ActionRadioButton2.UseVisualStyleBackColor = true;
@@ -354,7 +354,7 @@ namespace Renrelia {
       this.G09ActionRadioButton1.AutoSize = true;
       this.G09ActionRadioButton1.Location = new System.Drawing.Point(6, 11);
       this.G09ActionRadioButton1.Name = "G09ActionRadioButton1";
-      this.G09ActionRadioButton1.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+      this.G09ActionRadioButton1.Size = new System.Drawing.Size(49, 16);
       this.G09ActionRadioButton1.TabIndex = 0;
       this.G09ActionRadioButton1.Text = "Open";
       this.G09ActionRadioButton1.UseVisualStyleBackColor = true;
@@ -362,9 +362,9 @@ namespace Renrelia {
       // G09OpenDirectoryButton
       // 
       this.G09OpenDirectoryButton.BackColor = System.Drawing.Color.Transparent;
-      this.G09OpenDirectoryButton.Location = new System.Drawing.Point(3, HOTKEY_ID_18Start);
+      this.G09OpenDirectoryButton.Location = new System.Drawing.Point(3, 24);
       this.G09OpenDirectoryButton.Name = "G09OpenDirectoryButton";
-      this.G09OpenDirectoryButton.Size = new System.Drawing.Size(62, HOTKEY_ID_15Start);
+      this.G09OpenDirectoryButton.Size = new System.Drawing.Size(62, 21);
       this.G09OpenDirectoryButton.TabIndex = 11;
       this.G09OpenDirectoryButton.Text = "Explorer";
       this.G09OpenDirectoryButton.UseVisualStyleBackColor = false;
@@ -376,15 +376,15 @@ namespace Renrelia {
       this.G09FileNameTextBox.Location = new System.Drawing.Point(3, 3);
       this.G09FileNameTextBox.Name = "G09FileNameTextBox";
       this.G09FileNameTextBox.ReadOnly = true;
-      this.G09FileNameTextBox.Size = new System.Drawing.Size(326, HOTKEY_ID_13Start);
+      this.G09FileNameTextBox.Size = new System.Drawing.Size(326, 19);
       this.G09FileNameTextBox.TabIndex = 670;
       // 
       // G09OpenFileNameButton
       // 
       this.G09OpenFileNameButton.BackColor = System.Drawing.Color.Transparent;
-      this.G09OpenFileNameButton.Location = new System.Drawing.Point(118, HOTKEY_ID_18Start);
+      this.G09OpenFileNameButton.Location = new System.Drawing.Point(118, 24);
       this.G09OpenFileNameButton.Name = "G09OpenFileNameButton";
-      this.G09OpenFileNameButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+      this.G09OpenFileNameButton.Size = new System.Drawing.Size(52, 21);
       this.G09OpenFileNameButton.TabIndex = 11;
       this.G09OpenFileNameButton.Text = "Open";
       this.G09OpenFileNameButton.UseVisualStyleBackColor = false;
@@ -393,9 +393,9 @@ namespace Renrelia {
       // G09DestinationCopyButton
       // 
       this.G09DestinationCopyButton.BackColor = System.Drawing.Color.Transparent;
-      this.G09DestinationCopyButton.Location = new System.Drawing.Point(171, HOTKEY_ID_18Start);
+      this.G09DestinationCopyButton.Location = new System.Drawing.Point(171, 24);
       this.G09DestinationCopyButton.Name = "G09DestinationCopyButton";
-      this.G09DestinationCopyButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+      this.G09DestinationCopyButton.Size = new System.Drawing.Size(52, 21);
       this.G09DestinationCopyButton.TabIndex = 685;
       this.G09DestinationCopyButton.Text = "Copy";
       this.G09DestinationCopyButton.UseVisualStyleBackColor = false;
@@ -404,9 +404,9 @@ namespace Renrelia {
       // G09DestinationMoveButton
       // 
       this.G09DestinationMoveButton.BackColor = System.Drawing.Color.Transparent;
-      this.G09DestinationMoveButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+      this.G09DestinationMoveButton.Location = new System.Drawing.Point(224, 24);
       this.G09DestinationMoveButton.Name = "G09DestinationMoveButton";
-      this.G09DestinationMoveButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+      this.G09DestinationMoveButton.Size = new System.Drawing.Size(52, 21);
       this.G09DestinationMoveButton.TabIndex = 680;
       this.G09DestinationMoveButton.Text = "Move";
       this.G09DestinationMoveButton.UseVisualStyleBackColor = false;
@@ -416,9 +416,9 @@ namespace Renrelia {
       // 
       this.G09DeleteCancelButton.BackColor = System.Drawing.Color.Transparent;
       this.G09DeleteCancelButton.ForeColor = System.Drawing.Color.Black;
-      this.G09DeleteCancelButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+      this.G09DeleteCancelButton.Location = new System.Drawing.Point(224, 24);
       this.G09DeleteCancelButton.Name = "G09DeleteCancelButton";
-      this.G09DeleteCancelButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+      this.G09DeleteCancelButton.Size = new System.Drawing.Size(52, 21);
       this.G09DeleteCancelButton.TabIndex = 686;
       this.G09DeleteCancelButton.Text = "Cancel";
       this.G09DeleteCancelButton.UseVisualStyleBackColor = false;
@@ -429,9 +429,9 @@ namespace Renrelia {
       // 
       this.G09DeleteButton.BackColor = System.Drawing.Color.Transparent;
       this.G09DeleteButton.ForeColor = System.Drawing.Color.Black;
-      this.G09DeleteButton.Location = new System.Drawing.Point(277, HOTKEY_ID_18Start);
+      this.G09DeleteButton.Location = new System.Drawing.Point(277, 24);
       this.G09DeleteButton.Name = "G09DeleteButton";
-      this.G09DeleteButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+      this.G09DeleteButton.Size = new System.Drawing.Size(52, 21);
       this.G09DeleteButton.TabIndex = 685;
       this.G09DeleteButton.Text = "Delete";
       this.G09DeleteButton.UseVisualStyleBackColor = false;
@@ -547,7 +547,7 @@ namespace Renrelia {
       // 
       this.G10IntervalLabel.AutoSize = true;
       this.G10IntervalLabel.Dock = System.Windows.Forms.DockStyle.Right;
-      this.G10IntervalLabel.Location = new System.Drawing.Point(HOTKEY_ID_35Start, 0);
+      this.G10IntervalLabel.Location = new System.Drawing.Point(53, 0);
       this.G10IntervalLabel.Name = "G10IntervalLabel";
       this.G10IntervalLabel.Size = new System.Drawing.Size(43, 12);
       this.G10IntervalLabel.TabIndex = 695;
@@ -570,7 +570,7 @@ namespace Renrelia {
       this.G10CountLabel.Dock = System.Windows.Forms.DockStyle.Right;
       this.G10CountLabel.Location = new System.Drawing.Point(61, 0);
       this.G10CountLabel.Name = "G10CountLabel";
-      this.G10CountLabel.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 12);
+      this.G10CountLabel.Size = new System.Drawing.Size(35, 12);
       this.G10CountLabel.TabIndex = 698;
       this.G10CountLabel.Text = "Count";
       // 
@@ -580,7 +580,7 @@ namespace Renrelia {
       this.G10Process3NumericUpDown.BackColor = System.Drawing.Color.White;
       this.G10Process3NumericUpDown.Location = new System.Drawing.Point(289, 163);
       this.G10Process3NumericUpDown.Maximum = new decimal(new int[] {
-              HOTKEY_ID_28Start,
+              40,
               0,
               0,
               0});
@@ -590,7 +590,7 @@ namespace Renrelia {
               0,
               0});
       this.G10Process3NumericUpDown.Name = "G10Process3NumericUpDown";
-      this.G10Process3NumericUpDown.Size = new System.Drawing.Size(HOTKEY_ID_28Start, HOTKEY_ID_13Start);
+      this.G10Process3NumericUpDown.Size = new System.Drawing.Size(40, 19);
       this.G10Process3NumericUpDown.TabIndex = 722;
       this.G10Process3NumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.G10Process3NumericUpDown.Value = new decimal(new int[] {
@@ -607,7 +607,7 @@ namespace Renrelia {
       this.G10Process1Label.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
       this.G10Process1Label.AutoSize = true;
       this.G10Process1Label.ForeColor = System.Drawing.Color.Black;
-      this.G10Process1Label.Location = new System.Drawing.Point(253, HOTKEY_ID_31Start);
+      this.G10Process1Label.Location = new System.Drawing.Point(253, 49);
       this.G10Process1Label.Name = "G10Process1Label";
       this.G10Process1Label.Size = new System.Drawing.Size(28, 12);
       this.G10Process1Label.TabIndex = 716;
@@ -622,9 +622,9 @@ namespace Renrelia {
               " ",
               "Minimize",
               "Hide"});
-      this.G10Process1ComboBox.Location = new System.Drawing.Point(253, HOTKEY_ID_40Start);
+      this.G10Process1ComboBox.Location = new System.Drawing.Point(253, 64);
       this.G10Process1ComboBox.Name = "G10Process1ComboBox";
-      this.G10Process1ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+      this.G10Process1ComboBox.Size = new System.Drawing.Size(76, 20);
       this.G10Process1ComboBox.TabIndex = 717;
       // 
       // G10Process2Label
@@ -650,7 +650,7 @@ namespace Renrelia {
               "Maximize"});
       this.G10Process2ComboBox.Location = new System.Drawing.Point(253, 102);
       this.G10Process2ComboBox.Name = "G10Process2ComboBox";
-      this.G10Process2ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+      this.G10Process2ComboBox.Size = new System.Drawing.Size(76, 20);
       this.G10Process2ComboBox.TabIndex = 719;
       // 
       // G10Process3Label
@@ -660,7 +660,7 @@ namespace Renrelia {
       this.G10Process3Label.ForeColor = System.Drawing.Color.Black;
       this.G10Process3Label.Location = new System.Drawing.Point(253, 125);
       this.G10Process3Label.Name = "G10Process3Label";
-      this.G10Process3Label.Size = new System.Drawing.Size(HOTKEY_ID_18Start, 12);
+      this.G10Process3Label.Size = new System.Drawing.Size(24, 12);
       this.G10Process3Label.TabIndex = 720;
       this.G10Process3Label.Text = "End";
       // 
@@ -676,7 +676,7 @@ namespace Renrelia {
               "Close"});
       this.G10Process3ComboBox.Location = new System.Drawing.Point(253, 140);
       this.G10Process3ComboBox.Name = "G10Process3ComboBox";
-      this.G10Process3ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+      this.G10Process3ComboBox.Size = new System.Drawing.Size(76, 20);
       this.G10Process3ComboBox.TabIndex = 721;
       this.G10Process3ComboBox.SelectedIndexChanged += new System.EventHandler(this.G10Process3ComboBox_SelectedIndexChanged);
       // 
@@ -704,7 +704,7 @@ namespace Renrelia {
               "hour"});
       this.G10IntervalComboBox.Location = new System.Drawing.Point(279, 233);
       this.G10IntervalComboBox.Name = "G10IntervalComboBox";
-      this.G10IntervalComboBox.Size = new System.Drawing.Size(HOTKEY_ID_32Start, HOTKEY_ID_14Start);
+      this.G10IntervalComboBox.Size = new System.Drawing.Size(50, 20);
       this.G10IntervalComboBox.TabIndex = 719;
       this.G10IntervalComboBox.SelectedIndexChanged += new System.EventHandler(this.G10IntervalComboBox_SelectedIndexChanged);
       // 
@@ -756,9 +756,9 @@ namespace Renrelia {
       // G10DestinationOpenButton
       // 
       this.G10DestinationOpenButton.BackColor = System.Drawing.Color.Transparent;
-      this.G10DestinationOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+      this.G10DestinationOpenButton.Location = new System.Drawing.Point(59, 39);
       this.G10DestinationOpenButton.Name = "G10DestinationOpenButton";
-      this.G10DestinationOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+      this.G10DestinationOpenButton.Size = new System.Drawing.Size(52, 23);
       this.G10DestinationOpenButton.TabIndex = 706;
       this.G10DestinationOpenButton.Text = "Open";
       this.G10DestinationOpenButton.UseVisualStyleBackColor = false;
@@ -778,9 +778,9 @@ namespace Renrelia {
       // 
       this.G10DestinationClearButton.BackColor = System.Drawing.Color.White;
       this.G10DestinationClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-      this.G10DestinationClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+      this.G10DestinationClearButton.Location = new System.Drawing.Point(4, 40);
       this.G10DestinationClearButton.Name = "G10DestinationClearButton";
-      this.G10DestinationClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+      this.G10DestinationClearButton.Size = new System.Drawing.Size(52, 21);
       this.G10DestinationClearButton.TabIndex = 679;
       this.G10DestinationClearButton.Text = "Clear";
       this.G10DestinationClearButton.UseVisualStyleBackColor = false;
@@ -789,9 +789,9 @@ namespace Renrelia {
       // G10DestinationTextBox1
       // 
       this.G10DestinationTextBox1.BackColor = System.Drawing.SystemColors.Window;
-      this.G10DestinationTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+      this.G10DestinationTextBox1.Location = new System.Drawing.Point(4, 17);
       this.G10DestinationTextBox1.Name = "G10DestinationTextBox1";
-      this.G10DestinationTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+      this.G10DestinationTextBox1.Size = new System.Drawing.Size(241, 19);
       this.G10DestinationTextBox1.TabIndex = 677;
       this.G10DestinationTextBox1.TextChanged += new System.EventHandler(this.G10DestinationTextBox1_TextChanged);
       this.G10DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G10DestinationTextBox1_KeyDown);
@@ -799,10 +799,10 @@ namespace Renrelia {
       // G10DestinationTextBox2
       // 
       this.G10DestinationTextBox2.BackColor = System.Drawing.SystemColors.Window;
-      this.G10DestinationTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+      this.G10DestinationTextBox2.Location = new System.Drawing.Point(114, 41);
       this.G10DestinationTextBox2.Name = "G10DestinationTextBox2";
       this.G10DestinationTextBox2.ReadOnly = true;
-      this.G10DestinationTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+      this.G10DestinationTextBox2.Size = new System.Drawing.Size(131, 19);
       this.G10DestinationTextBox2.TabIndex = 678;
       this.G10DestinationTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G10DestinationTextBox2_KeyDown);
       // 
@@ -813,7 +813,7 @@ namespace Renrelia {
       this.G10SaveButton.ForeColor = System.Drawing.Color.White;
       this.G10SaveButton.Location = new System.Drawing.Point(3, 297);
       this.G10SaveButton.Name = "G10SaveButton";
-      this.G10SaveButton.Size = new System.Drawing.Size(HOTKEY_ID_29Start, 30);
+      this.G10SaveButton.Size = new System.Drawing.Size(41, 30);
       this.G10SaveButton.TabIndex = 707;
       this.G10SaveButton.Text = "Save";
       this.G10SaveButton.UseVisualStyleBackColor = false;
@@ -865,7 +865,7 @@ namespace Renrelia {
       this.G10ClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
       this.G10ClearButton.Location = new System.Drawing.Point(71, 329);
       this.G10ClearButton.Name = "G10ClearButton";
-      this.G10ClearButton.Size = new System.Drawing.Size(47, HOTKEY_ID_18Start);
+      this.G10ClearButton.Size = new System.Drawing.Size(47, 24);
       this.G10ClearButton.TabIndex = 670;
       this.G10ClearButton.Text = "Clear";
       this.G10ClearButton.UseVisualStyleBackColor = false;
@@ -891,7 +891,7 @@ namespace Renrelia {
       this.G10ConditionLabel.ForeColor = System.Drawing.Color.LightCoral;
       this.G10ConditionLabel.Location = new System.Drawing.Point(266, 299);
       this.G10ConditionLabel.Name = "G10ConditionLabel";
-      this.G10ConditionLabel.Size = new System.Drawing.Size(71, HOTKEY_ID_13Start);
+      this.G10ConditionLabel.Size = new System.Drawing.Size(71, 19);
       this.G10ConditionLabel.TabIndex = 689;
       this.G10ConditionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
       // 
@@ -917,7 +917,7 @@ namespace Renrelia {
       this.G10DateClearButton.Location = new System.Drawing.Point(81, 185);
       this.G10DateClearButton.Name = "G10DateClearButton";
       this.G10DateClearButton.Padding = new System.Windows.Forms.Padding(0, 0, 1, 1);
-      this.G10DateClearButton.Size = new System.Drawing.Size(HOTKEY_ID_14Start, HOTKEY_ID_14Start);
+      this.G10DateClearButton.Size = new System.Drawing.Size(20, 20);
       this.G10DateClearButton.TabIndex = 705;
       this.G10DateClearButton.UseVisualStyleBackColor = false;
       this.G10DateClearButton.Click += new System.EventHandler(this.G10DateClearButton_Click);
@@ -943,7 +943,7 @@ namespace Renrelia {
       this.G10NumTextBox.Location = new System.Drawing.Point(3, 332);
       this.G10NumTextBox.Name = "G10NumTextBox";
       this.G10NumTextBox.ReadOnly = true;
-      this.G10NumTextBox.Size = new System.Drawing.Size(65, HOTKEY_ID_13Start);
+      this.G10NumTextBox.Size = new System.Drawing.Size(65, 19);
       this.G10NumTextBox.TabIndex = 673;
       // 
       // G10TitleTextBox
@@ -951,7 +951,7 @@ namespace Renrelia {
       this.G10TitleTextBox.BackColor = System.Drawing.Color.Gainsboro;
       this.G10TitleTextBox.Location = new System.Drawing.Point(3, 356);
       this.G10TitleTextBox.Name = "G10TitleTextBox";
-      this.G10TitleTextBox.Size = new System.Drawing.Size(115, HOTKEY_ID_13Start);
+      this.G10TitleTextBox.Size = new System.Drawing.Size(115, 19);
       this.G10TitleTextBox.TabIndex = 3;
       this.G10TitleTextBox.TextChanged += new System.EventHandler(this.G10TitleTextBox_TextChanged);
       this.G10TitleTextBox.DoubleClick += new System.EventHandler(this.G10TitleTextBox_DoubleClick);
@@ -980,7 +980,7 @@ namespace Renrelia {
               0,
               0});
       this.G10IntervalNumericUpDown.Name = "G10IntervalNumericUpDown";
-      this.G10IntervalNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+      this.G10IntervalNumericUpDown.Size = new System.Drawing.Size(70, 19);
       this.G10IntervalNumericUpDown.TabIndex = 697;
       this.G10IntervalNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.G10IntervalNumericUpDown.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.G10IntervalNumericUpDown_MouseWheel);
@@ -1022,7 +1022,7 @@ namespace Renrelia {
       this.G10ExePanel.Controls.Add(this.G10ExeClearButton);
       this.G10ExePanel.Controls.Add(this.G10ExeTextBox1);
       this.G10ExePanel.Controls.Add(this.G10ExeTextBox2);
-      this.G10ExePanel.Location = new System.Drawing.Point(-1, HOTKEY_ID_31Start);
+      this.G10ExePanel.Location = new System.Drawing.Point(-1, 49);
       this.G10ExePanel.Name = "G10ExePanel";
       this.G10ExePanel.Size = new System.Drawing.Size(251, 67);
       this.G10ExePanel.TabIndex = 677;
@@ -1035,16 +1035,16 @@ namespace Renrelia {
       this.G10ExeLabel.ForeColor = System.Drawing.Color.Black;
       this.G10ExeLabel.Location = new System.Drawing.Point(2, 2);
       this.G10ExeLabel.Name = "G10ExeLabel";
-      this.G10ExeLabel.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 12);
+      this.G10ExeLabel.Size = new System.Drawing.Size(56, 12);
       this.G10ExeLabel.TabIndex = 677;
       this.G10ExeLabel.Text = "Open with";
       // 
       // G10ExeOpenButton
       // 
       this.G10ExeOpenButton.BackColor = System.Drawing.Color.Transparent;
-      this.G10ExeOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+      this.G10ExeOpenButton.Location = new System.Drawing.Point(59, 39);
       this.G10ExeOpenButton.Name = "G10ExeOpenButton";
-      this.G10ExeOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+      this.G10ExeOpenButton.Size = new System.Drawing.Size(52, 23);
       this.G10ExeOpenButton.TabIndex = 680;
       this.G10ExeOpenButton.Text = "Open";
       this.G10ExeOpenButton.UseVisualStyleBackColor = false;
@@ -1054,9 +1054,9 @@ namespace Renrelia {
       // 
       this.G10ExeClearButton.BackColor = System.Drawing.Color.White;
       this.G10ExeClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-      this.G10ExeClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+      this.G10ExeClearButton.Location = new System.Drawing.Point(4, 40);
       this.G10ExeClearButton.Name = "G10ExeClearButton";
-      this.G10ExeClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+      this.G10ExeClearButton.Size = new System.Drawing.Size(52, 21);
       this.G10ExeClearButton.TabIndex = 679;
       this.G10ExeClearButton.Text = "Clear";
       this.G10ExeClearButton.UseVisualStyleBackColor = false;
@@ -1065,9 +1065,9 @@ namespace Renrelia {
       // G10ExeTextBox1
       // 
       this.G10ExeTextBox1.BackColor = System.Drawing.SystemColors.Window;
-      this.G10ExeTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+      this.G10ExeTextBox1.Location = new System.Drawing.Point(4, 17);
       this.G10ExeTextBox1.Name = "G10ExeTextBox1";
-      this.G10ExeTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+      this.G10ExeTextBox1.Size = new System.Drawing.Size(241, 19);
       this.G10ExeTextBox1.TabIndex = 677;
       this.G10ExeTextBox1.TextChanged += new System.EventHandler(this.G10ExeTextBox1_TextChanged);
       this.G10ExeTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G10ExeTextBox1_KeyDown);
@@ -1075,10 +1075,10 @@ namespace Renrelia {
       // G10ExeTextBox2
       // 
       this.G10ExeTextBox2.BackColor = System.Drawing.SystemColors.Window;
-      this.G10ExeTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+      this.G10ExeTextBox2.Location = new System.Drawing.Point(114, 41);
       this.G10ExeTextBox2.Name = "G10ExeTextBox2";
       this.G10ExeTextBox2.ReadOnly = true;
-      this.G10ExeTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+      this.G10ExeTextBox2.Size = new System.Drawing.Size(131, 19);
       this.G10ExeTextBox2.TabIndex = 678;
       this.G10ExeTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G10ExeTextBox2_KeyDown);
       // 
@@ -1091,7 +1091,7 @@ namespace Renrelia {
       this.G10AllCheckBox.ForeColor = System.Drawing.Color.Black;
       this.G10AllCheckBox.Location = new System.Drawing.Point(279, 214);
       this.G10AllCheckBox.Name = "G10AllCheckBox";
-      this.G10AllCheckBox.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 16);
+      this.G10AllCheckBox.Size = new System.Drawing.Size(35, 16);
       this.G10AllCheckBox.TabIndex = 700;
       this.G10AllCheckBox.Text = "All";
       this.G10AllCheckBox.UseVisualStyleBackColor = false;
@@ -1113,7 +1113,7 @@ namespace Renrelia {
               0,
               0});
       this.G10CountNumericUpDown.Name = "G10CountNumericUpDown";
-      this.G10CountNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+      this.G10CountNumericUpDown.Size = new System.Drawing.Size(70, 19);
       this.G10CountNumericUpDown.TabIndex = 699;
       this.G10CountNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.G10CountNumericUpDown.Value = new decimal(new int[] {
@@ -1152,7 +1152,7 @@ namespace Renrelia {
       this.G10ActionRadioButton4.AutoSize = true;
       this.G10ActionRadioButton4.Location = new System.Drawing.Point(166, 11);
       this.G10ActionRadioButton4.Name = "G10ActionRadioButton4";
-      this.G10ActionRadioButton4.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 16);
+      this.G10ActionRadioButton4.Size = new System.Drawing.Size(56, 16);
       this.G10ActionRadioButton4.TabIndex = 4;
       this.G10ActionRadioButton4.Text = "Delete";
       this.G10ActionRadioButton4.UseVisualStyleBackColor = true;
@@ -1162,7 +1162,7 @@ namespace Renrelia {
       this.G10ActionRadioButton3.AutoSize = true;
       this.G10ActionRadioButton3.Location = new System.Drawing.Point(112, 11);
       this.G10ActionRadioButton3.Name = "G10ActionRadioButton3";
-      this.G10ActionRadioButton3.Size = new System.Drawing.Size(HOTKEY_ID_32Start, 16);
+      this.G10ActionRadioButton3.Size = new System.Drawing.Size(50, 16);
       this.G10ActionRadioButton3.TabIndex = 2;
       this.G10ActionRadioButton3.Text = "Move";
       this.G10ActionRadioButton3.UseVisualStyleBackColor = true;
@@ -1172,7 +1172,7 @@ namespace Renrelia {
       this.G10ActionRadioButton2.AutoSize = true;
       this.G10ActionRadioButton2.Location = new System.Drawing.Point(59, 11);
       this.G10ActionRadioButton2.Name = "G10ActionRadioButton2";
-      this.G10ActionRadioButton2.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+      this.G10ActionRadioButton2.Size = new System.Drawing.Size(49, 16);
       this.G10ActionRadioButton2.TabIndex = 1;
       this.G10ActionRadioButton2.Text = "Copy";
       this.G10ActionRadioButton2.UseVisualStyleBackColor = true;
@@ -1182,7 +1182,7 @@ namespace Renrelia {
       this.G10ActionRadioButton1.AutoSize = true;
       this.G10ActionRadioButton1.Location = new System.Drawing.Point(6, 11);
       this.G10ActionRadioButton1.Name = "G10ActionRadioButton1";
-      this.G10ActionRadioButton1.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+      this.G10ActionRadioButton1.Size = new System.Drawing.Size(49, 16);
       this.G10ActionRadioButton1.TabIndex = 0;
       this.G10ActionRadioButton1.Text = "Open";
       this.G10ActionRadioButton1.UseVisualStyleBackColor = true;

@@ -225,39 +225,39 @@ namespace Renrelia
                         {
                             NextG16();
                         }
-                        else if (var_case_1 == HOTKEY_ID_11Start)
+                        else if (var_case_1 == 17)
                         {
                             NextG17();
                         }
-                        else if (var_case_1 == HOTKEY_ID_12Start)
+                        else if (var_case_1 == 18)
                         {
                             NextG18();
                         }
-                        else if (var_case_1 == HOTKEY_ID_13Start)
+                        else if (var_case_1 == 19)
                         {
                             NextG19();
                         }
-                        else if (var_case_1 == HOTKEY_ID_14Start)
+                        else if (var_case_1 == 20)
                         {
                             NextG20();
                         }
-                        else if (var_case_1 == HOTKEY_ID_15Start)
+                        else if (var_case_1 == 21)
                         {
                             NextG21();
                         }
-                        else if (var_case_1 == HOTKEY_ID_16Start)
+                        else if (var_case_1 == 22)
                         {
                             NextG22();
                         }
-                        else if (var_case_1 == HOTKEY_ID_17Start)
+                        else if (var_case_1 == 23)
                         {
                             NextG23();
                         }
-                        else if (var_case_1 == HOTKEY_ID_18Start)
+                        else if (var_case_1 == 24)
                         {
                             NextG24();
                         }
-                        else if (var_case_1 == HOTKEY_ID_19Start)
+                        else if (var_case_1 == 25)
                         {
                             NextG25();
                         }
@@ -285,39 +285,39 @@ namespace Renrelia
                         {
                             NextG31();
                         }
-                        else if (var_case_1 == HOTKEY_ID_20Start)
+                        else if (var_case_1 == 32)
                         {
                             NextG32();
                         }
-                        else if (var_case_1 == HOTKEY_ID_21Start)
+                        else if (var_case_1 == 33)
                         {
                             NextG33();
                         }
-                        else if (var_case_1 == HOTKEY_ID_22Start)
+                        else if (var_case_1 == 34)
                         {
                             NextG34();
                         }
-                        else if (var_case_1 == HOTKEY_ID_23Start)
+                        else if (var_case_1 == 35)
                         {
                             NextG35();
                         }
-                        else if (var_case_1 == HOTKEY_ID_24Start)
+                        else if (var_case_1 == 36)
                         {
                             NextG36();
                         }
-                        else if (var_case_1 == HOTKEY_ID_25Start)
+                        else if (var_case_1 == 37)
                         {
                             NextG37();
                         }
-                        else if (var_case_1 == HOTKEY_ID_26Start)
+                        else if (var_case_1 == 38)
                         {
                             NextG38();
                         }
-                        else if (var_case_1 == HOTKEY_ID_27Start)
+                        else if (var_case_1 == 39)
                         {
                             NextG39();
                         }
-                        else if (var_case_1 == HOTKEY_ID_28Start)
+                        else if (var_case_1 == 40)
                         {
                             NextG40();
                         }

@@ -279,50 +279,45 @@ namespace Renrelia
                                 this.NextG16();
                                 break;
 
-                            // Each hotkey constant used as a case label equals the number of the
-                            // list it opens, so this switch stays in step from 1 to 40.
-                            // HOTKEY_ID_11Start is 17 and goes to NextG17, and HOTKEY_ID_20Start
-                            // is 32 and goes to NextG32. Changing a constant's value moves its
-                            // case label, and the two collide if that value is also one of the
-                            // literal labels.
-                            case HOTKEY_ID_11Start:
+                            // Each case label equals the number of the list it opens, so this
+                            // switch stays in step from 1 to 40: 17 goes to NextG17 and 32 goes
+                            // to NextG32.
+                            case 17:
                                 this.NextG17();
                                 break;
 
-                            case HOTKEY_ID_12Start:
+                            case 18:
                                 this.NextG18();
                                 break;
 
-                            case HOTKEY_ID_13Start:
+                            case 19:
                                 this.NextG19();
                                 break;
 
-                            case HOTKEY_ID_14Start:
+                            case 20:
                                 this.NextG20();
                                 break;
 
-                            case HOTKEY_ID_15Start:
+                            case 21:
                                 this.NextG21();
                                 break;
 
-                            case HOTKEY_ID_16Start:
+                            case 22:
                                 this.NextG22();
                                 break;
 
-                            case HOTKEY_ID_17Start:
+                            case 23:
                                 this.NextG23();
                                 break;
 
-                            case HOTKEY_ID_18Start:
+                            case 24:
                                 this.NextG24();
                                 break;
 
-                            case HOTKEY_ID_19Start:
+                            case 25:
                                 this.NextG25();
                                 break;
 
-                            // The literal cases 26 to 31 sit in the gap between the two runs of
-                            // hotkey constants.
                             case 26:
                                 this.NextG26();
                                 break;
@@ -347,39 +342,39 @@ namespace Renrelia
                                 this.NextG31();
                                 break;
 
-                            case HOTKEY_ID_20Start:
+                            case 32:
                                 this.NextG32();
                                 break;
 
-                            case HOTKEY_ID_21Start:
+                            case 33:
                                 this.NextG33();
                                 break;
 
-                            case HOTKEY_ID_22Start:
+                            case 34:
                                 this.NextG34();
                                 break;
 
-                            case HOTKEY_ID_23Start:
+                            case 35:
                                 this.NextG35();
                                 break;
 
-                            case HOTKEY_ID_24Start:
+                            case 36:
                                 this.NextG36();
                                 break;
 
-                            case HOTKEY_ID_25Start:
+                            case 37:
                                 this.NextG37();
                                 break;
 
-                            case HOTKEY_ID_26Start:
+                            case 38:
                                 this.NextG38();
                                 break;
 
-                            case HOTKEY_ID_27Start:
+                            case 39:
                                 this.NextG39();
                                 break;
 
-                            case HOTKEY_ID_28Start:
+                            case 40:
                                 this.NextG40();
                                 break;
 

@@ -34,7 +34,7 @@ namespace Renrelia {
             "Maximize"});
             this.G12Process2ComboBox.Location = new System.Drawing.Point(253, 102);
             this.G12Process2ComboBox.Name = "G12Process2ComboBox";
-            this.G12Process2ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G12Process2ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G12Process2ComboBox.TabIndex = 719;
             // 
             // G12Process3Label
@@ -44,7 +44,7 @@ namespace Renrelia {
             this.G12Process3Label.ForeColor = System.Drawing.Color.Black;
             this.G12Process3Label.Location = new System.Drawing.Point(253, 125);
             this.G12Process3Label.Name = "G12Process3Label";
-            this.G12Process3Label.Size = new System.Drawing.Size(HOTKEY_ID_18Start, 12);
+            this.G12Process3Label.Size = new System.Drawing.Size(24, 12);
             this.G12Process3Label.TabIndex = 720;
             this.G12Process3Label.Text = "End";
             // 
@@ -60,7 +60,7 @@ namespace Renrelia {
             "Close"});
             this.G12Process3ComboBox.Location = new System.Drawing.Point(253, 140);
             this.G12Process3ComboBox.Name = "G12Process3ComboBox";
-            this.G12Process3ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G12Process3ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G12Process3ComboBox.TabIndex = 721;
             this.G12Process3ComboBox.SelectedIndexChanged += new System.EventHandler(this.G12Process3ComboBox_SelectedIndexChanged);
             // 
@@ -88,7 +88,7 @@ namespace Renrelia {
             "hour"});
             this.G12IntervalComboBox.Location = new System.Drawing.Point(279, 233);
             this.G12IntervalComboBox.Name = "G12IntervalComboBox";
-            this.G12IntervalComboBox.Size = new System.Drawing.Size(HOTKEY_ID_32Start, HOTKEY_ID_14Start);
+            this.G12IntervalComboBox.Size = new System.Drawing.Size(50, 20);
             this.G12IntervalComboBox.TabIndex = 721;
             this.G12IntervalComboBox.SelectedIndexChanged += new System.EventHandler(this.G12IntervalComboBox_SelectedIndexChanged);
             // 
@@ -140,9 +140,9 @@ namespace Renrelia {
             // G12DestinationOpenButton
             // 
             this.G12DestinationOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G12DestinationOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G12DestinationOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G12DestinationOpenButton.Name = "G12DestinationOpenButton";
-            this.G12DestinationOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G12DestinationOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G12DestinationOpenButton.TabIndex = 706;
             this.G12DestinationOpenButton.Text = "Open";
             this.G12DestinationOpenButton.UseVisualStyleBackColor = false;
@@ -162,9 +162,9 @@ namespace Renrelia {
             // 
             this.G12DestinationClearButton.BackColor = System.Drawing.Color.White;
             this.G12DestinationClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G12DestinationClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G12DestinationClearButton.Location = new System.Drawing.Point(4, 40);
             this.G12DestinationClearButton.Name = "G12DestinationClearButton";
-            this.G12DestinationClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G12DestinationClearButton.Size = new System.Drawing.Size(52, 21);
             this.G12DestinationClearButton.TabIndex = 679;
             this.G12DestinationClearButton.Text = "Clear";
             this.G12DestinationClearButton.UseVisualStyleBackColor = false;
@@ -173,9 +173,9 @@ namespace Renrelia {
             // G12DestinationTextBox1
             // 
             this.G12DestinationTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G12DestinationTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G12DestinationTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G12DestinationTextBox1.Name = "G12DestinationTextBox1";
-            this.G12DestinationTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G12DestinationTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G12DestinationTextBox1.TabIndex = 677;
             this.G12DestinationTextBox1.TextChanged += new System.EventHandler(this.G12DestinationTextBox1_TextChanged);
             this.G12DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G12DestinationTextBox1_KeyDown);
@@ -183,10 +183,10 @@ namespace Renrelia {
             // G12DestinationTextBox2
             // 
             this.G12DestinationTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G12DestinationTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G12DestinationTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G12DestinationTextBox2.Name = "G12DestinationTextBox2";
             this.G12DestinationTextBox2.ReadOnly = true;
-            this.G12DestinationTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G12DestinationTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G12DestinationTextBox2.TabIndex = 678;
             this.G12DestinationTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G12DestinationTextBox2_KeyDown);
             // 
@@ -197,7 +197,7 @@ namespace Renrelia {
             this.G12SaveButton.ForeColor = System.Drawing.Color.White;
             this.G12SaveButton.Location = new System.Drawing.Point(3, 297);
             this.G12SaveButton.Name = "G12SaveButton";
-            this.G12SaveButton.Size = new System.Drawing.Size(HOTKEY_ID_29Start, 30);
+            this.G12SaveButton.Size = new System.Drawing.Size(41, 30);
             this.G12SaveButton.TabIndex = 707;
             this.G12SaveButton.Text = "Save";
             this.G12SaveButton.UseVisualStyleBackColor = false;
@@ -249,7 +249,7 @@ namespace Renrelia {
             this.G12ClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.G12ClearButton.Location = new System.Drawing.Point(71, 329);
             this.G12ClearButton.Name = "G12ClearButton";
-            this.G12ClearButton.Size = new System.Drawing.Size(47, HOTKEY_ID_18Start);
+            this.G12ClearButton.Size = new System.Drawing.Size(47, 24);
             this.G12ClearButton.TabIndex = 670;
             this.G12ClearButton.Text = "Clear";
             this.G12ClearButton.UseVisualStyleBackColor = false;
@@ -275,7 +275,7 @@ namespace Renrelia {
             this.G12ConditionLabel.ForeColor = System.Drawing.Color.LightCoral;
             this.G12ConditionLabel.Location = new System.Drawing.Point(266, 299);
             this.G12ConditionLabel.Name = "G12ConditionLabel";
-            this.G12ConditionLabel.Size = new System.Drawing.Size(71, HOTKEY_ID_13Start);
+            this.G12ConditionLabel.Size = new System.Drawing.Size(71, 19);
             this.G12ConditionLabel.TabIndex = 689;
             this.G12ConditionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -301,7 +301,7 @@ namespace Renrelia {
             this.G12DateClearButton.Location = new System.Drawing.Point(81, 185);
             this.G12DateClearButton.Name = "G12DateClearButton";
             this.G12DateClearButton.Padding = new System.Windows.Forms.Padding(0, 0, 1, 1);
-            this.G12DateClearButton.Size = new System.Drawing.Size(HOTKEY_ID_14Start, HOTKEY_ID_14Start);
+            this.G12DateClearButton.Size = new System.Drawing.Size(20, 20);
             this.G12DateClearButton.TabIndex = 705;
             this.G12DateClearButton.UseVisualStyleBackColor = false;
             this.G12DateClearButton.Click += new System.EventHandler(this.G12DateClearButton_Click);
@@ -327,7 +327,7 @@ namespace Renrelia {
             this.G12NumTextBox.Location = new System.Drawing.Point(3, 332);
             this.G12NumTextBox.Name = "G12NumTextBox";
             this.G12NumTextBox.ReadOnly = true;
-            this.G12NumTextBox.Size = new System.Drawing.Size(65, HOTKEY_ID_13Start);
+            this.G12NumTextBox.Size = new System.Drawing.Size(65, 19);
             this.G12NumTextBox.TabIndex = 673;
             // 
             // G12TitleTextBox
@@ -335,7 +335,7 @@ namespace Renrelia {
             this.G12TitleTextBox.BackColor = System.Drawing.Color.Gainsboro;
             this.G12TitleTextBox.Location = new System.Drawing.Point(3, 356);
             this.G12TitleTextBox.Name = "G12TitleTextBox";
-            this.G12TitleTextBox.Size = new System.Drawing.Size(115, HOTKEY_ID_13Start);
+            this.G12TitleTextBox.Size = new System.Drawing.Size(115, 19);
             this.G12TitleTextBox.TabIndex = 3;
             this.G12TitleTextBox.TextChanged += new System.EventHandler(this.G12TitleTextBox_TextChanged);
             this.G12TitleTextBox.DoubleClick += new System.EventHandler(this.G12TitleTextBox_DoubleClick);
@@ -364,7 +364,7 @@ namespace Renrelia {
             0,
             0});
             this.G12IntervalNumericUpDown.Name = "G12IntervalNumericUpDown";
-            this.G12IntervalNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G12IntervalNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G12IntervalNumericUpDown.TabIndex = 697;
             this.G12IntervalNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G12IntervalNumericUpDown.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.G12IntervalNumericUpDown_MouseWheel);
@@ -406,7 +406,7 @@ namespace Renrelia {
             this.G12ExePanel.Controls.Add(this.G12ExeClearButton);
             this.G12ExePanel.Controls.Add(this.G12ExeTextBox1);
             this.G12ExePanel.Controls.Add(this.G12ExeTextBox2);
-            this.G12ExePanel.Location = new System.Drawing.Point(-1, HOTKEY_ID_31Start);
+            this.G12ExePanel.Location = new System.Drawing.Point(-1, 49);
             this.G12ExePanel.Name = "G12ExePanel";
             this.G12ExePanel.Size = new System.Drawing.Size(251, 67);
             this.G12ExePanel.TabIndex = 677;
@@ -419,16 +419,16 @@ namespace Renrelia {
             this.G12ExeLabel.ForeColor = System.Drawing.Color.Black;
             this.G12ExeLabel.Location = new System.Drawing.Point(2, 2);
             this.G12ExeLabel.Name = "G12ExeLabel";
-            this.G12ExeLabel.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 12);
+            this.G12ExeLabel.Size = new System.Drawing.Size(56, 12);
             this.G12ExeLabel.TabIndex = 677;
             this.G12ExeLabel.Text = "Open with";
             // 
             // G12ExeOpenButton
             // 
             this.G12ExeOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G12ExeOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G12ExeOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G12ExeOpenButton.Name = "G12ExeOpenButton";
-            this.G12ExeOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G12ExeOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G12ExeOpenButton.TabIndex = 680;
             this.G12ExeOpenButton.Text = "Open";
             this.G12ExeOpenButton.UseVisualStyleBackColor = false;
@@ -438,9 +438,9 @@ namespace Renrelia {
             // 
             this.G12ExeClearButton.BackColor = System.Drawing.Color.White;
             this.G12ExeClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G12ExeClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G12ExeClearButton.Location = new System.Drawing.Point(4, 40);
             this.G12ExeClearButton.Name = "G12ExeClearButton";
-            this.G12ExeClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G12ExeClearButton.Size = new System.Drawing.Size(52, 21);
             this.G12ExeClearButton.TabIndex = 679;
             this.G12ExeClearButton.Text = "Clear";
             this.G12ExeClearButton.UseVisualStyleBackColor = false;
@@ -449,9 +449,9 @@ namespace Renrelia {
             // G12ExeTextBox1
             // 
             this.G12ExeTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G12ExeTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G12ExeTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G12ExeTextBox1.Name = "G12ExeTextBox1";
-            this.G12ExeTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G12ExeTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G12ExeTextBox1.TabIndex = 677;
             this.G12ExeTextBox1.TextChanged += new System.EventHandler(this.G12ExeTextBox1_TextChanged);
             this.G12ExeTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G12ExeTextBox1_KeyDown);
@@ -459,10 +459,10 @@ namespace Renrelia {
             // G12ExeTextBox2
             // 
             this.G12ExeTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G12ExeTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G12ExeTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G12ExeTextBox2.Name = "G12ExeTextBox2";
             this.G12ExeTextBox2.ReadOnly = true;
-            this.G12ExeTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G12ExeTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G12ExeTextBox2.TabIndex = 678;
             this.G12ExeTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G12ExeTextBox2_KeyDown);
             // 
@@ -475,7 +475,7 @@ namespace Renrelia {
             this.G12AllCheckBox.ForeColor = System.Drawing.Color.Black;
             this.G12AllCheckBox.Location = new System.Drawing.Point(279, 214);
             this.G12AllCheckBox.Name = "G12AllCheckBox";
-            this.G12AllCheckBox.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 16);
+            this.G12AllCheckBox.Size = new System.Drawing.Size(35, 16);
             this.G12AllCheckBox.TabIndex = 700;
             this.G12AllCheckBox.Text = "All";
             this.G12AllCheckBox.UseVisualStyleBackColor = false;
@@ -497,7 +497,7 @@ namespace Renrelia {
             0,
             0});
             this.G12CountNumericUpDown.Name = "G12CountNumericUpDown";
-            this.G12CountNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G12CountNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G12CountNumericUpDown.TabIndex = 699;
             this.G12CountNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G12CountNumericUpDown.Value = new decimal(new int[] {
@@ -536,7 +536,7 @@ namespace Renrelia {
             this.G12ActionRadioButton4.AutoSize = true;
             this.G12ActionRadioButton4.Location = new System.Drawing.Point(166, 11);
             this.G12ActionRadioButton4.Name = "G12ActionRadioButton4";
-            this.G12ActionRadioButton4.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 16);
+            this.G12ActionRadioButton4.Size = new System.Drawing.Size(56, 16);
             this.G12ActionRadioButton4.TabIndex = 4;
             this.G12ActionRadioButton4.Text = "Delete";
             this.G12ActionRadioButton4.UseVisualStyleBackColor = true;
@@ -546,7 +546,7 @@ namespace Renrelia {
             this.G12ActionRadioButton3.AutoSize = true;
             this.G12ActionRadioButton3.Location = new System.Drawing.Point(112, 11);
             this.G12ActionRadioButton3.Name = "G12ActionRadioButton3";
-            this.G12ActionRadioButton3.Size = new System.Drawing.Size(HOTKEY_ID_32Start, 16);
+            this.G12ActionRadioButton3.Size = new System.Drawing.Size(50, 16);
             this.G12ActionRadioButton3.TabIndex = 2;
             this.G12ActionRadioButton3.Text = "Move";
             this.G12ActionRadioButton3.UseVisualStyleBackColor = true;
@@ -556,7 +556,7 @@ namespace Renrelia {
             this.G12ActionRadioButton2.AutoSize = true;
             this.G12ActionRadioButton2.Location = new System.Drawing.Point(59, 11);
             this.G12ActionRadioButton2.Name = "G12ActionRadioButton2";
-            this.G12ActionRadioButton2.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G12ActionRadioButton2.Size = new System.Drawing.Size(49, 16);
             this.G12ActionRadioButton2.TabIndex = 1;
             this.G12ActionRadioButton2.Text = "Copy";
             this.G12ActionRadioButton2.UseVisualStyleBackColor = true;
@@ -566,7 +566,7 @@ namespace Renrelia {
             this.G12ActionRadioButton1.AutoSize = true;
             this.G12ActionRadioButton1.Location = new System.Drawing.Point(6, 11);
             this.G12ActionRadioButton1.Name = "G12ActionRadioButton1";
-            this.G12ActionRadioButton1.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G12ActionRadioButton1.Size = new System.Drawing.Size(49, 16);
             this.G12ActionRadioButton1.TabIndex = 0;
             this.G12ActionRadioButton1.Text = "Open";
             this.G12ActionRadioButton1.UseVisualStyleBackColor = true;
@@ -574,9 +574,9 @@ namespace Renrelia {
             // G12OpenDirectoryButton
             // 
             this.G12OpenDirectoryButton.BackColor = System.Drawing.Color.Transparent;
-            this.G12OpenDirectoryButton.Location = new System.Drawing.Point(3, HOTKEY_ID_18Start);
+            this.G12OpenDirectoryButton.Location = new System.Drawing.Point(3, 24);
             this.G12OpenDirectoryButton.Name = "G12OpenDirectoryButton";
-            this.G12OpenDirectoryButton.Size = new System.Drawing.Size(62, HOTKEY_ID_15Start);
+            this.G12OpenDirectoryButton.Size = new System.Drawing.Size(62, 21);
             this.G12OpenDirectoryButton.TabIndex = 11;
             this.G12OpenDirectoryButton.Text = "Explorer";
             this.G12OpenDirectoryButton.UseVisualStyleBackColor = false;
@@ -588,15 +588,15 @@ namespace Renrelia {
             this.G12FileNameTextBox.Location = new System.Drawing.Point(3, 3);
             this.G12FileNameTextBox.Name = "G12FileNameTextBox";
             this.G12FileNameTextBox.ReadOnly = true;
-            this.G12FileNameTextBox.Size = new System.Drawing.Size(326, HOTKEY_ID_13Start);
+            this.G12FileNameTextBox.Size = new System.Drawing.Size(326, 19);
             this.G12FileNameTextBox.TabIndex = 673;
             // 
             // G12OpenFileNameButton
             // 
             this.G12OpenFileNameButton.BackColor = System.Drawing.Color.Transparent;
-            this.G12OpenFileNameButton.Location = new System.Drawing.Point(118, HOTKEY_ID_18Start);
+            this.G12OpenFileNameButton.Location = new System.Drawing.Point(118, 24);
             this.G12OpenFileNameButton.Name = "G12OpenFileNameButton";
-            this.G12OpenFileNameButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G12OpenFileNameButton.Size = new System.Drawing.Size(52, 21);
             this.G12OpenFileNameButton.TabIndex = 11;
             this.G12OpenFileNameButton.Text = "Open";
             this.G12OpenFileNameButton.UseVisualStyleBackColor = false;
@@ -605,9 +605,9 @@ namespace Renrelia {
             // G12DestinationCopyButton
             // 
             this.G12DestinationCopyButton.BackColor = System.Drawing.Color.Transparent;
-            this.G12DestinationCopyButton.Location = new System.Drawing.Point(171, HOTKEY_ID_18Start);
+            this.G12DestinationCopyButton.Location = new System.Drawing.Point(171, 24);
             this.G12DestinationCopyButton.Name = "G12DestinationCopyButton";
-            this.G12DestinationCopyButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G12DestinationCopyButton.Size = new System.Drawing.Size(52, 21);
             this.G12DestinationCopyButton.TabIndex = 685;
             this.G12DestinationCopyButton.Text = "Copy";
             this.G12DestinationCopyButton.UseVisualStyleBackColor = false;
@@ -616,9 +616,9 @@ namespace Renrelia {
             // G12DestinationMoveButton
             // 
             this.G12DestinationMoveButton.BackColor = System.Drawing.Color.Transparent;
-            this.G12DestinationMoveButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G12DestinationMoveButton.Location = new System.Drawing.Point(224, 24);
             this.G12DestinationMoveButton.Name = "G12DestinationMoveButton";
-            this.G12DestinationMoveButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G12DestinationMoveButton.Size = new System.Drawing.Size(52, 21);
             this.G12DestinationMoveButton.TabIndex = 680;
             this.G12DestinationMoveButton.Text = "Move";
             this.G12DestinationMoveButton.UseVisualStyleBackColor = false;
@@ -628,9 +628,9 @@ namespace Renrelia {
             // 
             this.G12DeleteCancelButton.BackColor = System.Drawing.Color.Transparent;
             this.G12DeleteCancelButton.ForeColor = System.Drawing.Color.Black;
-            this.G12DeleteCancelButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G12DeleteCancelButton.Location = new System.Drawing.Point(224, 24);
             this.G12DeleteCancelButton.Name = "G12DeleteCancelButton";
-            this.G12DeleteCancelButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G12DeleteCancelButton.Size = new System.Drawing.Size(52, 21);
             this.G12DeleteCancelButton.TabIndex = 684;
             this.G12DeleteCancelButton.Text = "Cancel";
             this.G12DeleteCancelButton.UseVisualStyleBackColor = false;
@@ -641,9 +641,9 @@ namespace Renrelia {
             // 
             this.G12DeleteButton.BackColor = System.Drawing.Color.Transparent;
             this.G12DeleteButton.ForeColor = System.Drawing.Color.Black;
-            this.G12DeleteButton.Location = new System.Drawing.Point(277, HOTKEY_ID_18Start);
+            this.G12DeleteButton.Location = new System.Drawing.Point(277, 24);
             this.G12DeleteButton.Name = "G12DeleteButton";
-            this.G12DeleteButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G12DeleteButton.Size = new System.Drawing.Size(52, 21);
             this.G12DeleteButton.TabIndex = 682;
             this.G12DeleteButton.Text = "Delete";
             this.G12DeleteButton.UseVisualStyleBackColor = false;
@@ -804,7 +804,7 @@ namespace Renrelia {
             // 
             this.G13IntervalLabel.AutoSize = true;
             this.G13IntervalLabel.Dock = System.Windows.Forms.DockStyle.Right;
-            this.G13IntervalLabel.Location = new System.Drawing.Point(HOTKEY_ID_35Start, 0);
+            this.G13IntervalLabel.Location = new System.Drawing.Point(53, 0);
             this.G13IntervalLabel.Name = "G13IntervalLabel";
             this.G13IntervalLabel.Size = new System.Drawing.Size(43, 12);
             this.G13IntervalLabel.TabIndex = 695;
@@ -827,7 +827,7 @@ namespace Renrelia {
             this.G13CountLabel.Dock = System.Windows.Forms.DockStyle.Right;
             this.G13CountLabel.Location = new System.Drawing.Point(61, 0);
             this.G13CountLabel.Name = "G13CountLabel";
-            this.G13CountLabel.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 12);
+            this.G13CountLabel.Size = new System.Drawing.Size(35, 12);
             this.G13CountLabel.TabIndex = 698;
             this.G13CountLabel.Text = "Count";
             // 
@@ -837,7 +837,7 @@ namespace Renrelia {
             this.G13Process3NumericUpDown.BackColor = System.Drawing.Color.White;
             this.G13Process3NumericUpDown.Location = new System.Drawing.Point(289, 163);
             this.G13Process3NumericUpDown.Maximum = new decimal(new int[] {
-            HOTKEY_ID_28Start,
+            40,
             0,
             0,
             0});
@@ -847,7 +847,7 @@ namespace Renrelia {
             0,
             0});
             this.G13Process3NumericUpDown.Name = "G13Process3NumericUpDown";
-            this.G13Process3NumericUpDown.Size = new System.Drawing.Size(HOTKEY_ID_28Start, HOTKEY_ID_13Start);
+            this.G13Process3NumericUpDown.Size = new System.Drawing.Size(40, 19);
             this.G13Process3NumericUpDown.TabIndex = 722;
             this.G13Process3NumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G13Process3NumericUpDown.Value = new decimal(new int[] {
@@ -864,7 +864,7 @@ namespace Renrelia {
             this.G13Process1Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.G13Process1Label.AutoSize = true;
             this.G13Process1Label.ForeColor = System.Drawing.Color.Black;
-            this.G13Process1Label.Location = new System.Drawing.Point(253, HOTKEY_ID_31Start);
+            this.G13Process1Label.Location = new System.Drawing.Point(253, 49);
             this.G13Process1Label.Name = "G13Process1Label";
             this.G13Process1Label.Size = new System.Drawing.Size(28, 12);
             this.G13Process1Label.TabIndex = 716;
@@ -879,9 +879,9 @@ namespace Renrelia {
             " ",
             "Minimize",
             "Hide"});
-            this.G13Process1ComboBox.Location = new System.Drawing.Point(253, HOTKEY_ID_40Start);
+            this.G13Process1ComboBox.Location = new System.Drawing.Point(253, 64);
             this.G13Process1ComboBox.Name = "G13Process1ComboBox";
-            this.G13Process1ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G13Process1ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G13Process1ComboBox.TabIndex = 717;
             // 
             // G13Process2Label
@@ -907,7 +907,7 @@ namespace Renrelia {
             "Maximize"});
             this.G13Process2ComboBox.Location = new System.Drawing.Point(253, 102);
             this.G13Process2ComboBox.Name = "G13Process2ComboBox";
-            this.G13Process2ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G13Process2ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G13Process2ComboBox.TabIndex = 719;
             // 
             // G13Process3Label
@@ -917,7 +917,7 @@ namespace Renrelia {
             this.G13Process3Label.ForeColor = System.Drawing.Color.Black;
             this.G13Process3Label.Location = new System.Drawing.Point(253, 125);
             this.G13Process3Label.Name = "G13Process3Label";
-            this.G13Process3Label.Size = new System.Drawing.Size(HOTKEY_ID_18Start, 12);
+            this.G13Process3Label.Size = new System.Drawing.Size(24, 12);
             this.G13Process3Label.TabIndex = 720;
             this.G13Process3Label.Text = "End";
             // 
@@ -933,7 +933,7 @@ namespace Renrelia {
             "Close"});
             this.G13Process3ComboBox.Location = new System.Drawing.Point(253, 140);
             this.G13Process3ComboBox.Name = "G13Process3ComboBox";
-            this.G13Process3ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G13Process3ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G13Process3ComboBox.TabIndex = 721;
             this.G13Process3ComboBox.SelectedIndexChanged += new System.EventHandler(this.G13Process3ComboBox_SelectedIndexChanged);
             // 
@@ -961,7 +961,7 @@ namespace Renrelia {
             "hour"});
             this.G13IntervalComboBox.Location = new System.Drawing.Point(279, 233);
             this.G13IntervalComboBox.Name = "G13IntervalComboBox";
-            this.G13IntervalComboBox.Size = new System.Drawing.Size(HOTKEY_ID_32Start, HOTKEY_ID_14Start);
+            this.G13IntervalComboBox.Size = new System.Drawing.Size(50, 20);
             this.G13IntervalComboBox.TabIndex = 720;
             this.G13IntervalComboBox.SelectedIndexChanged += new System.EventHandler(this.G13IntervalComboBox_SelectedIndexChanged);
             // 
@@ -1013,9 +1013,9 @@ namespace Renrelia {
             // G13DestinationOpenButton
             // 
             this.G13DestinationOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G13DestinationOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G13DestinationOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G13DestinationOpenButton.Name = "G13DestinationOpenButton";
-            this.G13DestinationOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G13DestinationOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G13DestinationOpenButton.TabIndex = 707;
             this.G13DestinationOpenButton.Text = "Open";
             this.G13DestinationOpenButton.UseVisualStyleBackColor = false;
@@ -1035,9 +1035,9 @@ namespace Renrelia {
             // 
             this.G13DestinationClearButton.BackColor = System.Drawing.Color.White;
             this.G13DestinationClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G13DestinationClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G13DestinationClearButton.Location = new System.Drawing.Point(4, 40);
             this.G13DestinationClearButton.Name = "G13DestinationClearButton";
-            this.G13DestinationClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G13DestinationClearButton.Size = new System.Drawing.Size(52, 21);
             this.G13DestinationClearButton.TabIndex = 679;
             this.G13DestinationClearButton.Text = "Clear";
             this.G13DestinationClearButton.UseVisualStyleBackColor = false;
@@ -1046,9 +1046,9 @@ namespace Renrelia {
             // G13DestinationTextBox1
             // 
             this.G13DestinationTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G13DestinationTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G13DestinationTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G13DestinationTextBox1.Name = "G13DestinationTextBox1";
-            this.G13DestinationTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G13DestinationTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G13DestinationTextBox1.TabIndex = 677;
             this.G13DestinationTextBox1.TextChanged += new System.EventHandler(this.G13DestinationTextBox1_TextChanged);
             this.G13DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G13DestinationTextBox1_KeyDown);
@@ -1056,10 +1056,10 @@ namespace Renrelia {
             // G13DestinationTextBox2
             // 
             this.G13DestinationTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G13DestinationTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G13DestinationTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G13DestinationTextBox2.Name = "G13DestinationTextBox2";
             this.G13DestinationTextBox2.ReadOnly = true;
-            this.G13DestinationTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G13DestinationTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G13DestinationTextBox2.TabIndex = 678;
             this.G13DestinationTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G13DestinationTextBox2_KeyDown);
             // 
@@ -1070,7 +1070,7 @@ namespace Renrelia {
             this.G13SaveButton.ForeColor = System.Drawing.Color.White;
             this.G13SaveButton.Location = new System.Drawing.Point(3, 297);
             this.G13SaveButton.Name = "G13SaveButton";
-            this.G13SaveButton.Size = new System.Drawing.Size(HOTKEY_ID_29Start, 30);
+            this.G13SaveButton.Size = new System.Drawing.Size(41, 30);
             this.G13SaveButton.TabIndex = 714;
             this.G13SaveButton.Text = "Save";
             this.G13SaveButton.UseVisualStyleBackColor = false;
@@ -1122,7 +1122,7 @@ namespace Renrelia {
             this.G13ClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.G13ClearButton.Location = new System.Drawing.Point(71, 329);
             this.G13ClearButton.Name = "G13ClearButton";
-            this.G13ClearButton.Size = new System.Drawing.Size(47, HOTKEY_ID_18Start);
+            this.G13ClearButton.Size = new System.Drawing.Size(47, 24);
             this.G13ClearButton.TabIndex = 670;
             this.G13ClearButton.Text = "Clear";
             this.G13ClearButton.UseVisualStyleBackColor = false;
@@ -1148,7 +1148,7 @@ namespace Renrelia {
             this.G13ConditionLabel.ForeColor = System.Drawing.Color.LightCoral;
             this.G13ConditionLabel.Location = new System.Drawing.Point(266, 299);
             this.G13ConditionLabel.Name = "G13ConditionLabel";
-            this.G13ConditionLabel.Size = new System.Drawing.Size(71, HOTKEY_ID_13Start);
+            this.G13ConditionLabel.Size = new System.Drawing.Size(71, 19);
             this.G13ConditionLabel.TabIndex = 689;
             this.G13ConditionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -1174,7 +1174,7 @@ namespace Renrelia {
             this.G13DateClearButton.Location = new System.Drawing.Point(81, 185);
             this.G13DateClearButton.Name = "G13DateClearButton";
             this.G13DateClearButton.Padding = new System.Windows.Forms.Padding(0, 0, 1, 1);
-            this.G13DateClearButton.Size = new System.Drawing.Size(HOTKEY_ID_14Start, HOTKEY_ID_14Start);
+            this.G13DateClearButton.Size = new System.Drawing.Size(20, 20);
             this.G13DateClearButton.TabIndex = 705;
             this.G13DateClearButton.UseVisualStyleBackColor = false;
             this.G13DateClearButton.Click += new System.EventHandler(this.G13DateClearButton_Click);

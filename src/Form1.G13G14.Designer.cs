@@ -30,7 +30,7 @@ namespace Renrelia {
             this.G13NumTextBox.Location = new System.Drawing.Point(3, 332);
             this.G13NumTextBox.Name = "G13NumTextBox";
             this.G13NumTextBox.ReadOnly = true;
-            this.G13NumTextBox.Size = new System.Drawing.Size(65, HOTKEY_ID_13Start);
+            this.G13NumTextBox.Size = new System.Drawing.Size(65, 19);
             this.G13NumTextBox.TabIndex = 670;
             // 
             // G13ReSelectCheckBox
@@ -56,7 +56,7 @@ namespace Renrelia {
             0,
             0});
             this.G13IntervalNumericUpDown.Name = "G13IntervalNumericUpDown";
-            this.G13IntervalNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G13IntervalNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G13IntervalNumericUpDown.TabIndex = 697;
             this.G13IntervalNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G13IntervalNumericUpDown.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.G13IntervalNumericUpDown_MouseWheel);
@@ -66,7 +66,7 @@ namespace Renrelia {
             this.G13TitleTextBox.BackColor = System.Drawing.Color.Gainsboro;
             this.G13TitleTextBox.Location = new System.Drawing.Point(3, 356);
             this.G13TitleTextBox.Name = "G13TitleTextBox";
-            this.G13TitleTextBox.Size = new System.Drawing.Size(115, HOTKEY_ID_13Start);
+            this.G13TitleTextBox.Size = new System.Drawing.Size(115, 19);
             this.G13TitleTextBox.TabIndex = 3;
             this.G13TitleTextBox.TextChanged += new System.EventHandler(this.G13TitleTextBox_TextChanged);
             this.G13TitleTextBox.DoubleClick += new System.EventHandler(this.G13TitleTextBox_DoubleClick);
@@ -96,7 +96,7 @@ namespace Renrelia {
             this.G13ExePanel.Controls.Add(this.G13ExeClearButton);
             this.G13ExePanel.Controls.Add(this.G13ExeTextBox1);
             this.G13ExePanel.Controls.Add(this.G13ExeTextBox2);
-            this.G13ExePanel.Location = new System.Drawing.Point(-1, HOTKEY_ID_31Start);
+            this.G13ExePanel.Location = new System.Drawing.Point(-1, 49);
             this.G13ExePanel.Name = "G13ExePanel";
             this.G13ExePanel.Size = new System.Drawing.Size(251, 67);
             this.G13ExePanel.TabIndex = 676;
@@ -109,16 +109,16 @@ namespace Renrelia {
             this.G13ExeLabel.ForeColor = System.Drawing.Color.Black;
             this.G13ExeLabel.Location = new System.Drawing.Point(2, 2);
             this.G13ExeLabel.Name = "G13ExeLabel";
-            this.G13ExeLabel.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 12);
+            this.G13ExeLabel.Size = new System.Drawing.Size(56, 12);
             this.G13ExeLabel.TabIndex = 677;
             this.G13ExeLabel.Text = "Open with";
             // 
             // G13ExeOpenButton
             // 
             this.G13ExeOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G13ExeOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G13ExeOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G13ExeOpenButton.Name = "G13ExeOpenButton";
-            this.G13ExeOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G13ExeOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G13ExeOpenButton.TabIndex = 680;
             this.G13ExeOpenButton.Text = "Open";
             this.G13ExeOpenButton.UseVisualStyleBackColor = false;
@@ -128,9 +128,9 @@ namespace Renrelia {
             // 
             this.G13ExeClearButton.BackColor = System.Drawing.Color.White;
             this.G13ExeClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G13ExeClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G13ExeClearButton.Location = new System.Drawing.Point(4, 40);
             this.G13ExeClearButton.Name = "G13ExeClearButton";
-            this.G13ExeClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G13ExeClearButton.Size = new System.Drawing.Size(52, 21);
             this.G13ExeClearButton.TabIndex = 679;
             this.G13ExeClearButton.Text = "Clear";
             this.G13ExeClearButton.UseVisualStyleBackColor = false;
@@ -139,9 +139,9 @@ namespace Renrelia {
             // G13ExeTextBox1
             // 
             this.G13ExeTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G13ExeTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G13ExeTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G13ExeTextBox1.Name = "G13ExeTextBox1";
-            this.G13ExeTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G13ExeTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G13ExeTextBox1.TabIndex = 677;
             this.G13ExeTextBox1.TextChanged += new System.EventHandler(this.G13ExeTextBox1_TextChanged);
             this.G13ExeTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G13ExeTextBox1_KeyDown);
@@ -149,10 +149,10 @@ namespace Renrelia {
             // G13ExeTextBox2
             // 
             this.G13ExeTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G13ExeTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G13ExeTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G13ExeTextBox2.Name = "G13ExeTextBox2";
             this.G13ExeTextBox2.ReadOnly = true;
-            this.G13ExeTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G13ExeTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G13ExeTextBox2.TabIndex = 678;
             this.G13ExeTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G13ExeTextBox2_KeyDown);
             // 
@@ -178,7 +178,7 @@ namespace Renrelia {
             this.G13AllCheckBox.ForeColor = System.Drawing.Color.Black;
             this.G13AllCheckBox.Location = new System.Drawing.Point(279, 214);
             this.G13AllCheckBox.Name = "G13AllCheckBox";
-            this.G13AllCheckBox.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 16);
+            this.G13AllCheckBox.Size = new System.Drawing.Size(35, 16);
             this.G13AllCheckBox.TabIndex = 700;
             this.G13AllCheckBox.Text = "All";
             this.G13AllCheckBox.UseVisualStyleBackColor = false;
@@ -200,7 +200,7 @@ namespace Renrelia {
             0,
             0});
             this.G13CountNumericUpDown.Name = "G13CountNumericUpDown";
-            this.G13CountNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G13CountNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G13CountNumericUpDown.TabIndex = 699;
             this.G13CountNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G13CountNumericUpDown.Value = new decimal(new int[] {
@@ -239,7 +239,7 @@ namespace Renrelia {
             this.G13ActionRadioButton4.AutoSize = true;
             this.G13ActionRadioButton4.Location = new System.Drawing.Point(166, 11);
             this.G13ActionRadioButton4.Name = "G13ActionRadioButton4";
-            this.G13ActionRadioButton4.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 16);
+            this.G13ActionRadioButton4.Size = new System.Drawing.Size(56, 16);
             this.G13ActionRadioButton4.TabIndex = 4;
             this.G13ActionRadioButton4.Text = "Delete";
             this.G13ActionRadioButton4.UseVisualStyleBackColor = true;
@@ -249,7 +249,7 @@ namespace Renrelia {
             this.G13ActionRadioButton3.AutoSize = true;
             this.G13ActionRadioButton3.Location = new System.Drawing.Point(112, 11);
             this.G13ActionRadioButton3.Name = "G13ActionRadioButton3";
-            this.G13ActionRadioButton3.Size = new System.Drawing.Size(HOTKEY_ID_32Start, 16);
+            this.G13ActionRadioButton3.Size = new System.Drawing.Size(50, 16);
             this.G13ActionRadioButton3.TabIndex = 2;
             this.G13ActionRadioButton3.Text = "Move";
             this.G13ActionRadioButton3.UseVisualStyleBackColor = true;
@@ -259,7 +259,7 @@ namespace Renrelia {
             this.G13ActionRadioButton2.AutoSize = true;
             this.G13ActionRadioButton2.Location = new System.Drawing.Point(59, 11);
             this.G13ActionRadioButton2.Name = "G13ActionRadioButton2";
-            this.G13ActionRadioButton2.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G13ActionRadioButton2.Size = new System.Drawing.Size(49, 16);
             this.G13ActionRadioButton2.TabIndex = 1;
             this.G13ActionRadioButton2.Text = "Copy";
             this.G13ActionRadioButton2.UseVisualStyleBackColor = true;
@@ -269,7 +269,7 @@ namespace Renrelia {
             this.G13ActionRadioButton1.AutoSize = true;
             this.G13ActionRadioButton1.Location = new System.Drawing.Point(6, 11);
             this.G13ActionRadioButton1.Name = "G13ActionRadioButton1";
-            this.G13ActionRadioButton1.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G13ActionRadioButton1.Size = new System.Drawing.Size(49, 16);
             this.G13ActionRadioButton1.TabIndex = 0;
             this.G13ActionRadioButton1.Text = "Open";
             this.G13ActionRadioButton1.UseVisualStyleBackColor = true;
@@ -277,9 +277,9 @@ namespace Renrelia {
             // G13OpenDirectoryButton
             // 
             this.G13OpenDirectoryButton.BackColor = System.Drawing.Color.Transparent;
-            this.G13OpenDirectoryButton.Location = new System.Drawing.Point(3, HOTKEY_ID_18Start);
+            this.G13OpenDirectoryButton.Location = new System.Drawing.Point(3, 24);
             this.G13OpenDirectoryButton.Name = "G13OpenDirectoryButton";
-            this.G13OpenDirectoryButton.Size = new System.Drawing.Size(62, HOTKEY_ID_15Start);
+            this.G13OpenDirectoryButton.Size = new System.Drawing.Size(62, 21);
             this.G13OpenDirectoryButton.TabIndex = 11;
             this.G13OpenDirectoryButton.Text = "Explorer";
             this.G13OpenDirectoryButton.UseVisualStyleBackColor = false;
@@ -291,15 +291,15 @@ namespace Renrelia {
             this.G13FileNameTextBox.Location = new System.Drawing.Point(3, 3);
             this.G13FileNameTextBox.Name = "G13FileNameTextBox";
             this.G13FileNameTextBox.ReadOnly = true;
-            this.G13FileNameTextBox.Size = new System.Drawing.Size(326, HOTKEY_ID_13Start);
+            this.G13FileNameTextBox.Size = new System.Drawing.Size(326, 19);
             this.G13FileNameTextBox.TabIndex = 670;
             // 
             // G13OpenFileNameButton
             // 
             this.G13OpenFileNameButton.BackColor = System.Drawing.Color.Transparent;
-            this.G13OpenFileNameButton.Location = new System.Drawing.Point(118, HOTKEY_ID_18Start);
+            this.G13OpenFileNameButton.Location = new System.Drawing.Point(118, 24);
             this.G13OpenFileNameButton.Name = "G13OpenFileNameButton";
-            this.G13OpenFileNameButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G13OpenFileNameButton.Size = new System.Drawing.Size(52, 21);
             this.G13OpenFileNameButton.TabIndex = 11;
             this.G13OpenFileNameButton.Text = "Open";
             this.G13OpenFileNameButton.UseVisualStyleBackColor = false;
@@ -308,9 +308,9 @@ namespace Renrelia {
             // G13DestinationCopyButton
             // 
             this.G13DestinationCopyButton.BackColor = System.Drawing.Color.Transparent;
-            this.G13DestinationCopyButton.Location = new System.Drawing.Point(171, HOTKEY_ID_18Start);
+            this.G13DestinationCopyButton.Location = new System.Drawing.Point(171, 24);
             this.G13DestinationCopyButton.Name = "G13DestinationCopyButton";
-            this.G13DestinationCopyButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G13DestinationCopyButton.Size = new System.Drawing.Size(52, 21);
             this.G13DestinationCopyButton.TabIndex = 685;
             this.G13DestinationCopyButton.Text = "Copy";
             this.G13DestinationCopyButton.UseVisualStyleBackColor = false;
@@ -319,9 +319,9 @@ namespace Renrelia {
             // G13DestinationMoveButton
             // 
             this.G13DestinationMoveButton.BackColor = System.Drawing.Color.Transparent;
-            this.G13DestinationMoveButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G13DestinationMoveButton.Location = new System.Drawing.Point(224, 24);
             this.G13DestinationMoveButton.Name = "G13DestinationMoveButton";
-            this.G13DestinationMoveButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G13DestinationMoveButton.Size = new System.Drawing.Size(52, 21);
             this.G13DestinationMoveButton.TabIndex = 680;
             this.G13DestinationMoveButton.Text = "Move";
             this.G13DestinationMoveButton.UseVisualStyleBackColor = false;
@@ -331,9 +331,9 @@ namespace Renrelia {
             // 
             this.G13DeleteCancelButton.BackColor = System.Drawing.Color.Transparent;
             this.G13DeleteCancelButton.ForeColor = System.Drawing.Color.Black;
-            this.G13DeleteCancelButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G13DeleteCancelButton.Location = new System.Drawing.Point(224, 24);
             this.G13DeleteCancelButton.Name = "G13DeleteCancelButton";
-            this.G13DeleteCancelButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G13DeleteCancelButton.Size = new System.Drawing.Size(52, 21);
             this.G13DeleteCancelButton.TabIndex = 686;
             this.G13DeleteCancelButton.Text = "Cancel";
             this.G13DeleteCancelButton.UseVisualStyleBackColor = false;
@@ -344,9 +344,9 @@ namespace Renrelia {
             // 
             this.G13DeleteButton.BackColor = System.Drawing.Color.Transparent;
             this.G13DeleteButton.ForeColor = System.Drawing.Color.Black;
-            this.G13DeleteButton.Location = new System.Drawing.Point(277, HOTKEY_ID_18Start);
+            this.G13DeleteButton.Location = new System.Drawing.Point(277, 24);
             this.G13DeleteButton.Name = "G13DeleteButton";
-            this.G13DeleteButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G13DeleteButton.Size = new System.Drawing.Size(52, 21);
             this.G13DeleteButton.TabIndex = 685;
             this.G13DeleteButton.Text = "Delete";
             this.G13DeleteButton.UseVisualStyleBackColor = false;
@@ -462,7 +462,7 @@ namespace Renrelia {
             // 
             this.G14IntervalLabel.AutoSize = true;
             this.G14IntervalLabel.Dock = System.Windows.Forms.DockStyle.Right;
-            this.G14IntervalLabel.Location = new System.Drawing.Point(HOTKEY_ID_35Start, 0);
+            this.G14IntervalLabel.Location = new System.Drawing.Point(53, 0);
             this.G14IntervalLabel.Name = "G14IntervalLabel";
             this.G14IntervalLabel.Size = new System.Drawing.Size(43, 12);
             this.G14IntervalLabel.TabIndex = 695;
@@ -485,7 +485,7 @@ namespace Renrelia {
             this.G14CountLabel.Dock = System.Windows.Forms.DockStyle.Right;
             this.G14CountLabel.Location = new System.Drawing.Point(61, 0);
             this.G14CountLabel.Name = "G14CountLabel";
-            this.G14CountLabel.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 12);
+            this.G14CountLabel.Size = new System.Drawing.Size(35, 12);
             this.G14CountLabel.TabIndex = 698;
             this.G14CountLabel.Text = "Count";
             // 
@@ -495,7 +495,7 @@ namespace Renrelia {
             this.G14Process3NumericUpDown.BackColor = System.Drawing.Color.White;
             this.G14Process3NumericUpDown.Location = new System.Drawing.Point(289, 163);
             this.G14Process3NumericUpDown.Maximum = new decimal(new int[] {
-            HOTKEY_ID_28Start,
+            40,
             0,
             0,
             0});
@@ -505,7 +505,7 @@ namespace Renrelia {
             0,
             0});
             this.G14Process3NumericUpDown.Name = "G14Process3NumericUpDown";
-            this.G14Process3NumericUpDown.Size = new System.Drawing.Size(HOTKEY_ID_28Start, HOTKEY_ID_13Start);
+            this.G14Process3NumericUpDown.Size = new System.Drawing.Size(40, 19);
             this.G14Process3NumericUpDown.TabIndex = 722;
             this.G14Process3NumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G14Process3NumericUpDown.Value = new decimal(new int[] {
@@ -522,7 +522,7 @@ namespace Renrelia {
             this.G14Process1Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.G14Process1Label.AutoSize = true;
             this.G14Process1Label.ForeColor = System.Drawing.Color.Black;
-            this.G14Process1Label.Location = new System.Drawing.Point(253, HOTKEY_ID_31Start);
+            this.G14Process1Label.Location = new System.Drawing.Point(253, 49);
             this.G14Process1Label.Name = "G14Process1Label";
             this.G14Process1Label.Size = new System.Drawing.Size(28, 12);
             this.G14Process1Label.TabIndex = 716;
@@ -537,9 +537,9 @@ namespace Renrelia {
             " ",
             "Minimize",
             "Hide"});
-            this.G14Process1ComboBox.Location = new System.Drawing.Point(253, HOTKEY_ID_40Start);
+            this.G14Process1ComboBox.Location = new System.Drawing.Point(253, 64);
             this.G14Process1ComboBox.Name = "G14Process1ComboBox";
-            this.G14Process1ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G14Process1ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G14Process1ComboBox.TabIndex = 717;
             // 
             // G14Process2Label
@@ -565,7 +565,7 @@ namespace Renrelia {
             "Maximize"});
             this.G14Process2ComboBox.Location = new System.Drawing.Point(253, 102);
             this.G14Process2ComboBox.Name = "G14Process2ComboBox";
-            this.G14Process2ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G14Process2ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G14Process2ComboBox.TabIndex = 719;
             // 
             // G14Process3Label
@@ -575,7 +575,7 @@ namespace Renrelia {
             this.G14Process3Label.ForeColor = System.Drawing.Color.Black;
             this.G14Process3Label.Location = new System.Drawing.Point(253, 125);
             this.G14Process3Label.Name = "G14Process3Label";
-            this.G14Process3Label.Size = new System.Drawing.Size(HOTKEY_ID_18Start, 12);
+            this.G14Process3Label.Size = new System.Drawing.Size(24, 12);
             this.G14Process3Label.TabIndex = 720;
             this.G14Process3Label.Text = "End";
             // 
@@ -591,7 +591,7 @@ namespace Renrelia {
             "Close"});
             this.G14Process3ComboBox.Location = new System.Drawing.Point(253, 140);
             this.G14Process3ComboBox.Name = "G14Process3ComboBox";
-            this.G14Process3ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G14Process3ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G14Process3ComboBox.TabIndex = 721;
             this.G14Process3ComboBox.SelectedIndexChanged += new System.EventHandler(this.G14Process3ComboBox_SelectedIndexChanged);
             // 
@@ -619,7 +619,7 @@ namespace Renrelia {
             "hour"});
             this.G14IntervalComboBox.Location = new System.Drawing.Point(279, 233);
             this.G14IntervalComboBox.Name = "G14IntervalComboBox";
-            this.G14IntervalComboBox.Size = new System.Drawing.Size(HOTKEY_ID_32Start, HOTKEY_ID_14Start);
+            this.G14IntervalComboBox.Size = new System.Drawing.Size(50, 20);
             this.G14IntervalComboBox.TabIndex = 721;
             this.G14IntervalComboBox.SelectedIndexChanged += new System.EventHandler(this.G14IntervalComboBox_SelectedIndexChanged);
             // 
@@ -671,9 +671,9 @@ namespace Renrelia {
             // G14DestinationOpenButton
             // 
             this.G14DestinationOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G14DestinationOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G14DestinationOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G14DestinationOpenButton.Name = "G14DestinationOpenButton";
-            this.G14DestinationOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G14DestinationOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G14DestinationOpenButton.TabIndex = 706;
             this.G14DestinationOpenButton.Text = "Open";
             this.G14DestinationOpenButton.UseVisualStyleBackColor = false;
@@ -693,9 +693,9 @@ namespace Renrelia {
             // 
             this.G14DestinationClearButton.BackColor = System.Drawing.Color.White;
             this.G14DestinationClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G14DestinationClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G14DestinationClearButton.Location = new System.Drawing.Point(4, 40);
             this.G14DestinationClearButton.Name = "G14DestinationClearButton";
-            this.G14DestinationClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G14DestinationClearButton.Size = new System.Drawing.Size(52, 21);
             this.G14DestinationClearButton.TabIndex = 679;
             this.G14DestinationClearButton.Text = "Clear";
             this.G14DestinationClearButton.UseVisualStyleBackColor = false;
@@ -704,9 +704,9 @@ namespace Renrelia {
             // G14DestinationTextBox1
             // 
             this.G14DestinationTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G14DestinationTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G14DestinationTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G14DestinationTextBox1.Name = "G14DestinationTextBox1";
-            this.G14DestinationTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G14DestinationTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G14DestinationTextBox1.TabIndex = 677;
             this.G14DestinationTextBox1.TextChanged += new System.EventHandler(this.G14DestinationTextBox1_TextChanged);
             this.G14DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G14DestinationTextBox1_KeyDown);
@@ -714,10 +714,10 @@ namespace Renrelia {
             // G14DestinationTextBox2
             // 
             this.G14DestinationTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G14DestinationTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G14DestinationTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G14DestinationTextBox2.Name = "G14DestinationTextBox2";
             this.G14DestinationTextBox2.ReadOnly = true;
-            this.G14DestinationTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G14DestinationTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G14DestinationTextBox2.TabIndex = 678;
             this.G14DestinationTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G14DestinationTextBox2_KeyDown);
             // 
@@ -728,7 +728,7 @@ namespace Renrelia {
             this.G14SaveButton.ForeColor = System.Drawing.Color.White;
             this.G14SaveButton.Location = new System.Drawing.Point(3, 297);
             this.G14SaveButton.Name = "G14SaveButton";
-            this.G14SaveButton.Size = new System.Drawing.Size(HOTKEY_ID_29Start, 30);
+            this.G14SaveButton.Size = new System.Drawing.Size(41, 30);
             this.G14SaveButton.TabIndex = 707;
             this.G14SaveButton.Text = "Save";
             this.G14SaveButton.UseVisualStyleBackColor = false;
@@ -780,7 +780,7 @@ namespace Renrelia {
             this.G14ClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.G14ClearButton.Location = new System.Drawing.Point(71, 329);
             this.G14ClearButton.Name = "G14ClearButton";
-            this.G14ClearButton.Size = new System.Drawing.Size(47, HOTKEY_ID_18Start);
+            this.G14ClearButton.Size = new System.Drawing.Size(47, 24);
             this.G14ClearButton.TabIndex = 670;
             this.G14ClearButton.Text = "Clear";
             this.G14ClearButton.UseVisualStyleBackColor = false;
@@ -806,7 +806,7 @@ namespace Renrelia {
             this.G14ConditionLabel.ForeColor = System.Drawing.Color.LightCoral;
             this.G14ConditionLabel.Location = new System.Drawing.Point(266, 299);
             this.G14ConditionLabel.Name = "G14ConditionLabel";
-            this.G14ConditionLabel.Size = new System.Drawing.Size(71, HOTKEY_ID_13Start);
+            this.G14ConditionLabel.Size = new System.Drawing.Size(71, 19);
             this.G14ConditionLabel.TabIndex = 689;
             this.G14ConditionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -832,7 +832,7 @@ namespace Renrelia {
             this.G14DateClearButton.Location = new System.Drawing.Point(81, 185);
             this.G14DateClearButton.Name = "G14DateClearButton";
             this.G14DateClearButton.Padding = new System.Windows.Forms.Padding(0, 0, 1, 1);
-            this.G14DateClearButton.Size = new System.Drawing.Size(HOTKEY_ID_14Start, HOTKEY_ID_14Start);
+            this.G14DateClearButton.Size = new System.Drawing.Size(20, 20);
             this.G14DateClearButton.TabIndex = 705;
             this.G14DateClearButton.UseVisualStyleBackColor = false;
             this.G14DateClearButton.Click += new System.EventHandler(this.G14DateClearButton_Click);
@@ -858,7 +858,7 @@ namespace Renrelia {
             this.G14NumTextBox.Location = new System.Drawing.Point(3, 332);
             this.G14NumTextBox.Name = "G14NumTextBox";
             this.G14NumTextBox.ReadOnly = true;
-            this.G14NumTextBox.Size = new System.Drawing.Size(65, HOTKEY_ID_13Start);
+            this.G14NumTextBox.Size = new System.Drawing.Size(65, 19);
             this.G14NumTextBox.TabIndex = 673;
             // 
             // G14TitleTextBox
@@ -866,7 +866,7 @@ namespace Renrelia {
             this.G14TitleTextBox.BackColor = System.Drawing.Color.Gainsboro;
             this.G14TitleTextBox.Location = new System.Drawing.Point(3, 356);
             this.G14TitleTextBox.Name = "G14TitleTextBox";
-            this.G14TitleTextBox.Size = new System.Drawing.Size(115, HOTKEY_ID_13Start);
+            this.G14TitleTextBox.Size = new System.Drawing.Size(115, 19);
             this.G14TitleTextBox.TabIndex = 3;
             this.G14TitleTextBox.TextChanged += new System.EventHandler(this.G14TitleTextBox_TextChanged);
             this.G14TitleTextBox.DoubleClick += new System.EventHandler(this.G14TitleTextBox_DoubleClick);
@@ -895,7 +895,7 @@ namespace Renrelia {
             0,
             0});
             this.G14IntervalNumericUpDown.Name = "G14IntervalNumericUpDown";
-            this.G14IntervalNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G14IntervalNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G14IntervalNumericUpDown.TabIndex = 697;
             this.G14IntervalNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G14IntervalNumericUpDown.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.G14IntervalNumericUpDown_MouseWheel);
@@ -937,7 +937,7 @@ namespace Renrelia {
             this.G14ExePanel.Controls.Add(this.G14ExeClearButton);
             this.G14ExePanel.Controls.Add(this.G14ExeTextBox1);
             this.G14ExePanel.Controls.Add(this.G14ExeTextBox2);
-            this.G14ExePanel.Location = new System.Drawing.Point(-1, HOTKEY_ID_31Start);
+            this.G14ExePanel.Location = new System.Drawing.Point(-1, 49);
             this.G14ExePanel.Name = "G14ExePanel";
             this.G14ExePanel.Size = new System.Drawing.Size(251, 67);
             this.G14ExePanel.TabIndex = 677;
@@ -950,16 +950,16 @@ namespace Renrelia {
             this.G14ExeLabel.ForeColor = System.Drawing.Color.Black;
             this.G14ExeLabel.Location = new System.Drawing.Point(2, 2);
             this.G14ExeLabel.Name = "G14ExeLabel";
-            this.G14ExeLabel.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 12);
+            this.G14ExeLabel.Size = new System.Drawing.Size(56, 12);
             this.G14ExeLabel.TabIndex = 677;
             this.G14ExeLabel.Text = "Open with";
             // 
             // G14ExeOpenButton
             // 
             this.G14ExeOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G14ExeOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G14ExeOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G14ExeOpenButton.Name = "G14ExeOpenButton";
-            this.G14ExeOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G14ExeOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G14ExeOpenButton.TabIndex = 680;
             this.G14ExeOpenButton.Text = "Open";
             this.G14ExeOpenButton.UseVisualStyleBackColor = false;
@@ -969,9 +969,9 @@ namespace Renrelia {
             // 
             this.G14ExeClearButton.BackColor = System.Drawing.Color.White;
             this.G14ExeClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G14ExeClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G14ExeClearButton.Location = new System.Drawing.Point(4, 40);
             this.G14ExeClearButton.Name = "G14ExeClearButton";
-            this.G14ExeClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G14ExeClearButton.Size = new System.Drawing.Size(52, 21);
             this.G14ExeClearButton.TabIndex = 679;
             this.G14ExeClearButton.Text = "Clear";
             this.G14ExeClearButton.UseVisualStyleBackColor = false;
@@ -980,9 +980,9 @@ namespace Renrelia {
             // G14ExeTextBox1
             // 
             this.G14ExeTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G14ExeTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G14ExeTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G14ExeTextBox1.Name = "G14ExeTextBox1";
-            this.G14ExeTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G14ExeTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G14ExeTextBox1.TabIndex = 677;
             this.G14ExeTextBox1.TextChanged += new System.EventHandler(this.G14ExeTextBox1_TextChanged);
             this.G14ExeTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G14ExeTextBox1_KeyDown);
@@ -990,10 +990,10 @@ namespace Renrelia {
             // G14ExeTextBox2
             // 
             this.G14ExeTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G14ExeTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G14ExeTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G14ExeTextBox2.Name = "G14ExeTextBox2";
             this.G14ExeTextBox2.ReadOnly = true;
-            this.G14ExeTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G14ExeTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G14ExeTextBox2.TabIndex = 678;
             this.G14ExeTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G14ExeTextBox2_KeyDown);
             // 
@@ -1006,7 +1006,7 @@ namespace Renrelia {
             this.G14AllCheckBox.ForeColor = System.Drawing.Color.Black;
             this.G14AllCheckBox.Location = new System.Drawing.Point(279, 214);
             this.G14AllCheckBox.Name = "G14AllCheckBox";
-            this.G14AllCheckBox.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 16);
+            this.G14AllCheckBox.Size = new System.Drawing.Size(35, 16);
             this.G14AllCheckBox.TabIndex = 700;
             this.G14AllCheckBox.Text = "All";
             this.G14AllCheckBox.UseVisualStyleBackColor = false;
@@ -1028,7 +1028,7 @@ namespace Renrelia {
             0,
             0});
             this.G14CountNumericUpDown.Name = "G14CountNumericUpDown";
-            this.G14CountNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G14CountNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G14CountNumericUpDown.TabIndex = 699;
             this.G14CountNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G14CountNumericUpDown.Value = new decimal(new int[] {
@@ -1067,7 +1067,7 @@ namespace Renrelia {
             this.G14ActionRadioButton4.AutoSize = true;
             this.G14ActionRadioButton4.Location = new System.Drawing.Point(166, 11);
             this.G14ActionRadioButton4.Name = "G14ActionRadioButton4";
-            this.G14ActionRadioButton4.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 16);
+            this.G14ActionRadioButton4.Size = new System.Drawing.Size(56, 16);
             this.G14ActionRadioButton4.TabIndex = 4;
             this.G14ActionRadioButton4.Text = "Delete";
             this.G14ActionRadioButton4.UseVisualStyleBackColor = true;
@@ -1077,7 +1077,7 @@ namespace Renrelia {
             this.G14ActionRadioButton3.AutoSize = true;
             this.G14ActionRadioButton3.Location = new System.Drawing.Point(112, 11);
             this.G14ActionRadioButton3.Name = "G14ActionRadioButton3";
-            this.G14ActionRadioButton3.Size = new System.Drawing.Size(HOTKEY_ID_32Start, 16);
+            this.G14ActionRadioButton3.Size = new System.Drawing.Size(50, 16);
             this.G14ActionRadioButton3.TabIndex = 2;
             this.G14ActionRadioButton3.Text = "Move";
             this.G14ActionRadioButton3.UseVisualStyleBackColor = true;
@@ -1087,7 +1087,7 @@ namespace Renrelia {
             this.G14ActionRadioButton2.AutoSize = true;
             this.G14ActionRadioButton2.Location = new System.Drawing.Point(59, 11);
             this.G14ActionRadioButton2.Name = "G14ActionRadioButton2";
-            this.G14ActionRadioButton2.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G14ActionRadioButton2.Size = new System.Drawing.Size(49, 16);
             this.G14ActionRadioButton2.TabIndex = 1;
             this.G14ActionRadioButton2.Text = "Copy";
             this.G14ActionRadioButton2.UseVisualStyleBackColor = true;
@@ -1097,7 +1097,7 @@ namespace Renrelia {
             this.G14ActionRadioButton1.AutoSize = true;
             this.G14ActionRadioButton1.Location = new System.Drawing.Point(6, 11);
             this.G14ActionRadioButton1.Name = "G14ActionRadioButton1";
-            this.G14ActionRadioButton1.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G14ActionRadioButton1.Size = new System.Drawing.Size(49, 16);
             this.G14ActionRadioButton1.TabIndex = 0;
             this.G14ActionRadioButton1.Text = "Open";
             this.G14ActionRadioButton1.UseVisualStyleBackColor = true;
@@ -1105,9 +1105,9 @@ namespace Renrelia {
             // G14OpenDirectoryButton
             // 
             this.G14OpenDirectoryButton.BackColor = System.Drawing.Color.Transparent;
-            this.G14OpenDirectoryButton.Location = new System.Drawing.Point(3, HOTKEY_ID_18Start);
+            this.G14OpenDirectoryButton.Location = new System.Drawing.Point(3, 24);
             this.G14OpenDirectoryButton.Name = "G14OpenDirectoryButton";
-            this.G14OpenDirectoryButton.Size = new System.Drawing.Size(62, HOTKEY_ID_15Start);
+            this.G14OpenDirectoryButton.Size = new System.Drawing.Size(62, 21);
             this.G14OpenDirectoryButton.TabIndex = 11;
             this.G14OpenDirectoryButton.Text = "Explorer";
             this.G14OpenDirectoryButton.UseVisualStyleBackColor = false;
@@ -1119,15 +1119,15 @@ namespace Renrelia {
             this.G14FileNameTextBox.Location = new System.Drawing.Point(3, 3);
             this.G14FileNameTextBox.Name = "G14FileNameTextBox";
             this.G14FileNameTextBox.ReadOnly = true;
-            this.G14FileNameTextBox.Size = new System.Drawing.Size(326, HOTKEY_ID_13Start);
+            this.G14FileNameTextBox.Size = new System.Drawing.Size(326, 19);
             this.G14FileNameTextBox.TabIndex = 673;
             // 
             // G14OpenFileNameButton
             // 
             this.G14OpenFileNameButton.BackColor = System.Drawing.Color.Transparent;
-            this.G14OpenFileNameButton.Location = new System.Drawing.Point(118, HOTKEY_ID_18Start);
+            this.G14OpenFileNameButton.Location = new System.Drawing.Point(118, 24);
             this.G14OpenFileNameButton.Name = "G14OpenFileNameButton";
-            this.G14OpenFileNameButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G14OpenFileNameButton.Size = new System.Drawing.Size(52, 21);
             this.G14OpenFileNameButton.TabIndex = 11;
             this.G14OpenFileNameButton.Text = "Open";
             this.G14OpenFileNameButton.UseVisualStyleBackColor = false;
@@ -1136,9 +1136,9 @@ namespace Renrelia {
             // G14DestinationCopyButton
             // 
             this.G14DestinationCopyButton.BackColor = System.Drawing.Color.Transparent;
-            this.G14DestinationCopyButton.Location = new System.Drawing.Point(171, HOTKEY_ID_18Start);
+            this.G14DestinationCopyButton.Location = new System.Drawing.Point(171, 24);
             this.G14DestinationCopyButton.Name = "G14DestinationCopyButton";
-            this.G14DestinationCopyButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G14DestinationCopyButton.Size = new System.Drawing.Size(52, 21);
             this.G14DestinationCopyButton.TabIndex = 685;
             this.G14DestinationCopyButton.Text = "Copy";
             this.G14DestinationCopyButton.UseVisualStyleBackColor = false;
@@ -1147,9 +1147,9 @@ namespace Renrelia {
             // G14DestinationMoveButton
             // 
             this.G14DestinationMoveButton.BackColor = System.Drawing.Color.Transparent;
-            this.G14DestinationMoveButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G14DestinationMoveButton.Location = new System.Drawing.Point(224, 24);
             this.G14DestinationMoveButton.Name = "G14DestinationMoveButton";
-            this.G14DestinationMoveButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G14DestinationMoveButton.Size = new System.Drawing.Size(52, 21);
             this.G14DestinationMoveButton.TabIndex = 680;
             this.G14DestinationMoveButton.Text = "Move";
             this.G14DestinationMoveButton.UseVisualStyleBackColor = false;
@@ -1159,9 +1159,9 @@ namespace Renrelia {
             // 
             this.G14DeleteCancelButton.BackColor = System.Drawing.Color.Transparent;
             this.G14DeleteCancelButton.ForeColor = System.Drawing.Color.Black;
-            this.G14DeleteCancelButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G14DeleteCancelButton.Location = new System.Drawing.Point(224, 24);
             this.G14DeleteCancelButton.Name = "G14DeleteCancelButton";
-            this.G14DeleteCancelButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G14DeleteCancelButton.Size = new System.Drawing.Size(52, 21);
             this.G14DeleteCancelButton.TabIndex = 684;
             this.G14DeleteCancelButton.Text = "Cancel";
             this.G14DeleteCancelButton.UseVisualStyleBackColor = false;
@@ -1172,9 +1172,9 @@ namespace Renrelia {
             // 
             this.G14DeleteButton.BackColor = System.Drawing.Color.Transparent;
             this.G14DeleteButton.ForeColor = System.Drawing.Color.Black;
-            this.G14DeleteButton.Location = new System.Drawing.Point(277, HOTKEY_ID_18Start);
+            this.G14DeleteButton.Location = new System.Drawing.Point(277, 24);
             this.G14DeleteButton.Name = "G14DeleteButton";
-            this.G14DeleteButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G14DeleteButton.Size = new System.Drawing.Size(52, 21);
             this.G14DeleteButton.TabIndex = 682;
             this.G14DeleteButton.Text = "Delete";
             this.G14DeleteButton.UseVisualStyleBackColor = false;

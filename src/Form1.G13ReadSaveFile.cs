@@ -199,31 +199,31 @@ namespace Renrelia
 							case 16:
 								NextG16();
 								break;
-							case HOTKEY_ID_11Start:
+							case 17:
 								NextG17();
 								break;
-							case HOTKEY_ID_12Start:
+							case 18:
 								NextG18();
 								break;
-							case HOTKEY_ID_13Start:
+							case 19:
 								NextG19();
 								break;
-							case HOTKEY_ID_14Start:
+							case 20:
 								NextG20();
 								break;
-							case HOTKEY_ID_15Start:
+							case 21:
 								NextG21();
 								break;
-							case HOTKEY_ID_16Start:
+							case 22:
 								NextG22();
 								break;
-							case HOTKEY_ID_17Start:
+							case 23:
 								NextG23();
 								break;
-							case HOTKEY_ID_18Start:
+							case 24:
 								NextG24();
 								break;
-							case HOTKEY_ID_19Start:
+							case 25:
 								NextG25();
 								break;
 							case 26:
@@ -244,31 +244,31 @@ namespace Renrelia
 							case 31:
 								NextG31();
 								break;
-							case HOTKEY_ID_20Start:
+							case 32:
 								NextG32();
 								break;
-							case HOTKEY_ID_21Start:
+							case 33:
 								NextG33();
 								break;
-							case HOTKEY_ID_22Start:
+							case 34:
 								NextG34();
 								break;
-							case HOTKEY_ID_23Start:
+							case 35:
 								NextG35();
 								break;
-							case HOTKEY_ID_24Start:
+							case 36:
 								NextG36();
 								break;
-							case HOTKEY_ID_25Start:
+							case 37:
 								NextG37();
 								break;
-							case HOTKEY_ID_26Start:
+							case 38:
 								NextG38();
 								break;
-							case HOTKEY_ID_27Start:
+							case 39:
 								NextG39();
 								break;
-							case HOTKEY_ID_28Start:
+							case 40:
 								NextG40();
 								break;
 						}

@@ -123,23 +123,23 @@ namespace Renrelia
 							NextG15();
 						} else if (d == 16) {
 							NextG16();
-						} else if (d == HOTKEY_ID_11Start) {
+						} else if (d == 17) {
 							NextG17();
-						} else if (d == HOTKEY_ID_12Start) {
+						} else if (d == 18) {
 							NextG18();
-						} else if (d == HOTKEY_ID_13Start) {
+						} else if (d == 19) {
 							NextG19();
-						} else if (d == HOTKEY_ID_14Start) {
+						} else if (d == 20) {
 							NextG20();
-						} else if (d == HOTKEY_ID_15Start) {
+						} else if (d == 21) {
 							NextG21();
-						} else if (d == HOTKEY_ID_16Start) {
+						} else if (d == 22) {
 							NextG22();
-						} else if (d == HOTKEY_ID_17Start) {
+						} else if (d == 23) {
 							NextG23();
-						} else if (d == HOTKEY_ID_18Start) {
+						} else if (d == 24) {
 							NextG24();
-						} else if (d == HOTKEY_ID_19Start) {
+						} else if (d == 25) {
 							NextG25();
 						} else if (d == 26) {
 							NextG26();
@@ -153,23 +153,23 @@ namespace Renrelia
 							NextG30();
 						} else if (d == 31) {
 							NextG31();
-						} else if (d == HOTKEY_ID_20Start) {
+						} else if (d == 32) {
 							NextG32();
-						} else if (d == HOTKEY_ID_21Start) {
+						} else if (d == 33) {
 							NextG33();
-						} else if (d == HOTKEY_ID_22Start) {
+						} else if (d == 34) {
 							NextG34();
-						} else if (d == HOTKEY_ID_23Start) {
+						} else if (d == 35) {
 							NextG35();
-						} else if (d == HOTKEY_ID_24Start) {
+						} else if (d == 36) {
 							NextG36();
-						} else if (d == HOTKEY_ID_25Start) {
+						} else if (d == 37) {
 							NextG37();
-						} else if (d == HOTKEY_ID_26Start) {
+						} else if (d == 38) {
 							NextG38();
-						} else if (d == HOTKEY_ID_27Start) {
+						} else if (d == 39) {
 							NextG39();
-						} else if (d == HOTKEY_ID_28Start) {
+						} else if (d == 40) {
 							NextG40();
 						}
 						break;

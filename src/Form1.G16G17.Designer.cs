@@ -33,9 +33,9 @@ namespace Renrelia {
       G16DestinationPanel.DragEnter +=
           new DragEventHandler(this.G16DestinationPanel_DragEnter);
       G16DestinationOpenButton.BackColor = Color.Transparent;
-      G16DestinationOpenButton.Location = new Point(59, HOTKEY_ID_27Start);
+      G16DestinationOpenButton.Location = new Point(59, 39);
       G16DestinationOpenButton.Name = "G16DestinationOpenButton";
-      G16DestinationOpenButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+      G16DestinationOpenButton.Size = new Size(52, 23);
       G16DestinationOpenButton.TabIndex = 706;
       G16DestinationOpenButton.Text = "Open";
       G16DestinationOpenButton.UseVisualStyleBackColor = false;
@@ -50,28 +50,28 @@ namespace Renrelia {
       G16DestinationLabel.Text = "Destination";
       G16DestinationClearButton.BackColor = Color.White;
       G16DestinationClearButton.FlatStyle = FlatStyle.Flat;
-      G16DestinationClearButton.Location = new Point(4, HOTKEY_ID_28Start);
+      G16DestinationClearButton.Location = new Point(4, 40);
       G16DestinationClearButton.Name = "G16DestinationClearButton";
-      G16DestinationClearButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+      G16DestinationClearButton.Size = new Size(52, 21);
       G16DestinationClearButton.TabIndex = 679;
       G16DestinationClearButton.Text = "Clear";
       G16DestinationClearButton.UseVisualStyleBackColor = false;
       G16DestinationClearButton.Click +=
           new EventHandler(this.G16DestinationClearButton_Click);
       G16DestinationTextBox1.BackColor = SystemColors.Window;
-      G16DestinationTextBox1.Location = new Point(4, HOTKEY_ID_11Start);
+      G16DestinationTextBox1.Location = new Point(4, 17);
       G16DestinationTextBox1.Name = "G16DestinationTextBox1";
-      G16DestinationTextBox1.Size = new Size(241, HOTKEY_ID_13Start);
+      G16DestinationTextBox1.Size = new Size(241, 19);
       G16DestinationTextBox1.TabIndex = 677;
       G16DestinationTextBox1.TextChanged +=
           new System.EventHandler(this.G16DestinationTextBox1_TextChanged);
       G16DestinationTextBox1.KeyDown +=
           new KeyEventHandler(this.G16DestinationTextBox1_KeyDown);
       G16DestinationTextBox2.BackColor = SystemColors.Window;
-      G16DestinationTextBox2.Location = new Point(114, HOTKEY_ID_29Start);
+      G16DestinationTextBox2.Location = new Point(114, 41);
       G16DestinationTextBox2.Name = "G16DestinationTextBox2";
       G16DestinationTextBox2.ReadOnly = true;
-      G16DestinationTextBox2.Size = new Size(131, HOTKEY_ID_13Start);
+      G16DestinationTextBox2.Size = new Size(131, 19);
       G16DestinationTextBox2.TabIndex = 678;
       G16DestinationTextBox2.KeyDown +=
           new KeyEventHandler(this.G16DestinationTextBox2_KeyDown);
@@ -80,7 +80,7 @@ namespace Renrelia {
       G16SaveButton.ForeColor = Color.White;
       G16SaveButton.Location = new Point(3, 297);
       G16SaveButton.Name = "G16SaveButton";
-      G16SaveButton.Size = new Size(HOTKEY_ID_29Start, 30);
+      G16SaveButton.Size = new Size(41, 30);
       G16SaveButton.TabIndex = 707;
       G16SaveButton.Text = "Save";
       G16SaveButton.UseVisualStyleBackColor = false;
@@ -121,7 +121,7 @@ namespace Renrelia {
       G16ClearButton.FlatStyle = FlatStyle.Flat;
       G16ClearButton.Location = new Point(71, 329);
       G16ClearButton.Name = "G16ClearButton";
-      G16ClearButton.Size = new Size(47, HOTKEY_ID_18Start);
+      G16ClearButton.Size = new Size(47, 24);
       G16ClearButton.TabIndex = 670;
       G16ClearButton.Text = "Clear";
       G16ClearButton.UseVisualStyleBackColor = false;
@@ -142,7 +142,7 @@ namespace Renrelia {
       G16ConditionLabel.ForeColor = Color.LightCoral;
       G16ConditionLabel.Location = new Point(266, 299);
       G16ConditionLabel.Name = "G16ConditionLabel";
-      G16ConditionLabel.Size = new Size(71, HOTKEY_ID_13Start);
+      G16ConditionLabel.Size = new Size(71, 19);
       G16ConditionLabel.TabIndex = 689;
       G16ConditionLabel.TextAlign = ContentAlignment.MiddleCenter;
       G16RemoveSelectedCheckBox.AutoSize = true;
@@ -163,7 +163,7 @@ namespace Renrelia {
       G16DateClearButton.Location = new Point(81, 185);
       G16DateClearButton.Name = "G16DateClearButton";
       G16DateClearButton.Padding = new Padding(0, 0, 1, 1);
-      G16DateClearButton.Size = new Size(HOTKEY_ID_14Start, HOTKEY_ID_14Start);
+      G16DateClearButton.Size = new Size(20, 20);
       G16DateClearButton.TabIndex = 705;
       G16DateClearButton.UseVisualStyleBackColor = false;
       G16DateClearButton.Click += new System.EventHandler(this.G16DateClearButton_Click);
@@ -189,12 +189,12 @@ namespace Renrelia {
       G16NumTextBox.Location = new Point(3, 332);
       G16NumTextBox.Name = "G16NumTextBox";
       G16NumTextBox.ReadOnly = true;
-      G16NumTextBox.Size = new Size(65, HOTKEY_ID_13Start);
+      G16NumTextBox.Size = new Size(65, 19);
       G16NumTextBox.TabIndex = 673;
       G16TitleTextBox.BackColor = Color.Gainsboro;
       G16TitleTextBox.Location = new Point(3, 356);
       G16TitleTextBox.Name = "G16TitleTextBox";
-      G16TitleTextBox.Size = new Size(115, HOTKEY_ID_13Start);
+      G16TitleTextBox.Size = new Size(115, 19);
       G16TitleTextBox.TabIndex = 3;
       G16TitleTextBox.TextChanged +=
           new System.EventHandler(this.G16TitleTextBox_TextChanged);
@@ -216,7 +216,7 @@ namespace Renrelia {
       G16IntervalNumericUpDown.Maximum =
           new decimal(new int[] { int.MaxValue, 0, 0, 0 });
       G16IntervalNumericUpDown.Name = "G16IntervalNumericUpDown";
-      G16IntervalNumericUpDown.Size = new Size(70, HOTKEY_ID_13Start);
+      G16IntervalNumericUpDown.Size = new Size(70, 19);
       G16IntervalNumericUpDown.TabIndex = 697;
       G16IntervalNumericUpDown.TextAlign = HorizontalAlignment.Right;
       G16IntervalNumericUpDown.MouseWheel +=
@@ -251,7 +251,7 @@ namespace Renrelia {
       G16ExePanel.Controls.Add(this.G16ExeClearButton);
       G16ExePanel.Controls.Add(this.G16ExeTextBox1);
       G16ExePanel.Controls.Add(this.G16ExeTextBox2);
-      G16ExePanel.Location = new Point(-1, HOTKEY_ID_31Start);
+      G16ExePanel.Location = new Point(-1, 49);
       G16ExePanel.Name = "G16ExePanel";
       G16ExePanel.Size = new Size(251, 67);
       G16ExePanel.TabIndex = 677;
@@ -261,39 +261,39 @@ namespace Renrelia {
       G16ExeLabel.ForeColor = Color.Black;
       G16ExeLabel.Location = new Point(2, 2);
       G16ExeLabel.Name = "G16ExeLabel";
-      G16ExeLabel.Size = new Size(HOTKEY_ID_38Start, 12);
+      G16ExeLabel.Size = new Size(56, 12);
       G16ExeLabel.TabIndex = 677;
       G16ExeLabel.Text = "Open with";
       G16ExeOpenButton.BackColor = Color.Transparent;
-      G16ExeOpenButton.Location = new Point(59, HOTKEY_ID_27Start);
+      G16ExeOpenButton.Location = new Point(59, 39);
       G16ExeOpenButton.Name = "G16ExeOpenButton";
-      G16ExeOpenButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+      G16ExeOpenButton.Size = new Size(52, 23);
       G16ExeOpenButton.TabIndex = 680;
       G16ExeOpenButton.Text = "Open";
       G16ExeOpenButton.UseVisualStyleBackColor = false;
       G16ExeOpenButton.Click += new EventHandler(this.G16ExeOpenButton_Click);
       G16ExeClearButton.BackColor = Color.White;
       G16ExeClearButton.FlatStyle = FlatStyle.Flat;
-      G16ExeClearButton.Location = new Point(4, HOTKEY_ID_28Start);
+      G16ExeClearButton.Location = new Point(4, 40);
       G16ExeClearButton.Name = "G16ExeClearButton";
-      G16ExeClearButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+      G16ExeClearButton.Size = new Size(52, 21);
       G16ExeClearButton.TabIndex = 679;
       G16ExeClearButton.Text = "Clear";
       G16ExeClearButton.UseVisualStyleBackColor = false;
       G16ExeClearButton.Click += new EventHandler(this.G16ExeClearButton_Click);
       G16ExeTextBox1.BackColor = SystemColors.Window;
-      G16ExeTextBox1.Location = new Point(4, HOTKEY_ID_11Start);
+      G16ExeTextBox1.Location = new Point(4, 17);
       G16ExeTextBox1.Name = "G16ExeTextBox1";
-      G16ExeTextBox1.Size = new Size(241, HOTKEY_ID_13Start);
+      G16ExeTextBox1.Size = new Size(241, 19);
       G16ExeTextBox1.TabIndex = 677;
       G16ExeTextBox1.TextChanged +=
           new System.EventHandler(this.G16ExeTextBox1_TextChanged);
       G16ExeTextBox1.KeyDown += new KeyEventHandler(this.G16ExeTextBox1_KeyDown);
       G16ExeTextBox2.BackColor = SystemColors.Window;
-      G16ExeTextBox2.Location = new Point(114, HOTKEY_ID_29Start);
+      G16ExeTextBox2.Location = new Point(114, 41);
       G16ExeTextBox2.Name = "G16ExeTextBox2";
       G16ExeTextBox2.ReadOnly = true;
-      G16ExeTextBox2.Size = new Size(131, HOTKEY_ID_13Start);
+      G16ExeTextBox2.Size = new Size(131, 19);
       G16ExeTextBox2.TabIndex = 678;
       G16ExeTextBox2.KeyDown += new KeyEventHandler(this.G16ExeTextBox2_KeyDown);
       G16AllCheckBox.Anchor =
@@ -304,7 +304,7 @@ namespace Renrelia {
       G16AllCheckBox.ForeColor = Color.Black;
       G16AllCheckBox.Location = new Point(279, 214);
       G16AllCheckBox.Name = "G16AllCheckBox";
-      G16AllCheckBox.Size = new Size(HOTKEY_ID_23Start, 16);
+      G16AllCheckBox.Size = new Size(35, 16);
       G16AllCheckBox.TabIndex = 700;
       G16AllCheckBox.Text = "All";
       G16AllCheckBox.UseVisualStyleBackColor = false;
@@ -318,7 +318,7 @@ namespace Renrelia {
           new decimal(new int[] { int.MaxValue, 0, 0, 0 });
       G16CountNumericUpDown.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
       G16CountNumericUpDown.Name = "G16CountNumericUpDown";
-      G16CountNumericUpDown.Size = new Size(70, HOTKEY_ID_13Start);
+      G16CountNumericUpDown.Size = new Size(70, 19);
       G16CountNumericUpDown.TabIndex = 699;
       G16CountNumericUpDown.TextAlign = HorizontalAlignment.Right;
       G16CountNumericUpDown.Value = new decimal(new int[] { 1, 0, 0, 0 });
@@ -346,35 +346,35 @@ namespace Renrelia {
       G16ActionRadioButton4.AutoSize = true;
       G16ActionRadioButton4.Location = new Point(166, 11);
       G16ActionRadioButton4.Name = "G16ActionRadioButton4";
-      G16ActionRadioButton4.Size = new Size(HOTKEY_ID_38Start, 16);
+      G16ActionRadioButton4.Size = new Size(56, 16);
       G16ActionRadioButton4.TabIndex = 4;
       G16ActionRadioButton4.Text = "Delete";
       G16ActionRadioButton4.UseVisualStyleBackColor = true;
       G16ActionRadioButton3.AutoSize = true;
       G16ActionRadioButton3.Location = new Point(112, 11);
       G16ActionRadioButton3.Name = "G16ActionRadioButton3";
-      G16ActionRadioButton3.Size = new Size(HOTKEY_ID_32Start, 16);
+      G16ActionRadioButton3.Size = new Size(50, 16);
       G16ActionRadioButton3.TabIndex = 2;
       G16ActionRadioButton3.Text = "Move";
       G16ActionRadioButton3.UseVisualStyleBackColor = true;
       G16ActionRadioButton2.AutoSize = true;
       G16ActionRadioButton2.Location = new Point(59, 11);
       G16ActionRadioButton2.Name = "G16ActionRadioButton2";
-      G16ActionRadioButton2.Size = new Size(HOTKEY_ID_31Start, 16);
+      G16ActionRadioButton2.Size = new Size(49, 16);
       G16ActionRadioButton2.TabIndex = 1;
       G16ActionRadioButton2.Text = "Copy";
       G16ActionRadioButton2.UseVisualStyleBackColor = true;
       G16ActionRadioButton1.AutoSize = true;
       G16ActionRadioButton1.Location = new Point(6, 11);
       G16ActionRadioButton1.Name = "G16ActionRadioButton1";
-      G16ActionRadioButton1.Size = new Size(HOTKEY_ID_31Start, 16);
+      G16ActionRadioButton1.Size = new Size(49, 16);
       G16ActionRadioButton1.TabIndex = 0;
       G16ActionRadioButton1.Text = "Open";
       G16ActionRadioButton1.UseVisualStyleBackColor = true;
       G16OpenDirectoryButton.BackColor = Color.Transparent;
-      G16OpenDirectoryButton.Location = new Point(3, HOTKEY_ID_18Start);
+      G16OpenDirectoryButton.Location = new Point(3, 24);
       G16OpenDirectoryButton.Name = "G16OpenDirectoryButton";
-      G16OpenDirectoryButton.Size = new Size(62, HOTKEY_ID_15Start);
+      G16OpenDirectoryButton.Size = new Size(62, 21);
       G16OpenDirectoryButton.TabIndex = 11;
       G16OpenDirectoryButton.Text = "Explorer";
       G16OpenDirectoryButton.UseVisualStyleBackColor = false;
@@ -384,30 +384,30 @@ namespace Renrelia {
       G16FileNameTextBox.Location = new Point(3, 3);
       G16FileNameTextBox.Name = "G16FileNameTextBox";
       G16FileNameTextBox.ReadOnly = true;
-      G16FileNameTextBox.Size = new Size(326, HOTKEY_ID_13Start);
+      G16FileNameTextBox.Size = new Size(326, 19);
       G16FileNameTextBox.TabIndex = 673;
       G16OpenFileNameButton.BackColor = Color.Transparent;
-      G16OpenFileNameButton.Location = new Point(118, HOTKEY_ID_18Start);
+      G16OpenFileNameButton.Location = new Point(118, 24);
       G16OpenFileNameButton.Name = "G16OpenFileNameButton";
-      G16OpenFileNameButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+      G16OpenFileNameButton.Size = new Size(52, 21);
       G16OpenFileNameButton.TabIndex = 11;
       G16OpenFileNameButton.Text = "Open";
       G16OpenFileNameButton.UseVisualStyleBackColor = false;
       G16OpenFileNameButton.Click += new System.EventHandler(
           this.G16OpenFileNameButton_Click);
       G16DestinationCopyButton.BackColor = Color.Transparent;
-      G16DestinationCopyButton.Location = new Point(171, HOTKEY_ID_18Start);
+      G16DestinationCopyButton.Location = new Point(171, 24);
       G16DestinationCopyButton.Name = "G16DestinationCopyButton";
-      G16DestinationCopyButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+      G16DestinationCopyButton.Size = new Size(52, 21);
       G16DestinationCopyButton.TabIndex = 685;
       G16DestinationCopyButton.Text = "Copy";
       G16DestinationCopyButton.UseVisualStyleBackColor = false;
       G16DestinationCopyButton.Click += new System.EventHandler(
           this.G16DestinationCopyButton_Click);
       G16DestinationMoveButton.BackColor = Color.Transparent;
-      G16DestinationMoveButton.Location = new Point(224, HOTKEY_ID_18Start);
+      G16DestinationMoveButton.Location = new Point(224, 24);
       G16DestinationMoveButton.Name = "G16DestinationMoveButton";
-      G16DestinationMoveButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+      G16DestinationMoveButton.Size = new Size(52, 21);
       G16DestinationMoveButton.TabIndex = 680;
       G16DestinationMoveButton.Text = "Move";
       G16DestinationMoveButton.UseVisualStyleBackColor = false;
@@ -415,9 +415,9 @@ namespace Renrelia {
           this.G16DestinationMoveButton_Click);
       G16DeleteCancelButton.BackColor = Color.Transparent;
       G16DeleteCancelButton.ForeColor = Color.Black;
-      G16DeleteCancelButton.Location = new Point(224, HOTKEY_ID_18Start);
+      G16DeleteCancelButton.Location = new Point(224, 24);
       G16DeleteCancelButton.Name = "G16DeleteCancelButton";
-      G16DeleteCancelButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+      G16DeleteCancelButton.Size = new Size(52, 21);
       G16DeleteCancelButton.TabIndex = 684;
       G16DeleteCancelButton.Text = "Cancel";
       G16DeleteCancelButton.UseVisualStyleBackColor = false;
@@ -426,9 +426,9 @@ namespace Renrelia {
           this.G16DeleteCancelButton_Click);
       G16DeleteButton.BackColor = Color.Transparent;
       G16DeleteButton.ForeColor = Color.Black;
-      G16DeleteButton.Location = new Point(277, HOTKEY_ID_18Start);
+      G16DeleteButton.Location = new Point(277, 24);
       G16DeleteButton.Name = "G16DeleteButton";
-      G16DeleteButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+      G16DeleteButton.Size = new Size(52, 21);
       G16DeleteButton.TabIndex = 682;
       G16DeleteButton.Text = "Delete";
       G16DeleteButton.UseVisualStyleBackColor = false;
@@ -569,7 +569,7 @@ namespace Renrelia {
           new MouseEventHandler(this.G17Panel_MouseDoubleClick);
       G17IntervalLabel.AutoSize = true;
       G17IntervalLabel.Dock = DockStyle.Right;
-      G17IntervalLabel.Location = new Point(HOTKEY_ID_35Start, 0);
+      G17IntervalLabel.Location = new Point(53, 0);
       G17IntervalLabel.Name = "G17IntervalLabel";
       G17IntervalLabel.Size = new Size(43, 12);
       G17IntervalLabel.TabIndex = 695;
@@ -587,7 +587,7 @@ namespace Renrelia {
       G17CountLabel.Dock = DockStyle.Right;
       G17CountLabel.Location = new Point(61, 0);
       G17CountLabel.Name = "G17CountLabel";
-      G17CountLabel.Size = new Size(HOTKEY_ID_23Start, 12);
+      G17CountLabel.Size = new Size(35, 12);
       G17CountLabel.TabIndex = 698;
       G17CountLabel.Text = "Count";
       G17Process3NumericUpDown.Anchor =
@@ -595,10 +595,10 @@ namespace Renrelia {
       G17Process3NumericUpDown.BackColor = Color.White;
       G17Process3NumericUpDown.Location = new Point(289, 163);
       G17Process3NumericUpDown.Maximum =
-          new decimal(new int[] { HOTKEY_ID_28Start, 0, 0, 0 });
+          new decimal(new int[] { 40, 0, 0, 0 });
       G17Process3NumericUpDown.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
       G17Process3NumericUpDown.Name = "G17Process3NumericUpDown";
-      G17Process3NumericUpDown.Size = new Size(HOTKEY_ID_28Start, HOTKEY_ID_13Start);
+      G17Process3NumericUpDown.Size = new Size(40, 19);
       G17Process3NumericUpDown.TabIndex = 722;
       G17Process3NumericUpDown.TextAlign = HorizontalAlignment.Right;
       G17Process3NumericUpDown.Value = new decimal(new int[] { 1, 0, 0, 0 });
@@ -611,7 +611,7 @@ namespace Renrelia {
           ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
       G17Process1Label.AutoSize = true;
       G17Process1Label.ForeColor = Color.Black;
-      G17Process1Label.Location = new Point(253, HOTKEY_ID_31Start);
+      G17Process1Label.Location = new Point(253, 49);
       G17Process1Label.Name = "G17Process1Label";
       G17Process1Label.Size = new Size(28, 12);
       G17Process1Label.TabIndex = 716;
@@ -622,9 +622,9 @@ namespace Renrelia {
       G17Process1ComboBox.FormattingEnabled = true;
       G17Process1ComboBox.Items.AddRange(
           new object[] { " ", "Minimize", "Hide" });
-      G17Process1ComboBox.Location = new Point(253, HOTKEY_ID_40Start);
+      G17Process1ComboBox.Location = new Point(253, 64);
       G17Process1ComboBox.Name = "G17Process1ComboBox";
-      G17Process1ComboBox.Size = new Size(76, HOTKEY_ID_14Start);
+      G17Process1ComboBox.Size = new Size(76, 20);
       G17Process1ComboBox.TabIndex = 717;
       G17Process2Label.Anchor =
           ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
@@ -643,7 +643,7 @@ namespace Renrelia {
           new object[] { " ", "Minimize", "Hide", "Maximize" });
       G17Process2ComboBox.Location = new Point(253, 102);
       G17Process2ComboBox.Name = "G17Process2ComboBox";
-      G17Process2ComboBox.Size = new Size(76, HOTKEY_ID_14Start);
+      G17Process2ComboBox.Size = new Size(76, 20);
       G17Process2ComboBox.TabIndex = 719;
       G17Process3Label.Anchor =
           ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
@@ -651,7 +651,7 @@ namespace Renrelia {
       G17Process3Label.ForeColor = Color.Black;
       G17Process3Label.Location = new Point(253, 125);
       G17Process3Label.Name = "G17Process3Label";
-      G17Process3Label.Size = new Size(HOTKEY_ID_18Start, 12);
+      G17Process3Label.Size = new Size(24, 12);
       G17Process3Label.TabIndex = 720;
       G17Process3Label.Text = "End";
       G17Process3ComboBox.Anchor =
@@ -662,7 +662,7 @@ namespace Renrelia {
           new object[] { " ", "Start", "Save all", "Close" });
       G17Process3ComboBox.Location = new Point(253, 140);
       G17Process3ComboBox.Name = "G17Process3ComboBox";
-      G17Process3ComboBox.Size = new Size(76, HOTKEY_ID_14Start);
+      G17Process3ComboBox.Size = new Size(76, 20);
       G17Process3ComboBox.TabIndex = 721;
       G17Process3ComboBox.SelectedIndexChanged += new EventHandler(
           this.G17Process3ComboBox_SelectedIndexChanged);
@@ -682,7 +682,7 @@ namespace Renrelia {
           new object[] { "msec", "sec", "min", "hour" });
       G17IntervalComboBox.Location = new Point(279, 233);
       G17IntervalComboBox.Name = "G17IntervalComboBox";
-      G17IntervalComboBox.Size = new Size(HOTKEY_ID_32Start, HOTKEY_ID_14Start);
+      G17IntervalComboBox.Size = new Size(50, 20);
       G17IntervalComboBox.TabIndex = 720;
       G17IntervalComboBox.SelectedIndexChanged += new EventHandler(
           this.G17IntervalComboBox_SelectedIndexChanged);
@@ -728,9 +728,9 @@ namespace Renrelia {
       G17DestinationPanel.DragEnter +=
           new DragEventHandler(this.G17DestinationPanel_DragEnter);
       G17DestinationOpenButton.BackColor = Color.Transparent;
-      G17DestinationOpenButton.Location = new Point(59, HOTKEY_ID_27Start);
+      G17DestinationOpenButton.Location = new Point(59, 39);
       G17DestinationOpenButton.Name = "G17DestinationOpenButton";
-      G17DestinationOpenButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+      G17DestinationOpenButton.Size = new Size(52, 23);
       G17DestinationOpenButton.TabIndex = 707;
       G17DestinationOpenButton.Text = "Open";
       G17DestinationOpenButton.UseVisualStyleBackColor = false;
@@ -745,28 +745,28 @@ namespace Renrelia {
       G17DestinationLabel.Text = "Destination";
       G17DestinationClearButton.BackColor = Color.White;
       G17DestinationClearButton.FlatStyle = FlatStyle.Flat;
-      G17DestinationClearButton.Location = new Point(4, HOTKEY_ID_28Start);
+      G17DestinationClearButton.Location = new Point(4, 40);
       G17DestinationClearButton.Name = "G17DestinationClearButton";
-      G17DestinationClearButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+      G17DestinationClearButton.Size = new Size(52, 21);
       G17DestinationClearButton.TabIndex = 679;
       G17DestinationClearButton.Text = "Clear";
       G17DestinationClearButton.UseVisualStyleBackColor = false;
       G17DestinationClearButton.Click +=
           new EventHandler(this.G17DestinationClearButton_Click);
       G17DestinationTextBox1.BackColor = SystemColors.Window;
-      G17DestinationTextBox1.Location = new Point(4, HOTKEY_ID_11Start);
+      G17DestinationTextBox1.Location = new Point(4, 17);
       G17DestinationTextBox1.Name = "G17DestinationTextBox1";
-      G17DestinationTextBox1.Size = new Size(241, HOTKEY_ID_13Start);
+      G17DestinationTextBox1.Size = new Size(241, 19);
       G17DestinationTextBox1.TabIndex = 677;
       G17DestinationTextBox1.TextChanged +=
           new System.EventHandler(this.G17DestinationTextBox1_TextChanged);
       G17DestinationTextBox1.KeyDown +=
           new KeyEventHandler(this.G17DestinationTextBox1_KeyDown);
       G17DestinationTextBox2.BackColor = SystemColors.Window;
-      G17DestinationTextBox2.Location = new Point(114, HOTKEY_ID_29Start);
+      G17DestinationTextBox2.Location = new Point(114, 41);
       G17DestinationTextBox2.Name = "G17DestinationTextBox2";
       G17DestinationTextBox2.ReadOnly = true;
-      G17DestinationTextBox2.Size = new Size(131, HOTKEY_ID_13Start);
+      G17DestinationTextBox2.Size = new Size(131, 19);
       G17DestinationTextBox2.TabIndex = 678;
       G17DestinationTextBox2.KeyDown +=
           new KeyEventHandler(this.G17DestinationTextBox2_KeyDown);
@@ -775,7 +775,7 @@ namespace Renrelia {
       G17SaveButton.ForeColor = Color.White;
       G17SaveButton.Location = new Point(3, 297);
       G17SaveButton.Name = "G17SaveButton";
-      G17SaveButton.Size = new Size(HOTKEY_ID_29Start, 30);
+      G17SaveButton.Size = new Size(41, 30);
       G17SaveButton.TabIndex = 714;
       G17SaveButton.Text = "Save";
       G17SaveButton.UseVisualStyleBackColor = false;
@@ -816,7 +816,7 @@ namespace Renrelia {
       G17ClearButton.FlatStyle = FlatStyle.Flat;
       G17ClearButton.Location = new Point(71, 329);
       G17ClearButton.Name = "G17ClearButton";
-      G17ClearButton.Size = new Size(47, HOTKEY_ID_18Start);
+      G17ClearButton.Size = new Size(47, 24);
       G17ClearButton.TabIndex = 670;
       G17ClearButton.Text = "Clear";
       G17ClearButton.UseVisualStyleBackColor = false;
@@ -837,7 +837,7 @@ namespace Renrelia {
       G17ConditionLabel.ForeColor = Color.LightCoral;
       G17ConditionLabel.Location = new Point(266, 299);
       G17ConditionLabel.Name = "G17ConditionLabel";
-      G17ConditionLabel.Size = new Size(71, HOTKEY_ID_13Start);
+      G17ConditionLabel.Size = new Size(71, 19);
       G17ConditionLabel.TabIndex = 689;
       G17ConditionLabel.TextAlign = ContentAlignment.MiddleCenter;
       G17RemoveSelectedCheckBox.AutoSize = true;
@@ -858,7 +858,7 @@ namespace Renrelia {
       G17DateClearButton.Location = new Point(81, 185);
       G17DateClearButton.Name = "G17DateClearButton";
       G17DateClearButton.Padding = new Padding(0, 0, 1, 1);
-      G17DateClearButton.Size = new Size(HOTKEY_ID_14Start, HOTKEY_ID_14Start);
+      G17DateClearButton.Size = new Size(20, 20);
       G17DateClearButton.TabIndex = 705;
       G17DateClearButton.UseVisualStyleBackColor = false;
       G17DateClearButton.Click += new System.EventHandler(this.G17DateClearButton_Click);
@@ -884,7 +884,7 @@ namespace Renrelia {
       G17NumTextBox.Location = new Point(3, 332);
       G17NumTextBox.Name = "G17NumTextBox";
       G17NumTextBox.ReadOnly = true;
-      G17NumTextBox.Size = new Size(65, HOTKEY_ID_13Start);
+      G17NumTextBox.Size = new Size(65, 19);
       G17NumTextBox.TabIndex = 670;
       G17ReSelectCheckBox.AutoSize = true;
       G17ReSelectCheckBox.BackColor = Color.Transparent;
@@ -901,7 +901,7 @@ namespace Renrelia {
       G17IntervalNumericUpDown.Maximum =
           new decimal(new int[] { int.MaxValue, 0, 0, 0 });
       G17IntervalNumericUpDown.Name = "G17IntervalNumericUpDown";
-      G17IntervalNumericUpDown.Size = new Size(70, HOTKEY_ID_13Start);
+      G17IntervalNumericUpDown.Size = new Size(70, 19);
       G17IntervalNumericUpDown.TabIndex = 697;
       G17IntervalNumericUpDown.TextAlign = HorizontalAlignment.Right;
       G17IntervalNumericUpDown.MouseWheel +=
@@ -909,7 +909,7 @@ namespace Renrelia {
       G17TitleTextBox.BackColor = Color.Gainsboro;
       G17TitleTextBox.Location = new Point(3, 356);
       G17TitleTextBox.Name = "G17TitleTextBox";
-      G17TitleTextBox.Size = new Size(115, HOTKEY_ID_13Start);
+      G17TitleTextBox.Size = new Size(115, 19);
       G17TitleTextBox.TabIndex = 3;
       G17TitleTextBox.TextChanged +=
           new System.EventHandler(this.G17TitleTextBox_TextChanged);
@@ -936,7 +936,7 @@ namespace Renrelia {
       G17ExePanel.Controls.Add(this.G17ExeClearButton);
       G17ExePanel.Controls.Add(this.G17ExeTextBox1);
       G17ExePanel.Controls.Add(this.G17ExeTextBox2);
-      G17ExePanel.Location = new Point(-1, HOTKEY_ID_31Start);
+      G17ExePanel.Location = new Point(-1, 49);
       G17ExePanel.Name = "G17ExePanel";
       G17ExePanel.Size = new Size(251, 67);
       G17ExePanel.TabIndex = 676;

@@ -127,8 +127,8 @@ namespace Renrelia
                         _IntervalDecimal2_ = _G17IntervalMultiply_;
                         // The hotkey entry is added only once, so repeated chains never duplicate
                         // it in the queue.
-                        if (__StartList_.IndexOf(HOTKEY_ID_11Start) == -1)
-                            __StartList_.Add(HOTKEY_ID_11Start);
+                        if (__StartList_.IndexOf(17) == -1)
+                            __StartList_.Add(17);
 
                         // Values 1 to 40 map to NextG01 through NextG40. Any other value chains to
                         // nothing.

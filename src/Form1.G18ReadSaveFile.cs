@@ -112,8 +112,8 @@ namespace Renrelia
                         _IntervalDecimal2_ =_G18IntervalMultiply_;
                         // The id is added only when it is missing, so the schedule list never
                         // holds it twice.
-                        if (__StartList_.IndexOf(HOTKEY_ID_12Start) == -1) {
-                            __StartList_.Add(HOTKEY_ID_12Start);
+                        if (__StartList_.IndexOf(18) == -1) {
+                            __StartList_.Add(18);
                         }
                         // Formatting with "G29" drops trailing zeros, so a value of 3.0 matches
                         // "3". A value with no matching case chains to nothing.

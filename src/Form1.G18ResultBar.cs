@@ -433,7 +433,7 @@ namespace Renrelia
 		{
 			// This label's width is stored under its hotkey slot so the shared layout code can
 			// line up all the stamps.
-			__StartLabelStampWidthList_[HOTKEY_ID_11Start] = SideG18StartLabelStamp.Width;
+			__StartLabelStampWidthList_[17] = SideG18StartLabelStamp.Width;
 			SideStartLabelStampSizeChanged();
 			SideG18StartLabelNext_LeftChange();
 		}

@@ -105,7 +105,7 @@ namespace Renrelia
             this.G19Process3NumericUpDown.BackColor = System.Drawing.Color.White;
             this.G19Process3NumericUpDown.Location = new System.Drawing.Point(289, 163);
             this.G19Process3NumericUpDown.Maximum = new decimal(new int[] {
-            HOTKEY_ID_28Start,
+            40,
             0,
             0,
             0});
@@ -115,7 +115,7 @@ namespace Renrelia
             0,
             0});
             this.G19Process3NumericUpDown.Name = "G19Process3NumericUpDown";
-            this.G19Process3NumericUpDown.Size = new System.Drawing.Size(HOTKEY_ID_28Start, 19);
+            this.G19Process3NumericUpDown.Size = new System.Drawing.Size(40, 19);
             this.G19Process3NumericUpDown.TabIndex = 722;
             this.G19Process3NumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G19Process3NumericUpDown.Value = new decimal(new int[] {
@@ -147,7 +147,7 @@ namespace Renrelia
             " ",
             "Minimize",
             "Hide"});
-            this.G19Process1ComboBox.Location = new System.Drawing.Point(253, HOTKEY_ID_40Start);
+            this.G19Process1ComboBox.Location = new System.Drawing.Point(253, 64);
             this.G19Process1ComboBox.Name = "G19Process1ComboBox";
             this.G19Process1ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G19Process1ComboBox.TabIndex = 717;
@@ -281,9 +281,9 @@ namespace Renrelia
             // G19DestinationOpenButton
             // 
             this.G19DestinationOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G19DestinationOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G19DestinationOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G19DestinationOpenButton.Name = "G19DestinationOpenButton";
-            this.G19DestinationOpenButton.Size = new System.Drawing.Size(52, HOTKEY_ID_17Start);
+            this.G19DestinationOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G19DestinationOpenButton.TabIndex = 707;
             this.G19DestinationOpenButton.Text = "Open";
             this.G19DestinationOpenButton.UseVisualStyleBackColor = false;
@@ -303,9 +303,9 @@ namespace Renrelia
             // 
             this.G19DestinationClearButton.BackColor = System.Drawing.Color.White;
             this.G19DestinationClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G19DestinationClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G19DestinationClearButton.Location = new System.Drawing.Point(4, 40);
             this.G19DestinationClearButton.Name = "G19DestinationClearButton";
-            this.G19DestinationClearButton.Size = new System.Drawing.Size(52, HOTKEY_ID_15Start);
+            this.G19DestinationClearButton.Size = new System.Drawing.Size(52, 21);
             this.G19DestinationClearButton.TabIndex = 679;
             this.G19DestinationClearButton.Text = "Clear";
             this.G19DestinationClearButton.UseVisualStyleBackColor = false;
@@ -314,7 +314,7 @@ namespace Renrelia
             // G19DestinationTextBox1
             // 
             this.G19DestinationTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G19DestinationTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G19DestinationTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G19DestinationTextBox1.Name = "G19DestinationTextBox1";
             this.G19DestinationTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G19DestinationTextBox1.TabIndex = 677;
@@ -324,7 +324,7 @@ namespace Renrelia
             // G19DestinationTextBox2
             // 
             this.G19DestinationTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G19DestinationTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G19DestinationTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G19DestinationTextBox2.Name = "G19DestinationTextBox2";
             this.G19DestinationTextBox2.ReadOnly = true;
             this.G19DestinationTextBox2.Size = new System.Drawing.Size(131, 19);
@@ -338,7 +338,7 @@ namespace Renrelia
             this.G19SaveButton.ForeColor = System.Drawing.Color.White;
             this.G19SaveButton.Location = new System.Drawing.Point(3, 297);
             this.G19SaveButton.Name = "G19SaveButton";
-            this.G19SaveButton.Size = new System.Drawing.Size(HOTKEY_ID_29Start, 30);
+            this.G19SaveButton.Size = new System.Drawing.Size(41, 30);
             this.G19SaveButton.TabIndex = 714;
             this.G19SaveButton.Text = "Save";
             this.G19SaveButton.UseVisualStyleBackColor = false;
@@ -547,16 +547,16 @@ namespace Renrelia
             this.G19ExeLabel.ForeColor = System.Drawing.Color.Black;
             this.G19ExeLabel.Location = new System.Drawing.Point(2, 2);
             this.G19ExeLabel.Name = "G19ExeLabel";
-            this.G19ExeLabel.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 12);
+            this.G19ExeLabel.Size = new System.Drawing.Size(56, 12);
             this.G19ExeLabel.TabIndex = 677;
             this.G19ExeLabel.Text = "Open with";
             // 
             // G19ExeOpenButton
             // 
             this.G19ExeOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G19ExeOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G19ExeOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G19ExeOpenButton.Name = "G19ExeOpenButton";
-            this.G19ExeOpenButton.Size = new System.Drawing.Size(52, HOTKEY_ID_17Start);
+            this.G19ExeOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G19ExeOpenButton.TabIndex = 680;
             this.G19ExeOpenButton.Text = "Open";
             this.G19ExeOpenButton.UseVisualStyleBackColor = false;
@@ -566,9 +566,9 @@ namespace Renrelia
             // 
             this.G19ExeClearButton.BackColor = System.Drawing.Color.White;
             this.G19ExeClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G19ExeClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G19ExeClearButton.Location = new System.Drawing.Point(4, 40);
             this.G19ExeClearButton.Name = "G19ExeClearButton";
-            this.G19ExeClearButton.Size = new System.Drawing.Size(52, HOTKEY_ID_15Start);
+            this.G19ExeClearButton.Size = new System.Drawing.Size(52, 21);
             this.G19ExeClearButton.TabIndex = 679;
             this.G19ExeClearButton.Text = "Clear";
             this.G19ExeClearButton.UseVisualStyleBackColor = false;
@@ -577,7 +577,7 @@ namespace Renrelia
             // G19ExeTextBox1
             // 
             this.G19ExeTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G19ExeTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G19ExeTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G19ExeTextBox1.Name = "G19ExeTextBox1";
             this.G19ExeTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G19ExeTextBox1.TabIndex = 677;
@@ -587,7 +587,7 @@ namespace Renrelia
             // G19ExeTextBox2
             // 
             this.G19ExeTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G19ExeTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G19ExeTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G19ExeTextBox2.Name = "G19ExeTextBox2";
             this.G19ExeTextBox2.ReadOnly = true;
             this.G19ExeTextBox2.Size = new System.Drawing.Size(131, 19);
@@ -677,7 +677,7 @@ namespace Renrelia
             this.G19ActionRadioButton4.AutoSize = true;
             this.G19ActionRadioButton4.Location = new System.Drawing.Point(166, 11);
             this.G19ActionRadioButton4.Name = "G19ActionRadioButton4";
-            this.G19ActionRadioButton4.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 16);
+            this.G19ActionRadioButton4.Size = new System.Drawing.Size(56, 16);
             this.G19ActionRadioButton4.TabIndex = 4;
             this.G19ActionRadioButton4.Text = "Delete";
             this.G19ActionRadioButton4.UseVisualStyleBackColor = true;
@@ -717,7 +717,7 @@ namespace Renrelia
             this.G19OpenDirectoryButton.BackColor = System.Drawing.Color.Transparent;
             this.G19OpenDirectoryButton.Location = new System.Drawing.Point(3, 25);
             this.G19OpenDirectoryButton.Name = "G19OpenDirectoryButton";
-            this.G19OpenDirectoryButton.Size = new System.Drawing.Size(62, HOTKEY_ID_15Start);
+            this.G19OpenDirectoryButton.Size = new System.Drawing.Size(62, 21);
             this.G19OpenDirectoryButton.TabIndex = 11;
             this.G19OpenDirectoryButton.Text = "Explorer";
             this.G19OpenDirectoryButton.UseVisualStyleBackColor = false;
@@ -737,7 +737,7 @@ namespace Renrelia
             this.G19OpenFileNameButton.BackColor = System.Drawing.Color.Transparent;
             this.G19OpenFileNameButton.Location = new System.Drawing.Point(118, 25);
             this.G19OpenFileNameButton.Name = "G19OpenFileNameButton";
-            this.G19OpenFileNameButton.Size = new System.Drawing.Size(52, HOTKEY_ID_15Start);
+            this.G19OpenFileNameButton.Size = new System.Drawing.Size(52, 21);
             this.G19OpenFileNameButton.TabIndex = 11;
             this.G19OpenFileNameButton.Text = "Open";
             this.G19OpenFileNameButton.UseVisualStyleBackColor = false;
@@ -748,7 +748,7 @@ namespace Renrelia
             this.G19DestinationCopyButton.BackColor = System.Drawing.Color.Transparent;
             this.G19DestinationCopyButton.Location = new System.Drawing.Point(171, 25);
             this.G19DestinationCopyButton.Name = "G19DestinationCopyButton";
-            this.G19DestinationCopyButton.Size = new System.Drawing.Size(52, HOTKEY_ID_15Start);
+            this.G19DestinationCopyButton.Size = new System.Drawing.Size(52, 21);
             this.G19DestinationCopyButton.TabIndex = 685;
             this.G19DestinationCopyButton.Text = "Copy";
             this.G19DestinationCopyButton.UseVisualStyleBackColor = false;
@@ -759,7 +759,7 @@ namespace Renrelia
             this.G19DestinationMoveButton.BackColor = System.Drawing.Color.Transparent;
             this.G19DestinationMoveButton.Location = new System.Drawing.Point(224, 25);
             this.G19DestinationMoveButton.Name = "G19DestinationMoveButton";
-            this.G19DestinationMoveButton.Size = new System.Drawing.Size(52, HOTKEY_ID_15Start);
+            this.G19DestinationMoveButton.Size = new System.Drawing.Size(52, 21);
             this.G19DestinationMoveButton.TabIndex = 680;
             this.G19DestinationMoveButton.Text = "Move";
             this.G19DestinationMoveButton.UseVisualStyleBackColor = false;
@@ -771,7 +771,7 @@ namespace Renrelia
             this.G19DeleteCancelButton.ForeColor = System.Drawing.Color.Black;
             this.G19DeleteCancelButton.Location = new System.Drawing.Point(224, 25);
             this.G19DeleteCancelButton.Name = "G19DeleteCancelButton";
-            this.G19DeleteCancelButton.Size = new System.Drawing.Size(52, HOTKEY_ID_15Start);
+            this.G19DeleteCancelButton.Size = new System.Drawing.Size(52, 21);
             this.G19DeleteCancelButton.TabIndex = 686;
             this.G19DeleteCancelButton.Text = "Cancel";
             this.G19DeleteCancelButton.UseVisualStyleBackColor = false;
@@ -784,7 +784,7 @@ namespace Renrelia
             this.G19DeleteButton.ForeColor = System.Drawing.Color.Black;
             this.G19DeleteButton.Location = new System.Drawing.Point(277, 25);
             this.G19DeleteButton.Name = "G19DeleteButton";
-            this.G19DeleteButton.Size = new System.Drawing.Size(52, HOTKEY_ID_15Start);
+            this.G19DeleteButton.Size = new System.Drawing.Size(52, 21);
             this.G19DeleteButton.TabIndex = 685;
             this.G19DeleteButton.Text = "Delete";
             this.G19DeleteButton.UseVisualStyleBackColor = false;
@@ -933,7 +933,7 @@ namespace Renrelia
             this.G20Process3NumericUpDown.BackColor = System.Drawing.Color.White;
             this.G20Process3NumericUpDown.Location = new System.Drawing.Point(289, 163);
             this.G20Process3NumericUpDown.Maximum = new decimal(new int[] {
-            HOTKEY_ID_28Start,
+            40,
             0,
             0,
             0});
@@ -943,7 +943,7 @@ namespace Renrelia
             0,
             0});
             this.G20Process3NumericUpDown.Name = "G20Process3NumericUpDown";
-            this.G20Process3NumericUpDown.Size = new System.Drawing.Size(HOTKEY_ID_28Start, 19);
+            this.G20Process3NumericUpDown.Size = new System.Drawing.Size(40, 19);
             this.G20Process3NumericUpDown.TabIndex = 722;
             this.G20Process3NumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G20Process3NumericUpDown.Value = new decimal(new int[] {
@@ -975,7 +975,7 @@ namespace Renrelia
             " ",
             "Minimize",
             "Hide"});
-            this.G20Process1ComboBox.Location = new System.Drawing.Point(253, HOTKEY_ID_40Start);
+            this.G20Process1ComboBox.Location = new System.Drawing.Point(253, 64);
             this.G20Process1ComboBox.Name = "G20Process1ComboBox";
             this.G20Process1ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G20Process1ComboBox.TabIndex = 717;
@@ -1109,9 +1109,9 @@ namespace Renrelia
             // G20DestinationOpenButton
             // 
             this.G20DestinationOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G20DestinationOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G20DestinationOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G20DestinationOpenButton.Name = "G20DestinationOpenButton";
-            this.G20DestinationOpenButton.Size = new System.Drawing.Size(52, HOTKEY_ID_17Start);
+            this.G20DestinationOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G20DestinationOpenButton.TabIndex = 706;
             this.G20DestinationOpenButton.Text = "Open";
             this.G20DestinationOpenButton.UseVisualStyleBackColor = false;
@@ -1131,9 +1131,9 @@ namespace Renrelia
             // 
             this.G20DestinationClearButton.BackColor = System.Drawing.Color.White;
             this.G20DestinationClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G20DestinationClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G20DestinationClearButton.Location = new System.Drawing.Point(4, 40);
             this.G20DestinationClearButton.Name = "G20DestinationClearButton";
-            this.G20DestinationClearButton.Size = new System.Drawing.Size(52, HOTKEY_ID_15Start);
+            this.G20DestinationClearButton.Size = new System.Drawing.Size(52, 21);
             this.G20DestinationClearButton.TabIndex = 679;
             this.G20DestinationClearButton.Text = "Clear";
             this.G20DestinationClearButton.UseVisualStyleBackColor = false;
@@ -1142,7 +1142,7 @@ namespace Renrelia
             // G20DestinationTextBox1
             // 
             this.G20DestinationTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G20DestinationTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G20DestinationTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G20DestinationTextBox1.Name = "G20DestinationTextBox1";
             this.G20DestinationTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G20DestinationTextBox1.TabIndex = 677;
@@ -1152,7 +1152,7 @@ namespace Renrelia
             // G20DestinationTextBox2
             // 
             this.G20DestinationTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G20DestinationTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G20DestinationTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G20DestinationTextBox2.Name = "G20DestinationTextBox2";
             this.G20DestinationTextBox2.ReadOnly = true;
             this.G20DestinationTextBox2.Size = new System.Drawing.Size(131, 19);

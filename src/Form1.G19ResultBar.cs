@@ -432,7 +432,7 @@ namespace Renrelia
 		{
 			// The stamp width is recorded for this hotkey slot before the shared layout is
 			// recomputed, so that layout sees the new width.
-			__StartLabelStampWidthList_[HOTKEY_ID_12Start] = SideG19StartLabelStamp.Width;
+			__StartLabelStampWidthList_[18] = SideG19StartLabelStamp.Width;
 		
 			SideStartLabelStampSizeChanged();
 			

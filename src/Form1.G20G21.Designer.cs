@@ -8,7 +8,7 @@ namespace Renrelia
 		private void InitializeComponentPart19()
 		{
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
-            this.G20SaveButton.Size = new System.Drawing.Size(HOTKEY_ID_29Start, 30);
+            this.G20SaveButton.Size = new System.Drawing.Size(41, 30);
             this.G20SaveButton.TabIndex = 707;
             this.G20SaveButton.Text = "Save";
             this.G20SaveButton.UseVisualStyleBackColor = false;
@@ -60,7 +60,7 @@ namespace Renrelia
             this.G20ClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.G20ClearButton.Location = new System.Drawing.Point(71, 329);
             this.G20ClearButton.Name = "G20ClearButton";
-            this.G20ClearButton.Size = new System.Drawing.Size(47, HOTKEY_ID_18Start);
+            this.G20ClearButton.Size = new System.Drawing.Size(47, 24);
             this.G20ClearButton.TabIndex = 670;
             this.G20ClearButton.Text = "Clear";
             this.G20ClearButton.UseVisualStyleBackColor = false;
@@ -86,7 +86,7 @@ namespace Renrelia
             this.G20ConditionLabel.ForeColor = System.Drawing.Color.LightCoral;
             this.G20ConditionLabel.Location = new System.Drawing.Point(266, 299);
             this.G20ConditionLabel.Name = "G20ConditionLabel";
-            this.G20ConditionLabel.Size = new System.Drawing.Size(71, HOTKEY_ID_13Start);
+            this.G20ConditionLabel.Size = new System.Drawing.Size(71, 19);
             this.G20ConditionLabel.TabIndex = 689;
             this.G20ConditionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -112,7 +112,7 @@ namespace Renrelia
             this.G20DateClearButton.Location = new System.Drawing.Point(81, 185);
             this.G20DateClearButton.Name = "G20DateClearButton";
             this.G20DateClearButton.Padding = new System.Windows.Forms.Padding(0, 0, 1, 1);
-            this.G20DateClearButton.Size = new System.Drawing.Size(HOTKEY_ID_14Start, HOTKEY_ID_14Start);
+            this.G20DateClearButton.Size = new System.Drawing.Size(20, 20);
             this.G20DateClearButton.TabIndex = 705;
             this.G20DateClearButton.UseVisualStyleBackColor = false;
             this.G20DateClearButton.Click += new System.EventHandler(this.G20DateClearButton_Click);
@@ -138,7 +138,7 @@ namespace Renrelia
             this.G20NumTextBox.Location = new System.Drawing.Point(3, 332);
             this.G20NumTextBox.Name = "G20NumTextBox";
             this.G20NumTextBox.ReadOnly = true;
-            this.G20NumTextBox.Size = new System.Drawing.Size(65, HOTKEY_ID_13Start);
+            this.G20NumTextBox.Size = new System.Drawing.Size(65, 19);
             this.G20NumTextBox.TabIndex = 673;
             // 
             // G20TitleTextBox
@@ -146,7 +146,7 @@ namespace Renrelia
             this.G20TitleTextBox.BackColor = System.Drawing.Color.Gainsboro;
             this.G20TitleTextBox.Location = new System.Drawing.Point(3, 356);
             this.G20TitleTextBox.Name = "G20TitleTextBox";
-            this.G20TitleTextBox.Size = new System.Drawing.Size(115, HOTKEY_ID_13Start);
+            this.G20TitleTextBox.Size = new System.Drawing.Size(115, 19);
             this.G20TitleTextBox.TabIndex = 3;
             this.G20TitleTextBox.TextChanged += new System.EventHandler(this.G20TitleTextBox_TextChanged);
             this.G20TitleTextBox.DoubleClick += new System.EventHandler(this.G20TitleTextBox_DoubleClick);
@@ -175,7 +175,7 @@ namespace Renrelia
             0,
             0});
             this.G20IntervalNumericUpDown.Name = "G20IntervalNumericUpDown";
-            this.G20IntervalNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G20IntervalNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G20IntervalNumericUpDown.TabIndex = 697;
             this.G20IntervalNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G20IntervalNumericUpDown.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.G20IntervalNumericUpDown_MouseWheel);
@@ -217,7 +217,7 @@ namespace Renrelia
             this.G20ExePanel.Controls.Add(this.G20ExeClearButton);
             this.G20ExePanel.Controls.Add(this.G20ExeTextBox1);
             this.G20ExePanel.Controls.Add(this.G20ExeTextBox2);
-            this.G20ExePanel.Location = new System.Drawing.Point(-1, HOTKEY_ID_31Start);
+            this.G20ExePanel.Location = new System.Drawing.Point(-1, 49);
             this.G20ExePanel.Name = "G20ExePanel";
             this.G20ExePanel.Size = new System.Drawing.Size(251, 67);
             this.G20ExePanel.TabIndex = 677;
@@ -230,16 +230,16 @@ namespace Renrelia
             this.G20ExeLabel.ForeColor = System.Drawing.Color.Black;
             this.G20ExeLabel.Location = new System.Drawing.Point(2, 2);
             this.G20ExeLabel.Name = "G20ExeLabel";
-            this.G20ExeLabel.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 12);
+            this.G20ExeLabel.Size = new System.Drawing.Size(56, 12);
             this.G20ExeLabel.TabIndex = 677;
             this.G20ExeLabel.Text = "Open with";
             // 
             // G20ExeOpenButton
             // 
             this.G20ExeOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G20ExeOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G20ExeOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G20ExeOpenButton.Name = "G20ExeOpenButton";
-            this.G20ExeOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G20ExeOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G20ExeOpenButton.TabIndex = 680;
             this.G20ExeOpenButton.Text = "Open";
             this.G20ExeOpenButton.UseVisualStyleBackColor = false;
@@ -249,9 +249,9 @@ namespace Renrelia
             // 
             this.G20ExeClearButton.BackColor = System.Drawing.Color.White;
             this.G20ExeClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G20ExeClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G20ExeClearButton.Location = new System.Drawing.Point(4, 40);
             this.G20ExeClearButton.Name = "G20ExeClearButton";
-            this.G20ExeClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G20ExeClearButton.Size = new System.Drawing.Size(52, 21);
             this.G20ExeClearButton.TabIndex = 679;
             this.G20ExeClearButton.Text = "Clear";
             this.G20ExeClearButton.UseVisualStyleBackColor = false;
@@ -260,9 +260,9 @@ namespace Renrelia
             // G20ExeTextBox1
             // 
             this.G20ExeTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G20ExeTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G20ExeTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G20ExeTextBox1.Name = "G20ExeTextBox1";
-            this.G20ExeTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G20ExeTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G20ExeTextBox1.TabIndex = 677;
             this.G20ExeTextBox1.TextChanged += new System.EventHandler(this.G20ExeTextBox1_TextChanged);
             this.G20ExeTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G20ExeTextBox1_KeyDown);
@@ -270,10 +270,10 @@ namespace Renrelia
             // G20ExeTextBox2
             // 
             this.G20ExeTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G20ExeTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G20ExeTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G20ExeTextBox2.Name = "G20ExeTextBox2";
             this.G20ExeTextBox2.ReadOnly = true;
-            this.G20ExeTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G20ExeTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G20ExeTextBox2.TabIndex = 678;
             this.G20ExeTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G20ExeTextBox2_KeyDown);
             // 
@@ -286,7 +286,7 @@ namespace Renrelia
             this.G20AllCheckBox.ForeColor = System.Drawing.Color.Black;
             this.G20AllCheckBox.Location = new System.Drawing.Point(279, 214);
             this.G20AllCheckBox.Name = "G20AllCheckBox";
-            this.G20AllCheckBox.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 16);
+            this.G20AllCheckBox.Size = new System.Drawing.Size(35, 16);
             this.G20AllCheckBox.TabIndex = 700;
             this.G20AllCheckBox.Text = "All";
             this.G20AllCheckBox.UseVisualStyleBackColor = false;
@@ -308,7 +308,7 @@ namespace Renrelia
             0,
             0});
             this.G20CountNumericUpDown.Name = "G20CountNumericUpDown";
-            this.G20CountNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G20CountNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G20CountNumericUpDown.TabIndex = 699;
             this.G20CountNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G20CountNumericUpDown.Value = new decimal(new int[] {
@@ -347,7 +347,7 @@ namespace Renrelia
             this.G20ActionRadioButton4.AutoSize = true;
             this.G20ActionRadioButton4.Location = new System.Drawing.Point(166, 11);
             this.G20ActionRadioButton4.Name = "G20ActionRadioButton4";
-            this.G20ActionRadioButton4.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 16);
+            this.G20ActionRadioButton4.Size = new System.Drawing.Size(56, 16);
             this.G20ActionRadioButton4.TabIndex = 4;
             this.G20ActionRadioButton4.Text = "Delete";
             this.G20ActionRadioButton4.UseVisualStyleBackColor = true;
@@ -357,7 +357,7 @@ namespace Renrelia
             this.G20ActionRadioButton3.AutoSize = true;
             this.G20ActionRadioButton3.Location = new System.Drawing.Point(112, 11);
             this.G20ActionRadioButton3.Name = "G20ActionRadioButton3";
-            this.G20ActionRadioButton3.Size = new System.Drawing.Size(HOTKEY_ID_32Start, 16);
+            this.G20ActionRadioButton3.Size = new System.Drawing.Size(50, 16);
             this.G20ActionRadioButton3.TabIndex = 2;
             this.G20ActionRadioButton3.Text = "Move";
             this.G20ActionRadioButton3.UseVisualStyleBackColor = true;
@@ -367,7 +367,7 @@ namespace Renrelia
             this.G20ActionRadioButton2.AutoSize = true;
             this.G20ActionRadioButton2.Location = new System.Drawing.Point(59, 11);
             this.G20ActionRadioButton2.Name = "G20ActionRadioButton2";
-            this.G20ActionRadioButton2.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G20ActionRadioButton2.Size = new System.Drawing.Size(49, 16);
             this.G20ActionRadioButton2.TabIndex = 1;
             this.G20ActionRadioButton2.Text = "Copy";
             this.G20ActionRadioButton2.UseVisualStyleBackColor = true;
@@ -377,7 +377,7 @@ namespace Renrelia
             this.G20ActionRadioButton1.AutoSize = true;
             this.G20ActionRadioButton1.Location = new System.Drawing.Point(6, 11);
             this.G20ActionRadioButton1.Name = "G20ActionRadioButton1";
-            this.G20ActionRadioButton1.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G20ActionRadioButton1.Size = new System.Drawing.Size(49, 16);
             this.G20ActionRadioButton1.TabIndex = 0;
             this.G20ActionRadioButton1.Text = "Open";
             this.G20ActionRadioButton1.UseVisualStyleBackColor = true;
@@ -385,9 +385,9 @@ namespace Renrelia
             // G20OpenDirectoryButton
             // 
             this.G20OpenDirectoryButton.BackColor = System.Drawing.Color.Transparent;
-            this.G20OpenDirectoryButton.Location = new System.Drawing.Point(3, HOTKEY_ID_18Start);
+            this.G20OpenDirectoryButton.Location = new System.Drawing.Point(3, 24);
             this.G20OpenDirectoryButton.Name = "G20OpenDirectoryButton";
-            this.G20OpenDirectoryButton.Size = new System.Drawing.Size(62, HOTKEY_ID_15Start);
+            this.G20OpenDirectoryButton.Size = new System.Drawing.Size(62, 21);
             this.G20OpenDirectoryButton.TabIndex = 11;
             this.G20OpenDirectoryButton.Text = "Explorer";
             this.G20OpenDirectoryButton.UseVisualStyleBackColor = false;
@@ -399,15 +399,15 @@ namespace Renrelia
             this.G20FileNameTextBox.Location = new System.Drawing.Point(3, 3);
             this.G20FileNameTextBox.Name = "G20FileNameTextBox";
             this.G20FileNameTextBox.ReadOnly = true;
-            this.G20FileNameTextBox.Size = new System.Drawing.Size(326, HOTKEY_ID_13Start);
+            this.G20FileNameTextBox.Size = new System.Drawing.Size(326, 19);
             this.G20FileNameTextBox.TabIndex = 673;
             // 
             // G20OpenFileNameButton
             // 
             this.G20OpenFileNameButton.BackColor = System.Drawing.Color.Transparent;
-            this.G20OpenFileNameButton.Location = new System.Drawing.Point(118, HOTKEY_ID_18Start);
+            this.G20OpenFileNameButton.Location = new System.Drawing.Point(118, 24);
             this.G20OpenFileNameButton.Name = "G20OpenFileNameButton";
-            this.G20OpenFileNameButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G20OpenFileNameButton.Size = new System.Drawing.Size(52, 21);
             this.G20OpenFileNameButton.TabIndex = 11;
             this.G20OpenFileNameButton.Text = "Open";
             this.G20OpenFileNameButton.UseVisualStyleBackColor = false;
@@ -416,9 +416,9 @@ namespace Renrelia
             // G20DestinationCopyButton
             // 
             this.G20DestinationCopyButton.BackColor = System.Drawing.Color.Transparent;
-            this.G20DestinationCopyButton.Location = new System.Drawing.Point(171, HOTKEY_ID_18Start);
+            this.G20DestinationCopyButton.Location = new System.Drawing.Point(171, 24);
             this.G20DestinationCopyButton.Name = "G20DestinationCopyButton";
-            this.G20DestinationCopyButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G20DestinationCopyButton.Size = new System.Drawing.Size(52, 21);
             this.G20DestinationCopyButton.TabIndex = 685;
             this.G20DestinationCopyButton.Text = "Copy";
             this.G20DestinationCopyButton.UseVisualStyleBackColor = false;
@@ -427,9 +427,9 @@ namespace Renrelia
             // G20DestinationMoveButton
             // 
             this.G20DestinationMoveButton.BackColor = System.Drawing.Color.Transparent;
-            this.G20DestinationMoveButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G20DestinationMoveButton.Location = new System.Drawing.Point(224, 24);
             this.G20DestinationMoveButton.Name = "G20DestinationMoveButton";
-            this.G20DestinationMoveButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G20DestinationMoveButton.Size = new System.Drawing.Size(52, 21);
             this.G20DestinationMoveButton.TabIndex = 680;
             this.G20DestinationMoveButton.Text = "Move";
             this.G20DestinationMoveButton.UseVisualStyleBackColor = false;
@@ -439,9 +439,9 @@ namespace Renrelia
             // 
             this.G20DeleteCancelButton.BackColor = System.Drawing.Color.Transparent;
             this.G20DeleteCancelButton.ForeColor = System.Drawing.Color.Black;
-            this.G20DeleteCancelButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G20DeleteCancelButton.Location = new System.Drawing.Point(224, 24);
             this.G20DeleteCancelButton.Name = "G20DeleteCancelButton";
-            this.G20DeleteCancelButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G20DeleteCancelButton.Size = new System.Drawing.Size(52, 21);
             this.G20DeleteCancelButton.TabIndex = 684;
             this.G20DeleteCancelButton.Text = "Cancel";
             this.G20DeleteCancelButton.UseVisualStyleBackColor = false;
@@ -452,9 +452,9 @@ namespace Renrelia
             // 
             this.G20DeleteButton.BackColor = System.Drawing.Color.Transparent;
             this.G20DeleteButton.ForeColor = System.Drawing.Color.Black;
-            this.G20DeleteButton.Location = new System.Drawing.Point(277, HOTKEY_ID_18Start);
+            this.G20DeleteButton.Location = new System.Drawing.Point(277, 24);
             this.G20DeleteButton.Name = "G20DeleteButton";
-            this.G20DeleteButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G20DeleteButton.Size = new System.Drawing.Size(52, 21);
             this.G20DeleteButton.TabIndex = 682;
             this.G20DeleteButton.Text = "Delete";
             this.G20DeleteButton.UseVisualStyleBackColor = false;
@@ -615,7 +615,7 @@ namespace Renrelia
             // 
             this.G21IntervalLabel.AutoSize = true;
             this.G21IntervalLabel.Dock = System.Windows.Forms.DockStyle.Right;
-            this.G21IntervalLabel.Location = new System.Drawing.Point(HOTKEY_ID_35Start, 0);
+            this.G21IntervalLabel.Location = new System.Drawing.Point(53, 0);
             this.G21IntervalLabel.Name = "G21IntervalLabel";
             this.G21IntervalLabel.Size = new System.Drawing.Size(43, 12);
             this.G21IntervalLabel.TabIndex = 689;
@@ -638,7 +638,7 @@ namespace Renrelia
             this.G21CountLabel.Dock = System.Windows.Forms.DockStyle.Right;
             this.G21CountLabel.Location = new System.Drawing.Point(61, 0);
             this.G21CountLabel.Name = "G21CountLabel";
-            this.G21CountLabel.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 12);
+            this.G21CountLabel.Size = new System.Drawing.Size(35, 12);
             this.G21CountLabel.TabIndex = 692;
             this.G21CountLabel.Text = "Count";
             // 
@@ -648,7 +648,7 @@ namespace Renrelia
             this.G21Process3NumericUpDown.BackColor = System.Drawing.Color.White;
             this.G21Process3NumericUpDown.Location = new System.Drawing.Point(289, 163);
             this.G21Process3NumericUpDown.Maximum = new decimal(new int[] {
-            HOTKEY_ID_28Start,
+            40,
             0,
             0,
             0});
@@ -658,7 +658,7 @@ namespace Renrelia
             0,
             0});
             this.G21Process3NumericUpDown.Name = "G21Process3NumericUpDown";
-            this.G21Process3NumericUpDown.Size = new System.Drawing.Size(HOTKEY_ID_28Start, HOTKEY_ID_13Start);
+            this.G21Process3NumericUpDown.Size = new System.Drawing.Size(40, 19);
             this.G21Process3NumericUpDown.TabIndex = 722;
             this.G21Process3NumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G21Process3NumericUpDown.Value = new decimal(new int[] {
@@ -675,7 +675,7 @@ namespace Renrelia
             this.G21Process1Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.G21Process1Label.AutoSize = true;
             this.G21Process1Label.ForeColor = System.Drawing.Color.Black;
-            this.G21Process1Label.Location = new System.Drawing.Point(253, HOTKEY_ID_31Start);
+            this.G21Process1Label.Location = new System.Drawing.Point(253, 49);
             this.G21Process1Label.Name = "G21Process1Label";
             this.G21Process1Label.Size = new System.Drawing.Size(28, 12);
             this.G21Process1Label.TabIndex = 716;
@@ -690,9 +690,9 @@ namespace Renrelia
             " ",
             "Minimize",
             "Hide"});
-            this.G21Process1ComboBox.Location = new System.Drawing.Point(253, HOTKEY_ID_40Start);
+            this.G21Process1ComboBox.Location = new System.Drawing.Point(253, 64);
             this.G21Process1ComboBox.Name = "G21Process1ComboBox";
-            this.G21Process1ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G21Process1ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G21Process1ComboBox.TabIndex = 717;
             // 
             // G21Process2Label
@@ -718,7 +718,7 @@ namespace Renrelia
             "Maximize"});
             this.G21Process2ComboBox.Location = new System.Drawing.Point(253, 102);
             this.G21Process2ComboBox.Name = "G21Process2ComboBox";
-            this.G21Process2ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G21Process2ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G21Process2ComboBox.TabIndex = 719;
             // 
             // G21Process3Label
@@ -728,7 +728,7 @@ namespace Renrelia
             this.G21Process3Label.ForeColor = System.Drawing.Color.Black;
             this.G21Process3Label.Location = new System.Drawing.Point(253, 125);
             this.G21Process3Label.Name = "G21Process3Label";
-            this.G21Process3Label.Size = new System.Drawing.Size(HOTKEY_ID_18Start, 12);
+            this.G21Process3Label.Size = new System.Drawing.Size(24, 12);
             this.G21Process3Label.TabIndex = 720;
             this.G21Process3Label.Text = "End";
             // 
@@ -744,7 +744,7 @@ namespace Renrelia
             "Close"});
             this.G21Process3ComboBox.Location = new System.Drawing.Point(253, 140);
             this.G21Process3ComboBox.Name = "G21Process3ComboBox";
-            this.G21Process3ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G21Process3ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G21Process3ComboBox.TabIndex = 721;
             this.G21Process3ComboBox.SelectedIndexChanged += new System.EventHandler(this.G21Process3ComboBox_SelectedIndexChanged);
             // 
@@ -772,7 +772,7 @@ namespace Renrelia
             "hour"});
             this.G21IntervalComboBox.Location = new System.Drawing.Point(279, 233);
             this.G21IntervalComboBox.Name = "G21IntervalComboBox";
-            this.G21IntervalComboBox.Size = new System.Drawing.Size(HOTKEY_ID_32Start, HOTKEY_ID_14Start);
+            this.G21IntervalComboBox.Size = new System.Drawing.Size(50, 20);
             this.G21IntervalComboBox.TabIndex = 709;
             this.G21IntervalComboBox.SelectedIndexChanged += new System.EventHandler(this.G21IntervalComboBox_SelectedIndexChanged);
             // 
@@ -824,9 +824,9 @@ namespace Renrelia
             // G21DestinationOpenButton
             // 
             this.G21DestinationOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G21DestinationOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G21DestinationOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G21DestinationOpenButton.Name = "G21DestinationOpenButton";
-            this.G21DestinationOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G21DestinationOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G21DestinationOpenButton.TabIndex = 715;
             this.G21DestinationOpenButton.Text = "Open";
             this.G21DestinationOpenButton.UseVisualStyleBackColor = false;
@@ -846,9 +846,9 @@ namespace Renrelia
             // 
             this.G21DestinationClearButton.BackColor = System.Drawing.Color.White;
             this.G21DestinationClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G21DestinationClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G21DestinationClearButton.Location = new System.Drawing.Point(4, 40);
             this.G21DestinationClearButton.Name = "G21DestinationClearButton";
-            this.G21DestinationClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G21DestinationClearButton.Size = new System.Drawing.Size(52, 21);
             this.G21DestinationClearButton.TabIndex = 679;
             this.G21DestinationClearButton.Text = "Clear";
             this.G21DestinationClearButton.UseVisualStyleBackColor = false;
@@ -857,9 +857,9 @@ namespace Renrelia
             // G21DestinationTextBox1
             // 
             this.G21DestinationTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G21DestinationTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G21DestinationTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G21DestinationTextBox1.Name = "G21DestinationTextBox1";
-            this.G21DestinationTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G21DestinationTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G21DestinationTextBox1.TabIndex = 677;
             this.G21DestinationTextBox1.TextChanged += new System.EventHandler(this.G21DestinationTextBox1_TextChanged);
             this.G21DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G21DestinationTextBox1_KeyDown);
@@ -867,10 +867,10 @@ namespace Renrelia
             // G21DestinationTextBox2
             // 
             this.G21DestinationTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G21DestinationTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G21DestinationTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G21DestinationTextBox2.Name = "G21DestinationTextBox2";
             this.G21DestinationTextBox2.ReadOnly = true;
-            this.G21DestinationTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G21DestinationTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G21DestinationTextBox2.TabIndex = 678;
             this.G21DestinationTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G21DestinationTextBox2_KeyDown);
             // 
@@ -881,7 +881,7 @@ namespace Renrelia
             this.G21SaveButton.ForeColor = System.Drawing.Color.White;
             this.G21SaveButton.Location = new System.Drawing.Point(3, 297);
             this.G21SaveButton.Name = "G21SaveButton";
-            this.G21SaveButton.Size = new System.Drawing.Size(HOTKEY_ID_29Start, 30);
+            this.G21SaveButton.Size = new System.Drawing.Size(41, 30);
             this.G21SaveButton.TabIndex = 706;
             this.G21SaveButton.Text = "Save";
             this.G21SaveButton.UseVisualStyleBackColor = false;
@@ -933,7 +933,7 @@ namespace Renrelia
             this.G21ClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.G21ClearButton.Location = new System.Drawing.Point(71, 329);
             this.G21ClearButton.Name = "G21ClearButton";
-            this.G21ClearButton.Size = new System.Drawing.Size(47, HOTKEY_ID_18Start);
+            this.G21ClearButton.Size = new System.Drawing.Size(47, 24);
             this.G21ClearButton.TabIndex = 670;
             this.G21ClearButton.Text = "Clear";
             this.G21ClearButton.UseVisualStyleBackColor = false;
@@ -987,7 +987,7 @@ namespace Renrelia
             this.G21ConditionLabel.ForeColor = System.Drawing.Color.LightCoral;
             this.G21ConditionLabel.Location = new System.Drawing.Point(266, 299);
             this.G21ConditionLabel.Name = "G21ConditionLabel";
-            this.G21ConditionLabel.Size = new System.Drawing.Size(71, HOTKEY_ID_13Start);
+            this.G21ConditionLabel.Size = new System.Drawing.Size(71, 19);
             this.G21ConditionLabel.TabIndex = 688;
             this.G21ConditionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -1001,7 +1001,7 @@ namespace Renrelia
             0,
             0});
             this.G21IntervalNumericUpDown.Name = "G21IntervalNumericUpDown";
-            this.G21IntervalNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G21IntervalNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G21IntervalNumericUpDown.TabIndex = 691;
             this.G21IntervalNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G21IntervalNumericUpDown.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.G21IntervalNumericUpDown_MouseWheel);
@@ -1012,7 +1012,7 @@ namespace Renrelia
             this.G21NumTextBox.Location = new System.Drawing.Point(3, 332);
             this.G21NumTextBox.Name = "G21NumTextBox";
             this.G21NumTextBox.ReadOnly = true;
-            this.G21NumTextBox.Size = new System.Drawing.Size(65, HOTKEY_ID_13Start);
+            this.G21NumTextBox.Size = new System.Drawing.Size(65, 19);
             this.G21NumTextBox.TabIndex = 670;
             // 
             // G21DateClearButton
@@ -1024,7 +1024,7 @@ namespace Renrelia
             this.G21DateClearButton.Location = new System.Drawing.Point(81, 185);
             this.G21DateClearButton.Name = "G21DateClearButton";
             this.G21DateClearButton.Padding = new System.Windows.Forms.Padding(0, 0, 1, 1);
-            this.G21DateClearButton.Size = new System.Drawing.Size(HOTKEY_ID_14Start, HOTKEY_ID_14Start);
+            this.G21DateClearButton.Size = new System.Drawing.Size(20, 20);
             this.G21DateClearButton.TabIndex = 704;
             this.G21DateClearButton.UseVisualStyleBackColor = false;
             this.G21DateClearButton.Click += new System.EventHandler(this.G21DateClearButton_Click);
@@ -1034,7 +1034,7 @@ namespace Renrelia
             this.G21TitleTextBox.BackColor = System.Drawing.Color.Gainsboro;
             this.G21TitleTextBox.Location = new System.Drawing.Point(3, 356);
             this.G21TitleTextBox.Name = "G21TitleTextBox";
-            this.G21TitleTextBox.Size = new System.Drawing.Size(115, HOTKEY_ID_13Start);
+            this.G21TitleTextBox.Size = new System.Drawing.Size(115, 19);
             this.G21TitleTextBox.TabIndex = 3;
             this.G21TitleTextBox.TextChanged += new System.EventHandler(this.G21TitleTextBox_TextChanged);
             this.G21TitleTextBox.DoubleClick += new System.EventHandler(this.G21TitleTextBox_DoubleClick);
@@ -1069,7 +1069,7 @@ namespace Renrelia
             0,
             0});
             this.G21CountNumericUpDown.Name = "G21CountNumericUpDown";
-            this.G21CountNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G21CountNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G21CountNumericUpDown.TabIndex = 693;
             this.G21CountNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G21CountNumericUpDown.Value = new decimal(new int[] {
@@ -1090,7 +1090,7 @@ namespace Renrelia
             this.G21ExePanel.Controls.Add(this.G21ExeClearButton);
             this.G21ExePanel.Controls.Add(this.G21ExeTextBox1);
             this.G21ExePanel.Controls.Add(this.G21ExeTextBox2);
-            this.G21ExePanel.Location = new System.Drawing.Point(-1, HOTKEY_ID_31Start);
+            this.G21ExePanel.Location = new System.Drawing.Point(-1, 49);
             this.G21ExePanel.Name = "G21ExePanel";
             this.G21ExePanel.Size = new System.Drawing.Size(251, 67);
             this.G21ExePanel.TabIndex = 676;
@@ -1103,16 +1103,16 @@ namespace Renrelia
             this.G21ExeLabel.ForeColor = System.Drawing.Color.Black;
             this.G21ExeLabel.Location = new System.Drawing.Point(2, 2);
             this.G21ExeLabel.Name = "G21ExeLabel";
-            this.G21ExeLabel.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 12);
+            this.G21ExeLabel.Size = new System.Drawing.Size(56, 12);
             this.G21ExeLabel.TabIndex = 677;
             this.G21ExeLabel.Text = "Open with";
             // 
             // G21ExeOpenButton
             // 
             this.G21ExeOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G21ExeOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G21ExeOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G21ExeOpenButton.Name = "G21ExeOpenButton";
-            this.G21ExeOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G21ExeOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G21ExeOpenButton.TabIndex = 680;
             this.G21ExeOpenButton.Text = "Open";
             this.G21ExeOpenButton.UseVisualStyleBackColor = false;
@@ -1122,9 +1122,9 @@ namespace Renrelia
             // 
             this.G21ExeClearButton.BackColor = System.Drawing.Color.White;
             this.G21ExeClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G21ExeClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G21ExeClearButton.Location = new System.Drawing.Point(4, 40);
             this.G21ExeClearButton.Name = "G21ExeClearButton";
-            this.G21ExeClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G21ExeClearButton.Size = new System.Drawing.Size(52, 21);
             this.G21ExeClearButton.TabIndex = 679;
             this.G21ExeClearButton.Text = "Clear";
             this.G21ExeClearButton.UseVisualStyleBackColor = false;
@@ -1133,9 +1133,9 @@ namespace Renrelia
             // G21ExeTextBox1
             // 
             this.G21ExeTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G21ExeTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G21ExeTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G21ExeTextBox1.Name = "G21ExeTextBox1";
-            this.G21ExeTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G21ExeTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G21ExeTextBox1.TabIndex = 677;
             this.G21ExeTextBox1.TextChanged += new System.EventHandler(this.G21ExeTextBox1_TextChanged);
             this.G21ExeTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G21ExeTextBox1_KeyDown);
@@ -1143,10 +1143,10 @@ namespace Renrelia
             // G21ExeTextBox2
             // 
             this.G21ExeTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G21ExeTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G21ExeTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G21ExeTextBox2.Name = "G21ExeTextBox2";
             this.G21ExeTextBox2.ReadOnly = true;
-            this.G21ExeTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G21ExeTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G21ExeTextBox2.TabIndex = 678;
             this.G21ExeTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G21ExeTextBox2_KeyDown);
             // 

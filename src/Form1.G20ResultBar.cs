@@ -400,7 +400,7 @@ namespace Renrelia
 
 		private void SideG20StartLabelStamp_SizeChanged(object sender, EventArgs e)
 		{
-			__StartLabelStampWidthList_[HOTKEY_ID_13Start] = SideG20StartLabelStamp.Width;
+			__StartLabelStampWidthList_[19] = SideG20StartLabelStamp.Width;
 			SideStartLabelStampSizeChanged();
 			SideG20StartLabelNext_LeftChange();
 		}

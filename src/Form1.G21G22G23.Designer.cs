@@ -15,7 +15,7 @@ namespace Renrelia {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.G21AllCheckBox.Location = new System.Drawing.Point(279, 214);
             this.G21AllCheckBox.Name = "G21AllCheckBox";
-            this.G21AllCheckBox.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 16);
+            this.G21AllCheckBox.Size = new System.Drawing.Size(35, 16);
             this.G21AllCheckBox.TabIndex = 694;
             this.G21AllCheckBox.Text = "All";
             this.G21AllCheckBox.UseVisualStyleBackColor = false;
@@ -50,7 +50,7 @@ namespace Renrelia {
             this.G21ActionRadioButton4.AutoSize = true;
             this.G21ActionRadioButton4.Location = new System.Drawing.Point(166, 11);
             this.G21ActionRadioButton4.Name = "G21ActionRadioButton4";
-            this.G21ActionRadioButton4.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 16);
+            this.G21ActionRadioButton4.Size = new System.Drawing.Size(56, 16);
             this.G21ActionRadioButton4.TabIndex = 3;
             this.G21ActionRadioButton4.Text = "Delete";
             this.G21ActionRadioButton4.UseVisualStyleBackColor = true;
@@ -60,7 +60,7 @@ namespace Renrelia {
             this.G21ActionRadioButton3.AutoSize = true;
             this.G21ActionRadioButton3.Location = new System.Drawing.Point(112, 11);
             this.G21ActionRadioButton3.Name = "G21ActionRadioButton3";
-            this.G21ActionRadioButton3.Size = new System.Drawing.Size(HOTKEY_ID_32Start, 16);
+            this.G21ActionRadioButton3.Size = new System.Drawing.Size(50, 16);
             this.G21ActionRadioButton3.TabIndex = 2;
             this.G21ActionRadioButton3.Text = "Move";
             this.G21ActionRadioButton3.UseVisualStyleBackColor = true;
@@ -70,7 +70,7 @@ namespace Renrelia {
             this.G21ActionRadioButton2.AutoSize = true;
             this.G21ActionRadioButton2.Location = new System.Drawing.Point(59, 11);
             this.G21ActionRadioButton2.Name = "G21ActionRadioButton2";
-            this.G21ActionRadioButton2.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G21ActionRadioButton2.Size = new System.Drawing.Size(49, 16);
             this.G21ActionRadioButton2.TabIndex = 1;
             this.G21ActionRadioButton2.Text = "Copy";
             this.G21ActionRadioButton2.UseVisualStyleBackColor = true;
@@ -80,7 +80,7 @@ namespace Renrelia {
             this.G21ActionRadioButton1.AutoSize = true;
             this.G21ActionRadioButton1.Location = new System.Drawing.Point(6, 11);
             this.G21ActionRadioButton1.Name = "G21ActionRadioButton1";
-            this.G21ActionRadioButton1.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G21ActionRadioButton1.Size = new System.Drawing.Size(49, 16);
             this.G21ActionRadioButton1.TabIndex = 0;
             this.G21ActionRadioButton1.Text = "Open";
             this.G21ActionRadioButton1.UseVisualStyleBackColor = true;
@@ -88,9 +88,9 @@ namespace Renrelia {
             // G21OpenDirectoryButton
             // 
             this.G21OpenDirectoryButton.BackColor = System.Drawing.Color.Transparent;
-            this.G21OpenDirectoryButton.Location = new System.Drawing.Point(3, HOTKEY_ID_18Start);
+            this.G21OpenDirectoryButton.Location = new System.Drawing.Point(3, 24);
             this.G21OpenDirectoryButton.Name = "G21OpenDirectoryButton";
-            this.G21OpenDirectoryButton.Size = new System.Drawing.Size(62, HOTKEY_ID_15Start);
+            this.G21OpenDirectoryButton.Size = new System.Drawing.Size(62, 21);
             this.G21OpenDirectoryButton.TabIndex = 11;
             this.G21OpenDirectoryButton.Text = "Explorer";
             this.G21OpenDirectoryButton.UseVisualStyleBackColor = false;
@@ -102,15 +102,15 @@ namespace Renrelia {
             this.G21FileNameTextBox.Location = new System.Drawing.Point(3, 3);
             this.G21FileNameTextBox.Name = "G21FileNameTextBox";
             this.G21FileNameTextBox.ReadOnly = true;
-            this.G21FileNameTextBox.Size = new System.Drawing.Size(326, HOTKEY_ID_13Start);
+            this.G21FileNameTextBox.Size = new System.Drawing.Size(326, 19);
             this.G21FileNameTextBox.TabIndex = 670;
             // 
             // G21OpenFileNameButton
             // 
             this.G21OpenFileNameButton.BackColor = System.Drawing.Color.Transparent;
-            this.G21OpenFileNameButton.Location = new System.Drawing.Point(118, HOTKEY_ID_18Start);
+            this.G21OpenFileNameButton.Location = new System.Drawing.Point(118, 24);
             this.G21OpenFileNameButton.Name = "G21OpenFileNameButton";
-            this.G21OpenFileNameButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G21OpenFileNameButton.Size = new System.Drawing.Size(52, 21);
             this.G21OpenFileNameButton.TabIndex = 11;
             this.G21OpenFileNameButton.Text = "Open";
             this.G21OpenFileNameButton.UseVisualStyleBackColor = false;
@@ -119,9 +119,9 @@ namespace Renrelia {
             // G21DestinationCopyButton
             // 
             this.G21DestinationCopyButton.BackColor = System.Drawing.Color.Transparent;
-            this.G21DestinationCopyButton.Location = new System.Drawing.Point(171, HOTKEY_ID_18Start);
+            this.G21DestinationCopyButton.Location = new System.Drawing.Point(171, 24);
             this.G21DestinationCopyButton.Name = "G21DestinationCopyButton";
-            this.G21DestinationCopyButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G21DestinationCopyButton.Size = new System.Drawing.Size(52, 21);
             this.G21DestinationCopyButton.TabIndex = 684;
             this.G21DestinationCopyButton.Text = "Copy";
             this.G21DestinationCopyButton.UseVisualStyleBackColor = false;
@@ -130,9 +130,9 @@ namespace Renrelia {
             // G21DestinationMoveButton
             // 
             this.G21DestinationMoveButton.BackColor = System.Drawing.Color.Transparent;
-            this.G21DestinationMoveButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G21DestinationMoveButton.Location = new System.Drawing.Point(224, 24);
             this.G21DestinationMoveButton.Name = "G21DestinationMoveButton";
-            this.G21DestinationMoveButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G21DestinationMoveButton.Size = new System.Drawing.Size(52, 21);
             this.G21DestinationMoveButton.TabIndex = 680;
             this.G21DestinationMoveButton.Text = "Move";
             this.G21DestinationMoveButton.UseVisualStyleBackColor = false;
@@ -142,9 +142,9 @@ namespace Renrelia {
             // 
             this.G21DeleteCancelButton.BackColor = System.Drawing.Color.Transparent;
             this.G21DeleteCancelButton.ForeColor = System.Drawing.Color.Black;
-            this.G21DeleteCancelButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G21DeleteCancelButton.Location = new System.Drawing.Point(224, 24);
             this.G21DeleteCancelButton.Name = "G21DeleteCancelButton";
-            this.G21DeleteCancelButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G21DeleteCancelButton.Size = new System.Drawing.Size(52, 21);
             this.G21DeleteCancelButton.TabIndex = 686;
             this.G21DeleteCancelButton.Text = "Cancel";
             this.G21DeleteCancelButton.UseVisualStyleBackColor = false;
@@ -155,9 +155,9 @@ namespace Renrelia {
             // 
             this.G21DeleteButton.BackColor = System.Drawing.Color.Transparent;
             this.G21DeleteButton.ForeColor = System.Drawing.Color.Black;
-            this.G21DeleteButton.Location = new System.Drawing.Point(277, HOTKEY_ID_18Start);
+            this.G21DeleteButton.Location = new System.Drawing.Point(277, 24);
             this.G21DeleteButton.Name = "G21DeleteButton";
-            this.G21DeleteButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G21DeleteButton.Size = new System.Drawing.Size(52, 21);
             this.G21DeleteButton.TabIndex = 685;
             this.G21DeleteButton.Text = "Delete";
             this.G21DeleteButton.UseVisualStyleBackColor = false;
@@ -273,7 +273,7 @@ namespace Renrelia {
             // 
             this.G22IntervalLabel.AutoSize = true;
             this.G22IntervalLabel.Dock = System.Windows.Forms.DockStyle.Right;
-            this.G22IntervalLabel.Location = new System.Drawing.Point(HOTKEY_ID_35Start, 0);
+            this.G22IntervalLabel.Location = new System.Drawing.Point(53, 0);
             this.G22IntervalLabel.Name = "G22IntervalLabel";
             this.G22IntervalLabel.Size = new System.Drawing.Size(43, 12);
             this.G22IntervalLabel.TabIndex = 695;
@@ -296,7 +296,7 @@ namespace Renrelia {
             this.G22CountLabel.Dock = System.Windows.Forms.DockStyle.Right;
             this.G22CountLabel.Location = new System.Drawing.Point(61, 0);
             this.G22CountLabel.Name = "G22CountLabel";
-            this.G22CountLabel.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 12);
+            this.G22CountLabel.Size = new System.Drawing.Size(35, 12);
             this.G22CountLabel.TabIndex = 698;
             this.G22CountLabel.Text = "Count";
             // 
@@ -306,7 +306,7 @@ namespace Renrelia {
             this.G22Process3NumericUpDown.BackColor = System.Drawing.Color.White;
             this.G22Process3NumericUpDown.Location = new System.Drawing.Point(289, 163);
             this.G22Process3NumericUpDown.Maximum = new decimal(new int[] {
-            HOTKEY_ID_28Start,
+            40,
             0,
             0,
             0});
@@ -316,7 +316,7 @@ namespace Renrelia {
             0,
             0});
             this.G22Process3NumericUpDown.Name = "G22Process3NumericUpDown";
-            this.G22Process3NumericUpDown.Size = new System.Drawing.Size(HOTKEY_ID_28Start, HOTKEY_ID_13Start);
+            this.G22Process3NumericUpDown.Size = new System.Drawing.Size(40, 19);
             this.G22Process3NumericUpDown.TabIndex = 722;
             this.G22Process3NumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G22Process3NumericUpDown.Value = new decimal(new int[] {
@@ -333,7 +333,7 @@ namespace Renrelia {
             this.G22Process1Label.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.G22Process1Label.AutoSize = true;
             this.G22Process1Label.ForeColor = System.Drawing.Color.Black;
-            this.G22Process1Label.Location = new System.Drawing.Point(253, HOTKEY_ID_31Start);
+            this.G22Process1Label.Location = new System.Drawing.Point(253, 49);
             this.G22Process1Label.Name = "G22Process1Label";
             this.G22Process1Label.Size = new System.Drawing.Size(28, 12);
             this.G22Process1Label.TabIndex = 716;
@@ -348,9 +348,9 @@ namespace Renrelia {
             " ",
             "Minimize",
             "Hide"});
-            this.G22Process1ComboBox.Location = new System.Drawing.Point(253, HOTKEY_ID_40Start);
+            this.G22Process1ComboBox.Location = new System.Drawing.Point(253, 64);
             this.G22Process1ComboBox.Name = "G22Process1ComboBox";
-            this.G22Process1ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G22Process1ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G22Process1ComboBox.TabIndex = 717;
             // 
             // G22Process2Label
@@ -376,7 +376,7 @@ namespace Renrelia {
             "Maximize"});
             this.G22Process2ComboBox.Location = new System.Drawing.Point(253, 102);
             this.G22Process2ComboBox.Name = "G22Process2ComboBox";
-            this.G22Process2ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G22Process2ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G22Process2ComboBox.TabIndex = 719;
             // 
             // G22Process3Label
@@ -386,7 +386,7 @@ namespace Renrelia {
             this.G22Process3Label.ForeColor = System.Drawing.Color.Black;
             this.G22Process3Label.Location = new System.Drawing.Point(253, 125);
             this.G22Process3Label.Name = "G22Process3Label";
-            this.G22Process3Label.Size = new System.Drawing.Size(HOTKEY_ID_18Start, 12);
+            this.G22Process3Label.Size = new System.Drawing.Size(24, 12);
             this.G22Process3Label.TabIndex = 720;
             this.G22Process3Label.Text = "End";
             // 
@@ -402,7 +402,7 @@ namespace Renrelia {
             "Close"});
             this.G22Process3ComboBox.Location = new System.Drawing.Point(253, 140);
             this.G22Process3ComboBox.Name = "G22Process3ComboBox";
-            this.G22Process3ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G22Process3ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G22Process3ComboBox.TabIndex = 721;
             this.G22Process3ComboBox.SelectedIndexChanged += new System.EventHandler(this.G22Process3ComboBox_SelectedIndexChanged);
             // 
@@ -430,7 +430,7 @@ namespace Renrelia {
             "hour"});
             this.G22IntervalComboBox.Location = new System.Drawing.Point(279, 233);
             this.G22IntervalComboBox.Name = "G22IntervalComboBox";
-            this.G22IntervalComboBox.Size = new System.Drawing.Size(HOTKEY_ID_32Start, HOTKEY_ID_14Start);
+            this.G22IntervalComboBox.Size = new System.Drawing.Size(50, 20);
             this.G22IntervalComboBox.TabIndex = 715;
             this.G22IntervalComboBox.SelectedIndexChanged += new System.EventHandler(this.G22IntervalComboBox_SelectedIndexChanged);
             // 
@@ -467,9 +467,9 @@ namespace Renrelia {
             // G22DestinationOpenButton
             // 
             this.G22DestinationOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G22DestinationOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G22DestinationOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G22DestinationOpenButton.Name = "G22DestinationOpenButton";
-            this.G22DestinationOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G22DestinationOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G22DestinationOpenButton.TabIndex = 714;
             this.G22DestinationOpenButton.Text = "Open";
             this.G22DestinationOpenButton.UseVisualStyleBackColor = false;
@@ -489,9 +489,9 @@ namespace Renrelia {
             // 
             this.G22DestinationClearButton.BackColor = System.Drawing.Color.White;
             this.G22DestinationClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G22DestinationClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G22DestinationClearButton.Location = new System.Drawing.Point(4, 40);
             this.G22DestinationClearButton.Name = "G22DestinationClearButton";
-            this.G22DestinationClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G22DestinationClearButton.Size = new System.Drawing.Size(52, 21);
             this.G22DestinationClearButton.TabIndex = 679;
             this.G22DestinationClearButton.Text = "Clear";
             this.G22DestinationClearButton.UseVisualStyleBackColor = false;
@@ -500,9 +500,9 @@ namespace Renrelia {
             // G22DestinationTextBox1
             // 
             this.G22DestinationTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G22DestinationTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G22DestinationTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G22DestinationTextBox1.Name = "G22DestinationTextBox1";
-            this.G22DestinationTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G22DestinationTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G22DestinationTextBox1.TabIndex = 677;
             this.G22DestinationTextBox1.TextChanged += new System.EventHandler(this.G22DestinationTextBox1_TextChanged);
             this.G22DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G22DestinationTextBox1_KeyDown);
@@ -510,10 +510,10 @@ namespace Renrelia {
             // G22DestinationTextBox2
             // 
             this.G22DestinationTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G22DestinationTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G22DestinationTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G22DestinationTextBox2.Name = "G22DestinationTextBox2";
             this.G22DestinationTextBox2.ReadOnly = true;
-            this.G22DestinationTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G22DestinationTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G22DestinationTextBox2.TabIndex = 678;
             this.G22DestinationTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G22DestinationTextBox2_KeyDown);
             // 
@@ -524,7 +524,7 @@ namespace Renrelia {
             this.G22SaveButton.ForeColor = System.Drawing.Color.White;
             this.G22SaveButton.Location = new System.Drawing.Point(3, 297);
             this.G22SaveButton.Name = "G22SaveButton";
-            this.G22SaveButton.Size = new System.Drawing.Size(HOTKEY_ID_29Start, 30);
+            this.G22SaveButton.Size = new System.Drawing.Size(41, 30);
             this.G22SaveButton.TabIndex = 714;
             this.G22SaveButton.Text = "Save";
             this.G22SaveButton.UseVisualStyleBackColor = false;
@@ -591,7 +591,7 @@ namespace Renrelia {
             this.G22ClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.G22ClearButton.Location = new System.Drawing.Point(71, 329);
             this.G22ClearButton.Name = "G22ClearButton";
-            this.G22ClearButton.Size = new System.Drawing.Size(47, HOTKEY_ID_18Start);
+            this.G22ClearButton.Size = new System.Drawing.Size(47, 24);
             this.G22ClearButton.TabIndex = 670;
             this.G22ClearButton.Text = "Clear";
             this.G22ClearButton.UseVisualStyleBackColor = false;
@@ -603,7 +603,7 @@ namespace Renrelia {
             this.G22ConditionLabel.ForeColor = System.Drawing.Color.LightCoral;
             this.G22ConditionLabel.Location = new System.Drawing.Point(266, 299);
             this.G22ConditionLabel.Name = "G22ConditionLabel";
-            this.G22ConditionLabel.Size = new System.Drawing.Size(71, HOTKEY_ID_13Start);
+            this.G22ConditionLabel.Size = new System.Drawing.Size(71, 19);
             this.G22ConditionLabel.TabIndex = 689;
             this.G22ConditionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -658,7 +658,7 @@ namespace Renrelia {
             this.G22DateClearButton.Location = new System.Drawing.Point(81, 185);
             this.G22DateClearButton.Name = "G22DateClearButton";
             this.G22DateClearButton.Padding = new System.Windows.Forms.Padding(0, 0, 1, 1);
-            this.G22DateClearButton.Size = new System.Drawing.Size(HOTKEY_ID_14Start, HOTKEY_ID_14Start);
+            this.G22DateClearButton.Size = new System.Drawing.Size(20, 20);
             this.G22DateClearButton.TabIndex = 705;
             this.G22DateClearButton.UseVisualStyleBackColor = false;
             this.G22DateClearButton.Click += new System.EventHandler(this.G22DateClearButton_Click);
@@ -673,7 +673,7 @@ namespace Renrelia {
             0,
             0});
             this.G22IntervalNumericUpDown.Name = "G22IntervalNumericUpDown";
-            this.G22IntervalNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G22IntervalNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G22IntervalNumericUpDown.TabIndex = 697;
             this.G22IntervalNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G22IntervalNumericUpDown.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.G22IntervalNumericUpDown_MouseWheel);
@@ -684,7 +684,7 @@ namespace Renrelia {
             this.G22NumTextBox.Location = new System.Drawing.Point(3, 332);
             this.G22NumTextBox.Name = "G22NumTextBox";
             this.G22NumTextBox.ReadOnly = true;
-            this.G22NumTextBox.Size = new System.Drawing.Size(65, HOTKEY_ID_13Start);
+            this.G22NumTextBox.Size = new System.Drawing.Size(65, 19);
             this.G22NumTextBox.TabIndex = 673;
             // 
             // G22TitleTextBox
@@ -692,7 +692,7 @@ namespace Renrelia {
             this.G22TitleTextBox.BackColor = System.Drawing.Color.Gainsboro;
             this.G22TitleTextBox.Location = new System.Drawing.Point(3, 356);
             this.G22TitleTextBox.Name = "G22TitleTextBox";
-            this.G22TitleTextBox.Size = new System.Drawing.Size(115, HOTKEY_ID_13Start);
+            this.G22TitleTextBox.Size = new System.Drawing.Size(115, 19);
             this.G22TitleTextBox.TabIndex = 3;
             this.G22TitleTextBox.TextChanged += new System.EventHandler(this.G22TitleTextBox_TextChanged);
             this.G22TitleTextBox.DoubleClick += new System.EventHandler(this.G22TitleTextBox_DoubleClick);
@@ -753,7 +753,7 @@ namespace Renrelia {
             0,
             0});
             this.G22CountNumericUpDown.Name = "G22CountNumericUpDown";
-            this.G22CountNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G22CountNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G22CountNumericUpDown.TabIndex = 699;
             this.G22CountNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G22CountNumericUpDown.Value = new decimal(new int[] {
@@ -774,7 +774,7 @@ namespace Renrelia {
             this.G22ExePanel.Controls.Add(this.G22ExeClearButton);
             this.G22ExePanel.Controls.Add(this.G22ExeTextBox1);
             this.G22ExePanel.Controls.Add(this.G22ExeTextBox2);
-            this.G22ExePanel.Location = new System.Drawing.Point(-1, HOTKEY_ID_31Start);
+            this.G22ExePanel.Location = new System.Drawing.Point(-1, 49);
             this.G22ExePanel.Name = "G22ExePanel";
             this.G22ExePanel.Size = new System.Drawing.Size(251, 67);
             this.G22ExePanel.TabIndex = 677;
@@ -787,16 +787,16 @@ namespace Renrelia {
             this.G22ExeLabel.ForeColor = System.Drawing.Color.Black;
             this.G22ExeLabel.Location = new System.Drawing.Point(2, 2);
             this.G22ExeLabel.Name = "G22ExeLabel";
-            this.G22ExeLabel.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 12);
+            this.G22ExeLabel.Size = new System.Drawing.Size(56, 12);
             this.G22ExeLabel.TabIndex = 677;
             this.G22ExeLabel.Text = "Open with";
             // 
             // G22ExeOpenButton
             // 
             this.G22ExeOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G22ExeOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G22ExeOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G22ExeOpenButton.Name = "G22ExeOpenButton";
-            this.G22ExeOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G22ExeOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G22ExeOpenButton.TabIndex = 680;
             this.G22ExeOpenButton.Text = "Open";
             this.G22ExeOpenButton.UseVisualStyleBackColor = false;
@@ -806,9 +806,9 @@ namespace Renrelia {
             // 
             this.G22ExeClearButton.BackColor = System.Drawing.Color.White;
             this.G22ExeClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G22ExeClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G22ExeClearButton.Location = new System.Drawing.Point(4, 40);
             this.G22ExeClearButton.Name = "G22ExeClearButton";
-            this.G22ExeClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G22ExeClearButton.Size = new System.Drawing.Size(52, 21);
             this.G22ExeClearButton.TabIndex = 679;
             this.G22ExeClearButton.Text = "Clear";
             this.G22ExeClearButton.UseVisualStyleBackColor = false;
@@ -817,9 +817,9 @@ namespace Renrelia {
             // G22ExeTextBox1
             // 
             this.G22ExeTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G22ExeTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G22ExeTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G22ExeTextBox1.Name = "G22ExeTextBox1";
-            this.G22ExeTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G22ExeTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G22ExeTextBox1.TabIndex = 677;
             this.G22ExeTextBox1.TextChanged += new System.EventHandler(this.G22ExeTextBox1_TextChanged);
             this.G22ExeTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G22ExeTextBox1_KeyDown);
@@ -827,10 +827,10 @@ namespace Renrelia {
             // G22ExeTextBox2
             // 
             this.G22ExeTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G22ExeTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G22ExeTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G22ExeTextBox2.Name = "G22ExeTextBox2";
             this.G22ExeTextBox2.ReadOnly = true;
-            this.G22ExeTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G22ExeTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G22ExeTextBox2.TabIndex = 678;
             this.G22ExeTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G22ExeTextBox2_KeyDown);
             // 
@@ -854,7 +854,7 @@ namespace Renrelia {
             this.G22AllCheckBox.ForeColor = System.Drawing.Color.Black;
             this.G22AllCheckBox.Location = new System.Drawing.Point(279, 214);
             this.G22AllCheckBox.Name = "G22AllCheckBox";
-            this.G22AllCheckBox.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 16);
+            this.G22AllCheckBox.Size = new System.Drawing.Size(35, 16);
             this.G22AllCheckBox.TabIndex = 700;
             this.G22AllCheckBox.Text = "All";
             this.G22AllCheckBox.UseVisualStyleBackColor = false;
@@ -878,7 +878,7 @@ namespace Renrelia {
             this.G22ActionRadioButton4.AutoSize = true;
             this.G22ActionRadioButton4.Location = new System.Drawing.Point(166, 11);
             this.G22ActionRadioButton4.Name = "G22ActionRadioButton4";
-            this.G22ActionRadioButton4.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 16);
+            this.G22ActionRadioButton4.Size = new System.Drawing.Size(56, 16);
             this.G22ActionRadioButton4.TabIndex = 4;
             this.G22ActionRadioButton4.Text = "Delete";
             this.G22ActionRadioButton4.UseVisualStyleBackColor = true;
@@ -888,7 +888,7 @@ namespace Renrelia {
             this.G22ActionRadioButton3.AutoSize = true;
             this.G22ActionRadioButton3.Location = new System.Drawing.Point(112, 11);
             this.G22ActionRadioButton3.Name = "G22ActionRadioButton3";
-            this.G22ActionRadioButton3.Size = new System.Drawing.Size(HOTKEY_ID_32Start, 16);
+            this.G22ActionRadioButton3.Size = new System.Drawing.Size(50, 16);
             this.G22ActionRadioButton3.TabIndex = 2;
             this.G22ActionRadioButton3.Text = "Move";
             this.G22ActionRadioButton3.UseVisualStyleBackColor = true;
@@ -898,7 +898,7 @@ namespace Renrelia {
             this.G22ActionRadioButton2.AutoSize = true;
             this.G22ActionRadioButton2.Location = new System.Drawing.Point(59, 11);
             this.G22ActionRadioButton2.Name = "G22ActionRadioButton2";
-            this.G22ActionRadioButton2.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G22ActionRadioButton2.Size = new System.Drawing.Size(49, 16);
             this.G22ActionRadioButton2.TabIndex = 1;
             this.G22ActionRadioButton2.Text = "Copy";
             this.G22ActionRadioButton2.UseVisualStyleBackColor = true;
@@ -908,7 +908,7 @@ namespace Renrelia {
             this.G22ActionRadioButton1.AutoSize = true;
             this.G22ActionRadioButton1.Location = new System.Drawing.Point(6, 11);
             this.G22ActionRadioButton1.Name = "G22ActionRadioButton1";
-            this.G22ActionRadioButton1.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G22ActionRadioButton1.Size = new System.Drawing.Size(49, 16);
             this.G22ActionRadioButton1.TabIndex = 0;
             this.G22ActionRadioButton1.Text = "Open";
             this.G22ActionRadioButton1.UseVisualStyleBackColor = true;
@@ -916,9 +916,9 @@ namespace Renrelia {
             // G22OpenDirectoryButton
             // 
             this.G22OpenDirectoryButton.BackColor = System.Drawing.Color.Transparent;
-            this.G22OpenDirectoryButton.Location = new System.Drawing.Point(3, HOTKEY_ID_18Start);
+            this.G22OpenDirectoryButton.Location = new System.Drawing.Point(3, 24);
             this.G22OpenDirectoryButton.Name = "G22OpenDirectoryButton";
-            this.G22OpenDirectoryButton.Size = new System.Drawing.Size(62, HOTKEY_ID_15Start);
+            this.G22OpenDirectoryButton.Size = new System.Drawing.Size(62, 21);
             this.G22OpenDirectoryButton.TabIndex = 11;
             this.G22OpenDirectoryButton.Text = "Explorer";
             this.G22OpenDirectoryButton.UseVisualStyleBackColor = false;
@@ -930,15 +930,15 @@ namespace Renrelia {
             this.G22FileNameTextBox.Location = new System.Drawing.Point(3, 3);
             this.G22FileNameTextBox.Name = "G22FileNameTextBox";
             this.G22FileNameTextBox.ReadOnly = true;
-            this.G22FileNameTextBox.Size = new System.Drawing.Size(326, HOTKEY_ID_13Start);
+            this.G22FileNameTextBox.Size = new System.Drawing.Size(326, 19);
             this.G22FileNameTextBox.TabIndex = 673;
             // 
             // G22OpenFileNameButton
             // 
             this.G22OpenFileNameButton.BackColor = System.Drawing.Color.Transparent;
-            this.G22OpenFileNameButton.Location = new System.Drawing.Point(118, HOTKEY_ID_18Start);
+            this.G22OpenFileNameButton.Location = new System.Drawing.Point(118, 24);
             this.G22OpenFileNameButton.Name = "G22OpenFileNameButton";
-            this.G22OpenFileNameButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G22OpenFileNameButton.Size = new System.Drawing.Size(52, 21);
             this.G22OpenFileNameButton.TabIndex = 11;
             this.G22OpenFileNameButton.Text = "Open";
             this.G22OpenFileNameButton.UseVisualStyleBackColor = false;
@@ -947,9 +947,9 @@ namespace Renrelia {
             // G22DestinationCopyButton
             // 
             this.G22DestinationCopyButton.BackColor = System.Drawing.Color.Transparent;
-            this.G22DestinationCopyButton.Location = new System.Drawing.Point(171, HOTKEY_ID_18Start);
+            this.G22DestinationCopyButton.Location = new System.Drawing.Point(171, 24);
             this.G22DestinationCopyButton.Name = "G22DestinationCopyButton";
-            this.G22DestinationCopyButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G22DestinationCopyButton.Size = new System.Drawing.Size(52, 21);
             this.G22DestinationCopyButton.TabIndex = 685;
             this.G22DestinationCopyButton.Text = "Copy";
             this.G22DestinationCopyButton.UseVisualStyleBackColor = false;
@@ -958,9 +958,9 @@ namespace Renrelia {
             // G22DestinationMoveButton
             // 
             this.G22DestinationMoveButton.BackColor = System.Drawing.Color.Transparent;
-            this.G22DestinationMoveButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G22DestinationMoveButton.Location = new System.Drawing.Point(224, 24);
             this.G22DestinationMoveButton.Name = "G22DestinationMoveButton";
-            this.G22DestinationMoveButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G22DestinationMoveButton.Size = new System.Drawing.Size(52, 21);
             this.G22DestinationMoveButton.TabIndex = 680;
             this.G22DestinationMoveButton.Text = "Move";
             this.G22DestinationMoveButton.UseVisualStyleBackColor = false;
@@ -970,9 +970,9 @@ namespace Renrelia {
             // 
             this.G22DeleteCancelButton.BackColor = System.Drawing.Color.Transparent;
             this.G22DeleteCancelButton.ForeColor = System.Drawing.Color.Black;
-            this.G22DeleteCancelButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G22DeleteCancelButton.Location = new System.Drawing.Point(224, 24);
             this.G22DeleteCancelButton.Name = "G22DeleteCancelButton";
-            this.G22DeleteCancelButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G22DeleteCancelButton.Size = new System.Drawing.Size(52, 21);
             this.G22DeleteCancelButton.TabIndex = 686;
             this.G22DeleteCancelButton.Text = "Cancel";
             this.G22DeleteCancelButton.UseVisualStyleBackColor = false;
@@ -983,9 +983,9 @@ namespace Renrelia {
             // 
             this.G22DeleteButton.BackColor = System.Drawing.Color.Transparent;
             this.G22DeleteButton.ForeColor = System.Drawing.Color.Black;
-            this.G22DeleteButton.Location = new System.Drawing.Point(277, HOTKEY_ID_18Start);
+            this.G22DeleteButton.Location = new System.Drawing.Point(277, 24);
             this.G22DeleteButton.Name = "G22DeleteButton";
-            this.G22DeleteButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G22DeleteButton.Size = new System.Drawing.Size(52, 21);
             this.G22DeleteButton.TabIndex = 685;
             this.G22DeleteButton.Text = "Delete";
             this.G22DeleteButton.UseVisualStyleBackColor = false;
@@ -1146,7 +1146,7 @@ namespace Renrelia {
             // 
             this.G23IntervalLabel.AutoSize = true;
             this.G23IntervalLabel.Dock = System.Windows.Forms.DockStyle.Right;
-            this.G23IntervalLabel.Location = new System.Drawing.Point(HOTKEY_ID_35Start, 0);
+            this.G23IntervalLabel.Location = new System.Drawing.Point(53, 0);
             this.G23IntervalLabel.Name = "G23IntervalLabel";
             this.G23IntervalLabel.Size = new System.Drawing.Size(43, 12);
             this.G23IntervalLabel.TabIndex = 695;

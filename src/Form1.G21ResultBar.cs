@@ -516,7 +516,7 @@ namespace Renrelia
         {
             // The stamp width is stored under this panel's own key before the shared layout code
             // runs, so that code sees the new value.
-            __StartLabelStampWidthList_[HOTKEY_ID_14Start] = SideG21StartLabelStamp.Width;
+            __StartLabelStampWidthList_[20] = SideG21StartLabelStamp.Width;
             //────────────────────────────────────
 
             SideStartLabelStampSizeChanged();

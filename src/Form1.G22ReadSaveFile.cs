@@ -120,14 +120,11 @@ namespace Renrelia
 				        _IntervalDecimal_ = G22IntervalNumericUpDown.Value;
 				        _IntervalDecimal2_ = _G22IntervalMultiply_;
 				
-				        // HOTKEY_ID_16Start is 22, so this adds 22 at most once and the start list
-				        // gets no duplicate.
-				        if (!(__StartList_.IndexOf(HOTKEY_ID_16Start) >-1)) __StartList_.Add(22);
+				        // This adds 22 at most once, so the start list gets no duplicate.
+				        if (!(__StartList_.IndexOf(22) >-1)) __StartList_.Add(22);
 				
-				        // The selector picks the numbered batch to queue next. The hotkey
-				        // constants used as labels hold 17–25 and 32–40, and the literal labels
-				        // cover the rest, so value N always calls NextGN for N from 1 to 40. Any
-				        // other value queues nothing.
+				        // The selector picks the numbered batch to queue next: value N calls
+				        // NextGN for N from 1 to 40. Any other value queues nothing.
 				        switch(G22Process3NumericUpDown.Value)
 				        {
 					        case 1:
@@ -178,32 +175,31 @@ namespace Renrelia
 					        case 16:
 						        NextG16();
 						        break;
-					        // HOTKEY_ID_11Start is 17, so this label is batch 17, not 11.
-					        case HOTKEY_ID_11Start:
+					        case 17:
 						        NextG17();
 						        break;
-					        case HOTKEY_ID_12Start:
+					        case 18:
 						        NextG18();
 						        break;
-					        case HOTKEY_ID_13Start:
+					        case 19:
 						        NextG19();
 						        break;
-					        case HOTKEY_ID_14Start:
+					        case 20:
 						        NextG20();
 						        break;
-					        case HOTKEY_ID_15Start:
+					        case 21:
 						        NextG21();
 						        break;
-					        case HOTKEY_ID_16Start:
+					        case 22:
 						        NextG22();
 						        break;
-					        case HOTKEY_ID_17Start:
+					        case 23:
 						        NextG23();
 						        break;
-					        case HOTKEY_ID_18Start:
+					        case 24:
 						        NextG24();
 						        break;
-					        case HOTKEY_ID_19Start:
+					        case 25:
 						        NextG25();
 						        break;
 					        case 26:
@@ -224,33 +220,31 @@ namespace Renrelia
 					        case 31:
 						        NextG31();
 						        break;
-					        // HOTKEY_ID_20Start is 32. The literal labels 26–31 above fill the gap
-					        // before it.
-					        case HOTKEY_ID_20Start:
+					        case 32:
 						        NextG32();
 						        break;
-					        case HOTKEY_ID_21Start:
+					        case 33:
 						        NextG33();
 						        break;
-					        case HOTKEY_ID_22Start:
+					        case 34:
 						        NextG34();
 						        break;
-					        case HOTKEY_ID_23Start:
+					        case 35:
 						        NextG35();
 						        break;
-					        case HOTKEY_ID_24Start:
+					        case 36:
 						        NextG36();
 						        break;
-					        case HOTKEY_ID_25Start:
+					        case 37:
 						        NextG37();
 						        break;
-					        case HOTKEY_ID_26Start:
+					        case 38:
 						        NextG38();
 						        break;
-					        case HOTKEY_ID_27Start:
+					        case 39:
 						        NextG39();
 						        break;
-					        case HOTKEY_ID_28Start:
+					        case 40:
 						        NextG40();
 						        break;
 				        }

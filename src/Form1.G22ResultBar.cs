@@ -344,7 +344,7 @@ namespace Renrelia {
 		}
 	
 		void SideG22StartLabelStamp_SizeChanged(object sender, EventArgs e) {
-			__StartLabelStampWidthList_[HOTKEY_ID_15Start] = SideG22StartLabelStamp.Width;
+			__StartLabelStampWidthList_[21] = SideG22StartLabelStamp.Width;
 			SideStartLabelStampSizeChanged();
 			SideG22StartLabelNext_LeftChange();
 		}

@@ -94,7 +94,7 @@ namespace Renrelia
                             // The ramp has 8×0.5=4 steps, so _Decimal1_=(100−20)/4=20. History
                             // positions 1–2 get 0.2, 3 gets 0.4, 4 gets 0.6, 5 gets 0.8 and 6–9
                             // are capped at 1.
-                            _Decimal0_ = __G22List0_.Count * (Convert.ToDecimal(__Reduce1_) / (decimal)100);
+                            _Decimal0_ = __G22List0_.Count * (Convert.ToDecimal(__Reduce1_) / 100m);
                             if (_Decimal0_ <= 1) { __RInt1_ = 1; }
                             else
                             {
@@ -106,7 +106,7 @@ namespace Renrelia
                             __RInt2_ = __G22List0_.Count - __RInt1_;
                             if (__RInt2_ > 0)
                             {
-                                _Decimal0_ = (Convert.ToDecimal(__RInt2_) * (Convert.ToDecimal(__Reduce2_) / (decimal)100));
+                                _Decimal0_ = (Convert.ToDecimal(__RInt2_) * (Convert.ToDecimal(__Reduce2_) / 100m));
                                 // A ramp shorter than one step is dropped. __RInt2_=0 means no
                                 // entry takes the ramp branch, so the unassigned _Decimal1_ is
                                 // never read.

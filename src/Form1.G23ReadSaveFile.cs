@@ -105,11 +105,11 @@ namespace Renrelia
                     {
                         _IntervalDecimal_ = G23IntervalNumericUpDown.Value;
                         _IntervalDecimal2_ = _G23IntervalMultiply_;
-                        // This adds HOTKEY_ID_17Start to the schedule only if it is missing, so
+                        // This adds 23 to the schedule only if it is missing, so
                         // repeated runs never add it twice.
-                        if (__StartList_.IndexOf(HOTKEY_ID_17Start) == -1)
+                        if (__StartList_.IndexOf(23) == -1)
                         {
-                            __StartList_.Add(HOTKEY_ID_17Start);
+                            __StartList_.Add(23);
                         }
                         // The value is a decimal from the numeric control. Only whole values
                         // matching one of the branches below start a group. Any other value chains
@@ -179,39 +179,39 @@ namespace Renrelia
                         {
                             NextG16();
                         }
-                        else if (processNumber == HOTKEY_ID_11Start)
+                        else if (processNumber == 17)
                         {
                             NextG17();
                         }
-                        else if (processNumber == HOTKEY_ID_12Start)
+                        else if (processNumber == 18)
                         {
                             NextG18();
                         }
-                        else if (processNumber == HOTKEY_ID_13Start)
+                        else if (processNumber == 19)
                         {
                             NextG19();
                         }
-                        else if (processNumber == HOTKEY_ID_14Start)
+                        else if (processNumber == 20)
                         {
                             NextG20();
                         }
-                        else if (processNumber == HOTKEY_ID_15Start)
+                        else if (processNumber == 21)
                         {
                             NextG21();
                         }
-                        else if (processNumber == HOTKEY_ID_16Start)
+                        else if (processNumber == 22)
                         {
                             NextG22();
                         }
-                        else if (processNumber == HOTKEY_ID_17Start)
+                        else if (processNumber == 23)
                         {
                             NextG23();
                         }
-                        else if (processNumber == HOTKEY_ID_18Start)
+                        else if (processNumber == 24)
                         {
                             NextG24();
                         }
-                        else if (processNumber == HOTKEY_ID_19Start)
+                        else if (processNumber == 25)
                         {
                             NextG25();
                         }
@@ -239,39 +239,39 @@ namespace Renrelia
                         {
                             NextG31();
                         }
-                        else if (processNumber == HOTKEY_ID_20Start)
+                        else if (processNumber == 32)
                         {
                             NextG32();
                         }
-                        else if (processNumber == HOTKEY_ID_21Start)
+                        else if (processNumber == 33)
                         {
                             NextG33();
                         }
-                        else if (processNumber == HOTKEY_ID_22Start)
+                        else if (processNumber == 34)
                         {
                             NextG34();
                         }
-                        else if (processNumber == HOTKEY_ID_23Start)
+                        else if (processNumber == 35)
                         {
                             NextG35();
                         }
-                        else if (processNumber == HOTKEY_ID_24Start)
+                        else if (processNumber == 36)
                         {
                             NextG36();
                         }
-                        else if (processNumber == HOTKEY_ID_25Start)
+                        else if (processNumber == 37)
                         {
                             NextG37();
                         }
-                        else if (processNumber == HOTKEY_ID_26Start)
+                        else if (processNumber == 38)
                         {
                             NextG38();
                         }
-                        else if (processNumber == HOTKEY_ID_27Start)
+                        else if (processNumber == 39)
                         {
                             NextG39();
                         }
-                        else if (processNumber == HOTKEY_ID_28Start)
+                        else if (processNumber == 40)
                         {
                             NextG40();
                         }

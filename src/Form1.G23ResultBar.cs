@@ -302,7 +302,7 @@ namespace Renrelia {
 
 		// Side
 		private void SideG23StartLabelStamp_SizeChanged(object sender, System.EventArgs e) {
-			__StartLabelStampWidthList_[HOTKEY_ID_16Start] = SideG23StartLabelStamp.Width;
+			__StartLabelStampWidthList_[22] = SideG23StartLabelStamp.Width;
 			SideStartLabelStampSizeChanged();
 			SideG23StartLabelNext_LeftChange();
 		}

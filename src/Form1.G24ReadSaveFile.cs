@@ -96,10 +96,8 @@ namespace Renrelia
                     _IntervalDecimal2_ = _G24IntervalMultiply_;
                     // This entry is added only if it is missing, so repeated runs never add a
                     // duplicate to __StartList_.
-                    if (__StartList_.IndexOf(HOTKEY_ID_18Start) == -1) { __StartList_.Add(HOTKEY_ID_18Start); }
-                    // Case labels mix literals with HOTKEY_ID constants, so all of them must be
-                    // distinct compile-time decimal values. A value that matches no label starts
-                    // no group.
+                    if (__StartList_.IndexOf(24) == -1) { __StartList_.Add(24); }
+                    // Value N starts group N. A value that matches no label starts no group.
                     switch (G24Process3NumericUpDown.Value)
                     {
                         case 1M:
@@ -166,39 +164,39 @@ namespace Renrelia
                             NextG16();
                             break;
 
-                        case HOTKEY_ID_11Start:
+                        case 17:
                             NextG17();
                             break;
 
-                        case HOTKEY_ID_12Start:
+                        case 18:
                             NextG18();
                             break;
 
-                        case HOTKEY_ID_13Start:
+                        case 19:
                             NextG19();
                             break;
 
-                        case HOTKEY_ID_14Start:
+                        case 20:
                             NextG20();
                             break;
 
-                        case HOTKEY_ID_15Start:
+                        case 21:
                             NextG21();
                             break;
 
-                        case HOTKEY_ID_16Start:
+                        case 22:
                             NextG22();
                             break;
 
-                        case HOTKEY_ID_17Start:
+                        case 23:
                             NextG23();
                             break;
 
-                        case HOTKEY_ID_18Start:
+                        case 24:
                             NextG24();
                             break;
 
-                        case HOTKEY_ID_19Start:
+                        case 25:
                             NextG25();
                             break;
 
@@ -226,39 +224,39 @@ namespace Renrelia
                             NextG31();
                             break;
 
-                        case HOTKEY_ID_20Start:
+                        case 32:
                             NextG32();
                             break;
 
-                        case HOTKEY_ID_21Start:
+                        case 33:
                             NextG33();
                             break;
 
-                        case HOTKEY_ID_22Start:
+                        case 34:
                             NextG34();
                             break;
 
-                        case HOTKEY_ID_23Start:
+                        case 35:
                             NextG35();
                             break;
 
-                        case HOTKEY_ID_24Start:
+                        case 36:
                             NextG36();
                             break;
 
-                        case HOTKEY_ID_25Start:
+                        case 37:
                             NextG37();
                             break;
 
-                        case HOTKEY_ID_26Start:
+                        case 38:
                             NextG38();
                             break;
 
-                        case HOTKEY_ID_27Start:
+                        case 39:
                             NextG39();
                             break;
 
-                        case HOTKEY_ID_28Start:
+                        case 40:
                             NextG40();
                             break;
                     }

@@ -406,7 +406,7 @@ namespace Renrelia
         {
             // Records this stamp's width in the shared per-panel list before the layout helpers
             // use it.
-            __StartLabelStampWidthList_[HOTKEY_ID_17Start] = SideG24StartLabelStamp.Width;
+            __StartLabelStampWidthList_[23] = SideG24StartLabelStamp.Width;
             SideStartLabelStampSizeChanged();
             SideG24StartLabelNext_LeftChange();
         }

@@ -140,9 +140,9 @@ namespace Renrelia
                     // group's id is queued once. The IndexOf check prevents duplicate entries.
                     _IntervalDecimal_ = G25IntervalNumericUpDown.Value;
                     _IntervalDecimal2_ = _G25IntervalMultiply_;
-                    if (__StartList_.IndexOf(HOTKEY_ID_19Start) == -1)
+                    if (__StartList_.IndexOf(25) == -1)
                     {
-                        __StartList_.Add(HOTKEY_ID_19Start);
+                        __StartList_.Add(25);
                     }
                     // Hands control to the group whose number is shown in
                     // G25Process3NumericUpDown. The constants used as case labels equal their
@@ -198,31 +198,31 @@ namespace Renrelia
                         case 16m:
                             NextG16();
                             break;
-                        case HOTKEY_ID_11Start:
+                        case 17:
                             NextG17();
                             break;
-                        case HOTKEY_ID_12Start:
+                        case 18:
                             NextG18();
                             break;
-                        case HOTKEY_ID_13Start:
+                        case 19:
                             NextG19();
                             break;
-                        case HOTKEY_ID_14Start:
+                        case 20:
                             NextG20();
                             break;
-                        case HOTKEY_ID_15Start:
+                        case 21:
                             NextG21();
                             break;
-                        case HOTKEY_ID_16Start:
+                        case 22:
                             NextG22();
                             break;
-                        case HOTKEY_ID_17Start:
+                        case 23:
                             NextG23();
                             break;
-                        case HOTKEY_ID_18Start:
+                        case 24:
                             NextG24();
                             break;
-                        case HOTKEY_ID_19Start:
+                        case 25:
                             NextG25();
                             break;
                         case 26m:
@@ -243,31 +243,31 @@ namespace Renrelia
                         case 31m:
                             NextG31();
                             break;
-                        case HOTKEY_ID_20Start:
+                        case 32:
                             NextG32();
                             break;
-                        case HOTKEY_ID_21Start:
+                        case 33:
                             NextG33();
                             break;
-                        case HOTKEY_ID_22Start:
+                        case 34:
                             NextG34();
                             break;
-                        case HOTKEY_ID_23Start:
+                        case 35:
                             NextG35();
                             break;
-                        case HOTKEY_ID_24Start:
+                        case 36:
                             NextG36();
                             break;
-                        case HOTKEY_ID_25Start:
+                        case 37:
                             NextG37();
                             break;
-                        case HOTKEY_ID_26Start:
+                        case 38:
                             NextG38();
                             break;
-                        case HOTKEY_ID_27Start:
+                        case 39:
                             NextG39();
                             break;
-                        case HOTKEY_ID_28Start:
+                        case 40:
                             NextG40();
                             break;
                     }

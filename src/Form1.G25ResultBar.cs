@@ -384,9 +384,9 @@ namespace Renrelia
 
 		private void SideG25StartLabelStamp_SizeChanged(object sender, EventArgs e)
 		{
-			// The stamp width is stored under HOTKEY_ID_18Start before the shared layout update
+			// The stamp width is stored under index 24 before the shared layout update
 			// reads it.
-			__StartLabelStampWidthList_[HOTKEY_ID_18Start] = SideG25StartLabelStamp.Width;
+			__StartLabelStampWidthList_[24] = SideG25StartLabelStamp.Width;
 
 			SideStartLabelStampSizeChanged();
 

@@ -2,32 +2,32 @@ namespace Renrelia {
 partial class Form1 {
   private void InitializeComponentPart23( ) {
     System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager( typeof ( Form1 ) );
-    this.G25OpenFileNameButton.Size                    = new System.Drawing.Size( HOTKEY_ID_34Start, HOTKEY_ID_15Start );
+    this.G25OpenFileNameButton.Size                    = new System.Drawing.Size( 52, 21 );
     this.G25OpenFileNameButton.TabIndex                = 11;
     this.G25OpenFileNameButton.Text                    = "Open";
     this.G25OpenFileNameButton.UseVisualStyleBackColor = false;
     this.G25OpenFileNameButton.Click                  += new System.EventHandler( this.G25OpenFileNameButton_Click );
     this.G25DestinationCopyButton.BackColor                    = System.Drawing.Color.Transparent;
-    this.G25DestinationCopyButton.Location                     = new System.Drawing.Point( 171, HOTKEY_ID_18Start );
+    this.G25DestinationCopyButton.Location                     = new System.Drawing.Point( 171, 24 );
     this.G25DestinationCopyButton.Name                         = "G25DestinationCopyButton";
-    this.G25DestinationCopyButton.Size                         = new System.Drawing.Size( HOTKEY_ID_34Start, HOTKEY_ID_15Start );
+    this.G25DestinationCopyButton.Size                         = new System.Drawing.Size( 52, 21 );
     this.G25DestinationCopyButton.TabIndex                     = 685;
     this.G25DestinationCopyButton.Text                         = "Copy";
     this.G25DestinationCopyButton.UseVisualStyleBackColor      = false;
     this.G25DestinationCopyButton.Click                       += new System.EventHandler( this.G25DestinationCopyButton_Click );
     this.G25DestinationMoveButton.BackColor                    = System.Drawing.Color.Transparent;
-    this.G25DestinationMoveButton.Location                     = new System.Drawing.Point( 224, HOTKEY_ID_18Start );
+    this.G25DestinationMoveButton.Location                     = new System.Drawing.Point( 224, 24 );
     this.G25DestinationMoveButton.Name                         = "G25DestinationMoveButton";
-    this.G25DestinationMoveButton.Size                         = new System.Drawing.Size( HOTKEY_ID_34Start, HOTKEY_ID_15Start );
+    this.G25DestinationMoveButton.Size                         = new System.Drawing.Size( 52, 21 );
     this.G25DestinationMoveButton.TabIndex                     = 680;
     this.G25DestinationMoveButton.Text                         = "Move";
     this.G25DestinationMoveButton.UseVisualStyleBackColor      = false;
     this.G25DestinationMoveButton.Click                       += new System.EventHandler( this.G25DestinationMoveButton_Click );
     this.G25DeleteCancelButton.BackColor                       = System.Drawing.Color.Transparent;
     this.G25DeleteCancelButton.ForeColor                       = System.Drawing.Color.Black;
-    this.G25DeleteCancelButton.Location                        = new System.Drawing.Point( 224, HOTKEY_ID_18Start );
+    this.G25DeleteCancelButton.Location                        = new System.Drawing.Point( 224, 24 );
     this.G25DeleteCancelButton.Name                            = "G25DeleteCancelButton";
-    this.G25DeleteCancelButton.Size                            = new System.Drawing.Size( HOTKEY_ID_34Start, HOTKEY_ID_15Start );
+    this.G25DeleteCancelButton.Size                            = new System.Drawing.Size( 52, 21 );
     this.G25DeleteCancelButton.TabIndex                        = 686;
     this.G25DeleteCancelButton.Text                            = "Cancel";
     this.G25DeleteCancelButton.UseVisualStyleBackColor         = false;
@@ -35,9 +35,9 @@ partial class Form1 {
     this.G25DeleteCancelButton.Click                          += new System.EventHandler( this.G25DeleteCancelButton_Click );
     this.G25DeleteButton.BackColor                             = System.Drawing.Color.Transparent;
     this.G25DeleteButton.ForeColor                             = System.Drawing.Color.Black;
-    this.G25DeleteButton.Location                              = new System.Drawing.Point( 277, HOTKEY_ID_18Start );
+    this.G25DeleteButton.Location                              = new System.Drawing.Point( 277, 24 );
     this.G25DeleteButton.Name                                  = "G25DeleteButton";
-    this.G25DeleteButton.Size                                  = new System.Drawing.Size( HOTKEY_ID_34Start, HOTKEY_ID_15Start );
+    this.G25DeleteButton.Size                                  = new System.Drawing.Size( 52, 21 );
     this.G25DeleteButton.TabIndex                              = 685;
     this.G25DeleteButton.Text                                  = "Delete";
     this.G25DeleteButton.UseVisualStyleBackColor               = false;
@@ -135,7 +135,7 @@ partial class Form1 {
     this.G26IntervalPanel.MouseDoubleClick                          += new System.Windows.Forms.MouseEventHandler( this.G26Panel_MouseDoubleClick );
     this.G26IntervalLabel.AutoSize                                   = true;
     this.G26IntervalLabel.Dock                                       = System.Windows.Forms.DockStyle.Right;
-    this.G26IntervalLabel.Location                                   = new System.Drawing.Point( HOTKEY_ID_35Start, 0 );
+    this.G26IntervalLabel.Location                                   = new System.Drawing.Point( 53, 0 );
     this.G26IntervalLabel.Name                                       = "G26IntervalLabel";
     this.G26IntervalLabel.Size                                       = new System.Drawing.Size( 43, 12 );
     this.G26IntervalLabel.TabIndex                                   = 695;
@@ -152,14 +152,14 @@ partial class Form1 {
     this.G26CountLabel.Dock                                          = System.Windows.Forms.DockStyle.Right;
     this.G26CountLabel.Location                                      = new System.Drawing.Point( 61, 0 );
     this.G26CountLabel.Name                                          = "G26CountLabel";
-    this.G26CountLabel.Size                                          = new System.Drawing.Size( HOTKEY_ID_23Start, 12 );
+    this.G26CountLabel.Size                                          = new System.Drawing.Size( 35, 12 );
     this.G26CountLabel.TabIndex                                      = 698;
     this.G26CountLabel.Text                                          = "Count";
     this.G26Process3NumericUpDown.Anchor                             = ( ( System.Windows.Forms.AnchorStyles )( ( System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left ) ) );
     this.G26Process3NumericUpDown.BackColor                          = System.Drawing.Color.White;
     this.G26Process3NumericUpDown.Location                           = new System.Drawing.Point( 289, 163 );
     this.G26Process3NumericUpDown.Maximum                            = new decimal( new int[] {
-    HOTKEY_ID_28Start,
+    40,
     0,
     0,
     0} );
@@ -169,7 +169,7 @@ partial class Form1 {
     0,
     0} );
     this.G26Process3NumericUpDown.Name                               = "G26Process3NumericUpDown";
-    this.G26Process3NumericUpDown.Size                               = new System.Drawing.Size( HOTKEY_ID_28Start, HOTKEY_ID_13Start );
+    this.G26Process3NumericUpDown.Size                               = new System.Drawing.Size( 40, 19 );
     this.G26Process3NumericUpDown.TabIndex                           = 722;
     this.G26Process3NumericUpDown.TextAlign                          = System.Windows.Forms.HorizontalAlignment.Right;
     this.G26Process3NumericUpDown.Value                              = new decimal( new int[] {
@@ -183,7 +183,7 @@ partial class Form1 {
     this.G26Process1Label.Anchor                                     = ( ( System.Windows.Forms.AnchorStyles )( ( System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left ) ) );
     this.G26Process1Label.AutoSize                                   = true;
     this.G26Process1Label.ForeColor                                  = System.Drawing.Color.Black;
-    this.G26Process1Label.Location                                   = new System.Drawing.Point( 253, HOTKEY_ID_31Start );
+    this.G26Process1Label.Location                                   = new System.Drawing.Point( 253, 49 );
     this.G26Process1Label.Name                                       = "G26Process1Label";
     this.G26Process1Label.Size                                       = new System.Drawing.Size( 28, 12 );
     this.G26Process1Label.TabIndex                                   = 716;
@@ -195,9 +195,9 @@ partial class Form1 {
     " ",
     "Minimize",
     "Hide"} );
-    this.G26Process1ComboBox.Location                                = new System.Drawing.Point( 253, HOTKEY_ID_40Start );
+    this.G26Process1ComboBox.Location                                = new System.Drawing.Point( 253, 64 );
     this.G26Process1ComboBox.Name                                    = "G26Process1ComboBox";
-    this.G26Process1ComboBox.Size                                    = new System.Drawing.Size( 76, HOTKEY_ID_14Start );
+    this.G26Process1ComboBox.Size                                    = new System.Drawing.Size( 76, 20 );
     this.G26Process1ComboBox.TabIndex                                = 717;
     this.G26Process2Label.Anchor                                     = ( ( System.Windows.Forms.AnchorStyles )( ( System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left ) ) );
     this.G26Process2Label.AutoSize                                   = true;
@@ -217,14 +217,14 @@ partial class Form1 {
     "Maximize"} );
     this.G26Process2ComboBox.Location                                = new System.Drawing.Point( 253, 102 );
     this.G26Process2ComboBox.Name                                    = "G26Process2ComboBox";
-    this.G26Process2ComboBox.Size                                    = new System.Drawing.Size( 76, HOTKEY_ID_14Start );
+    this.G26Process2ComboBox.Size                                    = new System.Drawing.Size( 76, 20 );
     this.G26Process2ComboBox.TabIndex                                = 719;
     this.G26Process3Label.Anchor                                     = ( ( System.Windows.Forms.AnchorStyles )( ( System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left ) ) );
     this.G26Process3Label.AutoSize                                   = true;
     this.G26Process3Label.ForeColor                                  = System.Drawing.Color.Black;
     this.G26Process3Label.Location                                   = new System.Drawing.Point( 253, 125 );
     this.G26Process3Label.Name                                       = "G26Process3Label";
-    this.G26Process3Label.Size                                       = new System.Drawing.Size( HOTKEY_ID_18Start, 12 );
+    this.G26Process3Label.Size                                       = new System.Drawing.Size( 24, 12 );
     this.G26Process3Label.TabIndex                                   = 720;
     this.G26Process3Label.Text                                       = "End";
     this.G26Process3ComboBox.Anchor                                  = ( ( System.Windows.Forms.AnchorStyles )( ( System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left ) ) );
@@ -237,7 +237,7 @@ partial class Form1 {
     "Close"} );
     this.G26Process3ComboBox.Location                                = new System.Drawing.Point( 253, 140 );
     this.G26Process3ComboBox.Name                                    = "G26Process3ComboBox";
-    this.G26Process3ComboBox.Size                                    = new System.Drawing.Size( 76, HOTKEY_ID_14Start );
+    this.G26Process3ComboBox.Size                                    = new System.Drawing.Size( 76, 20 );
     this.G26Process3ComboBox.TabIndex                                = 721;
     this.G26Process3ComboBox.SelectedIndexChanged                   += new System.EventHandler( this.G26Process3ComboBox_SelectedIndexChanged );
     this.G26ProgressCheckBox.AutoSize                                = true;
@@ -259,7 +259,7 @@ partial class Form1 {
     "hour"} );
     this.G26IntervalComboBox.Location                                = new System.Drawing.Point( 279, 233 );
     this.G26IntervalComboBox.Name                                    = "G26IntervalComboBox";
-    this.G26IntervalComboBox.Size                                    = new System.Drawing.Size( HOTKEY_ID_32Start, HOTKEY_ID_14Start );
+    this.G26IntervalComboBox.Size                                    = new System.Drawing.Size( 50, 20 );
     this.G26IntervalComboBox.TabIndex                                = 715;
     this.G26IntervalComboBox.SelectedIndexChanged                   += new System.EventHandler( this.G26IntervalComboBox_SelectedIndexChanged );
     this.G26utf8Button.BackColor                                     = System.Drawing.Color.White;
@@ -287,9 +287,9 @@ partial class Form1 {
     this.G26DestinationPanel.DragDrop                               += new System.Windows.Forms.DragEventHandler( this.G26DestinationPanel_DragDrop );
     this.G26DestinationPanel.DragEnter                              += new System.Windows.Forms.DragEventHandler( this.G26DestinationPanel_DragEnter );
     this.G26DestinationOpenButton.BackColor                          = System.Drawing.Color.Transparent;
-    this.G26DestinationOpenButton.Location                           = new System.Drawing.Point( 59, HOTKEY_ID_27Start );
+    this.G26DestinationOpenButton.Location                           = new System.Drawing.Point( 59, 39 );
     this.G26DestinationOpenButton.Name                               = "G26DestinationOpenButton";
-    this.G26DestinationOpenButton.Size                               = new System.Drawing.Size( HOTKEY_ID_34Start, HOTKEY_ID_17Start );
+    this.G26DestinationOpenButton.Size                               = new System.Drawing.Size( 52, 23 );
     this.G26DestinationOpenButton.TabIndex                           = 710;
     this.G26DestinationOpenButton.Text                               = "Open";
     this.G26DestinationOpenButton.UseVisualStyleBackColor            = false;
@@ -303,25 +303,25 @@ partial class Form1 {
     this.G26DestinationLabel.Text                                    = "Destination";
     this.G26DestinationClearButton.BackColor                         = System.Drawing.Color.White;
     this.G26DestinationClearButton.FlatStyle                         = System.Windows.Forms.FlatStyle.Flat;
-    this.G26DestinationClearButton.Location                          = new System.Drawing.Point( 4, HOTKEY_ID_28Start );
+    this.G26DestinationClearButton.Location                          = new System.Drawing.Point( 4, 40 );
     this.G26DestinationClearButton.Name                              = "G26DestinationClearButton";
-    this.G26DestinationClearButton.Size                              = new System.Drawing.Size( HOTKEY_ID_34Start, HOTKEY_ID_15Start );
+    this.G26DestinationClearButton.Size                              = new System.Drawing.Size( 52, 21 );
     this.G26DestinationClearButton.TabIndex                          = 679;
     this.G26DestinationClearButton.Text                              = "Clear";
     this.G26DestinationClearButton.UseVisualStyleBackColor           = false;
     this.G26DestinationClearButton.Click                            += new System.EventHandler( this.G26DestinationClearButton_Click );
     this.G26DestinationTextBox1.BackColor                            = System.Drawing.SystemColors.Window;
-    this.G26DestinationTextBox1.Location                             = new System.Drawing.Point( 4, HOTKEY_ID_11Start );
+    this.G26DestinationTextBox1.Location                             = new System.Drawing.Point( 4, 17 );
     this.G26DestinationTextBox1.Name                                 = "G26DestinationTextBox1";
-    this.G26DestinationTextBox1.Size                                 = new System.Drawing.Size( 241, HOTKEY_ID_13Start );
+    this.G26DestinationTextBox1.Size                                 = new System.Drawing.Size( 241, 19 );
     this.G26DestinationTextBox1.TabIndex                             = 677;
     this.G26DestinationTextBox1.TextChanged                         += new System.EventHandler( this.G26DestinationTextBox1_TextChanged );
     this.G26DestinationTextBox1.KeyDown                             += new System.Windows.Forms.KeyEventHandler( this.G21DestinationTextBox1_KeyDown );
     this.G26DestinationTextBox2.BackColor                            = System.Drawing.SystemColors.Window;
-    this.G26DestinationTextBox2.Location                             = new System.Drawing.Point( 114, HOTKEY_ID_29Start );
+    this.G26DestinationTextBox2.Location                             = new System.Drawing.Point( 114, 41 );
     this.G26DestinationTextBox2.Name                                 = "G26DestinationTextBox2";
     this.G26DestinationTextBox2.ReadOnly                             = true;
-    this.G26DestinationTextBox2.Size                                 = new System.Drawing.Size( 131, HOTKEY_ID_13Start );
+    this.G26DestinationTextBox2.Size                                 = new System.Drawing.Size( 131, 19 );
     this.G26DestinationTextBox2.TabIndex                             = 678;
     this.G26DestinationTextBox2.KeyDown                             += new System.Windows.Forms.KeyEventHandler( this.G26DestinationTextBox2_KeyDown );
     this.G26SaveButton.BackColor                                     = System.Drawing.Color.DimGray;
@@ -329,7 +329,7 @@ partial class Form1 {
     this.G26SaveButton.ForeColor                                     = System.Drawing.Color.White;
     this.G26SaveButton.Location                                      = new System.Drawing.Point( 3, 297 );
     this.G26SaveButton.Name                                          = "G26SaveButton";
-    this.G26SaveButton.Size                                          = new System.Drawing.Size( HOTKEY_ID_29Start, 30 );
+    this.G26SaveButton.Size                                          = new System.Drawing.Size( 41, 30 );
     this.G26SaveButton.TabIndex                                      = 710;
     this.G26SaveButton.Text                                          = "Save";
     this.G26SaveButton.UseVisualStyleBackColor                       = false;
@@ -381,7 +381,7 @@ partial class Form1 {
     this.G26ClearButton.FlatStyle                                    = System.Windows.Forms.FlatStyle.Flat;
     this.G26ClearButton.Location                                     = new System.Drawing.Point( 71, 329 );
     this.G26ClearButton.Name                                         = "G26ClearButton";
-    this.G26ClearButton.Size                                         = new System.Drawing.Size( 47, HOTKEY_ID_18Start );
+    this.G26ClearButton.Size                                         = new System.Drawing.Size( 47, 24 );
     this.G26ClearButton.TabIndex                                     = 670;
     this.G26ClearButton.Text                                         = "Clear";
     this.G26ClearButton.UseVisualStyleBackColor                      = false;
@@ -401,7 +401,7 @@ partial class Form1 {
     this.G26ConditionLabel.ForeColor                                 = System.Drawing.Color.LightCoral;
     this.G26ConditionLabel.Location                                  = new System.Drawing.Point( 266, 299 );
     this.G26ConditionLabel.Name                                      = "G26ConditionLabel";
-    this.G26ConditionLabel.Size                                      = new System.Drawing.Size( 71, HOTKEY_ID_13Start );
+    this.G26ConditionLabel.Size                                      = new System.Drawing.Size( 71, 19 );
     this.G26ConditionLabel.TabIndex                                  = 689;
     this.G26ConditionLabel.TextAlign                                 = System.Drawing.ContentAlignment.MiddleCenter;
     this.G26RemoveSelectedCheckBox.AutoSize                          = true;
@@ -421,7 +421,7 @@ partial class Form1 {
     this.G26DateClearButton.Location                                 = new System.Drawing.Point( 81, 185 );
     this.G26DateClearButton.Name                                     = "G26DateClearButton";
     this.G26DateClearButton.Padding                                  = new System.Windows.Forms.Padding( 0, 0, 1, 1 );
-    this.G26DateClearButton.Size                                     = new System.Drawing.Size( HOTKEY_ID_14Start, HOTKEY_ID_14Start );
+    this.G26DateClearButton.Size                                     = new System.Drawing.Size( 20, 20 );
     this.G26DateClearButton.TabIndex                                 = 705;
     this.G26DateClearButton.UseVisualStyleBackColor                  = false;
     this.G26DateClearButton.Click                                   += new System.EventHandler( this.G26DateClearButton_Click );
@@ -440,7 +440,7 @@ partial class Form1 {
     this.G26NumTextBox.Location                                      = new System.Drawing.Point( 3, 332 );
     this.G26NumTextBox.Name                                          = "G26NumTextBox";
     this.G26NumTextBox.ReadOnly                                      = true;
-    this.G26NumTextBox.Size                                          = new System.Drawing.Size( 65, HOTKEY_ID_13Start );
+    this.G26NumTextBox.Size                                          = new System.Drawing.Size( 65, 19 );
     this.G26NumTextBox.TabIndex                                      = 673;
     this.G26ReSelectCheckBox.AutoSize                                = true;
     this.G26ReSelectCheckBox.BackColor                               = System.Drawing.Color.Transparent;
@@ -460,14 +460,14 @@ partial class Form1 {
     0,
     0} );
     this.G26IntervalNumericUpDown.Name                               = "G26IntervalNumericUpDown";
-    this.G26IntervalNumericUpDown.Size                               = new System.Drawing.Size( 70, HOTKEY_ID_13Start );
+    this.G26IntervalNumericUpDown.Size                               = new System.Drawing.Size( 70, 19 );
     this.G26IntervalNumericUpDown.TabIndex                           = 697;
     this.G26IntervalNumericUpDown.TextAlign                          = System.Windows.Forms.HorizontalAlignment.Right;
     this.G26IntervalNumericUpDown.MouseWheel                        += new System.Windows.Forms.MouseEventHandler( this.G26IntervalNumericUpDown_MouseWheel );
     this.G26TitleTextBox.BackColor                                   = System.Drawing.Color.Gainsboro;
     this.G26TitleTextBox.Location                                    = new System.Drawing.Point( 3, 356 );
     this.G26TitleTextBox.Name                                        = "G26TitleTextBox";
-    this.G26TitleTextBox.Size                                        = new System.Drawing.Size( 115, HOTKEY_ID_13Start );
+    this.G26TitleTextBox.Size                                        = new System.Drawing.Size( 115, 19 );
     this.G26TitleTextBox.TabIndex                                    = 3;
     this.G26TitleTextBox.TextChanged                                += new System.EventHandler( this.G26TitleTextBox_TextChanged );
     this.G26TitleTextBox.DoubleClick                                += new System.EventHandler( this.G26TitleTextBox_DoubleClick );
@@ -491,7 +491,7 @@ partial class Form1 {
     this.G26ExePanel.Controls.Add( this.G26ExeClearButton );
     this.G26ExePanel.Controls.Add( this.G26ExeTextBox1 );
     this.G26ExePanel.Controls.Add( this.G26ExeTextBox2 );
-    this.G26ExePanel.Location                                        = new System.Drawing.Point( -1, HOTKEY_ID_31Start );
+    this.G26ExePanel.Location                                        = new System.Drawing.Point( -1, 49 );
     this.G26ExePanel.Name                                            = "G26ExePanel";
     this.G26ExePanel.Size                                            = new System.Drawing.Size( 251, 67 );
     this.G26ExePanel.TabIndex                                        = 677;
@@ -501,38 +501,38 @@ partial class Form1 {
     this.G26ExeLabel.ForeColor                                       = System.Drawing.Color.Black;
     this.G26ExeLabel.Location                                        = new System.Drawing.Point( 2, 2 );
     this.G26ExeLabel.Name                                            = "G26ExeLabel";
-    this.G26ExeLabel.Size                                            = new System.Drawing.Size( HOTKEY_ID_38Start, 12 );
+    this.G26ExeLabel.Size                                            = new System.Drawing.Size( 56, 12 );
     this.G26ExeLabel.TabIndex                                        = 677;
     this.G26ExeLabel.Text                                            = "Open with";
     this.G26ExeOpenButton.BackColor                                  = System.Drawing.Color.Transparent;
-    this.G26ExeOpenButton.Location                                   = new System.Drawing.Point( 59, HOTKEY_ID_27Start );
+    this.G26ExeOpenButton.Location                                   = new System.Drawing.Point( 59, 39 );
     this.G26ExeOpenButton.Name                                       = "G26ExeOpenButton";
-    this.G26ExeOpenButton.Size                                       = new System.Drawing.Size( HOTKEY_ID_34Start, HOTKEY_ID_17Start );
+    this.G26ExeOpenButton.Size                                       = new System.Drawing.Size( 52, 23 );
     this.G26ExeOpenButton.TabIndex                                   = 680;
     this.G26ExeOpenButton.Text                                       = "Open";
     this.G26ExeOpenButton.UseVisualStyleBackColor                    = false;
     this.G26ExeOpenButton.Click                                     += new System.EventHandler( this.G26ExeOpenButton_Click );
     this.G26ExeClearButton.BackColor                                 = System.Drawing.Color.White;
     this.G26ExeClearButton.FlatStyle                                 = System.Windows.Forms.FlatStyle.Flat;
-    this.G26ExeClearButton.Location                                  = new System.Drawing.Point( 4, HOTKEY_ID_28Start );
+    this.G26ExeClearButton.Location                                  = new System.Drawing.Point( 4, 40 );
     this.G26ExeClearButton.Name                                      = "G26ExeClearButton";
-    this.G26ExeClearButton.Size                                      = new System.Drawing.Size( HOTKEY_ID_34Start, HOTKEY_ID_15Start );
+    this.G26ExeClearButton.Size                                      = new System.Drawing.Size( 52, 21 );
     this.G26ExeClearButton.TabIndex                                  = 679;
     this.G26ExeClearButton.Text                                      = "Clear";
     this.G26ExeClearButton.UseVisualStyleBackColor                   = false;
     this.G26ExeClearButton.Click                                    += new System.EventHandler( this.G26ExeClearButton_Click );
     this.G26ExeTextBox1.BackColor                                    = System.Drawing.SystemColors.Window;
-    this.G26ExeTextBox1.Location                                     = new System.Drawing.Point( 4, HOTKEY_ID_11Start );
+    this.G26ExeTextBox1.Location                                     = new System.Drawing.Point( 4, 17 );
     this.G26ExeTextBox1.Name                                         = "G26ExeTextBox1";
-    this.G26ExeTextBox1.Size                                         = new System.Drawing.Size( 241, HOTKEY_ID_13Start );
+    this.G26ExeTextBox1.Size                                         = new System.Drawing.Size( 241, 19 );
     this.G26ExeTextBox1.TabIndex                                     = 677;
     this.G26ExeTextBox1.TextChanged                                 += new System.EventHandler( this.G26ExeTextBox1_TextChanged );
     this.G26ExeTextBox1.KeyDown                                     += new System.Windows.Forms.KeyEventHandler( this.G26ExeTextBox1_KeyDown );
     this.G26ExeTextBox2.BackColor                                    = System.Drawing.SystemColors.Window;
-    this.G26ExeTextBox2.Location                                     = new System.Drawing.Point( 114, HOTKEY_ID_29Start );
+    this.G26ExeTextBox2.Location                                     = new System.Drawing.Point( 114, 41 );
     this.G26ExeTextBox2.Name                                         = "G26ExeTextBox2";
     this.G26ExeTextBox2.ReadOnly                                     = true;
-    this.G26ExeTextBox2.Size                                         = new System.Drawing.Size( 131, HOTKEY_ID_13Start );
+    this.G26ExeTextBox2.Size                                         = new System.Drawing.Size( 131, 19 );
     this.G26ExeTextBox2.TabIndex                                     = 678;
     this.G26ExeTextBox2.KeyDown                                     += new System.Windows.Forms.KeyEventHandler( this.G26ExeTextBox2_KeyDown );
     this.G26SaveCheckBox.AutoSize                                    = true;
@@ -552,7 +552,7 @@ partial class Form1 {
     this.G26AllCheckBox.ForeColor                                    = System.Drawing.Color.Black;
     this.G26AllCheckBox.Location                                     = new System.Drawing.Point( 279, 214 );
     this.G26AllCheckBox.Name                                         = "G26AllCheckBox";
-    this.G26AllCheckBox.Size                                         = new System.Drawing.Size( HOTKEY_ID_23Start, 16 );
+    this.G26AllCheckBox.Size                                         = new System.Drawing.Size( 35, 16 );
     this.G26AllCheckBox.TabIndex                                     = 700;
     this.G26AllCheckBox.Text                                         = "All";
     this.G26AllCheckBox.UseVisualStyleBackColor                      = false;
@@ -571,7 +571,7 @@ partial class Form1 {
     0,
     0} );
     this.G26CountNumericUpDown.Name                                  = "G26CountNumericUpDown";
-    this.G26CountNumericUpDown.Size                                  = new System.Drawing.Size( 70, HOTKEY_ID_13Start );
+    this.G26CountNumericUpDown.Size                                  = new System.Drawing.Size( 70, 19 );
     this.G26CountNumericUpDown.TabIndex                              = 699;
     this.G26CountNumericUpDown.TextAlign                             = System.Windows.Forms.HorizontalAlignment.Right;
     this.G26CountNumericUpDown.Value                                 = new decimal( new int[] {
@@ -601,35 +601,35 @@ partial class Form1 {
     this.G26ActionRadioButton4.AutoSize                              = true;
     this.G26ActionRadioButton4.Location                              = new System.Drawing.Point( 166, 11 );
     this.G26ActionRadioButton4.Name                                  = "G26ActionRadioButton4";
-    this.G26ActionRadioButton4.Size                                  = new System.Drawing.Size( HOTKEY_ID_38Start, 16 );
+    this.G26ActionRadioButton4.Size                                  = new System.Drawing.Size( 56, 16 );
     this.G26ActionRadioButton4.TabIndex                              = 4;
     this.G26ActionRadioButton4.Text                                  = "Delete";
     this.G26ActionRadioButton4.UseVisualStyleBackColor               = true;
     this.G26ActionRadioButton3.AutoSize                              = true;
     this.G26ActionRadioButton3.Location                              = new System.Drawing.Point( 112, 11 );
     this.G26ActionRadioButton3.Name                                  = "G26ActionRadioButton3";
-    this.G26ActionRadioButton3.Size                                  = new System.Drawing.Size( HOTKEY_ID_32Start, 16 );
+    this.G26ActionRadioButton3.Size                                  = new System.Drawing.Size( 50, 16 );
     this.G26ActionRadioButton3.TabIndex                              = 2;
     this.G26ActionRadioButton3.Text                                  = "Move";
     this.G26ActionRadioButton3.UseVisualStyleBackColor               = true;
     this.G26ActionRadioButton2.AutoSize                              = true;
     this.G26ActionRadioButton2.Location                              = new System.Drawing.Point( 59, 11 );
     this.G26ActionRadioButton2.Name                                  = "G26ActionRadioButton2";
-    this.G26ActionRadioButton2.Size                                  = new System.Drawing.Size( HOTKEY_ID_31Start, 16 );
+    this.G26ActionRadioButton2.Size                                  = new System.Drawing.Size( 49, 16 );
     this.G26ActionRadioButton2.TabIndex                              = 1;
     this.G26ActionRadioButton2.Text                                  = "Copy";
     this.G26ActionRadioButton2.UseVisualStyleBackColor               = true;
     this.G26ActionRadioButton1.AutoSize                              = true;
     this.G26ActionRadioButton1.Location                              = new System.Drawing.Point( 6, 11 );
     this.G26ActionRadioButton1.Name                                  = "G26ActionRadioButton1";
-    this.G26ActionRadioButton1.Size                                  = new System.Drawing.Size( HOTKEY_ID_31Start, 16 );
+    this.G26ActionRadioButton1.Size                                  = new System.Drawing.Size( 49, 16 );
     this.G26ActionRadioButton1.TabIndex                              = 0;
     this.G26ActionRadioButton1.Text                                  = "Open";
     this.G26ActionRadioButton1.UseVisualStyleBackColor               = true;
     this.G26OpenDirectoryButton.BackColor                            = System.Drawing.Color.Transparent;
-    this.G26OpenDirectoryButton.Location                             = new System.Drawing.Point( 3, HOTKEY_ID_18Start );
+    this.G26OpenDirectoryButton.Location                             = new System.Drawing.Point( 3, 24 );
     this.G26OpenDirectoryButton.Name                                 = "G26OpenDirectoryButton";
-    this.G26OpenDirectoryButton.Size                                 = new System.Drawing.Size( 62, HOTKEY_ID_15Start );
+    this.G26OpenDirectoryButton.Size                                 = new System.Drawing.Size( 62, 21 );
     this.G26OpenDirectoryButton.TabIndex                             = 11;
     this.G26OpenDirectoryButton.Text                                 = "Explorer";
     this.G26OpenDirectoryButton.UseVisualStyleBackColor              = false;
@@ -638,37 +638,37 @@ partial class Form1 {
     this.G26FileNameTextBox.Location                                 = new System.Drawing.Point( 3, 3 );
     this.G26FileNameTextBox.Name                                     = "G26FileNameTextBox";
     this.G26FileNameTextBox.ReadOnly                                 = true;
-    this.G26FileNameTextBox.Size                                     = new System.Drawing.Size( 326, HOTKEY_ID_13Start );
+    this.G26FileNameTextBox.Size                                     = new System.Drawing.Size( 326, 19 );
     this.G26FileNameTextBox.TabIndex                                 = 673;
     this.G26OpenFileNameButton.BackColor                             = System.Drawing.Color.Transparent;
-    this.G26OpenFileNameButton.Location                              = new System.Drawing.Point( 118, HOTKEY_ID_18Start );
+    this.G26OpenFileNameButton.Location                              = new System.Drawing.Point( 118, 24 );
     this.G26OpenFileNameButton.Name                                  = "G26OpenFileNameButton";
-    this.G26OpenFileNameButton.Size                                  = new System.Drawing.Size( HOTKEY_ID_34Start, HOTKEY_ID_15Start );
+    this.G26OpenFileNameButton.Size                                  = new System.Drawing.Size( 52, 21 );
     this.G26OpenFileNameButton.TabIndex                              = 11;
     this.G26OpenFileNameButton.Text                                  = "Open";
     this.G26OpenFileNameButton.UseVisualStyleBackColor               = false;
     this.G26OpenFileNameButton.Click                                += new System.EventHandler( this.G26OpenFileNameButton_Click );
     this.G26DestinationCopyButton.BackColor                          = System.Drawing.Color.Transparent;
-    this.G26DestinationCopyButton.Location                           = new System.Drawing.Point( 171, HOTKEY_ID_18Start );
+    this.G26DestinationCopyButton.Location                           = new System.Drawing.Point( 171, 24 );
     this.G26DestinationCopyButton.Name                               = "G26DestinationCopyButton";
-    this.G26DestinationCopyButton.Size                               = new System.Drawing.Size( HOTKEY_ID_34Start, HOTKEY_ID_15Start );
+    this.G26DestinationCopyButton.Size                               = new System.Drawing.Size( 52, 21 );
     this.G26DestinationCopyButton.TabIndex                           = 685;
     this.G26DestinationCopyButton.Text                               = "Copy";
     this.G26DestinationCopyButton.UseVisualStyleBackColor            = false;
     this.G26DestinationCopyButton.Click                             += new System.EventHandler( this.G26DestinationCopyButton_Click );
     this.G26DestinationMoveButton.BackColor                          = System.Drawing.Color.Transparent;
-    this.G26DestinationMoveButton.Location                           = new System.Drawing.Point( 224, HOTKEY_ID_18Start );
+    this.G26DestinationMoveButton.Location                           = new System.Drawing.Point( 224, 24 );
     this.G26DestinationMoveButton.Name                               = "G26DestinationMoveButton";
-    this.G26DestinationMoveButton.Size                               = new System.Drawing.Size( HOTKEY_ID_34Start, HOTKEY_ID_15Start );
+    this.G26DestinationMoveButton.Size                               = new System.Drawing.Size( 52, 21 );
     this.G26DestinationMoveButton.TabIndex                           = 680;
     this.G26DestinationMoveButton.Text                               = "Move";
     this.G26DestinationMoveButton.UseVisualStyleBackColor            = false;
     this.G26DestinationMoveButton.Click                             += new System.EventHandler( this.G26DestinationMoveButton_Click );
     this.G26DeleteCancelButton.BackColor                             = System.Drawing.Color.Transparent;
     this.G26DeleteCancelButton.ForeColor                             = System.Drawing.Color.Black;
-    this.G26DeleteCancelButton.Location                              = new System.Drawing.Point( 224, HOTKEY_ID_18Start );
+    this.G26DeleteCancelButton.Location                              = new System.Drawing.Point( 224, 24 );
     this.G26DeleteCancelButton.Name                                  = "G26DeleteCancelButton";
-    this.G26DeleteCancelButton.Size                                  = new System.Drawing.Size( HOTKEY_ID_34Start, HOTKEY_ID_15Start );
+    this.G26DeleteCancelButton.Size                                  = new System.Drawing.Size( 52, 21 );
     this.G26DeleteCancelButton.TabIndex                              = 686;
     this.G26DeleteCancelButton.Text                                  = "Cancel";
     this.G26DeleteCancelButton.UseVisualStyleBackColor               = false;
@@ -676,9 +676,9 @@ partial class Form1 {
     this.G26DeleteCancelButton.Click                                += new System.EventHandler( this.G26DeleteCancelButton_Click );
     this.G26DeleteButton.BackColor                                   = System.Drawing.Color.Transparent;
     this.G26DeleteButton.ForeColor                                   = System.Drawing.Color.Black;
-    this.G26DeleteButton.Location                                    = new System.Drawing.Point( 277, HOTKEY_ID_18Start );
+    this.G26DeleteButton.Location                                    = new System.Drawing.Point( 277, 24 );
     this.G26DeleteButton.Name                                        = "G26DeleteButton";
-    this.G26DeleteButton.Size                                        = new System.Drawing.Size( HOTKEY_ID_34Start, HOTKEY_ID_15Start );
+    this.G26DeleteButton.Size                                        = new System.Drawing.Size( 52, 21 );
     this.G26DeleteButton.TabIndex                                    = 685;
     this.G26DeleteButton.Text                                        = "Delete";
     this.G26DeleteButton.UseVisualStyleBackColor                     = false;
@@ -809,7 +809,7 @@ partial class Form1 {
     this.G27IntervalPanel.MouseDoubleClick                          += new System.Windows.Forms.MouseEventHandler( this.G27Panel_MouseDoubleClick );
     this.G27IntervalLabel.AutoSize                                   = true;
     this.G27IntervalLabel.Dock                                       = System.Windows.Forms.DockStyle.Right;
-    this.G27IntervalLabel.Location                                   = new System.Drawing.Point( HOTKEY_ID_35Start, 0 );
+    this.G27IntervalLabel.Location                                   = new System.Drawing.Point( 53, 0 );
     this.G27IntervalLabel.Name                                       = "G27IntervalLabel";
     this.G27IntervalLabel.Size                                       = new System.Drawing.Size( 43, 12 );
     this.G27IntervalLabel.TabIndex                                   = 695;
@@ -826,14 +826,14 @@ partial class Form1 {
     this.G27CountLabel.Dock                                          = System.Windows.Forms.DockStyle.Right;
     this.G27CountLabel.Location                                      = new System.Drawing.Point( 61, 0 );
     this.G27CountLabel.Name                                          = "G27CountLabel";
-    this.G27CountLabel.Size                                          = new System.Drawing.Size( HOTKEY_ID_23Start, 12 );
+    this.G27CountLabel.Size                                          = new System.Drawing.Size( 35, 12 );
     this.G27CountLabel.TabIndex                                      = 698;
     this.G27CountLabel.Text                                          = "Count";
     this.G27Process3NumericUpDown.Anchor                             = ( ( System.Windows.Forms.AnchorStyles )( ( System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left ) ) );
     this.G27Process3NumericUpDown.BackColor                          = System.Drawing.Color.White;
     this.G27Process3NumericUpDown.Location                           = new System.Drawing.Point( 289, 163 );
     this.G27Process3NumericUpDown.Maximum                            = new decimal( new int[] {
-    HOTKEY_ID_28Start,
+    40,
     0,
     0,
     0} );
@@ -843,7 +843,7 @@ partial class Form1 {
     0,
     0} );
     this.G27Process3NumericUpDown.Name                               = "G27Process3NumericUpDown";
-    this.G27Process3NumericUpDown.Size                               = new System.Drawing.Size( HOTKEY_ID_28Start, HOTKEY_ID_13Start );
+    this.G27Process3NumericUpDown.Size                               = new System.Drawing.Size( 40, 19 );
     this.G27Process3NumericUpDown.TabIndex                           = 722;
     this.G27Process3NumericUpDown.TextAlign                          = System.Windows.Forms.HorizontalAlignment.Right;
     this.G27Process3NumericUpDown.Value                              = new decimal( new int[] {
@@ -857,7 +857,7 @@ partial class Form1 {
     this.G27Process1Label.Anchor                                     = ( ( System.Windows.Forms.AnchorStyles )( ( System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left ) ) );
     this.G27Process1Label.AutoSize                                   = true;
     this.G27Process1Label.ForeColor                                  = System.Drawing.Color.Black;
-    this.G27Process1Label.Location                                   = new System.Drawing.Point( 253, HOTKEY_ID_31Start );
+    this.G27Process1Label.Location                                   = new System.Drawing.Point( 253, 49 );
     this.G27Process1Label.Name                                       = "G27Process1Label";
     this.G27Process1Label.Size                                       = new System.Drawing.Size( 28, 12 );
     this.G27Process1Label.TabIndex                                   = 716;
@@ -869,9 +869,9 @@ partial class Form1 {
     " ",
     "Minimize",
     "Hide"} );
-    this.G27Process1ComboBox.Location                                = new System.Drawing.Point( 253, HOTKEY_ID_40Start );
+    this.G27Process1ComboBox.Location                                = new System.Drawing.Point( 253, 64 );
     this.G27Process1ComboBox.Name                                    = "G27Process1ComboBox";
-    this.G27Process1ComboBox.Size                                    = new System.Drawing.Size( 76, HOTKEY_ID_14Start );
+    this.G27Process1ComboBox.Size                                    = new System.Drawing.Size( 76, 20 );
     this.G27Process1ComboBox.TabIndex                                = 717;
     this.G27Process2Label.Anchor                                     = ( ( System.Windows.Forms.AnchorStyles )( ( System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left ) ) );
     this.G27Process2Label.AutoSize                                   = true;
@@ -891,7 +891,7 @@ partial class Form1 {
     "Maximize"} );
     this.G27Process2ComboBox.Location                                = new System.Drawing.Point( 253, 102 );
     this.G27Process2ComboBox.Name                                    = "G27Process2ComboBox";
-    this.G27Process2ComboBox.Size                                    = new System.Drawing.Size( 76, HOTKEY_ID_14Start );
+    this.G27Process2ComboBox.Size                                    = new System.Drawing.Size( 76, 20 );
     this.G27Process2ComboBox.TabIndex                                = 719;
     this.G27Process3Label.Anchor                                     = ( ( System.Windows.Forms.AnchorStyles )( ( System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left ) ) );
     this.G27Process3Label.AutoSize                                   = true;

@@ -404,7 +404,7 @@ namespace Renrelia
 		{
 			// Records this label's width under its slot so the shared layout code can position the
 			// labels.
-			__StartLabelStampWidthList_[HOTKEY_ID_19Start] = SideG26StartLabelStamp.Width;
+			__StartLabelStampWidthList_[25] = SideG26StartLabelStamp.Width;
 			SideStartLabelStampSizeChanged();
 			SideG26StartLabelNext_LeftChange();
 		}

@@ -157,9 +157,9 @@ namespace Renrelia
                         }
 
                         decimal next = G27Process3NumericUpDown.Value;
-                        // The constants hold 17–25 and 32–40, the same numbers as the groups they
-                        // pick. HOTKEY_ID_11Start is 17 and leads to NextG17, so the chain covers
-                        // groups 1–40 in order. A value with no branch starts no group.
+                        // Each value picks the group of the same number, so 17 leads to NextG17
+                        // and the chain covers groups 1–40 in order. A value with no branch starts
+                        // no group.
                         if (next == 1) NextG01();
                         else if (next == 2) NextG02();
                         else if (next == 3) NextG03();
@@ -176,30 +176,30 @@ namespace Renrelia
                         else if (next == 14) NextG14();
                         else if (next == 15) NextG15();
                         else if (next == 16) NextG16();
-                        else if (next == HOTKEY_ID_11Start) NextG17();
-                        else if (next == HOTKEY_ID_12Start) NextG18();
-                        else if (next == HOTKEY_ID_13Start) NextG19();
-                        else if (next == HOTKEY_ID_14Start) NextG20();
-                        else if (next == HOTKEY_ID_15Start) NextG21();
-                        else if (next == HOTKEY_ID_16Start) NextG22();
-                        else if (next == HOTKEY_ID_17Start) NextG23();
-                        else if (next == HOTKEY_ID_18Start) NextG24();
-                        else if (next == HOTKEY_ID_19Start) NextG25();
+                        else if (next == 17) NextG17();
+                        else if (next == 18) NextG18();
+                        else if (next == 19) NextG19();
+                        else if (next == 20) NextG20();
+                        else if (next == 21) NextG21();
+                        else if (next == 22) NextG22();
+                        else if (next == 23) NextG23();
+                        else if (next == 24) NextG24();
+                        else if (next == 25) NextG25();
                         else if (next == 26) NextG26();
                         else if (next == 27) NextG27();
                         else if (next == 28) NextG28();
                         else if (next == 29) NextG29();
                         else if (next == 30) NextG30();
                         else if (next == 31) NextG31();
-                        else if (next == HOTKEY_ID_20Start) NextG32();
-                        else if (next == HOTKEY_ID_21Start) NextG33();
-                        else if (next == HOTKEY_ID_22Start) NextG34();
-                        else if (next == HOTKEY_ID_23Start) NextG35();
-                        else if (next == HOTKEY_ID_24Start) NextG36();
-                        else if (next == HOTKEY_ID_25Start) NextG37();
-                        else if (next == HOTKEY_ID_26Start) NextG38();
-                        else if (next == HOTKEY_ID_27Start) NextG39();
-                        else if (next == HOTKEY_ID_28Start) NextG40();
+                        else if (next == 32) NextG32();
+                        else if (next == 33) NextG33();
+                        else if (next == 34) NextG34();
+                        else if (next == 35) NextG35();
+                        else if (next == 36) NextG36();
+                        else if (next == 37) NextG37();
+                        else if (next == 38) NextG38();
+                        else if (next == 39) NextG39();
+                        else if (next == 40) NextG40();
                         break;
 
                     case 2:

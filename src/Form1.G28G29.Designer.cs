@@ -32,7 +32,7 @@ namespace Renrelia
 			this.G28ExePanel.Controls.Add(this.G28ExeClearButton);
 			this.G28ExePanel.Controls.Add(this.G28ExeTextBox1);
 			this.G28ExePanel.Controls.Add(this.G28ExeTextBox2);
-			this.G28ExePanel.Location = new System.Drawing.Point(-1, HOTKEY_ID_31Start);
+			this.G28ExePanel.Location = new System.Drawing.Point(-1, 49);
 			this.G28ExePanel.Name = "G28ExePanel";
 			this.G28ExePanel.Size = new Size(251, 67);
 			this.G28ExePanel.TabIndex = 677;
@@ -45,16 +45,16 @@ namespace Renrelia
 			this.G28ExeLabel.ForeColor = Color.Black;
 			this.G28ExeLabel.Location = new System.Drawing.Point(2, 2);
 			this.G28ExeLabel.Name = "G28ExeLabel";
-			this.G28ExeLabel.Size = new Size(HOTKEY_ID_38Start, 12);
+			this.G28ExeLabel.Size = new Size(56, 12);
 			this.G28ExeLabel.TabIndex = 677;
 			this.G28ExeLabel.Text = "Open with";
 			// 
 			// G28ExeOpenButton
 			// 
 			this.G28ExeOpenButton.BackColor = Color.Transparent;
-			this.G28ExeOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+			this.G28ExeOpenButton.Location = new System.Drawing.Point(59, 39);
 			this.G28ExeOpenButton.Name = "G28ExeOpenButton";
-			this.G28ExeOpenButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+			this.G28ExeOpenButton.Size = new Size(52, 23);
 			this.G28ExeOpenButton.TabIndex = 680;
 			this.G28ExeOpenButton.Text = "Open";
 			this.G28ExeOpenButton.UseVisualStyleBackColor = false;
@@ -64,9 +64,9 @@ namespace Renrelia
 			// 
 			this.G28ExeClearButton.BackColor = Color.White;
 			this.G28ExeClearButton.FlatStyle = FlatStyle.Flat;
-			this.G28ExeClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+			this.G28ExeClearButton.Location = new System.Drawing.Point(4, 40);
 			this.G28ExeClearButton.Name = "G28ExeClearButton";
-			this.G28ExeClearButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+			this.G28ExeClearButton.Size = new Size(52, 21);
 			this.G28ExeClearButton.TabIndex = 679;
 			this.G28ExeClearButton.Text = "Clear";
 			this.G28ExeClearButton.UseVisualStyleBackColor = false;
@@ -75,9 +75,9 @@ namespace Renrelia
 			// G28ExeTextBox1
 			// 
 			this.G28ExeTextBox1.BackColor = SystemColors.Window;
-			this.G28ExeTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+			this.G28ExeTextBox1.Location = new System.Drawing.Point(4, 17);
 			this.G28ExeTextBox1.Name = "G28ExeTextBox1";
-			this.G28ExeTextBox1.Size = new Size(241, HOTKEY_ID_13Start);
+			this.G28ExeTextBox1.Size = new Size(241, 19);
 			this.G28ExeTextBox1.TabIndex = 677;
 			this.G28ExeTextBox1.TextChanged += new EventHandler(this.G28ExeTextBox1_TextChanged);
 			this.G28ExeTextBox1.KeyDown += new KeyEventHandler(this.G28ExeTextBox1_KeyDown);
@@ -85,10 +85,10 @@ namespace Renrelia
 			// G28ExeTextBox2
 			// 
 			this.G28ExeTextBox2.BackColor = SystemColors.Window;
-			this.G28ExeTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+			this.G28ExeTextBox2.Location = new System.Drawing.Point(114, 41);
 			this.G28ExeTextBox2.Name = "G28ExeTextBox2";
 			this.G28ExeTextBox2.ReadOnly = true;
-			this.G28ExeTextBox2.Size = new Size(131, HOTKEY_ID_13Start);
+			this.G28ExeTextBox2.Size = new Size(131, 19);
 			this.G28ExeTextBox2.TabIndex = 678;
 			this.G28ExeTextBox2.KeyDown += new KeyEventHandler(this.G28ExeTextBox2_KeyDown);
 			// 
@@ -114,7 +114,7 @@ namespace Renrelia
 			this.G28AllCheckBox.ForeColor = Color.Black;
 			this.G28AllCheckBox.Location = new System.Drawing.Point(279, 214);
 			this.G28AllCheckBox.Name = "G28AllCheckBox";
-			this.G28AllCheckBox.Size = new Size(HOTKEY_ID_23Start, 16);
+			this.G28AllCheckBox.Size = new Size(35, 16);
 			this.G28AllCheckBox.TabIndex = 700;
 			this.G28AllCheckBox.Text = "All";
 			this.G28AllCheckBox.UseVisualStyleBackColor = false;
@@ -136,7 +136,7 @@ namespace Renrelia
                                                                            0,
                                                                            0});
 			this.G28CountNumericUpDown.Name = "G28CountNumericUpDown";
-			this.G28CountNumericUpDown.Size = new Size(70, HOTKEY_ID_13Start);
+			this.G28CountNumericUpDown.Size = new Size(70, 19);
 			this.G28CountNumericUpDown.TabIndex = 699;
 			this.G28CountNumericUpDown.TextAlign = HorizontalAlignment.Right;
 			this.G28CountNumericUpDown.Value = new decimal(new int[] {
@@ -175,7 +175,7 @@ namespace Renrelia
 			this.G28ActionRadioButton4.AutoSize = true;
 			this.G28ActionRadioButton4.Location = new System.Drawing.Point(166, 11);
 			this.G28ActionRadioButton4.Name = "G28ActionRadioButton4";
-			this.G28ActionRadioButton4.Size = new Size(HOTKEY_ID_38Start, 16);
+			this.G28ActionRadioButton4.Size = new Size(56, 16);
 			this.G28ActionRadioButton4.TabIndex = 4;
 			this.G28ActionRadioButton4.Text = "Delete";
 			this.G28ActionRadioButton4.UseVisualStyleBackColor = true;
@@ -185,7 +185,7 @@ namespace Renrelia
 			this.G28ActionRadioButton3.AutoSize = true;
 			this.G28ActionRadioButton3.Location = new System.Drawing.Point(112, 11);
 			this.G28ActionRadioButton3.Name = "G28ActionRadioButton3";
-			this.G28ActionRadioButton3.Size = new Size(HOTKEY_ID_32Start, 16);
+			this.G28ActionRadioButton3.Size = new Size(50, 16);
 			this.G28ActionRadioButton3.TabIndex = 2;
 			this.G28ActionRadioButton3.Text = "Move";
 			this.G28ActionRadioButton3.UseVisualStyleBackColor = true;
@@ -195,7 +195,7 @@ namespace Renrelia
 			this.G28ActionRadioButton2.AutoSize = true;
 			this.G28ActionRadioButton2.Location = new System.Drawing.Point(59, 11);
 			this.G28ActionRadioButton2.Name = "G28ActionRadioButton2";
-			this.G28ActionRadioButton2.Size = new Size(HOTKEY_ID_31Start, 16);
+			this.G28ActionRadioButton2.Size = new Size(49, 16);
 			this.G28ActionRadioButton2.TabIndex = 1;
 			this.G28ActionRadioButton2.Text = "Copy";
 			this.G28ActionRadioButton2.UseVisualStyleBackColor = true;
@@ -205,7 +205,7 @@ namespace Renrelia
 			this.G28ActionRadioButton1.AutoSize = true;
 			this.G28ActionRadioButton1.Location = new System.Drawing.Point(6, 11);
 			this.G28ActionRadioButton1.Name = "G28ActionRadioButton1";
-			this.G28ActionRadioButton1.Size = new Size(HOTKEY_ID_31Start, 16);
+			this.G28ActionRadioButton1.Size = new Size(49, 16);
 			this.G28ActionRadioButton1.TabIndex = 0;
 			this.G28ActionRadioButton1.Text = "Open";
 			this.G28ActionRadioButton1.UseVisualStyleBackColor = true;
@@ -213,9 +213,9 @@ namespace Renrelia
 			// G28OpenDirectoryButton
 			// 
 			this.G28OpenDirectoryButton.BackColor = Color.Transparent;
-			this.G28OpenDirectoryButton.Location = new System.Drawing.Point(3, HOTKEY_ID_18Start);
+			this.G28OpenDirectoryButton.Location = new System.Drawing.Point(3, 24);
 			this.G28OpenDirectoryButton.Name = "G28OpenDirectoryButton";
-			this.G28OpenDirectoryButton.Size = new Size(62, HOTKEY_ID_15Start);
+			this.G28OpenDirectoryButton.Size = new Size(62, 21);
 			this.G28OpenDirectoryButton.TabIndex = 11;
 			this.G28OpenDirectoryButton.Text = "Explorer";
 			this.G28OpenDirectoryButton.UseVisualStyleBackColor = false;
@@ -227,15 +227,15 @@ namespace Renrelia
 			this.G28FileNameTextBox.Location = new System.Drawing.Point(3, 3);
 			this.G28FileNameTextBox.Name = "G28FileNameTextBox";
 			this.G28FileNameTextBox.ReadOnly = true;
-			this.G28FileNameTextBox.Size = new Size(326, HOTKEY_ID_13Start);
+			this.G28FileNameTextBox.Size = new Size(326, 19);
 			this.G28FileNameTextBox.TabIndex = 673;
 			// 
 			// G28OpenFileNameButton
 			// 
 			this.G28OpenFileNameButton.BackColor = Color.Transparent;
-			this.G28OpenFileNameButton.Location = new System.Drawing.Point(118, HOTKEY_ID_18Start);
+			this.G28OpenFileNameButton.Location = new System.Drawing.Point(118, 24);
 			this.G28OpenFileNameButton.Name = "G28OpenFileNameButton";
-			this.G28OpenFileNameButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+			this.G28OpenFileNameButton.Size = new Size(52, 21);
 			this.G28OpenFileNameButton.TabIndex = 11;
 			this.G28OpenFileNameButton.Text = "Open";
 			this.G28OpenFileNameButton.UseVisualStyleBackColor = false;
@@ -244,9 +244,9 @@ namespace Renrelia
 			// G28DestinationCopyButton
 			// 
 			this.G28DestinationCopyButton.BackColor = Color.Transparent;
-			this.G28DestinationCopyButton.Location = new System.Drawing.Point(171, HOTKEY_ID_18Start);
+			this.G28DestinationCopyButton.Location = new System.Drawing.Point(171, 24);
 			this.G28DestinationCopyButton.Name = "G28DestinationCopyButton";
-			this.G28DestinationCopyButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+			this.G28DestinationCopyButton.Size = new Size(52, 21);
 			this.G28DestinationCopyButton.TabIndex = 685;
 			this.G28DestinationCopyButton.Text = "Copy";
 			this.G28DestinationCopyButton.UseVisualStyleBackColor = false;
@@ -255,9 +255,9 @@ namespace Renrelia
 			// G28DestinationMoveButton
 			// 
 			this.G28DestinationMoveButton.BackColor = Color.Transparent;
-			this.G28DestinationMoveButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+			this.G28DestinationMoveButton.Location = new System.Drawing.Point(224, 24);
 			this.G28DestinationMoveButton.Name = "G28DestinationMoveButton";
-			this.G28DestinationMoveButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+			this.G28DestinationMoveButton.Size = new Size(52, 21);
 			this.G28DestinationMoveButton.TabIndex = 680;
 			this.G28DestinationMoveButton.Text = "Move";
 			this.G28DestinationMoveButton.UseVisualStyleBackColor = false;
@@ -267,9 +267,9 @@ namespace Renrelia
 			// 
 			this.G28DeleteCancelButton.BackColor = Color.Transparent;
 			this.G28DeleteCancelButton.ForeColor = Color.Black;
-			this.G28DeleteCancelButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+			this.G28DeleteCancelButton.Location = new System.Drawing.Point(224, 24);
 			this.G28DeleteCancelButton.Name = "G28DeleteCancelButton";
-			this.G28DeleteCancelButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+			this.G28DeleteCancelButton.Size = new Size(52, 21);
 			this.G28DeleteCancelButton.TabIndex = 686;
 			this.G28DeleteCancelButton.Text = "Cancel";
 			this.G28DeleteCancelButton.UseVisualStyleBackColor = false;
@@ -280,9 +280,9 @@ namespace Renrelia
 			// 
 			this.G28DeleteButton.BackColor = Color.Transparent;
 			this.G28DeleteButton.ForeColor = Color.Black;
-			this.G28DeleteButton.Location = new System.Drawing.Point(277, HOTKEY_ID_18Start);
+			this.G28DeleteButton.Location = new System.Drawing.Point(277, 24);
 			this.G28DeleteButton.Name = "G28DeleteButton";
-			this.G28DeleteButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+			this.G28DeleteButton.Size = new Size(52, 21);
 			this.G28DeleteButton.TabIndex = 685;
 			this.G28DeleteButton.Text = "Delete";
 			this.G28DeleteButton.UseVisualStyleBackColor = false;
@@ -443,7 +443,7 @@ namespace Renrelia
 			// 
 			this.G29IntervalLabel.AutoSize = true;
 			this.G29IntervalLabel.Dock = DockStyle.Right;
-			this.G29IntervalLabel.Location = new System.Drawing.Point(HOTKEY_ID_35Start, 0);
+			this.G29IntervalLabel.Location = new System.Drawing.Point(53, 0);
 			this.G29IntervalLabel.Name = "G29IntervalLabel";
 			this.G29IntervalLabel.Size = new Size(43, 12);
 			this.G29IntervalLabel.TabIndex = 695;
@@ -466,7 +466,7 @@ namespace Renrelia
 			this.G29CountLabel.Dock = DockStyle.Right;
 			this.G29CountLabel.Location = new System.Drawing.Point(61, 0);
 			this.G29CountLabel.Name = "G29CountLabel";
-			this.G29CountLabel.Size = new Size(HOTKEY_ID_23Start, 12);
+			this.G29CountLabel.Size = new Size(35, 12);
 			this.G29CountLabel.TabIndex = 698;
 			this.G29CountLabel.Text = "Count";
 			// 
@@ -476,7 +476,7 @@ namespace Renrelia
 			this.G29Process3NumericUpDown.BackColor = Color.White;
 			this.G29Process3NumericUpDown.Location = new System.Drawing.Point(289, 163);
 			this.G29Process3NumericUpDown.Maximum = new decimal(new int[] {
-                                                                              HOTKEY_ID_28Start,
+                                                                              40,
                                                                               0,
                                                                               0,
                                                                               0});
@@ -486,7 +486,7 @@ namespace Renrelia
                                                                               0,
                                                                               0});
 			this.G29Process3NumericUpDown.Name = "G29Process3NumericUpDown";
-			this.G29Process3NumericUpDown.Size = new Size(HOTKEY_ID_28Start, HOTKEY_ID_13Start);
+			this.G29Process3NumericUpDown.Size = new Size(40, 19);
 			this.G29Process3NumericUpDown.TabIndex = 722;
 			this.G29Process3NumericUpDown.TextAlign = HorizontalAlignment.Right;
 			this.G29Process3NumericUpDown.Value = new decimal(new int[] {
@@ -503,7 +503,7 @@ namespace Renrelia
 			this.G29Process1Label.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
 			this.G29Process1Label.AutoSize = true;
 			this.G29Process1Label.ForeColor = Color.Black;
-			this.G29Process1Label.Location = new System.Drawing.Point(253, HOTKEY_ID_31Start);
+			this.G29Process1Label.Location = new System.Drawing.Point(253, 49);
 			this.G29Process1Label.Name = "G29Process1Label";
 			this.G29Process1Label.Size = new Size(28, 12);
 			this.G29Process1Label.TabIndex = 716;
@@ -518,9 +518,9 @@ namespace Renrelia
                                                                      " ",
                                                                      "Minimize",
                                                                      "Hide"});
-			this.G29Process1ComboBox.Location = new System.Drawing.Point(253, HOTKEY_ID_40Start);
+			this.G29Process1ComboBox.Location = new System.Drawing.Point(253, 64);
 			this.G29Process1ComboBox.Name = "G29Process1ComboBox";
-			this.G29Process1ComboBox.Size = new Size(76, HOTKEY_ID_14Start);
+			this.G29Process1ComboBox.Size = new Size(76, 20);
 			this.G29Process1ComboBox.TabIndex = 717;
 			// 
 			// G29Process2Label
@@ -546,7 +546,7 @@ namespace Renrelia
                                                                      "Maximize"});
 			this.G29Process2ComboBox.Location = new System.Drawing.Point(253, 102);
 			this.G29Process2ComboBox.Name = "G29Process2ComboBox";
-			this.G29Process2ComboBox.Size = new Size(76, HOTKEY_ID_14Start);
+			this.G29Process2ComboBox.Size = new Size(76, 20);
 			this.G29Process2ComboBox.TabIndex = 719;
 			// 
 			// G29Process3Label
@@ -556,7 +556,7 @@ namespace Renrelia
 			this.G29Process3Label.ForeColor = Color.Black;
 			this.G29Process3Label.Location = new System.Drawing.Point(253, 125);
 			this.G29Process3Label.Name = "G29Process3Label";
-			this.G29Process3Label.Size = new Size(HOTKEY_ID_18Start, 12);
+			this.G29Process3Label.Size = new Size(24, 12);
 			this.G29Process3Label.TabIndex = 720;
 			this.G29Process3Label.Text = "End";
 			// 
@@ -572,7 +572,7 @@ namespace Renrelia
                                                                      "Close"});
 			this.G29Process3ComboBox.Location = new System.Drawing.Point(253, 140);
 			this.G29Process3ComboBox.Name = "G29Process3ComboBox";
-			this.G29Process3ComboBox.Size = new Size(76, HOTKEY_ID_14Start);
+			this.G29Process3ComboBox.Size = new Size(76, 20);
 			this.G29Process3ComboBox.TabIndex = 721;
 			this.G29Process3ComboBox.SelectedIndexChanged += new EventHandler(this.G29Process3ComboBox_SelectedIndexChanged);
 			// 
@@ -600,7 +600,7 @@ namespace Renrelia
                                                                      "hour"});
 			this.G29IntervalComboBox.Location = new System.Drawing.Point(279, 233);
 			this.G29IntervalComboBox.Name = "G29IntervalComboBox";
-			this.G29IntervalComboBox.Size = new Size(HOTKEY_ID_32Start, HOTKEY_ID_14Start);
+			this.G29IntervalComboBox.Size = new Size(50, 20);
 			this.G29IntervalComboBox.TabIndex = 718;
 			this.G29IntervalComboBox.SelectedIndexChanged += new EventHandler(this.G29IntervalComboBox_SelectedIndexChanged);
 			// 
@@ -637,9 +637,9 @@ namespace Renrelia
 			// G29DestinationOpenButton
 			// 
 			this.G29DestinationOpenButton.BackColor = Color.Transparent;
-			this.G29DestinationOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+			this.G29DestinationOpenButton.Location = new System.Drawing.Point(59, 39);
 			this.G29DestinationOpenButton.Name = "G29DestinationOpenButton";
-			this.G29DestinationOpenButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+			this.G29DestinationOpenButton.Size = new Size(52, 23);
 			this.G29DestinationOpenButton.TabIndex = 707;
 			this.G29DestinationOpenButton.Text = "Open";
 			this.G29DestinationOpenButton.UseVisualStyleBackColor = false;
@@ -659,9 +659,9 @@ namespace Renrelia
 			// 
 			this.G29DestinationClearButton.BackColor = Color.White;
 			this.G29DestinationClearButton.FlatStyle = FlatStyle.Flat;
-			this.G29DestinationClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+			this.G29DestinationClearButton.Location = new System.Drawing.Point(4, 40);
 			this.G29DestinationClearButton.Name = "G29DestinationClearButton";
-			this.G29DestinationClearButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+			this.G29DestinationClearButton.Size = new Size(52, 21);
 			this.G29DestinationClearButton.TabIndex = 679;
 			this.G29DestinationClearButton.Text = "Clear";
 			this.G29DestinationClearButton.UseVisualStyleBackColor = false;
@@ -670,9 +670,9 @@ namespace Renrelia
 			// G29DestinationTextBox1
 			// 
 			this.G29DestinationTextBox1.BackColor = SystemColors.Window;
-			this.G29DestinationTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+			this.G29DestinationTextBox1.Location = new System.Drawing.Point(4, 17);
 			this.G29DestinationTextBox1.Name = "G29DestinationTextBox1";
-			this.G29DestinationTextBox1.Size = new Size(241, HOTKEY_ID_13Start);
+			this.G29DestinationTextBox1.Size = new Size(241, 19);
 			this.G29DestinationTextBox1.TabIndex = 677;
 			this.G29DestinationTextBox1.TextChanged += new EventHandler(this.G29DestinationTextBox1_TextChanged);
 			this.G29DestinationTextBox1.KeyDown += new KeyEventHandler(this.G29DestinationTextBox1_KeyDown);
@@ -680,10 +680,10 @@ namespace Renrelia
 			// G29DestinationTextBox2
 			// 
 			this.G29DestinationTextBox2.BackColor = SystemColors.Window;
-			this.G29DestinationTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+			this.G29DestinationTextBox2.Location = new System.Drawing.Point(114, 41);
 			this.G29DestinationTextBox2.Name = "G29DestinationTextBox2";
 			this.G29DestinationTextBox2.ReadOnly = true;
-			this.G29DestinationTextBox2.Size = new Size(131, HOTKEY_ID_13Start);
+			this.G29DestinationTextBox2.Size = new Size(131, 19);
 			this.G29DestinationTextBox2.TabIndex = 678;
 			this.G29DestinationTextBox2.KeyDown += new KeyEventHandler(this.G29DestinationTextBox2_KeyDown);
 			// 
@@ -694,7 +694,7 @@ namespace Renrelia
 			this.G29SaveButton.ForeColor = Color.White;
 			this.G29SaveButton.Location = new System.Drawing.Point(3, 297);
 			this.G29SaveButton.Name = "G29SaveButton";
-			this.G29SaveButton.Size = new Size(HOTKEY_ID_29Start, 30);
+			this.G29SaveButton.Size = new Size(41, 30);
 			this.G29SaveButton.TabIndex = 714;
 			this.G29SaveButton.Text = "Save";
 			this.G29SaveButton.UseVisualStyleBackColor = false;
@@ -761,7 +761,7 @@ namespace Renrelia
 			this.G29ClearButton.FlatStyle = FlatStyle.Flat;
 			this.G29ClearButton.Location = new System.Drawing.Point(71, 329);
 			this.G29ClearButton.Name = "G29ClearButton";
-			this.G29ClearButton.Size = new Size(47, HOTKEY_ID_18Start);
+			this.G29ClearButton.Size = new Size(47, 24);
 			this.G29ClearButton.TabIndex = 670;
 			this.G29ClearButton.Text = "Clear";
 			this.G29ClearButton.UseVisualStyleBackColor = false;
@@ -787,7 +787,7 @@ namespace Renrelia
 			this.G29ConditionLabel.ForeColor = Color.LightCoral;
 			this.G29ConditionLabel.Location = new System.Drawing.Point(266, 299);
 			this.G29ConditionLabel.Name = "G29ConditionLabel";
-			this.G29ConditionLabel.Size = new Size(71, HOTKEY_ID_13Start);
+			this.G29ConditionLabel.Size = new Size(71, 19);
 			this.G29ConditionLabel.TabIndex = 689;
 			this.G29ConditionLabel.TextAlign = ContentAlignment.MiddleCenter;
 			// 
@@ -813,7 +813,7 @@ namespace Renrelia
 			this.G29DateClearButton.Location = new System.Drawing.Point(81, 185);
 			this.G29DateClearButton.Name = "G29DateClearButton";
 			this.G29DateClearButton.Padding = new Padding(0, 0, 1, 1);
-			this.G29DateClearButton.Size = new Size(HOTKEY_ID_14Start, HOTKEY_ID_14Start);
+			this.G29DateClearButton.Size = new Size(20, 20);
 			this.G29DateClearButton.TabIndex = 705;
 			this.G29DateClearButton.UseVisualStyleBackColor = false;
 			this.G29DateClearButton.Click += new EventHandler(this.G29DateClearButton_Click);
@@ -838,7 +838,7 @@ namespace Renrelia
 			this.G29NumTextBox.Location = new System.Drawing.Point(3, 332);
 			this.G29NumTextBox.Name = "G29NumTextBox";
 			this.G29NumTextBox.ReadOnly = true;
-			this.G29NumTextBox.Size = new Size(65, HOTKEY_ID_13Start);
+			this.G29NumTextBox.Size = new Size(65, 19);
 			this.G29NumTextBox.TabIndex = 670;
 			// 
 			// G29ReSelectCheckBox
@@ -864,7 +864,7 @@ namespace Renrelia
                                                                               0,
                                                                               0});
 			this.G29IntervalNumericUpDown.Name = "G29IntervalNumericUpDown";
-			this.G29IntervalNumericUpDown.Size = new Size(70, HOTKEY_ID_13Start);
+			this.G29IntervalNumericUpDown.Size = new Size(70, 19);
 			this.G29IntervalNumericUpDown.TabIndex = 697;
 			this.G29IntervalNumericUpDown.TextAlign = HorizontalAlignment.Right;
 			this.G29IntervalNumericUpDown.MouseWheel += new MouseEventHandler(this.G29IntervalNumericUpDown_MouseWheel);
@@ -874,7 +874,7 @@ namespace Renrelia
 			this.G29TitleTextBox.BackColor = Color.Gainsboro;
 			this.G29TitleTextBox.Location = new System.Drawing.Point(3, 356);
 			this.G29TitleTextBox.Name = "G29TitleTextBox";
-			this.G29TitleTextBox.Size = new Size(115, HOTKEY_ID_13Start);
+			this.G29TitleTextBox.Size = new Size(115, 19);
 			this.G29TitleTextBox.TabIndex = 3;
 			this.G29TitleTextBox.TextChanged += new EventHandler(this.G29TitleTextBox_TextChanged);
 			this.G29TitleTextBox.DoubleClick += new EventHandler(this.G29TitleTextBox_DoubleClick);
@@ -904,7 +904,7 @@ namespace Renrelia
 			this.G29ExePanel.Controls.Add(this.G29ExeClearButton);
 			this.G29ExePanel.Controls.Add(this.G29ExeTextBox1);
 			this.G29ExePanel.Controls.Add(this.G29ExeTextBox2);
-			this.G29ExePanel.Location = new System.Drawing.Point(-1, HOTKEY_ID_31Start);
+			this.G29ExePanel.Location = new System.Drawing.Point(-1, 49);
 			this.G29ExePanel.Name = "G29ExePanel";
 			this.G29ExePanel.Size = new Size(251, 67);
 			this.G29ExePanel.TabIndex = 676;
@@ -917,16 +917,16 @@ namespace Renrelia
 			this.G29ExeLabel.ForeColor = Color.Black;
 			this.G29ExeLabel.Location = new System.Drawing.Point(2, 2);
 			this.G29ExeLabel.Name = "G29ExeLabel";
-			this.G29ExeLabel.Size = new Size(HOTKEY_ID_38Start, 12);
+			this.G29ExeLabel.Size = new Size(56, 12);
 			this.G29ExeLabel.TabIndex = 677;
 			this.G29ExeLabel.Text = "Open with";
 			// 
 			// G29ExeOpenButton
 			// 
 			this.G29ExeOpenButton.BackColor = Color.Transparent;
-			this.G29ExeOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+			this.G29ExeOpenButton.Location = new System.Drawing.Point(59, 39);
 			this.G29ExeOpenButton.Name = "G29ExeOpenButton";
-			this.G29ExeOpenButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+			this.G29ExeOpenButton.Size = new Size(52, 23);
 			this.G29ExeOpenButton.TabIndex = 680;
 			this.G29ExeOpenButton.Text = "Open";
 			this.G29ExeOpenButton.UseVisualStyleBackColor = false;
@@ -936,9 +936,9 @@ namespace Renrelia
 			// 
 			this.G29ExeClearButton.BackColor = Color.White;
 			this.G29ExeClearButton.FlatStyle = FlatStyle.Flat;
-			this.G29ExeClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+			this.G29ExeClearButton.Location = new System.Drawing.Point(4, 40);
 			this.G29ExeClearButton.Name = "G29ExeClearButton";
-			this.G29ExeClearButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+			this.G29ExeClearButton.Size = new Size(52, 21);
 			this.G29ExeClearButton.TabIndex = 679;
 			this.G29ExeClearButton.Text = "Clear";
 			this.G29ExeClearButton.UseVisualStyleBackColor = false;
@@ -947,9 +947,9 @@ namespace Renrelia
 			// G29ExeTextBox1
 			// 
 			this.G29ExeTextBox1.BackColor = SystemColors.Window;
-			this.G29ExeTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+			this.G29ExeTextBox1.Location = new System.Drawing.Point(4, 17);
 			this.G29ExeTextBox1.Name = "G29ExeTextBox1";
-			this.G29ExeTextBox1.Size = new Size(241, HOTKEY_ID_13Start);
+			this.G29ExeTextBox1.Size = new Size(241, 19);
 			this.G29ExeTextBox1.TabIndex = 677;
 			this.G29ExeTextBox1.TextChanged += new EventHandler(this.G29ExeTextBox1_TextChanged);
 			this.G29ExeTextBox1.KeyDown += new KeyEventHandler(this.G29ExeTextBox1_KeyDown);
@@ -957,10 +957,10 @@ namespace Renrelia
 			// G29ExeTextBox2
 			// 
 			this.G29ExeTextBox2.BackColor = SystemColors.Window;
-			this.G29ExeTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+			this.G29ExeTextBox2.Location = new System.Drawing.Point(114, 41);
 			this.G29ExeTextBox2.Name = "G29ExeTextBox2";
 			this.G29ExeTextBox2.ReadOnly = true;
-			this.G29ExeTextBox2.Size = new Size(131, HOTKEY_ID_13Start);
+			this.G29ExeTextBox2.Size = new Size(131, 19);
 			this.G29ExeTextBox2.TabIndex = 678;
 			this.G29ExeTextBox2.KeyDown += new KeyEventHandler(this.G29ExeTextBox2_KeyDown);
 			// 
@@ -986,7 +986,7 @@ namespace Renrelia
 			this.G29AllCheckBox.ForeColor = Color.Black;
 			this.G29AllCheckBox.Location = new System.Drawing.Point(279, 214);
 			this.G29AllCheckBox.Name = "G29AllCheckBox";
-			this.G29AllCheckBox.Size = new Size(HOTKEY_ID_23Start, 16);
+			this.G29AllCheckBox.Size = new Size(35, 16);
 			this.G29AllCheckBox.TabIndex = 700;
 			this.G29AllCheckBox.Text = "All";
 			this.G29AllCheckBox.UseVisualStyleBackColor = false;
@@ -1008,7 +1008,7 @@ namespace Renrelia
                                                                            0,
                                                                            0});
 			this.G29CountNumericUpDown.Name = "G29CountNumericUpDown";
-			this.G29CountNumericUpDown.Size = new Size(70, HOTKEY_ID_13Start);
+			this.G29CountNumericUpDown.Size = new Size(70, 19);
 			this.G29CountNumericUpDown.TabIndex = 699;
 			this.G29CountNumericUpDown.TextAlign = HorizontalAlignment.Right;
 			this.G29CountNumericUpDown.Value = new decimal(new int[] {
@@ -1047,7 +1047,7 @@ namespace Renrelia
 			this.G29ActionRadioButton4.AutoSize = true;
 			this.G29ActionRadioButton4.Location = new System.Drawing.Point(166, 11);
 			this.G29ActionRadioButton4.Name = "G29ActionRadioButton4";
-			this.G29ActionRadioButton4.Size = new Size(HOTKEY_ID_38Start, 16);
+			this.G29ActionRadioButton4.Size = new Size(56, 16);
 			this.G29ActionRadioButton4.TabIndex = 4;
 			this.G29ActionRadioButton4.Text = "Delete";
 			this.G29ActionRadioButton4.UseVisualStyleBackColor = true;
@@ -1057,7 +1057,7 @@ namespace Renrelia
 			this.G29ActionRadioButton3.AutoSize = true;
 			this.G29ActionRadioButton3.Location = new System.Drawing.Point(112, 11);
 			this.G29ActionRadioButton3.Name = "G29ActionRadioButton3";
-			this.G29ActionRadioButton3.Size = new Size(HOTKEY_ID_32Start, 16);
+			this.G29ActionRadioButton3.Size = new Size(50, 16);
 			this.G29ActionRadioButton3.TabIndex = 2;
 			this.G29ActionRadioButton3.Text = "Move";
 			this.G29ActionRadioButton3.UseVisualStyleBackColor = true;
@@ -1067,7 +1067,7 @@ namespace Renrelia
 			this.G29ActionRadioButton2.AutoSize = true;
 			this.G29ActionRadioButton2.Location = new System.Drawing.Point(59, 11);
 			this.G29ActionRadioButton2.Name = "G29ActionRadioButton2";
-			this.G29ActionRadioButton2.Size = new Size(HOTKEY_ID_31Start, 16);
+			this.G29ActionRadioButton2.Size = new Size(49, 16);
 			this.G29ActionRadioButton2.TabIndex = 1;
 			this.G29ActionRadioButton2.Text = "Copy";
 			this.G29ActionRadioButton2.UseVisualStyleBackColor = true;
@@ -1077,7 +1077,7 @@ namespace Renrelia
 			this.G29ActionRadioButton1.AutoSize = true;
 			this.G29ActionRadioButton1.Location = new System.Drawing.Point(6, 11);
 			this.G29ActionRadioButton1.Name = "G29ActionRadioButton1";
-			this.G29ActionRadioButton1.Size = new Size(HOTKEY_ID_31Start, 16);
+			this.G29ActionRadioButton1.Size = new Size(49, 16);
 			this.G29ActionRadioButton1.TabIndex = 0;
 			this.G29ActionRadioButton1.Text = "Open";
 			this.G29ActionRadioButton1.UseVisualStyleBackColor = true;
@@ -1085,9 +1085,9 @@ namespace Renrelia
 			// G29OpenDirectoryButton
 			// 
 			this.G29OpenDirectoryButton.BackColor = Color.Transparent;
-			this.G29OpenDirectoryButton.Location = new System.Drawing.Point(3, HOTKEY_ID_18Start);
+			this.G29OpenDirectoryButton.Location = new System.Drawing.Point(3, 24);
 			this.G29OpenDirectoryButton.Name = "G29OpenDirectoryButton";
-			this.G29OpenDirectoryButton.Size = new Size(62, HOTKEY_ID_15Start);
+			this.G29OpenDirectoryButton.Size = new Size(62, 21);
 			this.G29OpenDirectoryButton.TabIndex = 11;
 			this.G29OpenDirectoryButton.Text = "Explorer";
 			this.G29OpenDirectoryButton.UseVisualStyleBackColor = false;
@@ -1099,15 +1099,15 @@ namespace Renrelia
 			this.G29FileNameTextBox.Location = new System.Drawing.Point(3, 3);
 			this.G29FileNameTextBox.Name = "G29FileNameTextBox";
 			this.G29FileNameTextBox.ReadOnly = true;
-			this.G29FileNameTextBox.Size = new Size(326, HOTKEY_ID_13Start);
+			this.G29FileNameTextBox.Size = new Size(326, 19);
 			this.G29FileNameTextBox.TabIndex = 670;
 			// 
 			// G29OpenFileNameButton
 			// 
 			this.G29OpenFileNameButton.BackColor = Color.Transparent;
-			this.G29OpenFileNameButton.Location = new System.Drawing.Point(118, HOTKEY_ID_18Start);
+			this.G29OpenFileNameButton.Location = new System.Drawing.Point(118, 24);
 			this.G29OpenFileNameButton.Name = "G29OpenFileNameButton";
-			this.G29OpenFileNameButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+			this.G29OpenFileNameButton.Size = new Size(52, 21);
 			this.G29OpenFileNameButton.TabIndex = 11;
 			this.G29OpenFileNameButton.Text = "Open";
 			this.G29OpenFileNameButton.UseVisualStyleBackColor = false;
@@ -1116,9 +1116,9 @@ namespace Renrelia
 			// G29DestinationCopyButton
 			// 
 			this.G29DestinationCopyButton.BackColor = Color.Transparent;
-			this.G29DestinationCopyButton.Location = new System.Drawing.Point(171, HOTKEY_ID_18Start);
+			this.G29DestinationCopyButton.Location = new System.Drawing.Point(171, 24);
 			this.G29DestinationCopyButton.Name = "G29DestinationCopyButton";
-			this.G29DestinationCopyButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+			this.G29DestinationCopyButton.Size = new Size(52, 21);
 			this.G29DestinationCopyButton.TabIndex = 685;
 			this.G29DestinationCopyButton.Text = "Copy";
 			this.G29DestinationCopyButton.UseVisualStyleBackColor = false;
@@ -1127,9 +1127,9 @@ namespace Renrelia
 			// G29DestinationMoveButton
 			// 
 			this.G29DestinationMoveButton.BackColor = Color.Transparent;
-			this.G29DestinationMoveButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+			this.G29DestinationMoveButton.Location = new System.Drawing.Point(224, 24);
 			this.G29DestinationMoveButton.Name = "G29DestinationMoveButton";
-			this.G29DestinationMoveButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+			this.G29DestinationMoveButton.Size = new Size(52, 21);
 			this.G29DestinationMoveButton.TabIndex = 680;
 			this.G29DestinationMoveButton.Text = "Move";
 			this.G29DestinationMoveButton.UseVisualStyleBackColor = false;
@@ -1139,9 +1139,9 @@ namespace Renrelia
 			// 
 			this.G29DeleteCancelButton.BackColor = Color.Transparent;
 			this.G29DeleteCancelButton.ForeColor = Color.Black;
-			this.G29DeleteCancelButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+			this.G29DeleteCancelButton.Location = new System.Drawing.Point(224, 24);
 			this.G29DeleteCancelButton.Name = "G29DeleteCancelButton";
-			this.G29DeleteCancelButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+			this.G29DeleteCancelButton.Size = new Size(52, 21);
 			this.G29DeleteCancelButton.TabIndex = 686;
 			this.G29DeleteCancelButton.Text = "Cancel";
 			this.G29DeleteCancelButton.UseVisualStyleBackColor = false;
@@ -1152,9 +1152,9 @@ namespace Renrelia
 			// 
 			this.G29DeleteButton.BackColor = Color.Transparent;
 			this.G29DeleteButton.ForeColor = Color.Black;
-			this.G29DeleteButton.Location = new System.Drawing.Point(277, HOTKEY_ID_18Start);
+			this.G29DeleteButton.Location = new System.Drawing.Point(277, 24);
 			this.G29DeleteButton.Name = "G29DeleteButton";
-			this.G29DeleteButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+			this.G29DeleteButton.Size = new Size(52, 21);
 			this.G29DeleteButton.TabIndex = 685;
 			this.G29DeleteButton.Text = "Delete";
 			this.G29DeleteButton.UseVisualStyleBackColor = false;

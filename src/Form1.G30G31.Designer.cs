@@ -126,10 +126,10 @@ namespace Renrelia
             G30Process3NumericUpDown.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
             G30Process3NumericUpDown.BackColor = Color.White;
             G30Process3NumericUpDown.Location = new Point(289, 163);
-            G30Process3NumericUpDown.Maximum = new decimal(new int[] { HOTKEY_ID_28Start, 0, 0, 0 });
+            G30Process3NumericUpDown.Maximum = new decimal(new int[] { 40, 0, 0, 0 });
             G30Process3NumericUpDown.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             G30Process3NumericUpDown.Name = "G30Process3NumericUpDown";
-            G30Process3NumericUpDown.Size = new Size(HOTKEY_ID_28Start, HOTKEY_ID_13Start);
+            G30Process3NumericUpDown.Size = new Size(40, 19);
             G30Process3NumericUpDown.TabIndex = 722;
             G30Process3NumericUpDown.TextAlign = HorizontalAlignment.Right;
             G30Process3NumericUpDown.Value = new decimal(new int[] { 1, 0, 0, 0 });
@@ -142,7 +142,7 @@ namespace Renrelia
             G30Process1Label.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
             G30Process1Label.AutoSize = true;
             G30Process1Label.ForeColor = Color.Black;
-            G30Process1Label.Location = new Point(253, HOTKEY_ID_31Start);
+            G30Process1Label.Location = new Point(253, 49);
             G30Process1Label.Name = "G30Process1Label";
             G30Process1Label.Size = new Size(28, 12);
             G30Process1Label.TabIndex = 716;
@@ -154,9 +154,9 @@ namespace Renrelia
             G30Process1ComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             G30Process1ComboBox.FormattingEnabled = true;
             G30Process1ComboBox.Items.AddRange(new object[] { " ", "Minimize", "Hide" });
-            G30Process1ComboBox.Location = new Point(253, HOTKEY_ID_40Start);
+            G30Process1ComboBox.Location = new Point(253, 64);
             G30Process1ComboBox.Name = "G30Process1ComboBox";
-            G30Process1ComboBox.Size = new Size(76, HOTKEY_ID_14Start);
+            G30Process1ComboBox.Size = new Size(76, 20);
             G30Process1ComboBox.TabIndex = 717;
             // 
             // G30Process2Label
@@ -178,7 +178,7 @@ namespace Renrelia
             G30Process2ComboBox.Items.AddRange(new object[] { " ", "Minimize", "Hide", "Maximize" });
             G30Process2ComboBox.Location = new Point(253, 102);
             G30Process2ComboBox.Name = "G30Process2ComboBox";
-            G30Process2ComboBox.Size = new Size(76, HOTKEY_ID_14Start);
+            G30Process2ComboBox.Size = new Size(76, 20);
             G30Process2ComboBox.TabIndex = 719;
             // 
             // G30Process3Label
@@ -188,7 +188,7 @@ namespace Renrelia
             G30Process3Label.ForeColor = Color.Black;
             G30Process3Label.Location = new Point(253, 125);
             G30Process3Label.Name = "G30Process3Label";
-            G30Process3Label.Size = new Size(HOTKEY_ID_18Start, 12);
+            G30Process3Label.Size = new Size(24, 12);
             G30Process3Label.TabIndex = 720;
             G30Process3Label.Text = "End";
             // 
@@ -200,7 +200,7 @@ namespace Renrelia
             G30Process3ComboBox.Items.AddRange(new object[] { " ", "Start", "Save all", "Close" });
             G30Process3ComboBox.Location = new Point(253, 140);
             G30Process3ComboBox.Name = "G30Process3ComboBox";
-            G30Process3ComboBox.Size = new Size(76, HOTKEY_ID_14Start);
+            G30Process3ComboBox.Size = new Size(76, 20);
             G30Process3ComboBox.TabIndex = 721;
             G30Process3ComboBox.SelectedIndexChanged += G30Process3ComboBox_SelectedIndexChanged;
             // 
@@ -224,7 +224,7 @@ namespace Renrelia
             G30IntervalComboBox.Items.AddRange(new object[] { "msec", "sec", "min", "hour" });
             G30IntervalComboBox.Location = new Point(279, 233);
             G30IntervalComboBox.Name = "G30IntervalComboBox";
-            G30IntervalComboBox.Size = new Size(HOTKEY_ID_32Start, HOTKEY_ID_14Start);
+            G30IntervalComboBox.Size = new Size(50, 20);
             G30IntervalComboBox.TabIndex = 719;
             G30IntervalComboBox.SelectedIndexChanged += G30IntervalComboBox_SelectedIndexChanged;
             // 
@@ -276,9 +276,9 @@ namespace Renrelia
             // G30DestinationOpenButton
             // 
             G30DestinationOpenButton.BackColor = Color.Transparent;
-            G30DestinationOpenButton.Location = new Point(59, HOTKEY_ID_27Start);
+            G30DestinationOpenButton.Location = new Point(59, 39);
             G30DestinationOpenButton.Name = "G30DestinationOpenButton";
-            G30DestinationOpenButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            G30DestinationOpenButton.Size = new Size(52, 23);
             G30DestinationOpenButton.TabIndex = 706;
             G30DestinationOpenButton.Text = "Open";
             G30DestinationOpenButton.UseVisualStyleBackColor = false;
@@ -298,9 +298,9 @@ namespace Renrelia
             // 
             G30DestinationClearButton.BackColor = Color.White;
             G30DestinationClearButton.FlatStyle = FlatStyle.Flat;
-            G30DestinationClearButton.Location = new Point(4, HOTKEY_ID_28Start);
+            G30DestinationClearButton.Location = new Point(4, 40);
             G30DestinationClearButton.Name = "G30DestinationClearButton";
-            G30DestinationClearButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            G30DestinationClearButton.Size = new Size(52, 21);
             G30DestinationClearButton.TabIndex = 679;
             G30DestinationClearButton.Text = "Clear";
             G30DestinationClearButton.UseVisualStyleBackColor = false;
@@ -309,9 +309,9 @@ namespace Renrelia
             // G30DestinationTextBox1
             // 
             G30DestinationTextBox1.BackColor = SystemColors.Window;
-            G30DestinationTextBox1.Location = new Point(4, HOTKEY_ID_11Start);
+            G30DestinationTextBox1.Location = new Point(4, 17);
             G30DestinationTextBox1.Name = "G30DestinationTextBox1";
-            G30DestinationTextBox1.Size = new Size(241, HOTKEY_ID_13Start);
+            G30DestinationTextBox1.Size = new Size(241, 19);
             G30DestinationTextBox1.TabIndex = 677;
             G30DestinationTextBox1.TextChanged += G30DestinationTextBox1_TextChanged;
             G30DestinationTextBox1.KeyDown += G30DestinationTextBox1_KeyDown;
@@ -319,10 +319,10 @@ namespace Renrelia
             // G30DestinationTextBox2
             // 
             G30DestinationTextBox2.BackColor = SystemColors.Window;
-            G30DestinationTextBox2.Location = new Point(114, HOTKEY_ID_29Start);
+            G30DestinationTextBox2.Location = new Point(114, 41);
             G30DestinationTextBox2.Name = "G30DestinationTextBox2";
             G30DestinationTextBox2.ReadOnly = true;
-            G30DestinationTextBox2.Size = new Size(131, HOTKEY_ID_13Start);
+            G30DestinationTextBox2.Size = new Size(131, 19);
             G30DestinationTextBox2.TabIndex = 678;
             G30DestinationTextBox2.KeyDown += G30DestinationTextBox2_KeyDown;
             // 
@@ -333,7 +333,7 @@ namespace Renrelia
             G30SaveButton.ForeColor = Color.White;
             G30SaveButton.Location = new Point(3, 297);
             G30SaveButton.Name = "G30SaveButton";
-            G30SaveButton.Size = new Size(HOTKEY_ID_29Start, 30);
+            G30SaveButton.Size = new Size(41, 30);
             G30SaveButton.TabIndex = 707;
             G30SaveButton.Text = "Save";
             G30SaveButton.UseVisualStyleBackColor = false;
@@ -385,7 +385,7 @@ namespace Renrelia
             G30ClearButton.FlatStyle = FlatStyle.Flat;
             G30ClearButton.Location = new Point(71, 329);
             G30ClearButton.Name = "G30ClearButton";
-            G30ClearButton.Size = new Size(47, HOTKEY_ID_18Start);
+            G30ClearButton.Size = new Size(47, 24);
             G30ClearButton.TabIndex = 670;
             G30ClearButton.Text = "Clear";
             G30ClearButton.UseVisualStyleBackColor = false;
@@ -411,7 +411,7 @@ namespace Renrelia
             G30ConditionLabel.ForeColor = Color.LightCoral;
             G30ConditionLabel.Location = new Point(266, 299);
             G30ConditionLabel.Name = "G30ConditionLabel";
-            G30ConditionLabel.Size = new Size(71, HOTKEY_ID_13Start);
+            G30ConditionLabel.Size = new Size(71, 19);
             G30ConditionLabel.TabIndex = 689;
             G30ConditionLabel.TextAlign = ContentAlignment.MiddleCenter;
             // 
@@ -437,7 +437,7 @@ namespace Renrelia
             G30DateClearButton.Location = new Point(81, 185);
             G30DateClearButton.Name = "G30DateClearButton";
             G30DateClearButton.Padding = new Padding(0, 0, 1, 1);
-            G30DateClearButton.Size = new Size(HOTKEY_ID_14Start, HOTKEY_ID_14Start);
+            G30DateClearButton.Size = new Size(20, 20);
             G30DateClearButton.TabIndex = 705;
             G30DateClearButton.UseVisualStyleBackColor = false;
             G30DateClearButton.Click += G30DateClearButton_Click;
@@ -462,7 +462,7 @@ namespace Renrelia
             G30NumTextBox.Location = new Point(3, 332);
             G30NumTextBox.Name = "G30NumTextBox";
             G30NumTextBox.ReadOnly = true;
-            G30NumTextBox.Size = new Size(65, HOTKEY_ID_13Start);
+            G30NumTextBox.Size = new Size(65, 19);
             G30NumTextBox.TabIndex = 673;
             // 
             // G30TitleTextBox
@@ -470,7 +470,7 @@ namespace Renrelia
             G30TitleTextBox.BackColor = Color.Gainsboro;
             G30TitleTextBox.Location = new Point(3, 356);
             G30TitleTextBox.Name = "G30TitleTextBox";
-            G30TitleTextBox.Size = new Size(115, HOTKEY_ID_13Start);
+            G30TitleTextBox.Size = new Size(115, 19);
             G30TitleTextBox.TabIndex = 3;
             G30TitleTextBox.TextChanged += G30TitleTextBox_TextChanged;
             G30TitleTextBox.DoubleClick += G30TitleTextBox_DoubleClick;
@@ -495,7 +495,7 @@ namespace Renrelia
             G30IntervalNumericUpDown.Location = new Point(203, 234);
             G30IntervalNumericUpDown.Maximum = new decimal(new int[] { 2147483647, 0, 0, 0 });
             G30IntervalNumericUpDown.Name = "G30IntervalNumericUpDown";
-            G30IntervalNumericUpDown.Size = new Size(70, HOTKEY_ID_13Start);
+            G30IntervalNumericUpDown.Size = new Size(70, 19);
             G30IntervalNumericUpDown.TabIndex = 697;
             G30IntervalNumericUpDown.TextAlign = HorizontalAlignment.Right;
             G30IntervalNumericUpDown.MouseWheel += G30IntervalNumericUpDown_MouseWheel;
@@ -537,7 +537,7 @@ namespace Renrelia
             G30ExePanel.Controls.Add(G30ExeClearButton);
             G30ExePanel.Controls.Add(G30ExeTextBox1);
             G30ExePanel.Controls.Add(G30ExeTextBox2);
-            G30ExePanel.Location = new Point(-1, HOTKEY_ID_31Start);
+            G30ExePanel.Location = new Point(-1, 49);
             G30ExePanel.Name = "G30ExePanel";
             G30ExePanel.Size = new Size(251, 67);
             G30ExePanel.TabIndex = 677;
@@ -550,16 +550,16 @@ namespace Renrelia
             G30ExeLabel.ForeColor = Color.Black;
             G30ExeLabel.Location = new Point(2, 2);
             G30ExeLabel.Name = "G30ExeLabel";
-            G30ExeLabel.Size = new Size(HOTKEY_ID_38Start, 12);
+            G30ExeLabel.Size = new Size(56, 12);
             G30ExeLabel.TabIndex = 677;
             G30ExeLabel.Text = "Open with";
             // 
             // G30ExeOpenButton
             // 
             G30ExeOpenButton.BackColor = Color.Transparent;
-            G30ExeOpenButton.Location = new Point(59, HOTKEY_ID_27Start);
+            G30ExeOpenButton.Location = new Point(59, 39);
             G30ExeOpenButton.Name = "G30ExeOpenButton";
-            G30ExeOpenButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            G30ExeOpenButton.Size = new Size(52, 23);
             G30ExeOpenButton.TabIndex = 680;
             G30ExeOpenButton.Text = "Open";
             G30ExeOpenButton.UseVisualStyleBackColor = false;
@@ -569,9 +569,9 @@ namespace Renrelia
             // 
             G30ExeClearButton.BackColor = Color.White;
             G30ExeClearButton.FlatStyle = FlatStyle.Flat;
-            G30ExeClearButton.Location = new Point(4, HOTKEY_ID_28Start);
+            G30ExeClearButton.Location = new Point(4, 40);
             G30ExeClearButton.Name = "G30ExeClearButton";
-            G30ExeClearButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            G30ExeClearButton.Size = new Size(52, 21);
             G30ExeClearButton.TabIndex = 679;
             G30ExeClearButton.Text = "Clear";
             G30ExeClearButton.UseVisualStyleBackColor = false;
@@ -580,9 +580,9 @@ namespace Renrelia
             // G30ExeTextBox1
             // 
             G30ExeTextBox1.BackColor = SystemColors.Window;
-            G30ExeTextBox1.Location = new Point(4, HOTKEY_ID_11Start);
+            G30ExeTextBox1.Location = new Point(4, 17);
             G30ExeTextBox1.Name = "G30ExeTextBox1";
-            G30ExeTextBox1.Size = new Size(241, HOTKEY_ID_13Start);
+            G30ExeTextBox1.Size = new Size(241, 19);
             G30ExeTextBox1.TabIndex = 677;
             G30ExeTextBox1.TextChanged += G30ExeTextBox1_TextChanged;
             G30ExeTextBox1.KeyDown += G30ExeTextBox1_KeyDown;
@@ -590,10 +590,10 @@ namespace Renrelia
             // G30ExeTextBox2
             // 
             G30ExeTextBox2.BackColor = SystemColors.Window;
-            G30ExeTextBox2.Location = new Point(114, HOTKEY_ID_29Start);
+            G30ExeTextBox2.Location = new Point(114, 41);
             G30ExeTextBox2.Name = "G30ExeTextBox2";
             G30ExeTextBox2.ReadOnly = true;
-            G30ExeTextBox2.Size = new Size(131, HOTKEY_ID_13Start);
+            G30ExeTextBox2.Size = new Size(131, 19);
             G30ExeTextBox2.TabIndex = 678;
             G30ExeTextBox2.KeyDown += G30ExeTextBox2_KeyDown;
             // 
@@ -620,7 +620,7 @@ namespace Renrelia
             G30CountNumericUpDown.Maximum = new decimal(new int[] { 2147483647, 0, 0, 0 });
             G30CountNumericUpDown.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             G30CountNumericUpDown.Name = "G30CountNumericUpDown";
-            G30CountNumericUpDown.Size = new Size(70, HOTKEY_ID_13Start);
+            G30CountNumericUpDown.Size = new Size(70, 19);
             G30CountNumericUpDown.TabIndex = 699;
             G30CountNumericUpDown.TextAlign = HorizontalAlignment.Right;
             G30CountNumericUpDown.Value = new decimal(new int[] { 1, 0, 0, 0 });
@@ -655,7 +655,7 @@ namespace Renrelia
             G30ActionRadioButton4.AutoSize = true;
             G30ActionRadioButton4.Location = new Point(166, 11);
             G30ActionRadioButton4.Name = "G30ActionRadioButton4";
-            G30ActionRadioButton4.Size = new Size(HOTKEY_ID_38Start, 16);
+            G30ActionRadioButton4.Size = new Size(56, 16);
             G30ActionRadioButton4.TabIndex = 4;
             G30ActionRadioButton4.Text = "Delete";
             G30ActionRadioButton4.UseVisualStyleBackColor = true;
@@ -665,7 +665,7 @@ namespace Renrelia
             G30ActionRadioButton3.AutoSize = true;
             G30ActionRadioButton3.Location = new Point(112, 11);
             G30ActionRadioButton3.Name = "G30ActionRadioButton3";
-            G30ActionRadioButton3.Size = new Size(HOTKEY_ID_32Start, 16);
+            G30ActionRadioButton3.Size = new Size(50, 16);
             G30ActionRadioButton3.TabIndex = 2;
             G30ActionRadioButton3.Text = "Move";
             G30ActionRadioButton3.UseVisualStyleBackColor = true;
@@ -675,7 +675,7 @@ namespace Renrelia
             G30ActionRadioButton2.AutoSize = true;
             G30ActionRadioButton2.Location = new Point(59, 11);
             G30ActionRadioButton2.Name = "G30ActionRadioButton2";
-            G30ActionRadioButton2.Size = new Size(HOTKEY_ID_31Start, 16);
+            G30ActionRadioButton2.Size = new Size(49, 16);
             G30ActionRadioButton2.TabIndex = 1;
             G30ActionRadioButton2.Text = "Copy";
             G30ActionRadioButton2.UseVisualStyleBackColor = true;
@@ -685,7 +685,7 @@ namespace Renrelia
             G30ActionRadioButton1.AutoSize = true;
             G30ActionRadioButton1.Location = new Point(6, 11);
             G30ActionRadioButton1.Name = "G30ActionRadioButton1";
-            G30ActionRadioButton1.Size = new Size(HOTKEY_ID_31Start, 16);
+            G30ActionRadioButton1.Size = new Size(49, 16);
             G30ActionRadioButton1.TabIndex = 0;
             G30ActionRadioButton1.Text = "Open";
             G30ActionRadioButton1.UseVisualStyleBackColor = true;
@@ -693,9 +693,9 @@ namespace Renrelia
             // G30OpenDirectoryButton
             // 
             G30OpenDirectoryButton.BackColor = Color.Transparent;
-            G30OpenDirectoryButton.Location = new Point(3, HOTKEY_ID_18Start);
+            G30OpenDirectoryButton.Location = new Point(3, 24);
             G30OpenDirectoryButton.Name = "G30OpenDirectoryButton";
-            G30OpenDirectoryButton.Size = new Size(62, HOTKEY_ID_15Start);
+            G30OpenDirectoryButton.Size = new Size(62, 21);
             G30OpenDirectoryButton.TabIndex = 11;
             G30OpenDirectoryButton.Text = "Explorer";
             G30OpenDirectoryButton.UseVisualStyleBackColor = false;
@@ -707,15 +707,15 @@ namespace Renrelia
             G30FileNameTextBox.Location = new Point(3, 3);
             G30FileNameTextBox.Name = "G30FileNameTextBox";
             G30FileNameTextBox.ReadOnly = true;
-            G30FileNameTextBox.Size = new Size(326, HOTKEY_ID_13Start);
+            G30FileNameTextBox.Size = new Size(326, 19);
             G30FileNameTextBox.TabIndex = 673;
             // 
             // G30OpenFileNameButton
             // 
             G30OpenFileNameButton.BackColor = Color.Transparent;
-            G30OpenFileNameButton.Location = new Point(118, HOTKEY_ID_18Start);
+            G30OpenFileNameButton.Location = new Point(118, 24);
             G30OpenFileNameButton.Name = "G30OpenFileNameButton";
-            G30OpenFileNameButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            G30OpenFileNameButton.Size = new Size(52, 21);
             G30OpenFileNameButton.TabIndex = 11;
             G30OpenFileNameButton.Text = "Open";
             G30OpenFileNameButton.UseVisualStyleBackColor = false;
@@ -724,9 +724,9 @@ namespace Renrelia
             // G30DestinationCopyButton
             // 
             G30DestinationCopyButton.BackColor = Color.Transparent;
-            G30DestinationCopyButton.Location = new Point(171, HOTKEY_ID_18Start);
+            G30DestinationCopyButton.Location = new Point(171, 24);
             G30DestinationCopyButton.Name = "G30DestinationCopyButton";
-            G30DestinationCopyButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            G30DestinationCopyButton.Size = new Size(52, 21);
             G30DestinationCopyButton.TabIndex = 685;
             G30DestinationCopyButton.Text = "Copy";
             G30DestinationCopyButton.UseVisualStyleBackColor = false;
@@ -735,9 +735,9 @@ namespace Renrelia
             // G30DestinationMoveButton
             // 
             G30DestinationMoveButton.BackColor = Color.Transparent;
-            G30DestinationMoveButton.Location = new Point(224, HOTKEY_ID_18Start);
+            G30DestinationMoveButton.Location = new Point(224, 24);
             G30DestinationMoveButton.Name = "G30DestinationMoveButton";
-            G30DestinationMoveButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            G30DestinationMoveButton.Size = new Size(52, 21);
             G30DestinationMoveButton.TabIndex = 680;
             G30DestinationMoveButton.Text = "Move";
             G30DestinationMoveButton.UseVisualStyleBackColor = false;
@@ -747,9 +747,9 @@ namespace Renrelia
             // 
             G30DeleteCancelButton.BackColor = Color.Transparent;
             G30DeleteCancelButton.ForeColor = Color.Black;
-            G30DeleteCancelButton.Location = new Point(224, HOTKEY_ID_18Start);
+            G30DeleteCancelButton.Location = new Point(224, 24);
             G30DeleteCancelButton.Name = "G30DeleteCancelButton";
-            G30DeleteCancelButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            G30DeleteCancelButton.Size = new Size(52, 21);
             G30DeleteCancelButton.TabIndex = 684;
             G30DeleteCancelButton.Text = "Cancel";
             G30DeleteCancelButton.UseVisualStyleBackColor = false;
@@ -760,9 +760,9 @@ namespace Renrelia
             // 
             G30DeleteButton.BackColor = Color.Transparent;
             G30DeleteButton.ForeColor = Color.Black;
-            G30DeleteButton.Location = new Point(277, HOTKEY_ID_18Start);
+            G30DeleteButton.Location = new Point(277, 24);
             G30DeleteButton.Name = "G30DeleteButton";
-            G30DeleteButton.Size = new Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            G30DeleteButton.Size = new Size(52, 21);
             G30DeleteButton.TabIndex = 682;
             G30DeleteButton.Text = "Delete";
             G30DeleteButton.UseVisualStyleBackColor = false;
@@ -955,10 +955,10 @@ namespace Renrelia
             G31Process3NumericUpDown.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
             G31Process3NumericUpDown.BackColor = Color.White;
             G31Process3NumericUpDown.Location = new Point(289, 163);
-            G31Process3NumericUpDown.Maximum = new decimal(new int[] { HOTKEY_ID_28Start, 0, 0, 0 });
+            G31Process3NumericUpDown.Maximum = new decimal(new int[] { 40, 0, 0, 0 });
             G31Process3NumericUpDown.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             G31Process3NumericUpDown.Name = "G31Process3NumericUpDown";
-            G31Process3NumericUpDown.Size = new Size(HOTKEY_ID_28Start, HOTKEY_ID_13Start);
+            G31Process3NumericUpDown.Size = new Size(40, 19);
             G31Process3NumericUpDown.TabIndex = 722;
             G31Process3NumericUpDown.TextAlign = HorizontalAlignment.Right;
             G31Process3NumericUpDown.Value = new decimal(new int[] { 1, 0, 0, 0 });
@@ -971,7 +971,7 @@ namespace Renrelia
             G31Process1Label.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
             G31Process1Label.AutoSize = true;
             G31Process1Label.ForeColor = Color.Black;
-            G31Process1Label.Location = new Point(253, HOTKEY_ID_31Start);
+            G31Process1Label.Location = new Point(253, 49);
             G31Process1Label.Name = "G31Process1Label";
             G31Process1Label.Size = new Size(28, 12);
             G31Process1Label.TabIndex = 716;
@@ -983,9 +983,9 @@ namespace Renrelia
             G31Process1ComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             G31Process1ComboBox.FormattingEnabled = true;
             G31Process1ComboBox.Items.AddRange(new object[] { " ", "Minimize", "Hide" });
-            G31Process1ComboBox.Location = new Point(253, HOTKEY_ID_40Start);
+            G31Process1ComboBox.Location = new Point(253, 64);
             G31Process1ComboBox.Name = "G31Process1ComboBox";
-            G31Process1ComboBox.Size = new Size(76, HOTKEY_ID_14Start);
+            G31Process1ComboBox.Size = new Size(76, 20);
             G31Process1ComboBox.TabIndex = 717;
             // 
             // G31Process2Label
@@ -1007,7 +1007,7 @@ namespace Renrelia
             G31Process2ComboBox.Items.AddRange(new object[] { " ", "Minimize", "Hide", "Maximize" });
             G31Process2ComboBox.Location = new Point(253, 102);
             G31Process2ComboBox.Name = "G31Process2ComboBox";
-            G31Process2ComboBox.Size = new Size(76, HOTKEY_ID_14Start);
+            G31Process2ComboBox.Size = new Size(76, 20);
             G31Process2ComboBox.TabIndex = 719;
             // 
             // G31Process3Label
@@ -1017,7 +1017,7 @@ namespace Renrelia
             G31Process3Label.ForeColor = Color.Black;
             G31Process3Label.Location = new Point(253, 125);
             G31Process3Label.Name = "G31Process3Label";
-            G31Process3Label.Size = new Size(HOTKEY_ID_18Start, 12);
+            G31Process3Label.Size = new Size(24, 12);
             G31Process3Label.TabIndex = 720;
             G31Process3Label.Text = "End";
             // 
@@ -1029,7 +1029,7 @@ namespace Renrelia
             G31Process3ComboBox.Items.AddRange(new object[] { " ", "Start", "Save all", "Close" });
             G31Process3ComboBox.Location = new Point(253, 140);
             G31Process3ComboBox.Name = "G31Process3ComboBox";
-            G31Process3ComboBox.Size = new Size(76, HOTKEY_ID_14Start);
+            G31Process3ComboBox.Size = new Size(76, 20);
             G31Process3ComboBox.TabIndex = 721;
             G31Process3ComboBox.SelectedIndexChanged += G31Process3ComboBox_SelectedIndexChanged;
             // 
@@ -1053,7 +1053,7 @@ namespace Renrelia
             G31IntervalComboBox.Items.AddRange(new object[] { "msec", "sec", "min", "hour" });
             G31IntervalComboBox.Location = new Point(279, 233);
             G31IntervalComboBox.Name = "G31IntervalComboBox";
-            G31IntervalComboBox.Size = new Size(HOTKEY_ID_32Start, HOTKEY_ID_14Start);
+            G31IntervalComboBox.Size = new Size(50, 20);
             G31IntervalComboBox.TabIndex = 720;
             G31IntervalComboBox.SelectedIndexChanged += G31IntervalComboBox_SelectedIndexChanged;
             // 

@@ -148,134 +148,133 @@ namespace Renrelia
                         _IntervalDecimal2_ = _G32IntervalMultiply_;
                         // This job's own id is added only once, so repeated runs leave no
                         // duplicates in the start list.
-                        if(__StartList_.IndexOf(HOTKEY_ID_20Start) == -1)
+                        if(__StartList_.IndexOf(32) == -1)
                         {
-                            __StartList_.Add(HOTKEY_ID_20Start);
+                            __StartList_.Add(32);
                         }
-                        // The HOTKEY_ID constants serve here as plain job numbers: 17 to 25 and 32
-                        // to 40 match their values. For example, HOTKEY_ID_11Start = 17 runs
-                        // NextG17 and HOTKEY_ID_20Start = 32 runs NextG32. Any value outside 1 to
-                        // 40 matches no case and chains to nothing.
+                        // Each value runs the job of the same number, for example 17 runs NextG17
+                        // and 32 runs NextG32. Any value outside 1 to 40 matches no case and
+                        // chains to nothing.
                         switch(G32Process3NumericUpDown.Value)
                         {
-                            case (decimal)1:
+                            case 1m:
                                 NextG01();
                                 break;
-                            case (decimal)2:
+                            case 2m:
                                 NextG02();
                                 break;
-                            case (decimal)3:
+                            case 3m:
                                 NextG03();
                                 break;
-                            case (decimal)4:
+                            case 4m:
                                 NextG04();
                                 break;
-                            case (decimal)5:
+                            case 5m:
                                 NextG05();
                                 break;
-                            case (decimal)6:
+                            case 6m:
                                 NextG06();
                                 break;
-                            case (decimal)7:
+                            case 7m:
                                 NextG07();
                                 break;
-                            case (decimal)8:
+                            case 8m:
                                 NextG08();
                                 break;
-                            case (decimal)9:
+                            case 9m:
                                 NextG09();
                                 break;
-                            case (decimal)10:
+                            case 10m:
                                 NextG10();
                                 break;
-                            case (decimal)11:
+                            case 11m:
                                 NextG11();
                                 break;
-                            case (decimal)12:
+                            case 12m:
                                 NextG12();
                                 break;
-                            case (decimal)13:
+                            case 13m:
                                 NextG13();
                                 break;
-                            case (decimal)14:
+                            case 14m:
                                 NextG14();
                                 break;
-                            case (decimal)15:
+                            case 15m:
                                 NextG15();
                                 break;
-                            case (decimal)16:
+                            case 16m:
                                 NextG16();
                                 break;
-                            case (decimal)HOTKEY_ID_11Start:
+                            case 17m:
                                 NextG17();
                                 break;
-                            case (decimal)HOTKEY_ID_12Start:
+                            case 18m:
                                 NextG18();
                                 break;
-                            case (decimal)HOTKEY_ID_13Start:
+                            case 19m:
                                 NextG19();
                                 break;
-                            case (decimal)HOTKEY_ID_14Start:
+                            case 20m:
                                 NextG20();
                                 break;
-                            case (decimal)HOTKEY_ID_15Start:
+                            case 21m:
                                 NextG21();
                                 break;
-                            case (decimal)HOTKEY_ID_16Start:
+                            case 22m:
                                 NextG22();
                                 break;
-                            case (decimal)HOTKEY_ID_17Start:
+                            case 23m:
                                 NextG23();
                                 break;
-                            case (decimal)HOTKEY_ID_18Start:
+                            case 24m:
                                 NextG24();
                                 break;
-                            case (decimal)HOTKEY_ID_19Start:
+                            case 25m:
                                 NextG25();
                                 break;
-                            case (decimal)26:
+                            case 26m:
                                 NextG26();
                                 break;
-                            case (decimal)27:
+                            case 27m:
                                 NextG27();
                                 break;
-                            case (decimal)28:
+                            case 28m:
                                 NextG28();
                                 break;
-                            case (decimal)29:
+                            case 29m:
                                 NextG29();
                                 break;
-                            case (decimal)30:
+                            case 30m:
                                 NextG30();
                                 break;
-                            case (decimal)31:
+                            case 31m:
                                 NextG31();
                                 break;
-                            case (decimal)HOTKEY_ID_20Start:
+                            case 32m:
                                 NextG32();
                                 break;
-                            case (decimal)HOTKEY_ID_21Start:
+                            case 33m:
                                 NextG33();
                                 break;
-                            case (decimal)HOTKEY_ID_22Start:
+                            case 34m:
                                 NextG34();
                                 break;
-                            case (decimal)HOTKEY_ID_23Start:
+                            case 35m:
                                 NextG35();
                                 break;
-                            case (decimal)HOTKEY_ID_24Start:
+                            case 36m:
                                 NextG36();
                                 break;
-                            case (decimal)HOTKEY_ID_25Start:
+                            case 37m:
                                 NextG37();
                                 break;
-                            case (decimal)HOTKEY_ID_26Start:
+                            case 38m:
                                 NextG38();
                                 break;
-                            case (decimal)HOTKEY_ID_27Start:
+                            case 39m:
                                 NextG39();
                                 break;
-                            case (decimal)HOTKEY_ID_28Start:
+                            case 40m:
                                 NextG40();
                                 break;
                         }

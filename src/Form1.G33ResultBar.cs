@@ -379,7 +379,7 @@ namespace Renrelia
 		}
 		void SideG33StartLabelStamp_SizeChanged(object sender, System.EventArgs e)
 		{
-            __StartLabelStampWidthList_[HOTKEY_ID_20Start]=SideG33StartLabelStamp.Width;
+            __StartLabelStampWidthList_[32]=SideG33StartLabelStamp.Width;
             SideStartLabelStampSizeChanged();
             SideG33StartLabelNext_LeftChange();
 		}

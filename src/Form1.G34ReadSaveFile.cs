@@ -119,8 +119,8 @@ namespace Renrelia
                                 _IntervalDecimal2_ = _G34IntervalMultiply_;
                                 // The hotkey id is added only once, so repeated chaining does not
                                 // leave duplicate entries in __StartList_.
-                                if (__StartList_.IndexOf(HOTKEY_ID_22Start) == -1)
-                                    __StartList_.Add(HOTKEY_ID_22Start);
+                                if (__StartList_.IndexOf(34) == -1)
+                                    __StartList_.Add(34);
                                 var withBlock = G34Process3NumericUpDown;
                                 // Each step number from 1 to 40 calls the matching NextGnn. A
                                 // value outside 1-40, or a non-integer such as 1.5m, matches

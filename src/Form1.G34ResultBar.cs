@@ -484,7 +484,7 @@ namespace Renrelia
         {
             // Records the stamp width at this panel's slot before the shared layout update reads
             // the widths.
-            __StartLabelStampWidthList_[HOTKEY_ID_21Start] = SideG34StartLabelStamp.Width;
+            __StartLabelStampWidthList_[33] = SideG34StartLabelStamp.Width;
             SideStartLabelStampSizeChanged();
             SideG34StartLabelNext_LeftChange();
         }

@@ -42,7 +42,7 @@ namespace Renrelia
             this.G35ClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.G35ClearButton.Location = new System.Drawing.Point(71, 329);
             this.G35ClearButton.Name = "G35ClearButton";
-            this.G35ClearButton.Size = new System.Drawing.Size(47, HOTKEY_ID_18Start);
+            this.G35ClearButton.Size = new System.Drawing.Size(47, 24);
             this.G35ClearButton.TabIndex = 670;
             this.G35ClearButton.Text = "Clear";
             this.G35ClearButton.UseVisualStyleBackColor = false;
@@ -68,7 +68,7 @@ namespace Renrelia
             this.G35ConditionLabel.ForeColor = System.Drawing.Color.LightCoral;
             this.G35ConditionLabel.Location = new System.Drawing.Point(266, 299);
             this.G35ConditionLabel.Name = "G35ConditionLabel";
-            this.G35ConditionLabel.Size = new System.Drawing.Size(71, HOTKEY_ID_13Start);
+            this.G35ConditionLabel.Size = new System.Drawing.Size(71, 19);
             this.G35ConditionLabel.TabIndex = 689;
             this.G35ConditionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -94,7 +94,7 @@ namespace Renrelia
             this.G35DateClearButton.Location = new System.Drawing.Point(81, 185);
             this.G35DateClearButton.Name = "G35DateClearButton";
             this.G35DateClearButton.Padding = new System.Windows.Forms.Padding(0, 0, 1, 1);
-            this.G35DateClearButton.Size = new System.Drawing.Size(HOTKEY_ID_14Start, HOTKEY_ID_14Start);
+            this.G35DateClearButton.Size = new System.Drawing.Size(20, 20);
             this.G35DateClearButton.TabIndex = 705;
             this.G35DateClearButton.UseVisualStyleBackColor = false;
             this.G35DateClearButton.Click += new System.EventHandler(this.G35DateClearButton_Click);
@@ -120,7 +120,7 @@ namespace Renrelia
             this.G35NumTextBox.Location = new System.Drawing.Point(3, 332);
             this.G35NumTextBox.Name = "G35NumTextBox";
             this.G35NumTextBox.ReadOnly = true;
-            this.G35NumTextBox.Size = new System.Drawing.Size(65, HOTKEY_ID_13Start);
+            this.G35NumTextBox.Size = new System.Drawing.Size(65, 19);
             this.G35NumTextBox.TabIndex = 670;
             // 
             // G35ReSelectCheckBox
@@ -146,7 +146,7 @@ namespace Renrelia
             0,
             0});
             this.G35IntervalNumericUpDown.Name = "G35IntervalNumericUpDown";
-            this.G35IntervalNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G35IntervalNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G35IntervalNumericUpDown.TabIndex = 697;
             this.G35IntervalNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G35IntervalNumericUpDown.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.G35IntervalNumericUpDown_MouseWheel);
@@ -156,7 +156,7 @@ namespace Renrelia
             this.G35TitleTextBox.BackColor = System.Drawing.Color.Gainsboro;
             this.G35TitleTextBox.Location = new System.Drawing.Point(3, 356);
             this.G35TitleTextBox.Name = "G35TitleTextBox";
-            this.G35TitleTextBox.Size = new System.Drawing.Size(115, HOTKEY_ID_13Start);
+            this.G35TitleTextBox.Size = new System.Drawing.Size(115, 19);
             this.G35TitleTextBox.TabIndex = 3;
             this.G35TitleTextBox.TextChanged += new System.EventHandler(this.G35TitleTextBox_TextChanged);
             this.G35TitleTextBox.DoubleClick += new System.EventHandler(this.G35TitleTextBox_DoubleClick);
@@ -186,7 +186,7 @@ namespace Renrelia
             this.G35ExePanel.Controls.Add(this.G35ExeClearButton);
             this.G35ExePanel.Controls.Add(this.G35ExeTextBox1);
             this.G35ExePanel.Controls.Add(this.G35ExeTextBox2);
-            this.G35ExePanel.Location = new System.Drawing.Point(-1, HOTKEY_ID_31Start);
+            this.G35ExePanel.Location = new System.Drawing.Point(-1, 49);
             this.G35ExePanel.Name = "G35ExePanel";
             this.G35ExePanel.Size = new System.Drawing.Size(251, 67);
             this.G35ExePanel.TabIndex = 676;
@@ -199,16 +199,16 @@ namespace Renrelia
             this.G35ExeLabel.ForeColor = System.Drawing.Color.Black;
             this.G35ExeLabel.Location = new System.Drawing.Point(2, 2);
             this.G35ExeLabel.Name = "G35ExeLabel";
-            this.G35ExeLabel.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 12);
+            this.G35ExeLabel.Size = new System.Drawing.Size(56, 12);
             this.G35ExeLabel.TabIndex = 677;
             this.G35ExeLabel.Text = "Open with";
             // 
             // G35ExeOpenButton
             // 
             this.G35ExeOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G35ExeOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G35ExeOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G35ExeOpenButton.Name = "G35ExeOpenButton";
-            this.G35ExeOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G35ExeOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G35ExeOpenButton.TabIndex = 680;
             this.G35ExeOpenButton.Text = "Open";
             this.G35ExeOpenButton.UseVisualStyleBackColor = false;
@@ -218,9 +218,9 @@ namespace Renrelia
             // 
             this.G35ExeClearButton.BackColor = System.Drawing.Color.White;
             this.G35ExeClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G35ExeClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G35ExeClearButton.Location = new System.Drawing.Point(4, 40);
             this.G35ExeClearButton.Name = "G35ExeClearButton";
-            this.G35ExeClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G35ExeClearButton.Size = new System.Drawing.Size(52, 21);
             this.G35ExeClearButton.TabIndex = 679;
             this.G35ExeClearButton.Text = "Clear";
             this.G35ExeClearButton.UseVisualStyleBackColor = false;
@@ -229,9 +229,9 @@ namespace Renrelia
             // G35ExeTextBox1
             // 
             this.G35ExeTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G35ExeTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G35ExeTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G35ExeTextBox1.Name = "G35ExeTextBox1";
-            this.G35ExeTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G35ExeTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G35ExeTextBox1.TabIndex = 677;
             this.G35ExeTextBox1.TextChanged += new System.EventHandler(this.G35ExeTextBox1_TextChanged);
             this.G35ExeTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G35ExeTextBox1_KeyDown);
@@ -239,10 +239,10 @@ namespace Renrelia
             // G35ExeTextBox2
             // 
             this.G35ExeTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G35ExeTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G35ExeTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G35ExeTextBox2.Name = "G35ExeTextBox2";
             this.G35ExeTextBox2.ReadOnly = true;
-            this.G35ExeTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G35ExeTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G35ExeTextBox2.TabIndex = 678;
             this.G35ExeTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G35ExeTextBox2_KeyDown);
             // 
@@ -268,7 +268,7 @@ namespace Renrelia
             this.G35AllCheckBox.ForeColor = System.Drawing.Color.Black;
             this.G35AllCheckBox.Location = new System.Drawing.Point(279, 214);
             this.G35AllCheckBox.Name = "G35AllCheckBox";
-            this.G35AllCheckBox.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 16);
+            this.G35AllCheckBox.Size = new System.Drawing.Size(35, 16);
             this.G35AllCheckBox.TabIndex = 700;
             this.G35AllCheckBox.Text = "All";
             this.G35AllCheckBox.UseVisualStyleBackColor = false;
@@ -290,7 +290,7 @@ namespace Renrelia
             0,
             0});
             this.G35CountNumericUpDown.Name = "G35CountNumericUpDown";
-            this.G35CountNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G35CountNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G35CountNumericUpDown.TabIndex = 699;
             this.G35CountNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G35CountNumericUpDown.Value = new decimal(new int[] {
@@ -329,7 +329,7 @@ namespace Renrelia
             this.G35ActionRadioButton4.AutoSize = true;
             this.G35ActionRadioButton4.Location = new System.Drawing.Point(166, 11);
             this.G35ActionRadioButton4.Name = "G35ActionRadioButton4";
-            this.G35ActionRadioButton4.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 16);
+            this.G35ActionRadioButton4.Size = new System.Drawing.Size(56, 16);
             this.G35ActionRadioButton4.TabIndex = 4;
             this.G35ActionRadioButton4.Text = "Delete";
             this.G35ActionRadioButton4.UseVisualStyleBackColor = true;
@@ -339,7 +339,7 @@ namespace Renrelia
             this.G35ActionRadioButton3.AutoSize = true;
             this.G35ActionRadioButton3.Location = new System.Drawing.Point(112, 11);
             this.G35ActionRadioButton3.Name = "G35ActionRadioButton3";
-            this.G35ActionRadioButton3.Size = new System.Drawing.Size(HOTKEY_ID_32Start, 16);
+            this.G35ActionRadioButton3.Size = new System.Drawing.Size(50, 16);
             this.G35ActionRadioButton3.TabIndex = 2;
             this.G35ActionRadioButton3.Text = "Move";
             this.G35ActionRadioButton3.UseVisualStyleBackColor = true;
@@ -349,7 +349,7 @@ namespace Renrelia
             this.G35ActionRadioButton2.AutoSize = true;
             this.G35ActionRadioButton2.Location = new System.Drawing.Point(59, 11);
             this.G35ActionRadioButton2.Name = "G35ActionRadioButton2";
-            this.G35ActionRadioButton2.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G35ActionRadioButton2.Size = new System.Drawing.Size(49, 16);
             this.G35ActionRadioButton2.TabIndex = 1;
             this.G35ActionRadioButton2.Text = "Copy";
             this.G35ActionRadioButton2.UseVisualStyleBackColor = true;
@@ -359,7 +359,7 @@ namespace Renrelia
             this.G35ActionRadioButton1.AutoSize = true;
             this.G35ActionRadioButton1.Location = new System.Drawing.Point(6, 11);
             this.G35ActionRadioButton1.Name = "G35ActionRadioButton1";
-            this.G35ActionRadioButton1.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G35ActionRadioButton1.Size = new System.Drawing.Size(49, 16);
             this.G35ActionRadioButton1.TabIndex = 0;
             this.G35ActionRadioButton1.Text = "Open";
             this.G35ActionRadioButton1.UseVisualStyleBackColor = true;
@@ -367,9 +367,9 @@ namespace Renrelia
             // G35OpenDirectoryButton
             // 
             this.G35OpenDirectoryButton.BackColor = System.Drawing.Color.Transparent;
-            this.G35OpenDirectoryButton.Location = new System.Drawing.Point(3, HOTKEY_ID_18Start);
+            this.G35OpenDirectoryButton.Location = new System.Drawing.Point(3, 24);
             this.G35OpenDirectoryButton.Name = "G35OpenDirectoryButton";
-            this.G35OpenDirectoryButton.Size = new System.Drawing.Size(62, HOTKEY_ID_15Start);
+            this.G35OpenDirectoryButton.Size = new System.Drawing.Size(62, 21);
             this.G35OpenDirectoryButton.TabIndex = 11;
             this.G35OpenDirectoryButton.Text = "Explorer";
             this.G35OpenDirectoryButton.UseVisualStyleBackColor = false;
@@ -381,15 +381,15 @@ namespace Renrelia
             this.G35FileNameTextBox.Location = new System.Drawing.Point(3, 3);
             this.G35FileNameTextBox.Name = "G35FileNameTextBox";
             this.G35FileNameTextBox.ReadOnly = true;
-            this.G35FileNameTextBox.Size = new System.Drawing.Size(326, HOTKEY_ID_13Start);
+            this.G35FileNameTextBox.Size = new System.Drawing.Size(326, 19);
             this.G35FileNameTextBox.TabIndex = 670;
             // 
             // G35OpenFileNameButton
             // 
             this.G35OpenFileNameButton.BackColor = System.Drawing.Color.Transparent;
-            this.G35OpenFileNameButton.Location = new System.Drawing.Point(118, HOTKEY_ID_18Start);
+            this.G35OpenFileNameButton.Location = new System.Drawing.Point(118, 24);
             this.G35OpenFileNameButton.Name = "G35OpenFileNameButton";
-            this.G35OpenFileNameButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G35OpenFileNameButton.Size = new System.Drawing.Size(52, 21);
             this.G35OpenFileNameButton.TabIndex = 11;
             this.G35OpenFileNameButton.Text = "Open";
             this.G35OpenFileNameButton.UseVisualStyleBackColor = false;
@@ -398,9 +398,9 @@ namespace Renrelia
             // G35DestinationCopyButton
             // 
             this.G35DestinationCopyButton.BackColor = System.Drawing.Color.Transparent;
-            this.G35DestinationCopyButton.Location = new System.Drawing.Point(171, HOTKEY_ID_18Start);
+            this.G35DestinationCopyButton.Location = new System.Drawing.Point(171, 24);
             this.G35DestinationCopyButton.Name = "G35DestinationCopyButton";
-            this.G35DestinationCopyButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G35DestinationCopyButton.Size = new System.Drawing.Size(52, 21);
             this.G35DestinationCopyButton.TabIndex = 685;
             this.G35DestinationCopyButton.Text = "Copy";
             this.G35DestinationCopyButton.UseVisualStyleBackColor = false;
@@ -409,9 +409,9 @@ namespace Renrelia
             // G35DestinationMoveButton
             // 
             this.G35DestinationMoveButton.BackColor = System.Drawing.Color.Transparent;
-            this.G35DestinationMoveButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G35DestinationMoveButton.Location = new System.Drawing.Point(224, 24);
             this.G35DestinationMoveButton.Name = "G35DestinationMoveButton";
-            this.G35DestinationMoveButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G35DestinationMoveButton.Size = new System.Drawing.Size(52, 21);
             this.G35DestinationMoveButton.TabIndex = 680;
             this.G35DestinationMoveButton.Text = "Move";
             this.G35DestinationMoveButton.UseVisualStyleBackColor = false;
@@ -421,9 +421,9 @@ namespace Renrelia
             // 
             this.G35DeleteCancelButton.BackColor = System.Drawing.Color.Transparent;
             this.G35DeleteCancelButton.ForeColor = System.Drawing.Color.Black;
-            this.G35DeleteCancelButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G35DeleteCancelButton.Location = new System.Drawing.Point(224, 24);
             this.G35DeleteCancelButton.Name = "G35DeleteCancelButton";
-            this.G35DeleteCancelButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G35DeleteCancelButton.Size = new System.Drawing.Size(52, 21);
             this.G35DeleteCancelButton.TabIndex = 686;
             this.G35DeleteCancelButton.Text = "Cancel";
             this.G35DeleteCancelButton.UseVisualStyleBackColor = false;
@@ -434,9 +434,9 @@ namespace Renrelia
             // 
             this.G35DeleteButton.BackColor = System.Drawing.Color.Transparent;
             this.G35DeleteButton.ForeColor = System.Drawing.Color.Black;
-            this.G35DeleteButton.Location = new System.Drawing.Point(277, HOTKEY_ID_18Start);
+            this.G35DeleteButton.Location = new System.Drawing.Point(277, 24);
             this.G35DeleteButton.Name = "G35DeleteButton";
-            this.G35DeleteButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G35DeleteButton.Size = new System.Drawing.Size(52, 21);
             this.G35DeleteButton.TabIndex = 685;
             this.G35DeleteButton.Text = "Delete";
             this.G35DeleteButton.UseVisualStyleBackColor = false;
@@ -552,7 +552,7 @@ namespace Renrelia
             // 
             this.G36IntervalLabel.AutoSize = true;
             this.G36IntervalLabel.Dock = System.Windows.Forms.DockStyle.Right;
-            this.G36IntervalLabel.Location = new System.Drawing.Point(HOTKEY_ID_35Start, 0);
+            this.G36IntervalLabel.Location = new System.Drawing.Point(53, 0);
             this.G36IntervalLabel.Name = "G36IntervalLabel";
             this.G36IntervalLabel.Size = new System.Drawing.Size(43, 12);
             this.G36IntervalLabel.TabIndex = 695;
@@ -575,7 +575,7 @@ namespace Renrelia
             this.G36CountLabel.Dock = System.Windows.Forms.DockStyle.Right;
             this.G36CountLabel.Location = new System.Drawing.Point(61, 0);
             this.G36CountLabel.Name = "G36CountLabel";
-            this.G36CountLabel.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 12);
+            this.G36CountLabel.Size = new System.Drawing.Size(35, 12);
             this.G36CountLabel.TabIndex = 698;
             this.G36CountLabel.Text = "Count";
             // 
@@ -585,7 +585,7 @@ namespace Renrelia
             this.G36Process3NumericUpDown.BackColor = System.Drawing.Color.White;
             this.G36Process3NumericUpDown.Location = new System.Drawing.Point(289, 163);
             this.G36Process3NumericUpDown.Maximum = new decimal(new int[] {
-            HOTKEY_ID_28Start,
+            40,
             0,
             0,
             0});
@@ -595,7 +595,7 @@ namespace Renrelia
             0,
             0});
             this.G36Process3NumericUpDown.Name = "G36Process3NumericUpDown";
-            this.G36Process3NumericUpDown.Size = new System.Drawing.Size(HOTKEY_ID_28Start, HOTKEY_ID_13Start);
+            this.G36Process3NumericUpDown.Size = new System.Drawing.Size(40, 19);
             this.G36Process3NumericUpDown.TabIndex = 722;
             this.G36Process3NumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G36Process3NumericUpDown.Value = new decimal(new int[] {
@@ -612,7 +612,7 @@ namespace Renrelia
             this.G36Process1Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.G36Process1Label.AutoSize = true;
             this.G36Process1Label.ForeColor = System.Drawing.Color.Black;
-            this.G36Process1Label.Location = new System.Drawing.Point(253, HOTKEY_ID_31Start);
+            this.G36Process1Label.Location = new System.Drawing.Point(253, 49);
             this.G36Process1Label.Name = "G36Process1Label";
             this.G36Process1Label.Size = new System.Drawing.Size(28, 12);
             this.G36Process1Label.TabIndex = 716;
@@ -627,9 +627,9 @@ namespace Renrelia
             " ",
             "Minimize",
             "Hide"});
-            this.G36Process1ComboBox.Location = new System.Drawing.Point(253, HOTKEY_ID_40Start);
+            this.G36Process1ComboBox.Location = new System.Drawing.Point(253, 64);
             this.G36Process1ComboBox.Name = "G36Process1ComboBox";
-            this.G36Process1ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G36Process1ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G36Process1ComboBox.TabIndex = 717;
             // 
             // G36Process2Label
@@ -655,7 +655,7 @@ namespace Renrelia
             "Maximize"});
             this.G36Process2ComboBox.Location = new System.Drawing.Point(253, 102);
             this.G36Process2ComboBox.Name = "G36Process2ComboBox";
-            this.G36Process2ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G36Process2ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G36Process2ComboBox.TabIndex = 719;
             // 
             // G36Process3Label
@@ -665,7 +665,7 @@ namespace Renrelia
             this.G36Process3Label.ForeColor = System.Drawing.Color.Black;
             this.G36Process3Label.Location = new System.Drawing.Point(253, 125);
             this.G36Process3Label.Name = "G36Process3Label";
-            this.G36Process3Label.Size = new System.Drawing.Size(HOTKEY_ID_18Start, 12);
+            this.G36Process3Label.Size = new System.Drawing.Size(24, 12);
             this.G36Process3Label.TabIndex = 720;
             this.G36Process3Label.Text = "End";
             // 
@@ -681,7 +681,7 @@ namespace Renrelia
             "Close"});
             this.G36Process3ComboBox.Location = new System.Drawing.Point(253, 140);
             this.G36Process3ComboBox.Name = "G36Process3ComboBox";
-            this.G36Process3ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G36Process3ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G36Process3ComboBox.TabIndex = 721;
             this.G36Process3ComboBox.SelectedIndexChanged += new System.EventHandler(this.G36Process3ComboBox_SelectedIndexChanged);
             // 
@@ -709,7 +709,7 @@ namespace Renrelia
             "hour"});
             this.G36IntervalComboBox.Location = new System.Drawing.Point(279, 233);
             this.G36IntervalComboBox.Name = "G36IntervalComboBox";
-            this.G36IntervalComboBox.Size = new System.Drawing.Size(HOTKEY_ID_32Start, HOTKEY_ID_14Start);
+            this.G36IntervalComboBox.Size = new System.Drawing.Size(50, 20);
             this.G36IntervalComboBox.TabIndex = 721;
             this.G36IntervalComboBox.SelectedIndexChanged += new System.EventHandler(this.G36IntervalComboBox_SelectedIndexChanged);
             // 
@@ -761,9 +761,9 @@ namespace Renrelia
             // G36DestinationOpenButton
             // 
             this.G36DestinationOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G36DestinationOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G36DestinationOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G36DestinationOpenButton.Name = "G36DestinationOpenButton";
-            this.G36DestinationOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G36DestinationOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G36DestinationOpenButton.TabIndex = 706;
             this.G36DestinationOpenButton.Text = "Open";
             this.G36DestinationOpenButton.UseVisualStyleBackColor = false;
@@ -783,9 +783,9 @@ namespace Renrelia
             // 
             this.G36DestinationClearButton.BackColor = System.Drawing.Color.White;
             this.G36DestinationClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G36DestinationClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G36DestinationClearButton.Location = new System.Drawing.Point(4, 40);
             this.G36DestinationClearButton.Name = "G36DestinationClearButton";
-            this.G36DestinationClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G36DestinationClearButton.Size = new System.Drawing.Size(52, 21);
             this.G36DestinationClearButton.TabIndex = 679;
             this.G36DestinationClearButton.Text = "Clear";
             this.G36DestinationClearButton.UseVisualStyleBackColor = false;
@@ -794,9 +794,9 @@ namespace Renrelia
             // G36DestinationTextBox1
             // 
             this.G36DestinationTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G36DestinationTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G36DestinationTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G36DestinationTextBox1.Name = "G36DestinationTextBox1";
-            this.G36DestinationTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G36DestinationTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G36DestinationTextBox1.TabIndex = 677;
             this.G36DestinationTextBox1.TextChanged += new System.EventHandler(this.G36DestinationTextBox1_TextChanged);
             this.G36DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G36DestinationTextBox1_KeyDown);
@@ -804,10 +804,10 @@ namespace Renrelia
             // G36DestinationTextBox2
             // 
             this.G36DestinationTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G36DestinationTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G36DestinationTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G36DestinationTextBox2.Name = "G36DestinationTextBox2";
             this.G36DestinationTextBox2.ReadOnly = true;
-            this.G36DestinationTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G36DestinationTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G36DestinationTextBox2.TabIndex = 678;
             this.G36DestinationTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G36DestinationTextBox2_KeyDown);
             // 
@@ -818,7 +818,7 @@ namespace Renrelia
             this.G36SaveButton.ForeColor = System.Drawing.Color.White;
             this.G36SaveButton.Location = new System.Drawing.Point(3, 297);
             this.G36SaveButton.Name = "G36SaveButton";
-            this.G36SaveButton.Size = new System.Drawing.Size(HOTKEY_ID_29Start, 30);
+            this.G36SaveButton.Size = new System.Drawing.Size(41, 30);
             this.G36SaveButton.TabIndex = 707;
             this.G36SaveButton.Text = "Save";
             this.G36SaveButton.UseVisualStyleBackColor = false;
@@ -870,7 +870,7 @@ namespace Renrelia
             this.G36ClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.G36ClearButton.Location = new System.Drawing.Point(71, 329);
             this.G36ClearButton.Name = "G36ClearButton";
-            this.G36ClearButton.Size = new System.Drawing.Size(47, HOTKEY_ID_18Start);
+            this.G36ClearButton.Size = new System.Drawing.Size(47, 24);
             this.G36ClearButton.TabIndex = 670;
             this.G36ClearButton.Text = "Clear";
             this.G36ClearButton.UseVisualStyleBackColor = false;
@@ -896,7 +896,7 @@ namespace Renrelia
             this.G36ConditionLabel.ForeColor = System.Drawing.Color.LightCoral;
             this.G36ConditionLabel.Location = new System.Drawing.Point(266, 299);
             this.G36ConditionLabel.Name = "G36ConditionLabel";
-            this.G36ConditionLabel.Size = new System.Drawing.Size(71, HOTKEY_ID_13Start);
+            this.G36ConditionLabel.Size = new System.Drawing.Size(71, 19);
             this.G36ConditionLabel.TabIndex = 689;
             this.G36ConditionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -922,7 +922,7 @@ namespace Renrelia
             this.G36DateClearButton.Location = new System.Drawing.Point(81, 185);
             this.G36DateClearButton.Name = "G36DateClearButton";
             this.G36DateClearButton.Padding = new System.Windows.Forms.Padding(0, 0, 1, 1);
-            this.G36DateClearButton.Size = new System.Drawing.Size(HOTKEY_ID_14Start, HOTKEY_ID_14Start);
+            this.G36DateClearButton.Size = new System.Drawing.Size(20, 20);
             this.G36DateClearButton.TabIndex = 705;
             this.G36DateClearButton.UseVisualStyleBackColor = false;
             this.G36DateClearButton.Click += new System.EventHandler(this.G36DateClearButton_Click);
@@ -948,7 +948,7 @@ namespace Renrelia
             this.G36NumTextBox.Location = new System.Drawing.Point(3, 332);
             this.G36NumTextBox.Name = "G36NumTextBox";
             this.G36NumTextBox.ReadOnly = true;
-            this.G36NumTextBox.Size = new System.Drawing.Size(65, HOTKEY_ID_13Start);
+            this.G36NumTextBox.Size = new System.Drawing.Size(65, 19);
             this.G36NumTextBox.TabIndex = 673;
             // 
             // G36TitleTextBox
@@ -956,7 +956,7 @@ namespace Renrelia
             this.G36TitleTextBox.BackColor = System.Drawing.Color.Gainsboro;
             this.G36TitleTextBox.Location = new System.Drawing.Point(3, 356);
             this.G36TitleTextBox.Name = "G36TitleTextBox";
-            this.G36TitleTextBox.Size = new System.Drawing.Size(115, HOTKEY_ID_13Start);
+            this.G36TitleTextBox.Size = new System.Drawing.Size(115, 19);
             this.G36TitleTextBox.TabIndex = 3;
             this.G36TitleTextBox.TextChanged += new System.EventHandler(this.G36TitleTextBox_TextChanged);
             this.G36TitleTextBox.DoubleClick += new System.EventHandler(this.G36TitleTextBox_DoubleClick);
@@ -985,7 +985,7 @@ namespace Renrelia
             0,
             0});
             this.G36IntervalNumericUpDown.Name = "G36IntervalNumericUpDown";
-            this.G36IntervalNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G36IntervalNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G36IntervalNumericUpDown.TabIndex = 697;
             this.G36IntervalNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G36IntervalNumericUpDown.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.G36IntervalNumericUpDown_MouseWheel);
@@ -1027,7 +1027,7 @@ namespace Renrelia
             this.G36ExePanel.Controls.Add(this.G36ExeClearButton);
             this.G36ExePanel.Controls.Add(this.G36ExeTextBox1);
             this.G36ExePanel.Controls.Add(this.G36ExeTextBox2);
-            this.G36ExePanel.Location = new System.Drawing.Point(-1, HOTKEY_ID_31Start);
+            this.G36ExePanel.Location = new System.Drawing.Point(-1, 49);
             this.G36ExePanel.Name = "G36ExePanel";
             this.G36ExePanel.Size = new System.Drawing.Size(251, 67);
             this.G36ExePanel.TabIndex = 677;
@@ -1040,16 +1040,16 @@ namespace Renrelia
             this.G36ExeLabel.ForeColor = System.Drawing.Color.Black;
             this.G36ExeLabel.Location = new System.Drawing.Point(2, 2);
             this.G36ExeLabel.Name = "G36ExeLabel";
-            this.G36ExeLabel.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 12);
+            this.G36ExeLabel.Size = new System.Drawing.Size(56, 12);
             this.G36ExeLabel.TabIndex = 677;
             this.G36ExeLabel.Text = "Open with";
             // 
             // G36ExeOpenButton
             // 
             this.G36ExeOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G36ExeOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G36ExeOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G36ExeOpenButton.Name = "G36ExeOpenButton";
-            this.G36ExeOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G36ExeOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G36ExeOpenButton.TabIndex = 680;
             this.G36ExeOpenButton.Text = "Open";
             this.G36ExeOpenButton.UseVisualStyleBackColor = false;
@@ -1059,9 +1059,9 @@ namespace Renrelia
             // 
             this.G36ExeClearButton.BackColor = System.Drawing.Color.White;
             this.G36ExeClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G36ExeClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G36ExeClearButton.Location = new System.Drawing.Point(4, 40);
             this.G36ExeClearButton.Name = "G36ExeClearButton";
-            this.G36ExeClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G36ExeClearButton.Size = new System.Drawing.Size(52, 21);
             this.G36ExeClearButton.TabIndex = 679;
             this.G36ExeClearButton.Text = "Clear";
             this.G36ExeClearButton.UseVisualStyleBackColor = false;
@@ -1070,9 +1070,9 @@ namespace Renrelia
             // G36ExeTextBox1
             // 
             this.G36ExeTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G36ExeTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G36ExeTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G36ExeTextBox1.Name = "G36ExeTextBox1";
-            this.G36ExeTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G36ExeTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G36ExeTextBox1.TabIndex = 677;
             this.G36ExeTextBox1.TextChanged += new System.EventHandler(this.G36ExeTextBox1_TextChanged);
             this.G36ExeTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G36ExeTextBox1_KeyDown);
@@ -1080,10 +1080,10 @@ namespace Renrelia
             // G36ExeTextBox2
             // 
             this.G36ExeTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G36ExeTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G36ExeTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G36ExeTextBox2.Name = "G36ExeTextBox2";
             this.G36ExeTextBox2.ReadOnly = true;
-            this.G36ExeTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G36ExeTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G36ExeTextBox2.TabIndex = 678;
             this.G36ExeTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G36ExeTextBox2_KeyDown);
             // 
@@ -1096,7 +1096,7 @@ namespace Renrelia
             this.G36AllCheckBox.ForeColor = System.Drawing.Color.Black;
             this.G36AllCheckBox.Location = new System.Drawing.Point(279, 214);
             this.G36AllCheckBox.Name = "G36AllCheckBox";
-            this.G36AllCheckBox.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 16);
+            this.G36AllCheckBox.Size = new System.Drawing.Size(35, 16);
             this.G36AllCheckBox.TabIndex = 700;
             this.G36AllCheckBox.Text = "All";
             this.G36AllCheckBox.UseVisualStyleBackColor = false;
@@ -1118,7 +1118,7 @@ namespace Renrelia
             0,
             0});
             this.G36CountNumericUpDown.Name = "G36CountNumericUpDown";
-            this.G36CountNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G36CountNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G36CountNumericUpDown.TabIndex = 699;
             this.G36CountNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G36CountNumericUpDown.Value = new decimal(new int[] {
@@ -1157,7 +1157,7 @@ namespace Renrelia
             this.G36ActionRadioButton4.AutoSize = true;
             this.G36ActionRadioButton4.Location = new System.Drawing.Point(166, 11);
             this.G36ActionRadioButton4.Name = "G36ActionRadioButton4";
-            this.G36ActionRadioButton4.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 16);
+            this.G36ActionRadioButton4.Size = new System.Drawing.Size(56, 16);
             this.G36ActionRadioButton4.TabIndex = 4;
             this.G36ActionRadioButton4.Text = "Delete";
             this.G36ActionRadioButton4.UseVisualStyleBackColor = true;
@@ -1167,7 +1167,7 @@ namespace Renrelia
             this.G36ActionRadioButton3.AutoSize = true;
             this.G36ActionRadioButton3.Location = new System.Drawing.Point(112, 11);
             this.G36ActionRadioButton3.Name = "G36ActionRadioButton3";
-            this.G36ActionRadioButton3.Size = new System.Drawing.Size(HOTKEY_ID_32Start, 16);
+            this.G36ActionRadioButton3.Size = new System.Drawing.Size(50, 16);
             this.G36ActionRadioButton3.TabIndex = 2;
             this.G36ActionRadioButton3.Text = "Move";
             this.G36ActionRadioButton3.UseVisualStyleBackColor = true;
@@ -1177,7 +1177,7 @@ namespace Renrelia
             this.G36ActionRadioButton2.AutoSize = true;
             this.G36ActionRadioButton2.Location = new System.Drawing.Point(59, 11);
             this.G36ActionRadioButton2.Name = "G36ActionRadioButton2";
-            this.G36ActionRadioButton2.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G36ActionRadioButton2.Size = new System.Drawing.Size(49, 16);
             this.G36ActionRadioButton2.TabIndex = 1;
             this.G36ActionRadioButton2.Text = "Copy";
             this.G36ActionRadioButton2.UseVisualStyleBackColor = true;
@@ -1187,7 +1187,7 @@ namespace Renrelia
             this.G36ActionRadioButton1.AutoSize = true;
             this.G36ActionRadioButton1.Location = new System.Drawing.Point(6, 11);
             this.G36ActionRadioButton1.Name = "G36ActionRadioButton1";
-            this.G36ActionRadioButton1.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G36ActionRadioButton1.Size = new System.Drawing.Size(49, 16);
             this.G36ActionRadioButton1.TabIndex = 0;
             this.G36ActionRadioButton1.Text = "Open";
             this.G36ActionRadioButton1.UseVisualStyleBackColor = true;
@@ -1195,7 +1195,7 @@ namespace Renrelia
             // G36OpenDirectoryButton
             // 
             this.G36OpenDirectoryButton.BackColor = System.Drawing.Color.Transparent;
-            this.G36OpenDirectoryButton.Location = new System.Drawing.Point(3, HOTKEY_ID_18Start);
+            this.G36OpenDirectoryButton.Location = new System.Drawing.Point(3, 24);
         }
     }
 }

@@ -522,7 +522,7 @@ namespace Renrelia
 
             // Restores the number-label look, which depends on whether this tab is the selected
             // one.
-            if (_TabSelectedIndex_ == HOTKEY_ID_11Start)
+            if (_TabSelectedIndex_ == 17)
             {
                 SideS18NumLabelCurrentTab();
             }
@@ -553,7 +553,7 @@ namespace Renrelia
         // SideG35StartLabelNum
         public void SideG35NumLabel1MouseLeave()
         {
-            if (_TabSelectedIndex_ == HOTKEY_ID_11Start)
+            if (_TabSelectedIndex_ == 17)
             {
                 SideS18NumLabelCurrentTab();
             }
@@ -664,7 +664,7 @@ namespace Renrelia
         // SideG35StartLabel
         public void SideG35LabelRightButton()
         {
-            tabControl1.SelectedIndex = HOTKEY_ID_11Start;
+            tabControl1.SelectedIndex = 17;
 
             // When Start is disabled it cannot take focus, so focus goes to the utf8 button
             // instead.

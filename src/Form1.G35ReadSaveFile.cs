@@ -119,9 +119,9 @@ namespace Renrelia
                         {
                             _IntervalDecimal_ = G35IntervalNumericUpDown.Value;
                             _IntervalDecimal2_ = _G35IntervalMultiply_;
-                            if (__StartList_.IndexOf(HOTKEY_ID_23Start) == -1)
+                            if (__StartList_.IndexOf(35) == -1)
                             {
-                                __StartList_.Add(HOTKEY_ID_23Start);
+                                __StartList_.Add(35);
                             }
                             // Values outside 1 to 40 match no case, so nothing is chained.
                             switch (G35Process3NumericUpDown.Value)

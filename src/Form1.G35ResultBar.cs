@@ -404,9 +404,8 @@ namespace Renrelia
 
         private void SideG35StartLabelStamp_SizeChanged(Object sender, EventArgs e)
         {
-            // Stores this stamp label's width in the slot for HOTKEY_ID_22Start before the shared
-            // layout runs.
-            __StartLabelStampWidthList_[HOTKEY_ID_22Start] = SideG35StartLabelStamp.Width;
+            // Stores this stamp label's width in slot 34 before the shared layout runs.
+            __StartLabelStampWidthList_[34] = SideG35StartLabelStamp.Width;
             SideStartLabelStampSizeChanged();
             SideG35StartLabelNext_LeftChange();
         }

@@ -346,7 +346,7 @@ namespace Renrelia {
 
             // The number label's colours depend on whether this tab is the current one, so they
             // are refreshed whenever the pointer leaves.
-            if (_TabSelectedIndex_ == HOTKEY_ID_11Start) {
+            if (_TabSelectedIndex_ == 17) {
                 SideS18NumLabelCurrentTab();
             } else {
                 SideS18NumLabelOtherTab();
@@ -366,7 +366,7 @@ namespace Renrelia {
         }
 
         public void SideG36NumLabel1MouseLeave() {
-            if (_TabSelectedIndex_ == HOTKEY_ID_11Start) {
+            if (_TabSelectedIndex_ == 17) {
                 SideS18NumLabelCurrentTab();
             } else {
                 SideS18NumLabelOtherTab();
@@ -424,7 +424,7 @@ namespace Renrelia {
         }
 
         public void SideG36LabelRightButton() {
-            tabControl1.SelectedIndex = HOTKEY_ID_11Start;
+            tabControl1.SelectedIndex = 17;
             // When Start is disabled, focus goes to the utf8 button so the tab still has a focused
             // control.
             if (G36StartButton.Enabled == true) { G36StartButton.Focus(); } else { G36utf8Button.Focus(); }

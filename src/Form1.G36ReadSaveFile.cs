@@ -162,9 +162,9 @@ namespace Renrelia
 							_IntervalDecimal2_ = _G36IntervalMultiply_;
 							// Adds this list's id to __StartList_ only once, so repeated runs
 							// never queue it twice.
-							if (__StartList_.IndexOf(HOTKEY_ID_24Start) == -1)
+							if (__StartList_.IndexOf(36) == -1)
 							{
-								__StartList_.Add(HOTKEY_ID_24Start);
+								__StartList_.Add(36);
 							}
 							// Jumps to the list numbered by the spin box. Values outside 1 to 40
 							// fall through to the break and do nothing.

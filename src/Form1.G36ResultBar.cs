@@ -531,7 +531,7 @@ namespace Renrelia
         {
             // Each panel's stamp width is kept under its hotkey id so the shared layout code can
             // place every stamp.
-            __StartLabelStampWidthList_[HOTKEY_ID_23Start] = SideG36StartLabelStamp.Width;
+            __StartLabelStampWidthList_[35] = SideG36StartLabelStamp.Width;
 
             SideStartLabelStampSizeChanged();
             

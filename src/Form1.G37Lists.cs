@@ -445,8 +445,8 @@ namespace Renrelia
             }
 
             // After the hover colour is reset, the number label is redrawn according to whether
-            // the tab at HOTKEY_ID_12Start is the one showing.
-            if (_TabSelectedIndex_ == HOTKEY_ID_12Start)
+            // the tab at index 18 is the one showing.
+            if (_TabSelectedIndex_ == 18)
             {
                 SideS19NumLabelCurrentTab();//37
             }
@@ -479,7 +479,7 @@ namespace Renrelia
         /// </summary>
         public void SideG37NumLabel1MouseLeave()
         {
-            if (_TabSelectedIndex_ == HOTKEY_ID_12Start)
+            if (_TabSelectedIndex_ == 18)
             {
                 SideS19NumLabelCurrentTab();//37
             }
@@ -535,7 +535,7 @@ namespace Renrelia
         /// </summary>
         public void SideG37LabelRightButton()
         {
-            tabControl1.SelectedIndex = HOTKEY_ID_12Start;
+            tabControl1.SelectedIndex = 18;
             // Focus goes to Start only when it is enabled. A disabled control cannot take focus,
             // so the utf8 button is used instead.
             if (G37StartButton.Enabled)

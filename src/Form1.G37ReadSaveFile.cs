@@ -193,16 +193,14 @@ namespace Renrelia
                             _IntervalDecimal_ = G37IntervalNumericUpDown.Value;
                             _IntervalDecimal2_ = _G37IntervalMultiply_;
 
-                            // HOTKEY_ID_25Start is added only if absent, so repeated runs never
-                            // add it twice.
-                            if ((__StartList_.IndexOf(HOTKEY_ID_25Start) == -1))
+                            // 37 is added only if absent, so repeated runs never add it twice.
+                            if ((__StartList_.IndexOf(37) == -1))
                             {
-                                __StartList_.Add(HOTKEY_ID_25Start);
+                                __StartList_.Add(37);
                             }
 
                             // The control's decimal value picks one of NextG01 to NextG40. Any
-                            // other value calls nothing, although HOTKEY_ID_25Start has already
-                            // been queued.
+                            // other value calls nothing, although 37 has already been queued.
                             switch (G37Process3NumericUpDown.Value)
                             {
                                 case 1:

@@ -361,7 +361,7 @@ namespace Renrelia
 		{
 			// The stamp width is recorded under this item's slot before the shared layout is
 			// recalculated.
-			__StartLabelStampWidthList_[HOTKEY_ID_24Start] = SideG37StartLabelStamp.Width;
+			__StartLabelStampWidthList_[36] = SideG37StartLabelStamp.Width;
 			SideStartLabelStampSizeChanged();
 			SideG37StartLabelNext_LeftChange();
 		}

@@ -412,7 +412,7 @@ namespace Renrelia {
                 this.SideG38StartLabelNext.BackColor = __SideLabelBackColor_;
                 this.SideG38StartLabel1.ForeColor = __SideLabelForeColor_;
             }
-            if (_TabSelectedIndex_ == HOTKEY_ID_12Start) {
+            if (_TabSelectedIndex_ == 18) {
                 SideS19NumLabelCurrentTab();
             }
             else {
@@ -437,7 +437,7 @@ namespace Renrelia {
 
 
         public void SideG38NumLabel1MouseLeave() {
-            if (_TabSelectedIndex_ == HOTKEY_ID_12Start) {
+            if (_TabSelectedIndex_ == 18) {
                 SideS19NumLabelCurrentTab();
             }
             else {
@@ -510,7 +510,7 @@ namespace Renrelia {
         /// button instead.
         /// </summary>
         public void SideG38LabelRightButton() {
-            tabControl1.SelectedIndex = HOTKEY_ID_12Start;
+            tabControl1.SelectedIndex = 18;
             if (G38StartButton.Enabled) {
                 G38StartButton.Focus();
             }

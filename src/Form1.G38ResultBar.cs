@@ -433,7 +433,7 @@ namespace Renrelia
 
 		private void SideG38StartLabelStamp_SizeChanged(object sender, EventArgs e)
 		{
-			__StartLabelStampWidthList_[HOTKEY_ID_25Start] = SideG38StartLabelStamp.Width;
+			__StartLabelStampWidthList_[37] = SideG38StartLabelStamp.Width;
 			SideStartLabelStampSizeChanged();
 			SideG38StartLabelNext_LeftChange();
 		}

@@ -30,7 +30,7 @@ namespace Renrelia {
             this.G39NumTextBox.Location = new System.Drawing.Point(3, 332);
             this.G39NumTextBox.Name = "G39NumTextBox";
             this.G39NumTextBox.ReadOnly = true;
-            this.G39NumTextBox.Size = new System.Drawing.Size(65, HOTKEY_ID_13Start);
+            this.G39NumTextBox.Size = new System.Drawing.Size(65, 19);
             this.G39NumTextBox.TabIndex = 670;
             // G39ReSelectCheckBox
             this.G39ReSelectCheckBox.AutoSize = true;
@@ -52,7 +52,7 @@ namespace Renrelia {
             0,
             0});
             this.G39IntervalNumericUpDown.Name = "G39IntervalNumericUpDown";
-            this.G39IntervalNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G39IntervalNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G39IntervalNumericUpDown.TabIndex = 697;
             this.G39IntervalNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G39IntervalNumericUpDown.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.G39IntervalNumericUpDown_MouseWheel);
@@ -60,7 +60,7 @@ namespace Renrelia {
             this.G39TitleTextBox.BackColor = System.Drawing.Color.Gainsboro;
             this.G39TitleTextBox.Location = new System.Drawing.Point(3, 356);
             this.G39TitleTextBox.Name = "G39TitleTextBox";
-            this.G39TitleTextBox.Size = new System.Drawing.Size(115, HOTKEY_ID_13Start);
+            this.G39TitleTextBox.Size = new System.Drawing.Size(115, 19);
             this.G39TitleTextBox.TabIndex = 3;
             this.G39TitleTextBox.TextChanged += new System.EventHandler(this.G39TitleTextBox_TextChanged);
             this.G39TitleTextBox.DoubleClick += new System.EventHandler(this.G39TitleTextBox_DoubleClick);
@@ -86,7 +86,7 @@ namespace Renrelia {
             this.G39ExePanel.Controls.Add(this.G39ExeClearButton);
             this.G39ExePanel.Controls.Add(this.G39ExeTextBox1);
             this.G39ExePanel.Controls.Add(this.G39ExeTextBox2);
-            this.G39ExePanel.Location = new System.Drawing.Point(-1, HOTKEY_ID_31Start);
+            this.G39ExePanel.Location = new System.Drawing.Point(-1, 49);
             this.G39ExePanel.Name = "G39ExePanel";
             this.G39ExePanel.Size = new System.Drawing.Size(251, 67);
             this.G39ExePanel.TabIndex = 676;
@@ -97,14 +97,14 @@ namespace Renrelia {
             this.G39ExeLabel.ForeColor = System.Drawing.Color.Black;
             this.G39ExeLabel.Location = new System.Drawing.Point(2, 2);
             this.G39ExeLabel.Name = "G39ExeLabel";
-            this.G39ExeLabel.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 12);
+            this.G39ExeLabel.Size = new System.Drawing.Size(56, 12);
             this.G39ExeLabel.TabIndex = 677;
             this.G39ExeLabel.Text = "Open with";
             // G39ExeOpenButton
             this.G39ExeOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G39ExeOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G39ExeOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G39ExeOpenButton.Name = "G39ExeOpenButton";
-            this.G39ExeOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G39ExeOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G39ExeOpenButton.TabIndex = 680;
             this.G39ExeOpenButton.Text = "Open";
             this.G39ExeOpenButton.UseVisualStyleBackColor = false;
@@ -112,27 +112,27 @@ namespace Renrelia {
             // G39ExeClearButton
             this.G39ExeClearButton.BackColor = System.Drawing.Color.White;
             this.G39ExeClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G39ExeClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G39ExeClearButton.Location = new System.Drawing.Point(4, 40);
             this.G39ExeClearButton.Name = "G39ExeClearButton";
-            this.G39ExeClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G39ExeClearButton.Size = new System.Drawing.Size(52, 21);
             this.G39ExeClearButton.TabIndex = 679;
             this.G39ExeClearButton.Text = "Clear";
             this.G39ExeClearButton.UseVisualStyleBackColor = false;
             this.G39ExeClearButton.Click += new System.EventHandler(this.G39ExeClearButton_Click);
             // G39ExeTextBox1
             this.G39ExeTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G39ExeTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G39ExeTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G39ExeTextBox1.Name = "G39ExeTextBox1";
-            this.G39ExeTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G39ExeTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G39ExeTextBox1.TabIndex = 677;
             this.G39ExeTextBox1.TextChanged += new System.EventHandler(this.G39ExeTextBox1_TextChanged);
             this.G39ExeTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G39ExeTextBox1_KeyDown);
             // G39ExeTextBox2
             this.G39ExeTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G39ExeTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G39ExeTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G39ExeTextBox2.Name = "G39ExeTextBox2";
             this.G39ExeTextBox2.ReadOnly = true;
-            this.G39ExeTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G39ExeTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G39ExeTextBox2.TabIndex = 678;
             this.G39ExeTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G39ExeTextBox2_KeyDown);
             // G39SaveCheckBox
@@ -154,7 +154,7 @@ namespace Renrelia {
             this.G39AllCheckBox.ForeColor = System.Drawing.Color.Black;
             this.G39AllCheckBox.Location = new System.Drawing.Point(279, 214);
             this.G39AllCheckBox.Name = "G39AllCheckBox";
-            this.G39AllCheckBox.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 16);
+            this.G39AllCheckBox.Size = new System.Drawing.Size(35, 16);
             this.G39AllCheckBox.TabIndex = 700;
             this.G39AllCheckBox.Text = "All";
             this.G39AllCheckBox.UseVisualStyleBackColor = false;
@@ -174,7 +174,7 @@ namespace Renrelia {
             0,
             0});
             this.G39CountNumericUpDown.Name = "G39CountNumericUpDown";
-            this.G39CountNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G39CountNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G39CountNumericUpDown.TabIndex = 699;
             this.G39CountNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G39CountNumericUpDown.Value = new decimal(new int[] {
@@ -207,7 +207,7 @@ namespace Renrelia {
             this.G39ActionRadioButton4.AutoSize = true;
             this.G39ActionRadioButton4.Location = new System.Drawing.Point(166, 11);
             this.G39ActionRadioButton4.Name = "G39ActionRadioButton4";
-            this.G39ActionRadioButton4.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 16);
+            this.G39ActionRadioButton4.Size = new System.Drawing.Size(56, 16);
             this.G39ActionRadioButton4.TabIndex = 4;
             this.G39ActionRadioButton4.Text = "Delete";
             this.G39ActionRadioButton4.UseVisualStyleBackColor = true;
@@ -215,7 +215,7 @@ namespace Renrelia {
             this.G39ActionRadioButton3.AutoSize = true;
             this.G39ActionRadioButton3.Location = new System.Drawing.Point(112, 11);
             this.G39ActionRadioButton3.Name = "G39ActionRadioButton3";
-            this.G39ActionRadioButton3.Size = new System.Drawing.Size(HOTKEY_ID_32Start, 16);
+            this.G39ActionRadioButton3.Size = new System.Drawing.Size(50, 16);
             this.G39ActionRadioButton3.TabIndex = 2;
             this.G39ActionRadioButton3.Text = "Move";
             this.G39ActionRadioButton3.UseVisualStyleBackColor = true;
@@ -223,7 +223,7 @@ namespace Renrelia {
             this.G39ActionRadioButton2.AutoSize = true;
             this.G39ActionRadioButton2.Location = new System.Drawing.Point(59, 11);
             this.G39ActionRadioButton2.Name = "G39ActionRadioButton2";
-            this.G39ActionRadioButton2.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G39ActionRadioButton2.Size = new System.Drawing.Size(49, 16);
             this.G39ActionRadioButton2.TabIndex = 1;
             this.G39ActionRadioButton2.Text = "Copy";
             this.G39ActionRadioButton2.UseVisualStyleBackColor = true;
@@ -231,15 +231,15 @@ namespace Renrelia {
             this.G39ActionRadioButton1.AutoSize = true;
             this.G39ActionRadioButton1.Location = new System.Drawing.Point(6, 11);
             this.G39ActionRadioButton1.Name = "G39ActionRadioButton1";
-            this.G39ActionRadioButton1.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G39ActionRadioButton1.Size = new System.Drawing.Size(49, 16);
             this.G39ActionRadioButton1.TabIndex = 0;
             this.G39ActionRadioButton1.Text = "Open";
             this.G39ActionRadioButton1.UseVisualStyleBackColor = true;
             // G39OpenDirectoryButton
             this.G39OpenDirectoryButton.BackColor = System.Drawing.Color.Transparent;
-            this.G39OpenDirectoryButton.Location = new System.Drawing.Point(3, HOTKEY_ID_18Start);
+            this.G39OpenDirectoryButton.Location = new System.Drawing.Point(3, 24);
             this.G39OpenDirectoryButton.Name = "G39OpenDirectoryButton";
-            this.G39OpenDirectoryButton.Size = new System.Drawing.Size(62, HOTKEY_ID_15Start);
+            this.G39OpenDirectoryButton.Size = new System.Drawing.Size(62, 21);
             this.G39OpenDirectoryButton.TabIndex = 11;
             this.G39OpenDirectoryButton.Text = "Explorer";
             this.G39OpenDirectoryButton.UseVisualStyleBackColor = false;
@@ -249,31 +249,31 @@ namespace Renrelia {
             this.G39FileNameTextBox.Location = new System.Drawing.Point(3, 3);
             this.G39FileNameTextBox.Name = "G39FileNameTextBox";
             this.G39FileNameTextBox.ReadOnly = true;
-            this.G39FileNameTextBox.Size = new System.Drawing.Size(326, HOTKEY_ID_13Start);
+            this.G39FileNameTextBox.Size = new System.Drawing.Size(326, 19);
             this.G39FileNameTextBox.TabIndex = 670;
             // G39OpenFileNameButton
             this.G39OpenFileNameButton.BackColor = System.Drawing.Color.Transparent;
-            this.G39OpenFileNameButton.Location = new System.Drawing.Point(118, HOTKEY_ID_18Start);
+            this.G39OpenFileNameButton.Location = new System.Drawing.Point(118, 24);
             this.G39OpenFileNameButton.Name = "G39OpenFileNameButton";
-            this.G39OpenFileNameButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G39OpenFileNameButton.Size = new System.Drawing.Size(52, 21);
             this.G39OpenFileNameButton.TabIndex = 11;
             this.G39OpenFileNameButton.Text = "Open";
             this.G39OpenFileNameButton.UseVisualStyleBackColor = false;
             this.G39OpenFileNameButton.Click += new System.EventHandler(this.G39OpenFileNameButton_Click);
             // G39DestinationCopyButton
             this.G39DestinationCopyButton.BackColor = System.Drawing.Color.Transparent;
-            this.G39DestinationCopyButton.Location = new System.Drawing.Point(171, HOTKEY_ID_18Start);
+            this.G39DestinationCopyButton.Location = new System.Drawing.Point(171, 24);
             this.G39DestinationCopyButton.Name = "G39DestinationCopyButton";
-            this.G39DestinationCopyButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G39DestinationCopyButton.Size = new System.Drawing.Size(52, 21);
             this.G39DestinationCopyButton.TabIndex = 685;
             this.G39DestinationCopyButton.Text = "Copy";
             this.G39DestinationCopyButton.UseVisualStyleBackColor = false;
             this.G39DestinationCopyButton.Click += new System.EventHandler(this.G39DestinationCopyButton_Click);
             // G39DestinationMoveButton
             this.G39DestinationMoveButton.BackColor = System.Drawing.Color.Transparent;
-            this.G39DestinationMoveButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G39DestinationMoveButton.Location = new System.Drawing.Point(224, 24);
             this.G39DestinationMoveButton.Name = "G39DestinationMoveButton";
-            this.G39DestinationMoveButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G39DestinationMoveButton.Size = new System.Drawing.Size(52, 21);
             this.G39DestinationMoveButton.TabIndex = 680;
             this.G39DestinationMoveButton.Text = "Move";
             this.G39DestinationMoveButton.UseVisualStyleBackColor = false;
@@ -281,9 +281,9 @@ namespace Renrelia {
             // G39DeleteCancelButton
             this.G39DeleteCancelButton.BackColor = System.Drawing.Color.Transparent;
             this.G39DeleteCancelButton.ForeColor = System.Drawing.Color.Black;
-            this.G39DeleteCancelButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G39DeleteCancelButton.Location = new System.Drawing.Point(224, 24);
             this.G39DeleteCancelButton.Name = "G39DeleteCancelButton";
-            this.G39DeleteCancelButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G39DeleteCancelButton.Size = new System.Drawing.Size(52, 21);
             this.G39DeleteCancelButton.TabIndex = 686;
             this.G39DeleteCancelButton.Text = "Cancel";
             this.G39DeleteCancelButton.UseVisualStyleBackColor = false;
@@ -292,9 +292,9 @@ namespace Renrelia {
             // G39DeleteButton
             this.G39DeleteButton.BackColor = System.Drawing.Color.Transparent;
             this.G39DeleteButton.ForeColor = System.Drawing.Color.Black;
-            this.G39DeleteButton.Location = new System.Drawing.Point(277, HOTKEY_ID_18Start);
+            this.G39DeleteButton.Location = new System.Drawing.Point(277, 24);
             this.G39DeleteButton.Name = "G39DeleteButton";
-            this.G39DeleteButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G39DeleteButton.Size = new System.Drawing.Size(52, 21);
             this.G39DeleteButton.TabIndex = 685;
             this.G39DeleteButton.Text = "Delete";
             this.G39DeleteButton.UseVisualStyleBackColor = false;
@@ -398,7 +398,7 @@ namespace Renrelia {
             // G40IntervalLabel
             this.G40IntervalLabel.AutoSize = true;
             this.G40IntervalLabel.Dock = System.Windows.Forms.DockStyle.Right;
-            this.G40IntervalLabel.Location = new System.Drawing.Point(HOTKEY_ID_35Start, 0);
+            this.G40IntervalLabel.Location = new System.Drawing.Point(53, 0);
             this.G40IntervalLabel.Name = "G40IntervalLabel";
             this.G40IntervalLabel.Size = new System.Drawing.Size(43, 12);
             this.G40IntervalLabel.TabIndex = 695;
@@ -417,7 +417,7 @@ namespace Renrelia {
             this.G40CountLabel.Dock = System.Windows.Forms.DockStyle.Right;
             this.G40CountLabel.Location = new System.Drawing.Point(61, 0);
             this.G40CountLabel.Name = "G40CountLabel";
-            this.G40CountLabel.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 12);
+            this.G40CountLabel.Size = new System.Drawing.Size(35, 12);
             this.G40CountLabel.TabIndex = 698;
             this.G40CountLabel.Text = "Count";
             // G40Process3NumericUpDown
@@ -425,7 +425,7 @@ namespace Renrelia {
             this.G40Process3NumericUpDown.BackColor = System.Drawing.Color.White;
             this.G40Process3NumericUpDown.Location = new System.Drawing.Point(289, 163);
             this.G40Process3NumericUpDown.Maximum = new decimal(new int[] {
-            HOTKEY_ID_28Start,
+            40,
             0,
             0,
             0});
@@ -435,7 +435,7 @@ namespace Renrelia {
             0,
             0});
             this.G40Process3NumericUpDown.Name = "G40Process3NumericUpDown";
-            this.G40Process3NumericUpDown.Size = new System.Drawing.Size(HOTKEY_ID_28Start, HOTKEY_ID_13Start);
+            this.G40Process3NumericUpDown.Size = new System.Drawing.Size(40, 19);
             this.G40Process3NumericUpDown.TabIndex = 722;
             this.G40Process3NumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G40Process3NumericUpDown.Value = new decimal(new int[] {
@@ -450,7 +450,7 @@ namespace Renrelia {
             this.G40Process1Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.G40Process1Label.AutoSize = true;
             this.G40Process1Label.ForeColor = System.Drawing.Color.Black;
-            this.G40Process1Label.Location = new System.Drawing.Point(253, HOTKEY_ID_31Start);
+            this.G40Process1Label.Location = new System.Drawing.Point(253, 49);
             this.G40Process1Label.Name = "G40Process1Label";
             this.G40Process1Label.Size = new System.Drawing.Size(28, 12);
             this.G40Process1Label.TabIndex = 716;
@@ -463,9 +463,9 @@ namespace Renrelia {
             " ",
             "Minimize",
             "Hide"});
-            this.G40Process1ComboBox.Location = new System.Drawing.Point(253, HOTKEY_ID_40Start);
+            this.G40Process1ComboBox.Location = new System.Drawing.Point(253, 64);
             this.G40Process1ComboBox.Name = "G40Process1ComboBox";
-            this.G40Process1ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G40Process1ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G40Process1ComboBox.TabIndex = 717;
             // G40Process2Label
             this.G40Process2Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
@@ -487,7 +487,7 @@ namespace Renrelia {
             "Maximize"});
             this.G40Process2ComboBox.Location = new System.Drawing.Point(253, 102);
             this.G40Process2ComboBox.Name = "G40Process2ComboBox";
-            this.G40Process2ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G40Process2ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G40Process2ComboBox.TabIndex = 719;
             // G40Process3Label
             this.G40Process3Label.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
@@ -495,7 +495,7 @@ namespace Renrelia {
             this.G40Process3Label.ForeColor = System.Drawing.Color.Black;
             this.G40Process3Label.Location = new System.Drawing.Point(253, 125);
             this.G40Process3Label.Name = "G40Process3Label";
-            this.G40Process3Label.Size = new System.Drawing.Size(HOTKEY_ID_18Start, 12);
+            this.G40Process3Label.Size = new System.Drawing.Size(24, 12);
             this.G40Process3Label.TabIndex = 720;
             this.G40Process3Label.Text = "End";
             // G40Process3ComboBox
@@ -509,7 +509,7 @@ namespace Renrelia {
             "Close"});
             this.G40Process3ComboBox.Location = new System.Drawing.Point(253, 140);
             this.G40Process3ComboBox.Name = "G40Process3ComboBox";
-            this.G40Process3ComboBox.Size = new System.Drawing.Size(76, HOTKEY_ID_14Start);
+            this.G40Process3ComboBox.Size = new System.Drawing.Size(76, 20);
             this.G40Process3ComboBox.TabIndex = 721;
             this.G40Process3ComboBox.SelectedIndexChanged += new System.EventHandler(this.G40Process3ComboBox_SelectedIndexChanged);
             // G40ProgressCheckBox
@@ -533,7 +533,7 @@ namespace Renrelia {
             "hour"});
             this.G40IntervalComboBox.Location = new System.Drawing.Point(279, 233);
             this.G40IntervalComboBox.Name = "G40IntervalComboBox";
-            this.G40IntervalComboBox.Size = new System.Drawing.Size(HOTKEY_ID_32Start, HOTKEY_ID_14Start);
+            this.G40IntervalComboBox.Size = new System.Drawing.Size(50, 20);
             this.G40IntervalComboBox.TabIndex = 721;
             this.G40IntervalComboBox.SelectedIndexChanged += new System.EventHandler(this.G40IntervalComboBox_SelectedIndexChanged);
             // G40DateCheckBox
@@ -577,9 +577,9 @@ namespace Renrelia {
             this.G40DestinationPanel.DragEnter += new System.Windows.Forms.DragEventHandler(this.G40DestinationPanel_DragEnter);
             // G40DestinationOpenButton
             this.G40DestinationOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G40DestinationOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G40DestinationOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G40DestinationOpenButton.Name = "G40DestinationOpenButton";
-            this.G40DestinationOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G40DestinationOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G40DestinationOpenButton.TabIndex = 706;
             this.G40DestinationOpenButton.Text = "Open";
             this.G40DestinationOpenButton.UseVisualStyleBackColor = false;
@@ -595,27 +595,27 @@ namespace Renrelia {
             // G40DestinationClearButton
             this.G40DestinationClearButton.BackColor = System.Drawing.Color.White;
             this.G40DestinationClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G40DestinationClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G40DestinationClearButton.Location = new System.Drawing.Point(4, 40);
             this.G40DestinationClearButton.Name = "G40DestinationClearButton";
-            this.G40DestinationClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G40DestinationClearButton.Size = new System.Drawing.Size(52, 21);
             this.G40DestinationClearButton.TabIndex = 679;
             this.G40DestinationClearButton.Text = "Clear";
             this.G40DestinationClearButton.UseVisualStyleBackColor = false;
             this.G40DestinationClearButton.Click += new System.EventHandler(this.G40DestinationClearButton_Click);
             // G40DestinationTextBox1
             this.G40DestinationTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G40DestinationTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G40DestinationTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G40DestinationTextBox1.Name = "G40DestinationTextBox1";
-            this.G40DestinationTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G40DestinationTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G40DestinationTextBox1.TabIndex = 677;
             this.G40DestinationTextBox1.TextChanged += new System.EventHandler(this.G40DestinationTextBox1_TextChanged);
             this.G40DestinationTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G40DestinationTextBox1_KeyDown);
             // G40DestinationTextBox2
             this.G40DestinationTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G40DestinationTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G40DestinationTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G40DestinationTextBox2.Name = "G40DestinationTextBox2";
             this.G40DestinationTextBox2.ReadOnly = true;
-            this.G40DestinationTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G40DestinationTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G40DestinationTextBox2.TabIndex = 678;
             this.G40DestinationTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G40DestinationTextBox2_KeyDown);
             // G40SaveButton
@@ -624,7 +624,7 @@ namespace Renrelia {
             this.G40SaveButton.ForeColor = System.Drawing.Color.White;
             this.G40SaveButton.Location = new System.Drawing.Point(3, 297);
             this.G40SaveButton.Name = "G40SaveButton";
-            this.G40SaveButton.Size = new System.Drawing.Size(HOTKEY_ID_29Start, 30);
+            this.G40SaveButton.Size = new System.Drawing.Size(41, 30);
             this.G40SaveButton.TabIndex = 707;
             this.G40SaveButton.Text = "Save";
             this.G40SaveButton.UseVisualStyleBackColor = false;
@@ -668,7 +668,7 @@ namespace Renrelia {
             this.G40ClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.G40ClearButton.Location = new System.Drawing.Point(71, 329);
             this.G40ClearButton.Name = "G40ClearButton";
-            this.G40ClearButton.Size = new System.Drawing.Size(47, HOTKEY_ID_18Start);
+            this.G40ClearButton.Size = new System.Drawing.Size(47, 24);
             this.G40ClearButton.TabIndex = 670;
             this.G40ClearButton.Text = "Clear";
             this.G40ClearButton.UseVisualStyleBackColor = false;
@@ -690,7 +690,7 @@ namespace Renrelia {
             this.G40ConditionLabel.ForeColor = System.Drawing.Color.LightCoral;
             this.G40ConditionLabel.Location = new System.Drawing.Point(266, 299);
             this.G40ConditionLabel.Name = "G40ConditionLabel";
-            this.G40ConditionLabel.Size = new System.Drawing.Size(71, HOTKEY_ID_13Start);
+            this.G40ConditionLabel.Size = new System.Drawing.Size(71, 19);
             this.G40ConditionLabel.TabIndex = 689;
             this.G40ConditionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // G40RemoveSelectedCheckBox
@@ -712,7 +712,7 @@ namespace Renrelia {
             this.G40DateClearButton.Location = new System.Drawing.Point(81, 185);
             this.G40DateClearButton.Name = "G40DateClearButton";
             this.G40DateClearButton.Padding = new System.Windows.Forms.Padding(0, 0, 1, 1);
-            this.G40DateClearButton.Size = new System.Drawing.Size(HOTKEY_ID_14Start, HOTKEY_ID_14Start);
+            this.G40DateClearButton.Size = new System.Drawing.Size(20, 20);
             this.G40DateClearButton.TabIndex = 705;
             this.G40DateClearButton.UseVisualStyleBackColor = false;
             this.G40DateClearButton.Click += new System.EventHandler(this.G40DateClearButton_Click);
@@ -734,13 +734,13 @@ namespace Renrelia {
             this.G40NumTextBox.Location = new System.Drawing.Point(3, 332);
             this.G40NumTextBox.Name = "G40NumTextBox";
             this.G40NumTextBox.ReadOnly = true;
-            this.G40NumTextBox.Size = new System.Drawing.Size(65, HOTKEY_ID_13Start);
+            this.G40NumTextBox.Size = new System.Drawing.Size(65, 19);
             this.G40NumTextBox.TabIndex = 673;
             // G40TitleTextBox
             this.G40TitleTextBox.BackColor = System.Drawing.Color.Gainsboro;
             this.G40TitleTextBox.Location = new System.Drawing.Point(3, 356);
             this.G40TitleTextBox.Name = "G40TitleTextBox";
-            this.G40TitleTextBox.Size = new System.Drawing.Size(115, HOTKEY_ID_13Start);
+            this.G40TitleTextBox.Size = new System.Drawing.Size(115, 19);
             this.G40TitleTextBox.TabIndex = 3;
             this.G40TitleTextBox.TextChanged += new System.EventHandler(this.G40TitleTextBox_TextChanged);
             this.G40TitleTextBox.DoubleClick += new System.EventHandler(this.G40TitleTextBox_DoubleClick);
@@ -765,7 +765,7 @@ namespace Renrelia {
             0,
             0});
             this.G40IntervalNumericUpDown.Name = "G40IntervalNumericUpDown";
-            this.G40IntervalNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G40IntervalNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G40IntervalNumericUpDown.TabIndex = 697;
             this.G40IntervalNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G40IntervalNumericUpDown.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.G40IntervalNumericUpDown_MouseWheel);
@@ -801,7 +801,7 @@ namespace Renrelia {
             this.G40ExePanel.Controls.Add(this.G40ExeClearButton);
             this.G40ExePanel.Controls.Add(this.G40ExeTextBox1);
             this.G40ExePanel.Controls.Add(this.G40ExeTextBox2);
-            this.G40ExePanel.Location = new System.Drawing.Point(-1, HOTKEY_ID_31Start);
+            this.G40ExePanel.Location = new System.Drawing.Point(-1, 49);
             this.G40ExePanel.Name = "G40ExePanel";
             this.G40ExePanel.Size = new System.Drawing.Size(251, 67);
             this.G40ExePanel.TabIndex = 677;
@@ -812,14 +812,14 @@ namespace Renrelia {
             this.G40ExeLabel.ForeColor = System.Drawing.Color.Black;
             this.G40ExeLabel.Location = new System.Drawing.Point(2, 2);
             this.G40ExeLabel.Name = "G40ExeLabel";
-            this.G40ExeLabel.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 12);
+            this.G40ExeLabel.Size = new System.Drawing.Size(56, 12);
             this.G40ExeLabel.TabIndex = 677;
             this.G40ExeLabel.Text = "Open with";
             // G40ExeOpenButton
             this.G40ExeOpenButton.BackColor = System.Drawing.Color.Transparent;
-            this.G40ExeOpenButton.Location = new System.Drawing.Point(59, HOTKEY_ID_27Start);
+            this.G40ExeOpenButton.Location = new System.Drawing.Point(59, 39);
             this.G40ExeOpenButton.Name = "G40ExeOpenButton";
-            this.G40ExeOpenButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_17Start);
+            this.G40ExeOpenButton.Size = new System.Drawing.Size(52, 23);
             this.G40ExeOpenButton.TabIndex = 680;
             this.G40ExeOpenButton.Text = "Open";
             this.G40ExeOpenButton.UseVisualStyleBackColor = false;
@@ -827,27 +827,27 @@ namespace Renrelia {
             // G40ExeClearButton
             this.G40ExeClearButton.BackColor = System.Drawing.Color.White;
             this.G40ExeClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.G40ExeClearButton.Location = new System.Drawing.Point(4, HOTKEY_ID_28Start);
+            this.G40ExeClearButton.Location = new System.Drawing.Point(4, 40);
             this.G40ExeClearButton.Name = "G40ExeClearButton";
-            this.G40ExeClearButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G40ExeClearButton.Size = new System.Drawing.Size(52, 21);
             this.G40ExeClearButton.TabIndex = 679;
             this.G40ExeClearButton.Text = "Clear";
             this.G40ExeClearButton.UseVisualStyleBackColor = false;
             this.G40ExeClearButton.Click += new System.EventHandler(this.G40ExeClearButton_Click);
             // G40ExeTextBox1
             this.G40ExeTextBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.G40ExeTextBox1.Location = new System.Drawing.Point(4, HOTKEY_ID_11Start);
+            this.G40ExeTextBox1.Location = new System.Drawing.Point(4, 17);
             this.G40ExeTextBox1.Name = "G40ExeTextBox1";
-            this.G40ExeTextBox1.Size = new System.Drawing.Size(241, HOTKEY_ID_13Start);
+            this.G40ExeTextBox1.Size = new System.Drawing.Size(241, 19);
             this.G40ExeTextBox1.TabIndex = 677;
             this.G40ExeTextBox1.TextChanged += new System.EventHandler(this.G40ExeTextBox1_TextChanged);
             this.G40ExeTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G40ExeTextBox1_KeyDown);
             // G40ExeTextBox2
             this.G40ExeTextBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.G40ExeTextBox2.Location = new System.Drawing.Point(114, HOTKEY_ID_29Start);
+            this.G40ExeTextBox2.Location = new System.Drawing.Point(114, 41);
             this.G40ExeTextBox2.Name = "G40ExeTextBox2";
             this.G40ExeTextBox2.ReadOnly = true;
-            this.G40ExeTextBox2.Size = new System.Drawing.Size(131, HOTKEY_ID_13Start);
+            this.G40ExeTextBox2.Size = new System.Drawing.Size(131, 19);
             this.G40ExeTextBox2.TabIndex = 678;
             this.G40ExeTextBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.G40ExeTextBox2_KeyDown);
             // G40AllCheckBox
@@ -858,7 +858,7 @@ namespace Renrelia {
             this.G40AllCheckBox.ForeColor = System.Drawing.Color.Black;
             this.G40AllCheckBox.Location = new System.Drawing.Point(279, 214);
             this.G40AllCheckBox.Name = "G40AllCheckBox";
-            this.G40AllCheckBox.Size = new System.Drawing.Size(HOTKEY_ID_23Start, 16);
+            this.G40AllCheckBox.Size = new System.Drawing.Size(35, 16);
             this.G40AllCheckBox.TabIndex = 700;
             this.G40AllCheckBox.Text = "All";
             this.G40AllCheckBox.UseVisualStyleBackColor = false;
@@ -878,7 +878,7 @@ namespace Renrelia {
             0,
             0});
             this.G40CountNumericUpDown.Name = "G40CountNumericUpDown";
-            this.G40CountNumericUpDown.Size = new System.Drawing.Size(70, HOTKEY_ID_13Start);
+            this.G40CountNumericUpDown.Size = new System.Drawing.Size(70, 19);
             this.G40CountNumericUpDown.TabIndex = 699;
             this.G40CountNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.G40CountNumericUpDown.Value = new decimal(new int[] {
@@ -911,7 +911,7 @@ namespace Renrelia {
             this.G40ActionRadioButton4.AutoSize = true;
             this.G40ActionRadioButton4.Location = new System.Drawing.Point(166, 11);
             this.G40ActionRadioButton4.Name = "G40ActionRadioButton4";
-            this.G40ActionRadioButton4.Size = new System.Drawing.Size(HOTKEY_ID_38Start, 16);
+            this.G40ActionRadioButton4.Size = new System.Drawing.Size(56, 16);
             this.G40ActionRadioButton4.TabIndex = 4;
             this.G40ActionRadioButton4.Text = "Delete";
             this.G40ActionRadioButton4.UseVisualStyleBackColor = true;
@@ -919,7 +919,7 @@ namespace Renrelia {
             this.G40ActionRadioButton3.AutoSize = true;
             this.G40ActionRadioButton3.Location = new System.Drawing.Point(112, 11);
             this.G40ActionRadioButton3.Name = "G40ActionRadioButton3";
-            this.G40ActionRadioButton3.Size = new System.Drawing.Size(HOTKEY_ID_32Start, 16);
+            this.G40ActionRadioButton3.Size = new System.Drawing.Size(50, 16);
             this.G40ActionRadioButton3.TabIndex = 2;
             this.G40ActionRadioButton3.Text = "Move";
             this.G40ActionRadioButton3.UseVisualStyleBackColor = true;
@@ -927,7 +927,7 @@ namespace Renrelia {
             this.G40ActionRadioButton2.AutoSize = true;
             this.G40ActionRadioButton2.Location = new System.Drawing.Point(59, 11);
             this.G40ActionRadioButton2.Name = "G40ActionRadioButton2";
-            this.G40ActionRadioButton2.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G40ActionRadioButton2.Size = new System.Drawing.Size(49, 16);
             this.G40ActionRadioButton2.TabIndex = 1;
             this.G40ActionRadioButton2.Text = "Copy";
             this.G40ActionRadioButton2.UseVisualStyleBackColor = true;
@@ -935,15 +935,15 @@ namespace Renrelia {
             this.G40ActionRadioButton1.AutoSize = true;
             this.G40ActionRadioButton1.Location = new System.Drawing.Point(6, 11);
             this.G40ActionRadioButton1.Name = "G40ActionRadioButton1";
-            this.G40ActionRadioButton1.Size = new System.Drawing.Size(HOTKEY_ID_31Start, 16);
+            this.G40ActionRadioButton1.Size = new System.Drawing.Size(49, 16);
             this.G40ActionRadioButton1.TabIndex = 0;
             this.G40ActionRadioButton1.Text = "Open";
             this.G40ActionRadioButton1.UseVisualStyleBackColor = true;
             // G40OpenDirectoryButton
             this.G40OpenDirectoryButton.BackColor = System.Drawing.Color.Transparent;
-            this.G40OpenDirectoryButton.Location = new System.Drawing.Point(3, HOTKEY_ID_18Start);
+            this.G40OpenDirectoryButton.Location = new System.Drawing.Point(3, 24);
             this.G40OpenDirectoryButton.Name = "G40OpenDirectoryButton";
-            this.G40OpenDirectoryButton.Size = new System.Drawing.Size(62, HOTKEY_ID_15Start);
+            this.G40OpenDirectoryButton.Size = new System.Drawing.Size(62, 21);
             this.G40OpenDirectoryButton.TabIndex = 11;
             this.G40OpenDirectoryButton.Text = "Explorer";
             this.G40OpenDirectoryButton.UseVisualStyleBackColor = false;
@@ -953,31 +953,31 @@ namespace Renrelia {
             this.G40FileNameTextBox.Location = new System.Drawing.Point(3, 3);
             this.G40FileNameTextBox.Name = "G40FileNameTextBox";
             this.G40FileNameTextBox.ReadOnly = true;
-            this.G40FileNameTextBox.Size = new System.Drawing.Size(326, HOTKEY_ID_13Start);
+            this.G40FileNameTextBox.Size = new System.Drawing.Size(326, 19);
             this.G40FileNameTextBox.TabIndex = 673;
             // G40OpenFileNameButton
             this.G40OpenFileNameButton.BackColor = System.Drawing.Color.Transparent;
-            this.G40OpenFileNameButton.Location = new System.Drawing.Point(118, HOTKEY_ID_18Start);
+            this.G40OpenFileNameButton.Location = new System.Drawing.Point(118, 24);
             this.G40OpenFileNameButton.Name = "G40OpenFileNameButton";
-            this.G40OpenFileNameButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G40OpenFileNameButton.Size = new System.Drawing.Size(52, 21);
             this.G40OpenFileNameButton.TabIndex = 11;
             this.G40OpenFileNameButton.Text = "Open";
             this.G40OpenFileNameButton.UseVisualStyleBackColor = false;
             this.G40OpenFileNameButton.Click += new System.EventHandler(this.G40OpenFileNameButton_Click);
             // G40DestinationCopyButton
             this.G40DestinationCopyButton.BackColor = System.Drawing.Color.Transparent;
-            this.G40DestinationCopyButton.Location = new System.Drawing.Point(171, HOTKEY_ID_18Start);
+            this.G40DestinationCopyButton.Location = new System.Drawing.Point(171, 24);
             this.G40DestinationCopyButton.Name = "G40DestinationCopyButton";
-            this.G40DestinationCopyButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G40DestinationCopyButton.Size = new System.Drawing.Size(52, 21);
             this.G40DestinationCopyButton.TabIndex = 685;
             this.G40DestinationCopyButton.Text = "Copy";
             this.G40DestinationCopyButton.UseVisualStyleBackColor = false;
             this.G40DestinationCopyButton.Click += new System.EventHandler(this.G40DestinationCopyButton_Click);
             // G40DestinationMoveButton
             this.G40DestinationMoveButton.BackColor = System.Drawing.Color.Transparent;
-            this.G40DestinationMoveButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G40DestinationMoveButton.Location = new System.Drawing.Point(224, 24);
             this.G40DestinationMoveButton.Name = "G40DestinationMoveButton";
-            this.G40DestinationMoveButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G40DestinationMoveButton.Size = new System.Drawing.Size(52, 21);
             this.G40DestinationMoveButton.TabIndex = 680;
             this.G40DestinationMoveButton.Text = "Move";
             this.G40DestinationMoveButton.UseVisualStyleBackColor = false;
@@ -985,9 +985,9 @@ namespace Renrelia {
             // G40DeleteCancelButton
             this.G40DeleteCancelButton.BackColor = System.Drawing.Color.Transparent;
             this.G40DeleteCancelButton.ForeColor = System.Drawing.Color.Black;
-            this.G40DeleteCancelButton.Location = new System.Drawing.Point(224, HOTKEY_ID_18Start);
+            this.G40DeleteCancelButton.Location = new System.Drawing.Point(224, 24);
             this.G40DeleteCancelButton.Name = "G40DeleteCancelButton";
-            this.G40DeleteCancelButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G40DeleteCancelButton.Size = new System.Drawing.Size(52, 21);
             this.G40DeleteCancelButton.TabIndex = 684;
             this.G40DeleteCancelButton.Text = "Cancel";
             this.G40DeleteCancelButton.UseVisualStyleBackColor = false;
@@ -996,9 +996,9 @@ namespace Renrelia {
             // G40DeleteButton
             this.G40DeleteButton.BackColor = System.Drawing.Color.Transparent;
             this.G40DeleteButton.ForeColor = System.Drawing.Color.Black;
-            this.G40DeleteButton.Location = new System.Drawing.Point(277, HOTKEY_ID_18Start);
+            this.G40DeleteButton.Location = new System.Drawing.Point(277, 24);
             this.G40DeleteButton.Name = "G40DeleteButton";
-            this.G40DeleteButton.Size = new System.Drawing.Size(HOTKEY_ID_34Start, HOTKEY_ID_15Start);
+            this.G40DeleteButton.Size = new System.Drawing.Size(52, 21);
             this.G40DeleteButton.TabIndex = 682;
             this.G40DeleteButton.Text = "Delete";
             this.G40DeleteButton.UseVisualStyleBackColor = false;

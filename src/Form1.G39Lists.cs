@@ -458,7 +458,7 @@ namespace Renrelia
                 this.SideG39StartLabel1.ForeColor = __SideLabelForeColor_;
             }
 
-            if (_TabSelectedIndex_ == HOTKEY_ID_13Start)
+            if (_TabSelectedIndex_ == 19)
             {
                 this.SideS20NumLabelCurrentTab();
             }
@@ -485,7 +485,7 @@ namespace Renrelia
 
         public void SideG39NumLabel1MouseLeave()
         {
-            if (_TabSelectedIndex_ == HOTKEY_ID_13Start)
+            if (_TabSelectedIndex_ == 19)
             {
                 this.SideS20NumLabelCurrentTab();
             }
@@ -582,7 +582,7 @@ namespace Renrelia
 
         public void SideG39LabelRightButton()
         {
-            this.tabControl1.SelectedIndex = HOTKEY_ID_13Start;
+            this.tabControl1.SelectedIndex = 19;
             // Focus goes to Start when it can run and to another button otherwise, as a disabled
             // control cannot take focus.
             if (this.G39StartButton.Enabled)

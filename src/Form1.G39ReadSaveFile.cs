@@ -147,9 +147,9 @@ namespace Renrelia
                             _IntervalDecimal2_ = _G39IntervalMultiply_;
                             // The ID is added only when it is absent, so repeated runs never
                             // create duplicates in __StartList_.
-                            if (__StartList_.IndexOf(HOTKEY_ID_27Start) == -1)
+                            if (__StartList_.IndexOf(39) == -1)
                             {
-                                __StartList_.Add(HOTKEY_ID_27Start);
+                                __StartList_.Add(39);
                             }
 
                             // Only whole values from 1 to 40 pick a step. Any other value calls

@@ -404,7 +404,7 @@ namespace Renrelia
         private void SideG39StartLabelStamp_SizeChanged(object sender, EventArgs e)
         {
             // Records this label's width under its own slot, so the shared layout code can use it.
-            __StartLabelStampWidthList_[HOTKEY_ID_26Start] = SideG39StartLabelStamp.Width;
+            __StartLabelStampWidthList_[38] = SideG39StartLabelStamp.Width;
             SideStartLabelStampSizeChanged();
             SideG39StartLabelNext_LeftChange();
         }

@@ -404,7 +404,7 @@ namespace Renrelia
 				SideG40StartLabelNext.BackColor = __SideLabelBackColor_;
 				SideG40StartLabel1.ForeColor = __SideLabelForeColor_;
 			}
-			if (_TabSelectedIndex_ == HOTKEY_ID_13Start)
+			if (_TabSelectedIndex_ == 19)
 			{
 				SideS20NumLabelCurrentTab();
 			}
@@ -427,7 +427,7 @@ namespace Renrelia
 		}
 		public void SideG40NumLabel1MouseLeave()
 		{
-			if (_TabSelectedIndex_ == HOTKEY_ID_13Start)
+			if (_TabSelectedIndex_ == 19)
 			{
 				SideS20NumLabelCurrentTab();
 			}
@@ -493,7 +493,7 @@ namespace Renrelia
 		}
 		public void SideG40LabelRightButton()
 		{
-			tabControl1.SelectedIndex = HOTKEY_ID_13Start;
+			tabControl1.SelectedIndex = 19;
 			// Focus goes to the Start button when it is enabled. Otherwise it goes to a control
 			// that can always take focus.
 			if (G40StartButton.Enabled)

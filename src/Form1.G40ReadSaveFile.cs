@@ -133,14 +133,13 @@ public partial class Form1 : System.Windows.Forms.Form
                     _IntervalDecimal_ = G40IntervalNumericUpDown.Value;
                     _IntervalDecimal2_ = _G40IntervalMultiply_;
 
-                    if (__StartList_.IndexOf(HOTKEY_ID_28Start) == -1) { __StartList_.Add(HOTKEY_ID_28Start); }
+                    if (__StartList_.IndexOf(40) == -1) { __StartList_.Add(40); }
 
                     Decimal process3_ = G40Process3NumericUpDown.Value;
 
-                    // The step number must be a whole number from 1 through HOTKEY_ID_28Start;
-                    // otherwise no step is called, although HOTKEY_ID_28Start has already been
-                    // queued.
-                    if (process3_ % 1 != 0 || process3_ < 1 || process3_ > HOTKEY_ID_28Start) { break; }
+                    // The step number must be a whole number from 1 through 40; otherwise no
+                    // step is called, although 40 has already been queued.
+                    if (process3_ % 1 != 0 || process3_ < 1 || process3_ > 40) { break; }
 
                     switch ((Int32)process3_)
                     {
@@ -160,30 +159,30 @@ public partial class Form1 : System.Windows.Forms.Form
                         case 14: NextG14(); break;
                         case 15: NextG15(); break;
                         case 16: NextG16(); break;
-                        case HOTKEY_ID_11Start: NextG17(); break;
-                        case HOTKEY_ID_12Start: NextG18(); break;
-                        case HOTKEY_ID_13Start: NextG19(); break;
-                        case HOTKEY_ID_14Start: NextG20(); break;
-                        case HOTKEY_ID_15Start: NextG21(); break;
-                        case HOTKEY_ID_16Start: NextG22(); break;
-                        case HOTKEY_ID_17Start: NextG23(); break;
-                        case HOTKEY_ID_18Start: NextG24(); break;
-                        case HOTKEY_ID_19Start: NextG25(); break;
+                        case 17: NextG17(); break;
+                        case 18: NextG18(); break;
+                        case 19: NextG19(); break;
+                        case 20: NextG20(); break;
+                        case 21: NextG21(); break;
+                        case 22: NextG22(); break;
+                        case 23: NextG23(); break;
+                        case 24: NextG24(); break;
+                        case 25: NextG25(); break;
                         case 26: NextG26(); break;
                         case 27: NextG27(); break;
                         case 28: NextG28(); break;
                         case 29: NextG29(); break;
                         case 30: NextG30(); break;
                         case 31: NextG31(); break;
-                        case HOTKEY_ID_20Start: NextG32(); break;
-                        case HOTKEY_ID_21Start: NextG33(); break;
-                        case HOTKEY_ID_22Start: NextG34(); break;
-                        case HOTKEY_ID_23Start: NextG35(); break;
-                        case HOTKEY_ID_24Start: NextG36(); break;
-                        case HOTKEY_ID_25Start: NextG37(); break;
-                        case HOTKEY_ID_26Start: NextG38(); break;
-                        case HOTKEY_ID_27Start: NextG39(); break;
-                        case HOTKEY_ID_28Start: NextG40(); break;
+                        case 32: NextG32(); break;
+                        case 33: NextG33(); break;
+                        case 34: NextG34(); break;
+                        case 35: NextG35(); break;
+                        case 36: NextG36(); break;
+                        case 37: NextG37(); break;
+                        case 38: NextG38(); break;
+                        case 39: NextG39(); break;
+                        case 40: NextG40(); break;
                     }
                     break;
 

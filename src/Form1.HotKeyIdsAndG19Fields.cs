@@ -14,8 +14,8 @@ namespace Renrelia {
             __G19Date1_; // G19 수정 일시
 
         /// <summary>
-        /// These are hexadecimal: 0x11 is 17 and 0x20 is 32, not 20. The start switch relies on
-        /// these decimal values to select the matching slot.
+        /// Hotkey ids of slots 11 to 40: the slot number read as hexadecimal, so 0x11 is 17 and
+        /// 0x20 is 32. Slots 1 to 10 use 1 to 9 and 0x10 as written where they are registered.
         /// </summary>
         private const int HOTKEY_ID_11Start = 0x11;
         private const int HOTKEY_ID_12Start = 0x12;
@@ -47,7 +47,6 @@ namespace Renrelia {
         private const int HOTKEY_ID_38Start = 0x38;
         private const int HOTKEY_ID_39Start = 0x39;
         private const int HOTKEY_ID_40Start = 0x40;
-        // Its value is also the fifth side-bar page's top (SideS5Panel, SideS15Panel): 63 below the fourth.
         private const int HOTKEY_ID_99 = 252;
         private const int WM_HOTKEY = 0x0312;
         /// <summary>

@@ -2429,8 +2429,7 @@ namespace Renrelia
                 }
             }
 
-            // Page 18 block: lists G35 and G36, tray icon NotifyIcon18. Its selection test below
-            // uses a named constant instead of a literal.
+            // Page 18 block: lists G35 and G36, tray icon NotifyIcon18.
             if (__G35List1_.Count == 0)
             {
                 if (__G36List1_.Count == 0)
@@ -2447,12 +2446,10 @@ namespace Renrelia
                     SideG35StartLabel1.ForeColor = __SideStartLabelList0ForeColor_;
                     SideG36StartLabel1.ForeColor = __SideStartLabelList0ForeColor_;
 
-                    // Unlike pages 1 to 17, which compare with the literals 0 to 16, this test
-                    // uses HOTKEY_ID_11Start. Page 18 counts as selected only when
-                    // _TabSelectedIndex_ equals that constant. Only then does it take over
-                    // NotifyIcon00 and the form icon and hand its number labels to
-                    // SideS18NumLabelCurrentTab.
-                    if (_TabSelectedIndex_ == HOTKEY_ID_11Start)
+                    // Page 18 counts as selected only when _TabSelectedIndex_ equals 17. Only then
+                    // does it take over NotifyIcon00 and the form icon and hand its number labels
+                    // to SideS18NumLabelCurrentTab.
+                    if (_TabSelectedIndex_ == 17)
                     {
                         NotifyIcon00.Icon = Page18_XX_Icon;
                         Icon = Page18_XX_Icon;
@@ -2487,7 +2484,7 @@ namespace Renrelia
                     SideG35StartLabel1.ForeColor = __SideStartLabelList0ForeColor_;
                     SideG36StartLabel1.ForeColor = __SideLabelForeColor_;
 
-                    if (_TabSelectedIndex_ == HOTKEY_ID_11Start)
+                    if (_TabSelectedIndex_ == 17)
                     {
                         NotifyIcon00.Icon = Page18_XO_Icon;
                         Icon = Page18_XO_Icon;
@@ -2522,7 +2519,7 @@ namespace Renrelia
                     SideG35StartLabel1.ForeColor = __SideLabelForeColor_;
                     SideG36StartLabel1.ForeColor = __SideStartLabelList0ForeColor_;
 
-                    if (_TabSelectedIndex_ == HOTKEY_ID_11Start)
+                    if (_TabSelectedIndex_ == 17)
                     {
                         NotifyIcon00.Icon = Page18_OX_Icon;
                         Icon = Page18_OX_Icon;
@@ -2554,7 +2551,7 @@ namespace Renrelia
                     SideG35StartLabel1.ForeColor = __SideLabelForeColor_;
                     SideG36StartLabel1.ForeColor = __SideLabelForeColor_;
 
-                    if (_TabSelectedIndex_ == HOTKEY_ID_11Start)
+                    if (_TabSelectedIndex_ == 17)
                     {
                         NotifyIcon00.Icon = Page18_OO_Icon;
                         Icon = Page18_OO_Icon;
@@ -2590,10 +2587,10 @@ namespace Renrelia
                     SideG37StartLabel1.ForeColor = __SideStartLabelList0ForeColor_;
                     SideG38StartLabel1.ForeColor = __SideStartLabelList0ForeColor_;
 
-                    // Page 19 is selected only when _TabSelectedIndex_ equals HOTKEY_ID_12Start.
+                    // Page 19 is selected only when _TabSelectedIndex_ equals 18.
                     // The same test repeats in all four of its branches, so changing it means
                     // changing all four.
-                    if (_TabSelectedIndex_ == HOTKEY_ID_12Start)
+                    if (_TabSelectedIndex_ == 18)
                     {
                         NotifyIcon00.Icon = Page19_XX_Icon;
                         Icon = Page19_XX_Icon;
@@ -2628,7 +2625,7 @@ namespace Renrelia
                     SideG37StartLabel1.ForeColor = __SideStartLabelList0ForeColor_;
                     SideG38StartLabel1.ForeColor = __SideLabelForeColor_;
 
-                    if (_TabSelectedIndex_ == HOTKEY_ID_12Start)
+                    if (_TabSelectedIndex_ == 18)
                     {
                         NotifyIcon00.Icon = Page19_XO_Icon;
                         Icon = Page19_XO_Icon;
@@ -2664,7 +2661,7 @@ namespace Renrelia
                     SideG37StartLabel1.ForeColor = __SideLabelForeColor_;
                     SideG38StartLabel1.ForeColor = __SideStartLabelList0ForeColor_;
 
-                    if (_TabSelectedIndex_ == HOTKEY_ID_12Start)
+                    if (_TabSelectedIndex_ == 18)
                     {
                         NotifyIcon00.Icon = Page19_OX_Icon;
                         Icon = Page19_OX_Icon;
@@ -2696,7 +2693,7 @@ namespace Renrelia
                     SideG37StartLabel1.ForeColor = __SideLabelForeColor_;
                     SideG38StartLabel1.ForeColor = __SideLabelForeColor_;
 
-                    if (_TabSelectedIndex_ == HOTKEY_ID_12Start)
+                    if (_TabSelectedIndex_ == 18)
                     {
                         NotifyIcon00.Icon = Page19_OO_Icon;
                         Icon = Page19_OO_Icon;
@@ -2733,10 +2730,10 @@ namespace Renrelia
                     SideG39StartLabel1.ForeColor = __SideStartLabelList0ForeColor_;
                     SideG40StartLabel1.ForeColor = __SideStartLabelList0ForeColor_;
 
-                    // Page 20 is selected only when _TabSelectedIndex_ equals HOTKEY_ID_13Start.
+                    // Page 20 is selected only when _TabSelectedIndex_ equals 19.
                     // If the index matches no page's test, this method leaves NotifyIcon00 and the
                     // form icon exactly as a previous call left them.
-                    if (_TabSelectedIndex_ == HOTKEY_ID_13Start)
+                    if (_TabSelectedIndex_ == 19)
                     {
                         NotifyIcon00.Icon = Page20_XX_Icon;
                         Icon = Page20_XX_Icon;
@@ -2771,7 +2768,7 @@ namespace Renrelia
                     SideG39StartLabel1.ForeColor = __SideStartLabelList0ForeColor_;
                     SideG40StartLabel1.ForeColor = __SideLabelForeColor_;
 
-                    if (_TabSelectedIndex_ == HOTKEY_ID_13Start)
+                    if (_TabSelectedIndex_ == 19)
                     {
                         NotifyIcon00.Icon = Page20_XO_Icon;
                         Icon = Page20_XO_Icon;
@@ -2807,7 +2804,7 @@ namespace Renrelia
                     SideG39StartLabel1.ForeColor = __SideLabelForeColor_;
                     SideG40StartLabel1.ForeColor = __SideStartLabelList0ForeColor_;
 
-                    if (_TabSelectedIndex_ == HOTKEY_ID_13Start)
+                    if (_TabSelectedIndex_ == 19)
                     {
                         NotifyIcon00.Icon = Page20_OX_Icon;
                         Icon = Page20_OX_Icon;
@@ -2839,7 +2836,7 @@ namespace Renrelia
                     SideG39StartLabel1.ForeColor = __SideLabelForeColor_;
                     SideG40StartLabel1.ForeColor = __SideLabelForeColor_;
 
-                    if (_TabSelectedIndex_ == HOTKEY_ID_13Start)
+                    if (_TabSelectedIndex_ == 19)
                     {
                         NotifyIcon00.Icon = Page20_OO_Icon;
                         Icon = Page20_OO_Icon;

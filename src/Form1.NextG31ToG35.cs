@@ -165,39 +165,39 @@ namespace Renrelia
 				{
 					NextG16();
 				}
-				else if (switchtr == HOTKEY_ID_11Start)
+				else if (switchtr == 17)
 				{
 					NextG17();
 				}
-				else if (switchtr == HOTKEY_ID_12Start)
+				else if (switchtr == 18)
 				{
 					NextG18();
 				}
-				else if (switchtr == HOTKEY_ID_13Start)
+				else if (switchtr == 19)
 				{
 					NextG19();
 				}
-				else if (switchtr == HOTKEY_ID_14Start)
+				else if (switchtr == 20)
 				{
 					NextG20();
 				}
-				else if (switchtr == HOTKEY_ID_15Start)
+				else if (switchtr == 21)
 				{
 					NextG21();
 				}
-				else if (switchtr == HOTKEY_ID_16Start)
+				else if (switchtr == 22)
 				{
 					NextG22();
 				}
-				else if (switchtr == HOTKEY_ID_17Start)
+				else if (switchtr == 23)
 				{
 					NextG23();
 				}
-				else if (switchtr == HOTKEY_ID_18Start)
+				else if (switchtr == 24)
 				{
 					NextG24();
 				}
-				else if (switchtr == HOTKEY_ID_19Start)
+				else if (switchtr == 25)
 				{
 					NextG25();
 				}
@@ -221,46 +221,46 @@ namespace Renrelia
 				{
 					NextG30();
 				}
-				else if (switchtr == HOTKEY_ID_20Start)
+				else if (switchtr == 32)
 				{
 					NextG32();
 				}
-				else if (switchtr == HOTKEY_ID_21Start)
+				else if (switchtr == 33)
 				{
 					NextG33();
 				}
-				else if (switchtr == HOTKEY_ID_22Start)
+				else if (switchtr == 34)
 				{
 					NextG34();
 				}
-				else if (switchtr == HOTKEY_ID_23Start)
+				else if (switchtr == 35)
 				{
 					NextG35();
 				}
-				else if (switchtr == HOTKEY_ID_24Start)
+				else if (switchtr == 36)
 				{
 					NextG36();
 				}
-				else if (switchtr == HOTKEY_ID_25Start)
+				else if (switchtr == 37)
 				{
 					NextG37();
 				}
-				else if (switchtr == HOTKEY_ID_26Start)
+				else if (switchtr == 38)
 				{
 					NextG38();
 				}
-				else if (switchtr == HOTKEY_ID_27Start)
+				else if (switchtr == 39)
 				{
 					NextG39();
 				}
-				else if (switchtr == HOTKEY_ID_28Start)
+				else if (switchtr == 40)
 				{
 					NextG40();
 				}
 			}
 		}
 		/// <summary>
-		/// Same flow as NextG31 for group 32. Its start marker is 32, written as HOTKEY_ID_20Start.
+		/// Same flow as NextG31 for group 32. Its start marker is 32.
 		/// </summary>
 		public void NextG32()
 		{
@@ -269,8 +269,8 @@ namespace Renrelia
 				__StartList_.Clear();
 				return;
 			}
-			// HOTKEY_ID_20Start equals 32, this group's own start marker.
-			if (__StartList_.IndexOf(HOTKEY_ID_20Start) > -1)
+			// 32 is this group's own start marker.
+			if (__StartList_.IndexOf(32) > -1)
 			{
 				__StartList_.Add(-32);
 			}
@@ -371,39 +371,39 @@ namespace Renrelia
 				{
 					NextG16();
 				}
-				else if (switchtr == HOTKEY_ID_11Start)
+				else if (switchtr == 17)
 				{
 					NextG17();
 				}
-				else if (switchtr == HOTKEY_ID_12Start)
+				else if (switchtr == 18)
 				{
 					NextG18();
 				}
-				else if (switchtr == HOTKEY_ID_13Start)
+				else if (switchtr == 19)
 				{
 					NextG19();
 				}
-				else if (switchtr == HOTKEY_ID_14Start)
+				else if (switchtr == 20)
 				{
 					NextG20();
 				}
-				else if (switchtr == HOTKEY_ID_15Start)
+				else if (switchtr == 21)
 				{
 					NextG21();
 				}
-				else if (switchtr == HOTKEY_ID_16Start)
+				else if (switchtr == 22)
 				{
 					NextG22();
 				}
-				else if (switchtr == HOTKEY_ID_17Start)
+				else if (switchtr == 23)
 				{
 					NextG23();
 				}
-				else if (switchtr == HOTKEY_ID_18Start)
+				else if (switchtr == 24)
 				{
 					NextG24();
 				}
-				else if (switchtr == HOTKEY_ID_19Start)
+				else if (switchtr == 25)
 				{
 					NextG25();
 				}
@@ -431,42 +431,42 @@ namespace Renrelia
 				{
 					NextG31();
 				}
-				else if (switchtr == HOTKEY_ID_21Start)
+				else if (switchtr == 33)
 				{
 					NextG33();
 				}
-				else if (switchtr == HOTKEY_ID_22Start)
+				else if (switchtr == 34)
 				{
 					NextG34();
 				}
-				else if (switchtr == HOTKEY_ID_23Start)
+				else if (switchtr == 35)
 				{
 					NextG35();
 				}
-				else if (switchtr == HOTKEY_ID_24Start)
+				else if (switchtr == 36)
 				{
 					NextG36();
 				}
-				else if (switchtr == HOTKEY_ID_25Start)
+				else if (switchtr == 37)
 				{
 					NextG37();
 				}
-				else if (switchtr == HOTKEY_ID_26Start)
+				else if (switchtr == 38)
 				{
 					NextG38();
 				}
-				else if (switchtr == HOTKEY_ID_27Start)
+				else if (switchtr == 39)
 				{
 					NextG39();
 				}
-				else if (switchtr == HOTKEY_ID_28Start)
+				else if (switchtr == 40)
 				{
 					NextG40();
 				}
 			}
 		}
 		/// <summary>
-		/// Same flow as NextG31 for group 33. Its start marker is HOTKEY_ID_21Start, which is 33.
+		/// Same flow as NextG31 for group 33. Its start marker is 33.
 		/// </summary>
 		public void NextG33()
 		{
@@ -475,7 +475,7 @@ namespace Renrelia
 				__StartList_.Clear();
 				return;
 			}
-			if (__StartList_.IndexOf(HOTKEY_ID_21Start) > -1)
+			if (__StartList_.IndexOf(33) > -1)
 			{
 				__StartList_.Add(-33);
 			}
@@ -576,39 +576,39 @@ namespace Renrelia
 				{
 					NextG16();
 				}
-				else if (switchtr == HOTKEY_ID_11Start)
+				else if (switchtr == 17)
 				{
 					NextG17();
 				}
-				else if (switchtr == HOTKEY_ID_12Start)
+				else if (switchtr == 18)
 				{
 					NextG18();
 				}
-				else if (switchtr == HOTKEY_ID_13Start)
+				else if (switchtr == 19)
 				{
 					NextG19();
 				}
-				else if (switchtr == HOTKEY_ID_14Start)
+				else if (switchtr == 20)
 				{
 					NextG20();
 				}
-				else if (switchtr == HOTKEY_ID_15Start)
+				else if (switchtr == 21)
 				{
 					NextG21();
 				}
-				else if (switchtr == HOTKEY_ID_16Start)
+				else if (switchtr == 22)
 				{
 					NextG22();
 				}
-				else if (switchtr == HOTKEY_ID_17Start)
+				else if (switchtr == 23)
 				{
 					NextG23();
 				}
-				else if (switchtr == HOTKEY_ID_18Start)
+				else if (switchtr == 24)
 				{
 					NextG24();
 				}
-				else if (switchtr == HOTKEY_ID_19Start)
+				else if (switchtr == 25)
 				{
 					NextG25();
 				}
@@ -636,42 +636,42 @@ namespace Renrelia
 				{
 					NextG31();
 				}
-				else if (switchtr == HOTKEY_ID_20Start)
+				else if (switchtr == 32)
 				{
 					NextG32();
 				}
-				else if (switchtr == HOTKEY_ID_22Start)
+				else if (switchtr == 34)
 				{
 					NextG34();
 				}
-				else if (switchtr == HOTKEY_ID_23Start)
+				else if (switchtr == 35)
 				{
 					NextG35();
 				}
-				else if (switchtr == HOTKEY_ID_24Start)
+				else if (switchtr == 36)
 				{
 					NextG36();
 				}
-				else if (switchtr == HOTKEY_ID_25Start)
+				else if (switchtr == 37)
 				{
 					NextG37();
 				}
-				else if (switchtr == HOTKEY_ID_26Start)
+				else if (switchtr == 38)
 				{
 					NextG38();
 				}
-				else if (switchtr == HOTKEY_ID_27Start)
+				else if (switchtr == 39)
 				{
 					NextG39();
 				}
-				else if (switchtr == HOTKEY_ID_28Start)
+				else if (switchtr == 40)
 				{
 					NextG40();
 				}
 			}
 		}
 		/// <summary>
-		/// Same flow as NextG31 for group 34. Its start marker is HOTKEY_ID_22Start, which is 34.
+		/// Same flow as NextG31 for group 34. Its start marker is 34.
 		/// </summary>
 		public void NextG34()
 		{
@@ -680,7 +680,7 @@ namespace Renrelia
 				__StartList_.Clear();
 				return;
 			}
-			if (__StartList_.IndexOf(HOTKEY_ID_22Start) > -1)
+			if (__StartList_.IndexOf(34) > -1)
 			{
 				__StartList_.Add(-34);
 			}
@@ -781,39 +781,39 @@ namespace Renrelia
 				{
 					NextG16();
 				}
-				else if (switchtr == HOTKEY_ID_11Start)
+				else if (switchtr == 17)
 				{
 					NextG17();
 				}
-				else if (switchtr == HOTKEY_ID_12Start)
+				else if (switchtr == 18)
 				{
 					NextG18();
 				}
-				else if (switchtr == HOTKEY_ID_13Start)
+				else if (switchtr == 19)
 				{
 					NextG19();
 				}
-				else if (switchtr == HOTKEY_ID_14Start)
+				else if (switchtr == 20)
 				{
 					NextG20();
 				}
-				else if (switchtr == HOTKEY_ID_15Start)
+				else if (switchtr == 21)
 				{
 					NextG21();
 				}
-				else if (switchtr == HOTKEY_ID_16Start)
+				else if (switchtr == 22)
 				{
 					NextG22();
 				}
-				else if (switchtr == HOTKEY_ID_17Start)
+				else if (switchtr == 23)
 				{
 					NextG23();
 				}
-				else if (switchtr == HOTKEY_ID_18Start)
+				else if (switchtr == 24)
 				{
 					NextG24();
 				}
-				else if (switchtr == HOTKEY_ID_19Start)
+				else if (switchtr == 25)
 				{
 					NextG25();
 				}
@@ -841,42 +841,42 @@ namespace Renrelia
 				{
 					NextG31();
 				}
-				else if (switchtr == HOTKEY_ID_20Start)
+				else if (switchtr == 32)
 				{
 					NextG32();
 				}
-				else if (switchtr == HOTKEY_ID_21Start)
+				else if (switchtr == 33)
 				{
 					NextG33();
 				}
-				else if (switchtr == HOTKEY_ID_23Start)
+				else if (switchtr == 35)
 				{
 					NextG35();
 				}
-				else if (switchtr == HOTKEY_ID_24Start)
+				else if (switchtr == 36)
 				{
 					NextG36();
 				}
-				else if (switchtr == HOTKEY_ID_25Start)
+				else if (switchtr == 37)
 				{
 					NextG37();
 				}
-				else if (switchtr == HOTKEY_ID_26Start)
+				else if (switchtr == 38)
 				{
 					NextG38();
 				}
-				else if (switchtr == HOTKEY_ID_27Start)
+				else if (switchtr == 39)
 				{
 					NextG39();
 				}
-				else if (switchtr == HOTKEY_ID_28Start)
+				else if (switchtr == 40)
 				{
 					NextG40();
 				}
 			}
 		}
 		/// <summary>
-		/// Same flow as NextG31 for group 35. Its start marker is HOTKEY_ID_23Start, which is 35.
+		/// Same flow as NextG31 for group 35. Its start marker is 35.
 		/// </summary>
 		public void NextG35()
 		{
@@ -885,7 +885,7 @@ namespace Renrelia
 				__StartList_.Clear();
 				return;
 			}
-			if (__StartList_.IndexOf(HOTKEY_ID_23Start) > -1)
+			if (__StartList_.IndexOf(35) > -1)
 			{
 				__StartList_.Add(-35);
 			}
@@ -986,39 +986,39 @@ namespace Renrelia
 				{
 					NextG16();
 				}
-				else if (switchtr == HOTKEY_ID_11Start)
+				else if (switchtr == 17)
 				{
 					NextG17();
 				}
-				else if (switchtr == HOTKEY_ID_12Start)
+				else if (switchtr == 18)
 				{
 					NextG18();
 				}
-				else if (switchtr == HOTKEY_ID_13Start)
+				else if (switchtr == 19)
 				{
 					NextG19();
 				}
-				else if (switchtr == HOTKEY_ID_14Start)
+				else if (switchtr == 20)
 				{
 					NextG20();
 				}
-				else if (switchtr == HOTKEY_ID_15Start)
+				else if (switchtr == 21)
 				{
 					NextG21();
 				}
-				else if (switchtr == HOTKEY_ID_16Start)
+				else if (switchtr == 22)
 				{
 					NextG22();
 				}
-				else if (switchtr == HOTKEY_ID_17Start)
+				else if (switchtr == 23)
 				{
 					NextG23();
 				}
-				else if (switchtr == HOTKEY_ID_18Start)
+				else if (switchtr == 24)
 				{
 					NextG24();
 				}
-				else if (switchtr == HOTKEY_ID_19Start)
+				else if (switchtr == 25)
 				{
 					NextG25();
 				}
@@ -1046,35 +1046,35 @@ namespace Renrelia
 				{
 					NextG31();
 				}
-				else if (switchtr == HOTKEY_ID_20Start)
+				else if (switchtr == 32)
 				{
 					NextG32();
 				}
-				else if (switchtr == HOTKEY_ID_21Start)
+				else if (switchtr == 33)
 				{
 					NextG33();
 				}
-				else if (switchtr == HOTKEY_ID_22Start)
+				else if (switchtr == 34)
 				{
 					NextG34();
 				}
-				else if (switchtr == HOTKEY_ID_24Start)
+				else if (switchtr == 36)
 				{
 					NextG36();
 				}
-				else if (switchtr == HOTKEY_ID_25Start)
+				else if (switchtr == 37)
 				{
 					NextG37();
 				}
-				else if (switchtr == HOTKEY_ID_26Start)
+				else if (switchtr == 38)
 				{
 					NextG38();
 				}
-				else if (switchtr == HOTKEY_ID_27Start)
+				else if (switchtr == 39)
 				{
 					NextG39();
 				}
-				else if (switchtr == HOTKEY_ID_28Start)
+				else if (switchtr == 40)
 				{
 					NextG40();
 				}

@@ -35,12 +35,12 @@ namespace Renrelia
             }
             else
             {
-                // A marker is set only when the list holds 36 (HOTKEY_ID_24Start); without that
+                // A marker is set only when the list holds 36; without that
                 // entry group 36 can be reached any number of times. This add must stay after the
                 // -36 check, or the first visit would set the marker and stop on it in the same
                 // call. Example: [36] becomes [36, -36] and the chain goes on; the next call into
                 // NextG36 clears it to [] and stops.
-                if (__StartList_.IndexOf(HOTKEY_ID_24Start) > -1)
+                if (__StartList_.IndexOf(36) > -1)
                 {
                     __StartList_.Add(-36);
                 }
@@ -184,54 +184,52 @@ namespace Renrelia
                                     NextG16();
                                     break;
                                 }
-                            // 0x11 is 17, so this case hands over to group 17. The constants up to
-                            // HOTKEY_ID_19Start cover 17 to 25.
-                            case HOTKEY_ID_11Start:
+                            // This case hands over to group 17.
+                            case 17:
                                 {
                                     NextG17();
                                     break;
                                 }
-                            case HOTKEY_ID_12Start:
+                            case 18:
                                 {
                                     NextG18();
                                     break;
                                 }
-                            case HOTKEY_ID_13Start:
+                            case 19:
                                 {
                                     NextG19();
                                     break;
                                 }
-                            case HOTKEY_ID_14Start:
+                            case 20:
                                 {
                                     NextG20();
                                     break;
                                 }
-                            case HOTKEY_ID_15Start:
+                            case 21:
                                 {
                                     NextG21();
                                     break;
                                 }
-                            case HOTKEY_ID_16Start:
+                            case 22:
                                 {
                                     NextG22();
                                     break;
                                 }
-                            case HOTKEY_ID_17Start:
+                            case 23:
                                 {
                                     NextG23();
                                     break;
                                 }
-                            case HOTKEY_ID_18Start:
+                            case 24:
                                 {
                                     NextG24();
                                     break;
                                 }
-                            case HOTKEY_ID_19Start:
+                            case 25:
                                 {
                                     NextG25();
                                     break;
                                 }
-                            // No constants exist for 26 to 31, so these cases are literals.
                             case 26m:
                                 {
                                     NextG26();
@@ -262,43 +260,43 @@ namespace Renrelia
                                     NextG31();
                                     break;
                                 }
-                            // HOTKEY_ID_20Start is 32. From here the constants cover 32 to 40.
-                            case HOTKEY_ID_20Start:
+                            // From here the cases cover 32 to 40.
+                            case 32:
                                 {
                                     NextG32();
                                     break;
                                 }
-                            case HOTKEY_ID_21Start:
+                            case 33:
                                 {
                                     NextG33();
                                     break;
                                 }
-                            case HOTKEY_ID_22Start:
+                            case 34:
                                 {
                                     NextG34();
                                     break;
                                 }
-                            case HOTKEY_ID_23Start:
+                            case 35:
                                 {
                                     NextG35();
                                     break;
                                 }
-                            case HOTKEY_ID_25Start:
+                            case 37:
                                 {
                                     NextG37();
                                     break;
                                 }
-                            case HOTKEY_ID_26Start:
+                            case 38:
                                 {
                                     NextG38();
                                     break;
                                 }
-                            case HOTKEY_ID_27Start:
+                            case 39:
                                 {
                                     NextG39();
                                     break;
                                 }
-                            case HOTKEY_ID_28Start:
+                            case 40:
                                 {
                                     NextG40();
                                     break;
@@ -310,7 +308,7 @@ namespace Renrelia
         }
         /// <summary>
         /// End-of-group step for group 37, with the same order and rules as NextG36. Its marker is
-        /// -37, set only when 37 (HOTKEY_ID_25Start) is in the list. The repeat path uses
+        /// -37, set only when 37 is in the list. The repeat path uses
         /// G37StartButton and G37Start0, and the hand-over target comes from
         /// G37Process3NumericUpDown.
         /// </summary>
@@ -327,7 +325,7 @@ namespace Renrelia
             {
                 // Comes after the -37 check, so the first arrival sets the marker and continues;
                 // only a later arrival stops.
-                if (__StartList_.IndexOf(HOTKEY_ID_25Start) > -1)
+                if (__StartList_.IndexOf(37) > -1)
                 {
                     __StartList_.Add(-37);
                 }
@@ -454,47 +452,47 @@ namespace Renrelia
                                     NextG16();
                                     break;
                                 }
-                            case HOTKEY_ID_11Start:
+                            case 17:
                                 {
                                     NextG17();
                                     break;
                                 }
-                            case HOTKEY_ID_12Start:
+                            case 18:
                                 {
                                     NextG18();
                                     break;
                                 }
-                            case HOTKEY_ID_13Start:
+                            case 19:
                                 {
                                     NextG19();
                                     break;
                                 }
-                            case HOTKEY_ID_14Start:
+                            case 20:
                                 {
                                     NextG20();
                                     break;
                                 }
-                            case HOTKEY_ID_15Start:
+                            case 21:
                                 {
                                     NextG21();
                                     break;
                                 }
-                            case HOTKEY_ID_16Start:
+                            case 22:
                                 {
                                     NextG22();
                                     break;
                                 }
-                            case HOTKEY_ID_17Start:
+                            case 23:
                                 {
                                     NextG23();
                                     break;
                                 }
-                            case HOTKEY_ID_18Start:
+                            case 24:
                                 {
                                     NextG24();
                                     break;
                                 }
-                            case HOTKEY_ID_19Start:
+                            case 25:
                                 {
                                     NextG25();
                                     break;
@@ -529,43 +527,43 @@ namespace Renrelia
                                     NextG31();
                                     break;
                                 }
-                            case HOTKEY_ID_20Start:
+                            case 32:
                                 {
                                     NextG32();
                                     break;
                                 }
-                            case HOTKEY_ID_21Start:
+                            case 33:
                                 {
                                     NextG33();
                                     break;
                                 }
-                            case HOTKEY_ID_22Start:
+                            case 34:
                                 {
                                     NextG34();
                                     break;
                                 }
-                            case HOTKEY_ID_23Start:
+                            case 35:
                                 {
                                     NextG35();
                                     break;
                                 }
-                            // HOTKEY_ID_24Start is 36, so this routes back to NextG36.
-                            case HOTKEY_ID_24Start:
+                            // 36 routes back to NextG36.
+                            case 36:
                                 {
                                     NextG36();
                                     break;
                                 }
-                            case HOTKEY_ID_26Start:
+                            case 38:
                                 {
                                     NextG38();
                                     break;
                                 }
-                            case HOTKEY_ID_27Start:
+                            case 39:
                                 {
                                     NextG39();
                                     break;
                                 }
-                            case HOTKEY_ID_28Start:
+                            case 40:
                                 {
                                     NextG40();
                                     break;
@@ -576,8 +574,8 @@ namespace Renrelia
             }
         }
         /// <summary>
-        /// End-of-group step for group 38, following NextG36. The marker is -38, tied to 38
-        /// (HOTKEY_ID_26Start). Restart uses G38StartButton and G38Start0, and hand-over uses
+        /// End-of-group step for group 38, following NextG36. The marker is -38, tied to 38.
+        /// Restart uses G38StartButton and G38Start0, and hand-over uses
         /// G38Process3ComboBox and G38Process3NumericUpDown.
         /// </summary>
         public void NextG38()
@@ -592,7 +590,7 @@ namespace Renrelia
             {
                 // Only a list that holds 38 gets the -38 marker. Without 38, group 38 can recur in
                 // a chain indefinitely.
-                if (__StartList_.IndexOf(HOTKEY_ID_26Start) > -1)
+                if (__StartList_.IndexOf(38) > -1)
                 {
                     __StartList_.Add(-38);
                 }
@@ -718,47 +716,47 @@ namespace Renrelia
                                     NextG16();
                                     break;
                                 }
-                            case HOTKEY_ID_11Start:
+                            case 17:
                                 {
                                     NextG17();
                                     break;
                                 }
-                            case HOTKEY_ID_12Start:
+                            case 18:
                                 {
                                     NextG18();
                                     break;
                                 }
-                            case HOTKEY_ID_13Start:
+                            case 19:
                                 {
                                     NextG19();
                                     break;
                                 }
-                            case HOTKEY_ID_14Start:
+                            case 20:
                                 {
                                     NextG20();
                                     break;
                                 }
-                            case HOTKEY_ID_15Start:
+                            case 21:
                                 {
                                     NextG21();
                                     break;
                                 }
-                            case HOTKEY_ID_16Start:
+                            case 22:
                                 {
                                     NextG22();
                                     break;
                                 }
-                            case HOTKEY_ID_17Start:
+                            case 23:
                                 {
                                     NextG23();
                                     break;
                                 }
-                            case HOTKEY_ID_18Start:
+                            case 24:
                                 {
                                     NextG24();
                                     break;
                                 }
-                            case HOTKEY_ID_19Start:
+                            case 25:
                                 {
                                     NextG25();
                                     break;
@@ -793,44 +791,43 @@ namespace Renrelia
                                     NextG31();
                                     break;
                                 }
-                            case HOTKEY_ID_20Start:
+                            case 32:
                                 {
                                     NextG32();
                                     break;
                                 }
-                            case HOTKEY_ID_21Start:
+                            case 33:
                                 {
                                     NextG33();
                                     break;
                                 }
-                            case HOTKEY_ID_22Start:
+                            case 34:
                                 {
                                     NextG34();
                                     break;
                                 }
-                            case HOTKEY_ID_23Start:
+                            case 35:
                                 {
                                     NextG35();
                                     break;
                                 }
-                            // 36, 37, 39 and 40 are reached through HOTKEY_ID_24Start,
-                            // HOTKEY_ID_25Start, HOTKEY_ID_27Start and HOTKEY_ID_28Start.
-                            case HOTKEY_ID_24Start:
+                            // 36, 37, 39 and 40 are reached through their own cases.
+                            case 36:
                                 {
                                     NextG36();
                                     break;
                                 }
-                            case HOTKEY_ID_25Start:
+                            case 37:
                                 {
                                     NextG37();
                                     break;
                                 }
-                            case HOTKEY_ID_27Start:
+                            case 39:
                                 {
                                     NextG39();
                                     break;
                                 }
-                            case HOTKEY_ID_28Start:
+                            case 40:
                                 {
                                     NextG40();
                                     break;
@@ -841,8 +838,8 @@ namespace Renrelia
             }
         }
         /// <summary>
-        /// End-of-group step for group 39, following NextG36. The marker is -39, tied to 39
-        /// (HOTKEY_ID_27Start). Restart uses G39StartButton and G39Start0, and hand-over uses
+        /// End-of-group step for group 39, following NextG36. The marker is -39, tied to 39.
+        /// Restart uses G39StartButton and G39Start0, and hand-over uses
         /// G39Process3NumericUpDown when its combo box is at index 1.
         /// </summary>
         public void NextG39()
@@ -858,7 +855,7 @@ namespace Renrelia
             {
                 // The order matters: the check comes first and the add second, so a marked chain
                 // passes group 39 once and stops on the next arrival.
-                if (__StartList_.IndexOf(HOTKEY_ID_27Start) > -1)
+                if (__StartList_.IndexOf(39) > -1)
                 {
                     __StartList_.Add(-39);
                 }
@@ -985,47 +982,47 @@ namespace Renrelia
                                     NextG16();
                                     break;
                                 }
-                            case HOTKEY_ID_11Start:
+                            case 17:
                                 {
                                     NextG17();
                                     break;
                                 }
-                            case HOTKEY_ID_12Start:
+                            case 18:
                                 {
                                     NextG18();
                                     break;
                                 }
-                            case HOTKEY_ID_13Start:
+                            case 19:
                                 {
                                     NextG19();
                                     break;
                                 }
-                            case HOTKEY_ID_14Start:
+                            case 20:
                                 {
                                     NextG20();
                                     break;
                                 }
-                            case HOTKEY_ID_15Start:
+                            case 21:
                                 {
                                     NextG21();
                                     break;
                                 }
-                            case HOTKEY_ID_16Start:
+                            case 22:
                                 {
                                     NextG22();
                                     break;
                                 }
-                            case HOTKEY_ID_17Start:
+                            case 23:
                                 {
                                     NextG23();
                                     break;
                                 }
-                            case HOTKEY_ID_18Start:
+                            case 24:
                                 {
                                     NextG24();
                                     break;
                                 }
-                            case HOTKEY_ID_19Start:
+                            case 25:
                                 {
                                     NextG25();
                                     break;
@@ -1060,42 +1057,42 @@ namespace Renrelia
                                     NextG31();
                                     break;
                                 }
-                            case HOTKEY_ID_20Start:
+                            case 32:
                                 {
                                     NextG32();
                                     break;
                                 }
-                            case HOTKEY_ID_21Start:
+                            case 33:
                                 {
                                     NextG33();
                                     break;
                                 }
-                            case HOTKEY_ID_22Start:
+                            case 34:
                                 {
                                     NextG34();
                                     break;
                                 }
-                            case HOTKEY_ID_23Start:
+                            case 35:
                                 {
                                     NextG35();
                                     break;
                                 }
-                            case HOTKEY_ID_24Start:
+                            case 36:
                                 {
                                     NextG36();
                                     break;
                                 }
-                            case HOTKEY_ID_25Start:
+                            case 37:
                                 {
                                     NextG37();
                                     break;
                                 }
-                            case HOTKEY_ID_26Start:
+                            case 38:
                                 {
                                     NextG38();
                                     break;
                                 }
-                            case HOTKEY_ID_28Start:
+                            case 40:
                                 {
                                     NextG40();
                                     break;
@@ -1106,8 +1103,8 @@ namespace Renrelia
             }
         }
         /// <summary>
-        /// End-of-group step for group 40, following NextG36. The marker is -40, tied to 40
-        /// (HOTKEY_ID_28Start). Restart uses G40StartButton and G40Start0, and hand-over uses
+        /// End-of-group step for group 40, following NextG36. The marker is -40, tied to 40.
+        /// Restart uses G40StartButton and G40Start0, and hand-over uses
         /// G40Process3ComboBox and G40Process3NumericUpDown.
         /// </summary>
         public void NextG40()
@@ -1123,7 +1120,7 @@ namespace Renrelia
             {
                 // The marker is added only after the -40 check and only when 40 is listed, so the
                 // first arrival always continues.
-                if (__StartList_.IndexOf(HOTKEY_ID_28Start) > -1)
+                if (__StartList_.IndexOf(40) > -1)
                 {
                     __StartList_.Add(-40);
                 }
@@ -1248,47 +1245,47 @@ namespace Renrelia
                                     NextG16();
                                     break;
                                 }
-                            case HOTKEY_ID_11Start:
+                            case 17:
                                 {
                                     NextG17();
                                     break;
                                 }
-                            case HOTKEY_ID_12Start:
+                            case 18:
                                 {
                                     NextG18();
                                     break;
                                 }
-                            case HOTKEY_ID_13Start:
+                            case 19:
                                 {
                                     NextG19();
                                     break;
                                 }
-                            case HOTKEY_ID_14Start:
+                            case 20:
                                 {
                                     NextG20();
                                     break;
                                 }
-                            case HOTKEY_ID_15Start:
+                            case 21:
                                 {
                                     NextG21();
                                     break;
                                 }
-                            case HOTKEY_ID_16Start:
+                            case 22:
                                 {
                                     NextG22();
                                     break;
                                 }
-                            case HOTKEY_ID_17Start:
+                            case 23:
                                 {
                                     NextG23();
                                     break;
                                 }
-                            case HOTKEY_ID_18Start:
+                            case 24:
                                 {
                                     NextG24();
                                     break;
                                 }
-                            case HOTKEY_ID_19Start:
+                            case 25:
                                 {
                                     NextG25();
                                     break;
@@ -1323,42 +1320,42 @@ namespace Renrelia
                                     NextG31();
                                     break;
                                 }
-                            case HOTKEY_ID_20Start:
+                            case 32:
                                 {
                                     NextG32();
                                     break;
                                 }
-                            case HOTKEY_ID_21Start:
+                            case 33:
                                 {
                                     NextG33();
                                     break;
                                 }
-                            case HOTKEY_ID_22Start:
+                            case 34:
                                 {
                                     NextG34();
                                     break;
                                 }
-                            case HOTKEY_ID_23Start:
+                            case 35:
                                 {
                                     NextG35();
                                     break;
                                 }
-                            case HOTKEY_ID_24Start:
+                            case 36:
                                 {
                                     NextG36();
                                     break;
                                 }
-                            case HOTKEY_ID_25Start:
+                            case 37:
                                 {
                                     NextG37();
                                     break;
                                 }
-                            case HOTKEY_ID_26Start:
+                            case 38:
                                 {
                                     NextG38();
                                     break;
                                 }
-                            case HOTKEY_ID_27Start:
+                            case 39:
                                 {
                                     NextG39();
                                     break;

@@ -557,7 +557,7 @@ namespace Renrelia
 
         /// <summary>
         /// Same rules as S15LeftButtonChange, applied to page 18. The page counts as current when
-        /// _TabSelectedIndex_ equals HOTKEY_ID_11Start, which is 17. The first letter of the icon
+        /// _TabSelectedIndex_ equals 17. The first letter of the icon
         /// suffix is for __G35List1_ and the second for __G36List1_.
         /// </summary>
         public void S18LeftButtonChange()
@@ -567,8 +567,8 @@ namespace Renrelia
                 if (__G36List1_.Count == 0)
                 {
                     // This test and the one that picks the number-label colouring both read
-                    // HOTKEY_ID_11Start, so the two always agree on which tab is page 18's.
-                    if (_IconChanged_ == false && _TabSelectedIndex_ == HOTKEY_ID_11Start)
+                    // 17, so the two always agree on which tab is page 18's.
+                    if (_IconChanged_ == false && _TabSelectedIndex_ == 17)
                     {
                         NotifyIcon00.Icon = Page18_XX_Icon;
                         Icon = Page18_XX_Icon;
@@ -590,7 +590,7 @@ namespace Renrelia
                         SideG36StartLabel1.ForeColor = __SideStartLabelList0ForeColor_;
                     }
 
-                    if (_TabSelectedIndex_ == HOTKEY_ID_11Start)
+                    if (_TabSelectedIndex_ == 17)
                     {
                         SideS18NumLabelCurrentTab();
                     }
@@ -610,7 +610,7 @@ namespace Renrelia
                 }
                 else
                 {
-                    if (_IconChanged_ == false && _TabSelectedIndex_ == HOTKEY_ID_11Start) { NotifyIcon00.Icon = Page18_XO_Icon; Icon = Page18_XO_Icon; }
+                    if (_IconChanged_ == false && _TabSelectedIndex_ == 17) { NotifyIcon00.Icon = Page18_XO_Icon; Icon = Page18_XO_Icon; }
                     NotifyIcon18.Icon = Page18_XO_Icon;
 
                     if (__SideG35StartLabelMouseDown_ == false)
@@ -628,7 +628,7 @@ namespace Renrelia
                         SideG36StartLabel1.ForeColor = __SideLabelForeColor_;
                     }
 
-                    if (_TabSelectedIndex_ == HOTKEY_ID_11Start)
+                    if (_TabSelectedIndex_ == 17)
                     {
                         SideS18NumLabelCurrentTab();
                     }
@@ -651,7 +651,7 @@ namespace Renrelia
             {
                 if (__G36List1_.Count == 0)
                 {
-                    if (_IconChanged_ == false && _TabSelectedIndex_ == HOTKEY_ID_11Start) { NotifyIcon00.Icon = Page18_OX_Icon; Icon = Page18_OX_Icon; }
+                    if (_IconChanged_ == false && _TabSelectedIndex_ == 17) { NotifyIcon00.Icon = Page18_OX_Icon; Icon = Page18_OX_Icon; }
                     NotifyIcon18.Icon = Page18_OX_Icon;
 
                     if (__SideG35StartLabelMouseDown_ == false)
@@ -669,7 +669,7 @@ namespace Renrelia
                         SideG36StartLabel1.ForeColor = __SideStartLabelList0ForeColor_;
                     }
 
-                    if (_TabSelectedIndex_ == HOTKEY_ID_11Start)
+                    if (_TabSelectedIndex_ == 17)
                     {
                         SideS18NumLabelCurrentTab();
                     }
@@ -689,7 +689,7 @@ namespace Renrelia
                 }
                 else
                 {
-                    if (_IconChanged_ == false && _TabSelectedIndex_ == HOTKEY_ID_11Start) { NotifyIcon00.Icon = Page18_OO_Icon; Icon = Page18_OO_Icon; }
+                    if (_IconChanged_ == false && _TabSelectedIndex_ == 17) { NotifyIcon00.Icon = Page18_OO_Icon; Icon = Page18_OO_Icon; }
                     NotifyIcon18.Icon = Page18_OO_Icon;
 
                     if (__SideG35StartLabelMouseDown_ == false)
@@ -707,7 +707,7 @@ namespace Renrelia
                         SideG36StartLabel1.ForeColor = __SideLabelForeColor_;
                     }
 
-                    if (_TabSelectedIndex_ == HOTKEY_ID_11Start)
+                    if (_TabSelectedIndex_ == 17)
                     {
                         SideS18NumLabelCurrentTab();
                     }

@@ -23,7 +23,7 @@ namespace Renrelia
                     // The shared tray icon and the window icon follow this page only while its tab
                     // is selected and _IconChanged_ is not set. NotifyIcon19 below is updated in
                     // every case, so it always shows this page's state.
-                    if (!_IconChanged_ && _TabSelectedIndex_ == HOTKEY_ID_12Start)
+                    if (!_IconChanged_ && _TabSelectedIndex_ == 18)
                     {
                         NotifyIcon00.Icon = Page19_XX_Icon;
                         this.Icon = Page19_XX_Icon;
@@ -52,7 +52,7 @@ namespace Renrelia
                     // SideS19NumLabelCurrentTab. The branches only differ in the inactive-tab
                     // colours below, where List0 colours mean that side is empty and List1 colours
                     // mean it has entries.
-                    if (_TabSelectedIndex_ == HOTKEY_ID_12Start)
+                    if (_TabSelectedIndex_ == 18)
                     {
                         SideS19NumLabelCurrentTab();
                     }
@@ -74,7 +74,7 @@ namespace Renrelia
                 {
                     // Only G38 has entries here, so the icon is XO. The South labels get the
                     // empty-side colours and the North labels get the normal side colours.
-                    if (!_IconChanged_ && _TabSelectedIndex_ == HOTKEY_ID_12Start)
+                    if (!_IconChanged_ && _TabSelectedIndex_ == 18)
                     {
                         NotifyIcon00.Icon = Page19_XO_Icon;
                         this.Icon = Page19_XO_Icon;
@@ -96,7 +96,7 @@ namespace Renrelia
                         SideG38StartLabel1.ForeColor = __SideLabelForeColor_;
                     }
 
-                    if (_TabSelectedIndex_ == HOTKEY_ID_12Start)
+                    if (_TabSelectedIndex_ == 18)
                     {
                         SideS19NumLabelCurrentTab();
                     }
@@ -121,7 +121,7 @@ namespace Renrelia
             {
                 // Only G37 has entries here, so the icon is OX. This is the mirror of the XO
                 // branch, with the South and North colours swapped.
-                if (!_IconChanged_ && _TabSelectedIndex_ == HOTKEY_ID_12Start)
+                if (!_IconChanged_ && _TabSelectedIndex_ == 18)
                 {
                     NotifyIcon00.Icon = Page19_OX_Icon;
                     this.Icon = Page19_OX_Icon;
@@ -143,7 +143,7 @@ namespace Renrelia
                     SideG38StartLabel1.ForeColor = __SideStartLabelList0ForeColor_;
                 }
 
-                if (_TabSelectedIndex_ == HOTKEY_ID_12Start)
+                if (_TabSelectedIndex_ == 18)
                 {
                     SideS19NumLabelCurrentTab();
                 }
@@ -166,7 +166,7 @@ namespace Renrelia
             {
                 // Both sides have entries, so every start label and every inactive number label
                 // uses the non-empty colours.
-                if (!_IconChanged_ && _TabSelectedIndex_ == HOTKEY_ID_12Start)
+                if (!_IconChanged_ && _TabSelectedIndex_ == 18)
                 {
                     NotifyIcon00.Icon = Page19_OO_Icon;
                     this.Icon = Page19_OO_Icon;
@@ -188,7 +188,7 @@ namespace Renrelia
                     SideG38StartLabel1.ForeColor = __SideLabelForeColor_;
                 }
 
-                if (_TabSelectedIndex_ == HOTKEY_ID_12Start)
+                if (_TabSelectedIndex_ == 18)
                 {
                     SideS19NumLabelCurrentTab();
                 }
@@ -223,9 +223,9 @@ namespace Renrelia
             {
                 if (__G40List1_.Count == 0)
                 {
-                    // Page 20 uses the HOTKEY_ID_13Start tab index, while page 19 uses
-                    // HOTKEY_ID_12Start. The shared icons change only when that tab is current.
-                    if (!_IconChanged_ && _TabSelectedIndex_ == HOTKEY_ID_13Start)
+                    // Page 20 uses tab index 19, while page 19 uses 18. The shared icons change
+                    // only when that tab is current.
+                    if (!_IconChanged_ && _TabSelectedIndex_ == 19)
                     {
                         NotifyIcon00.Icon = Page20_XX_Icon;
                         this.Icon = Page20_XX_Icon;
@@ -250,7 +250,7 @@ namespace Renrelia
 
                     // The active-tab styling of the number labels is handled by
                     // SideS20NumLabelCurrentTab.
-                    if (_TabSelectedIndex_ == HOTKEY_ID_13Start)
+                    if (_TabSelectedIndex_ == 19)
                     {
                         SideS20NumLabelCurrentTab();
                     }
@@ -272,7 +272,7 @@ namespace Renrelia
                 {
                     // Only G40 has entries, so the icon is XO. West gets the normal side colours
                     // and NorthEast keeps the empty ones.
-                    if (!_IconChanged_ && _TabSelectedIndex_ == HOTKEY_ID_13Start)
+                    if (!_IconChanged_ && _TabSelectedIndex_ == 19)
                     {
                         NotifyIcon00.Icon = Page20_XO_Icon;
                         this.Icon = Page20_XO_Icon;
@@ -294,7 +294,7 @@ namespace Renrelia
                         SideG40StartLabel1.ForeColor = __SideLabelForeColor_;
                     }
 
-                    if (_TabSelectedIndex_ == HOTKEY_ID_13Start)
+                    if (_TabSelectedIndex_ == 19)
                     {
                         SideS20NumLabelCurrentTab();
                     }
@@ -318,7 +318,7 @@ namespace Renrelia
             {
                 // Only G39 has entries, so the icon is OX and NorthEast gets the normal side
                 // colours.
-                if (!_IconChanged_ && _TabSelectedIndex_ == HOTKEY_ID_13Start)
+                if (!_IconChanged_ && _TabSelectedIndex_ == 19)
                 {
                     NotifyIcon00.Icon = Page20_OX_Icon;
                     this.Icon = Page20_OX_Icon;
@@ -340,7 +340,7 @@ namespace Renrelia
                     SideG40StartLabel1.ForeColor = __SideStartLabelList0ForeColor_;
                 }
 
-                if (_TabSelectedIndex_ == HOTKEY_ID_13Start)
+                if (_TabSelectedIndex_ == 19)
                 {
                     SideS20NumLabelCurrentTab();
                 }
@@ -363,7 +363,7 @@ namespace Renrelia
             {
                 // Both sides have entries, so the icon is OO and all labels use the non-empty
                 // colours.
-                if (!_IconChanged_ && _TabSelectedIndex_ == HOTKEY_ID_13Start)
+                if (!_IconChanged_ && _TabSelectedIndex_ == 19)
                 {
                     NotifyIcon00.Icon = Page20_OO_Icon;
                     this.Icon = Page20_OO_Icon;
@@ -385,7 +385,7 @@ namespace Renrelia
                     SideG40StartLabel1.ForeColor = __SideLabelForeColor_;
                 }
 
-                if (_TabSelectedIndex_ == HOTKEY_ID_13Start)
+                if (_TabSelectedIndex_ == 19)
                 {
                     SideS20NumLabelCurrentTab();
                 }

@@ -45,342 +45,339 @@ namespace Renrelia
             }
             // A new array is made on every call, so nothing from an earlier save carries over and
             // every slot starts at 0. Only slots 40 to 79 are written here, one per group in group
-            // order: G03 at 0x2a = 42, G08 at 0x2f = 47, G19 at 0x3a = 58, G40 at 0x4f = 79. Slots
+            // order: G03 at 42, G08 at 47, G19 at 58, G40 at 79. Slots
             // 0 to 39 stay 0 and are not saved. An index of 80 or more would throw
             // IndexOutOfRangeException.
             this._IntArray_ = new int[80];
             if (this.G01ActionRadioButton1.Checked)
             {
-                // G01, G02, G09 to G18 and G25 use HOTKEY_ID_…Start fields as their slot. Between
-                // the literal slots the pattern puts group n at 39 + n, so each of these fields
-                // has to equal its group's number for the slot to be that group's own. If two
-                // groups land on one slot, the later assignment wins and both groups save the same
-                // action. The same expressions are read again in the GnnActionGroupBox entries of
-                // the settings text, so a slot changed here has to be changed there too.
-                this._IntArray_[HOTKEY_ID_28Start] = 1;
+                // Group n keeps its action in slot 39 + n. The same slots are read again in the
+                // GnnActionGroupBox entries of the settings text, so a slot changed here has to be
+                // changed there too.
+                this._IntArray_[40] = 1;
             }
             else if (this.G01ActionRadioButton2.Checked)
             {
-                this._IntArray_[HOTKEY_ID_28Start] = 2;
+                this._IntArray_[40] = 2;
             }
             else if (this.G01ActionRadioButton3.Checked)
             {
-                this._IntArray_[HOTKEY_ID_28Start] = 3;
+                this._IntArray_[40] = 3;
             }
             else
             {
                 // This branch runs whenever buttons 1 to 3 are all unchecked, so 4 is also what a
                 // group with no checked button saves. Each action value is always 1 to 4.
-                this._IntArray_[HOTKEY_ID_28Start] = 4;
+                this._IntArray_[40] = 4;
             }
             if (this.G02ActionRadioButton1.Checked)
             {
-                this._IntArray_[HOTKEY_ID_29Start] = 1;
+                this._IntArray_[41] = 1;
             }
             else if (this.G02ActionRadioButton2.Checked)
             {
-                this._IntArray_[HOTKEY_ID_29Start] = 2;
+                this._IntArray_[41] = 2;
             }
             else if (this.G02ActionRadioButton3.Checked)
             {
-                this._IntArray_[HOTKEY_ID_29Start] = 3;
+                this._IntArray_[41] = 3;
             }
             else
             {
-                this._IntArray_[HOTKEY_ID_29Start] = 4;
+                this._IntArray_[41] = 4;
             }
             if (this.G03ActionRadioButton1.Checked)
             {
                 // From G03 on the slot is a literal. It has to stay equal to the one read in the
                 // G03ActionGroupBox entry of the settings text.
-                this._IntArray_[0x2a] = 1;
+                this._IntArray_[42] = 1;
             }
             else if (this.G03ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x2a] = 2;
+                this._IntArray_[42] = 2;
             }
             else if (this.G03ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x2a] = 3;
+                this._IntArray_[42] = 3;
             }
             else
             {
-                this._IntArray_[0x2a] = 4;
+                this._IntArray_[42] = 4;
             }
             if (this.G04ActionRadioButton1.Checked)
             {
-                this._IntArray_[0x2b] = 1;
+                this._IntArray_[43] = 1;
             }
             else if (this.G04ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x2b] = 2;
+                this._IntArray_[43] = 2;
             }
             else if (this.G04ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x2b] = 3;
+                this._IntArray_[43] = 3;
             }
             else
             {
-                this._IntArray_[0x2b] = 4;
+                this._IntArray_[43] = 4;
             }
             if (this.G05ActionRadioButton1.Checked)
             {
-                this._IntArray_[0x2c] = 1;
+                this._IntArray_[44] = 1;
             }
             else if (this.G05ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x2c] = 2;
+                this._IntArray_[44] = 2;
             }
             else if (this.G05ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x2c] = 3;
+                this._IntArray_[44] = 3;
             }
             else
             {
-                this._IntArray_[0x2c] = 4;
+                this._IntArray_[44] = 4;
             }
             if (this.G06ActionRadioButton1.Checked)
             {
-                this._IntArray_[0x2d] = 1;
+                this._IntArray_[45] = 1;
             }
             else if (this.G06ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x2d] = 2;
+                this._IntArray_[45] = 2;
             }
             else if (this.G06ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x2d] = 3;
+                this._IntArray_[45] = 3;
             }
             else
             {
-                this._IntArray_[0x2d] = 4;
+                this._IntArray_[45] = 4;
             }
             if (this.G07ActionRadioButton1.Checked)
             {
-                this._IntArray_[0x2e] = 1;
+                this._IntArray_[46] = 1;
             }
             else if (this.G07ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x2e] = 2;
+                this._IntArray_[46] = 2;
             }
             else if (this.G07ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x2e] = 3;
+                this._IntArray_[46] = 3;
             }
             else
             {
-                this._IntArray_[0x2e] = 4;
+                this._IntArray_[46] = 4;
             }
             if (this.G08ActionRadioButton1.Checked)
             {
-                this._IntArray_[0x2f] = 1;
+                this._IntArray_[47] = 1;
             }
             else if (this.G08ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x2f] = 2;
+                this._IntArray_[47] = 2;
             }
             else if (this.G08ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x2f] = 3;
+                this._IntArray_[47] = 3;
             }
             else
             {
-                this._IntArray_[0x2f] = 4;
+                this._IntArray_[47] = 4;
             }
             if (this.G09ActionRadioButton1.Checked)
             {
                 // G09 switches back to a named field after the literal run 42 to 47 for G03 to
                 // G08. By the pattern this slot is 48.
-                this._IntArray_[HOTKEY_ID_30Start] = 1;
+                this._IntArray_[48] = 1;
             }
             else if (this.G09ActionRadioButton2.Checked)
             {
-                this._IntArray_[HOTKEY_ID_30Start] = 2;
+                this._IntArray_[48] = 2;
             }
             else if (this.G09ActionRadioButton3.Checked)
             {
-                this._IntArray_[HOTKEY_ID_30Start] = 3;
+                this._IntArray_[48] = 3;
             }
             else
             {
-                this._IntArray_[HOTKEY_ID_30Start] = 4;
+                this._IntArray_[48] = 4;
             }
             if (this.G10ActionRadioButton1.Checked)
             {
-                this._IntArray_[HOTKEY_ID_31Start] = 1;
+                this._IntArray_[49] = 1;
             }
             else if (this.G10ActionRadioButton2.Checked)
             {
-                this._IntArray_[HOTKEY_ID_31Start] = 2;
+                this._IntArray_[49] = 2;
             }
             else if (this.G10ActionRadioButton3.Checked)
             {
-                this._IntArray_[HOTKEY_ID_31Start] = 3;
+                this._IntArray_[49] = 3;
             }
             else
             {
-                this._IntArray_[HOTKEY_ID_31Start] = 4;
+                this._IntArray_[49] = 4;
             }
             if (this.G11ActionRadioButton1.Checked)
             {
-                this._IntArray_[HOTKEY_ID_32Start] = 1;
+                this._IntArray_[50] = 1;
             }
             else if (this.G11ActionRadioButton2.Checked)
             {
-                this._IntArray_[HOTKEY_ID_32Start] = 2;
+                this._IntArray_[50] = 2;
             }
             else if (this.G11ActionRadioButton3.Checked)
             {
-                this._IntArray_[HOTKEY_ID_32Start] = 3;
+                this._IntArray_[50] = 3;
             }
             else
             {
-                this._IntArray_[HOTKEY_ID_32Start] = 4;
+                this._IntArray_[50] = 4;
             }
             if (this.G12ActionRadioButton1.Checked)
             {
-                this._IntArray_[HOTKEY_ID_33Start] = 1;
+                this._IntArray_[51] = 1;
             }
             else if (this.G12ActionRadioButton2.Checked)
             {
-                this._IntArray_[HOTKEY_ID_33Start] = 2;
+                this._IntArray_[51] = 2;
             }
             else if (this.G12ActionRadioButton3.Checked)
             {
-                this._IntArray_[HOTKEY_ID_33Start] = 3;
+                this._IntArray_[51] = 3;
             }
             else
             {
-                this._IntArray_[HOTKEY_ID_33Start] = 4;
+                this._IntArray_[51] = 4;
             }
             if (this.G13ActionRadioButton1.Checked)
             {
-                this._IntArray_[HOTKEY_ID_34Start] = 1;
+                this._IntArray_[52] = 1;
             }
             else if (this.G13ActionRadioButton2.Checked)
             {
-                this._IntArray_[HOTKEY_ID_34Start] = 2;
+                this._IntArray_[52] = 2;
             }
             else if (this.G13ActionRadioButton3.Checked)
             {
-                this._IntArray_[HOTKEY_ID_34Start] = 3;
+                this._IntArray_[52] = 3;
             }
             else
             {
-                this._IntArray_[HOTKEY_ID_34Start] = 4;
+                this._IntArray_[52] = 4;
             }
             if (this.G14ActionRadioButton1.Checked)
             {
-                this._IntArray_[HOTKEY_ID_35Start] = 1;
+                this._IntArray_[53] = 1;
             }
             else if (this.G14ActionRadioButton2.Checked)
             {
-                this._IntArray_[HOTKEY_ID_35Start] = 2;
+                this._IntArray_[53] = 2;
             }
             else if (this.G14ActionRadioButton3.Checked)
             {
-                this._IntArray_[HOTKEY_ID_35Start] = 3;
+                this._IntArray_[53] = 3;
             }
             else
             {
-                this._IntArray_[HOTKEY_ID_35Start] = 4;
+                this._IntArray_[53] = 4;
             }
             if (this.G15ActionRadioButton1.Checked)
             {
-                this._IntArray_[HOTKEY_ID_36Start] = 1;
+                this._IntArray_[54] = 1;
             }
             else if (this.G15ActionRadioButton2.Checked)
             {
-                this._IntArray_[HOTKEY_ID_36Start] = 2;
+                this._IntArray_[54] = 2;
             }
             else if (this.G15ActionRadioButton3.Checked)
             {
-                this._IntArray_[HOTKEY_ID_36Start] = 3;
+                this._IntArray_[54] = 3;
             }
             else
             {
-                this._IntArray_[HOTKEY_ID_36Start] = 4;
+                this._IntArray_[54] = 4;
             }
             if (this.G16ActionRadioButton1.Checked)
             {
-                this._IntArray_[HOTKEY_ID_37Start] = 1;
+                this._IntArray_[55] = 1;
             }
             else if (this.G16ActionRadioButton2.Checked)
             {
-                this._IntArray_[HOTKEY_ID_37Start] = 2;
+                this._IntArray_[55] = 2;
             }
             else if (this.G16ActionRadioButton3.Checked)
             {
-                this._IntArray_[HOTKEY_ID_37Start] = 3;
+                this._IntArray_[55] = 3;
             }
             else
             {
-                this._IntArray_[HOTKEY_ID_37Start] = 4;
+                this._IntArray_[55] = 4;
             }
             if (this.G17ActionRadioButton1.Checked)
             {
-                this._IntArray_[HOTKEY_ID_38Start] = 1;
+                this._IntArray_[56] = 1;
             }
             else if (this.G17ActionRadioButton2.Checked)
             {
-                this._IntArray_[HOTKEY_ID_38Start] = 2;
+                this._IntArray_[56] = 2;
             }
             else if (this.G17ActionRadioButton3.Checked)
             {
-                this._IntArray_[HOTKEY_ID_38Start] = 3;
+                this._IntArray_[56] = 3;
             }
             else
             {
-                this._IntArray_[HOTKEY_ID_38Start] = 4;
+                this._IntArray_[56] = 4;
             }
             if (this.G18ActionRadioButton1.Checked)
             {
-                this._IntArray_[HOTKEY_ID_39Start] = 1;
+                this._IntArray_[57] = 1;
             }
             else if (this.G18ActionRadioButton2.Checked)
             {
-                this._IntArray_[HOTKEY_ID_39Start] = 2;
+                this._IntArray_[57] = 2;
             }
             else if (this.G18ActionRadioButton3.Checked)
             {
-                this._IntArray_[HOTKEY_ID_39Start] = 3;
+                this._IntArray_[57] = 3;
             }
             else
             {
-                this._IntArray_[HOTKEY_ID_39Start] = 4;
+                this._IntArray_[57] = 4;
             }
-            // 0x3a is 58, that is 39 + 19, continuing after the named fields used for G09 to G18.
+            // 58 is 39 + 19.
             if (this.G19ActionRadioButton1.Checked)
             {
-                this._IntArray_[0x3a] = 1;
+                this._IntArray_[58] = 1;
             }
             else if (this.G19ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x3a] = 2;
+                this._IntArray_[58] = 2;
             }
             else if (this.G19ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x3a] = 3;
+                this._IntArray_[58] = 3;
             }
             else
             {
-                this._IntArray_[0x3a] = 4;
+                this._IntArray_[58] = 4;
             }
             if (this.G20ActionRadioButton1.Checked)
             {
-                this._IntArray_[0x3b] = 1;
+                this._IntArray_[59] = 1;
             }
             else if (this.G20ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x3b] = 2;
+                this._IntArray_[59] = 2;
             }
             else if (this.G20ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x3b] = 3;
+                this._IntArray_[59] = 3;
             }
             else
             {
-                this._IntArray_[0x3b] = 4;
+                this._IntArray_[59] = 4;
             }
             if (this.G21ActionRadioButton1.Checked)
             {
@@ -401,149 +398,149 @@ namespace Renrelia
             }
             if (this.G22ActionRadioButton1.Checked)
             {
-                this._IntArray_[0x3d] = 1;
+                this._IntArray_[61] = 1;
             }
             else if (this.G22ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x3d] = 2;
+                this._IntArray_[61] = 2;
             }
             else if (this.G22ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x3d] = 3;
+                this._IntArray_[61] = 3;
             }
             else
             {
-                this._IntArray_[0x3d] = 4;
+                this._IntArray_[61] = 4;
             }
             if (this.G23ActionRadioButton1.Checked)
             {
-                this._IntArray_[0x3e] = 1;
+                this._IntArray_[62] = 1;
             }
             else if (this.G23ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x3e] = 2;
+                this._IntArray_[62] = 2;
             }
             else if (this.G23ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x3e] = 3;
+                this._IntArray_[62] = 3;
             }
             else
             {
-                this._IntArray_[0x3e] = 4;
+                this._IntArray_[62] = 4;
             }
             if (this.G24ActionRadioButton1.Checked)
             {
-                this._IntArray_[0x3f] = 1;
+                this._IntArray_[63] = 1;
             }
             else if (this.G24ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x3f] = 2;
+                this._IntArray_[63] = 2;
             }
             else if (this.G24ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x3f] = 3;
+                this._IntArray_[63] = 3;
             }
             else
             {
-                this._IntArray_[0x3f] = 4;
+                this._IntArray_[63] = 4;
             }
             if (this.G25ActionRadioButton1.Checked)
             {
                 // G25 is the only named slot between the literal runs 58 to 63 and 65 to 79. By
                 // the pattern it is 64.
-                this._IntArray_[HOTKEY_ID_40Start] = 1;
+                this._IntArray_[64] = 1;
             }
             else if (this.G25ActionRadioButton2.Checked)
             {
-                this._IntArray_[HOTKEY_ID_40Start] = 2;
+                this._IntArray_[64] = 2;
             }
             else if (this.G25ActionRadioButton3.Checked)
             {
-                this._IntArray_[HOTKEY_ID_40Start] = 3;
+                this._IntArray_[64] = 3;
             }
             else
             {
-                this._IntArray_[HOTKEY_ID_40Start] = 4;
+                this._IntArray_[64] = 4;
             }
             if (this.G26ActionRadioButton1.Checked)
             {
-                this._IntArray_[0x41] = 1;
+                this._IntArray_[65] = 1;
             }
             else if (this.G26ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x41] = 2;
+                this._IntArray_[65] = 2;
             }
             else if (this.G26ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x41] = 3;
+                this._IntArray_[65] = 3;
             }
             else
             {
-                this._IntArray_[0x41] = 4;
+                this._IntArray_[65] = 4;
             }
             if (this.G27ActionRadioButton1.Checked)
             {
-                this._IntArray_[0x42] = 1;
+                this._IntArray_[66] = 1;
             }
             else if (this.G27ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x42] = 2;
+                this._IntArray_[66] = 2;
             }
             else if (this.G27ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x42] = 3;
+                this._IntArray_[66] = 3;
             }
             else
             {
-                this._IntArray_[0x42] = 4;
+                this._IntArray_[66] = 4;
             }
             if (this.G28ActionRadioButton1.Checked)
             {
-                this._IntArray_[0x43] = 1;
+                this._IntArray_[67] = 1;
             }
             else if (this.G28ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x43] = 2;
+                this._IntArray_[67] = 2;
             }
             else if (this.G28ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x43] = 3;
+                this._IntArray_[67] = 3;
             }
             else
             {
-                this._IntArray_[0x43] = 4;
+                this._IntArray_[67] = 4;
             }
             if (this.G29ActionRadioButton1.Checked)
             {
-                this._IntArray_[0x44] = 1;
+                this._IntArray_[68] = 1;
             }
             else if (this.G29ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x44] = 2;
+                this._IntArray_[68] = 2;
             }
             else if (this.G29ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x44] = 3;
+                this._IntArray_[68] = 3;
             }
             else
             {
-                this._IntArray_[0x44] = 4;
+                this._IntArray_[68] = 4;
             }
             if (this.G30ActionRadioButton1.Checked)
             {
-                this._IntArray_[0x45] = 1;
+                this._IntArray_[69] = 1;
             }
             else if (this.G30ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x45] = 2;
+                this._IntArray_[69] = 2;
             }
             else if (this.G30ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x45] = 3;
+                this._IntArray_[69] = 3;
             }
             else
             {
-                this._IntArray_[0x45] = 4;
+                this._IntArray_[69] = 4;
             }
             if (this.G31ActionRadioButton1.Checked)
             {
@@ -563,19 +560,19 @@ namespace Renrelia
             }
             if (this.G32ActionRadioButton1.Checked)
             {
-                this._IntArray_[0x47] = 1;
+                this._IntArray_[71] = 1;
             }
             else if (this.G32ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x47] = 2;
+                this._IntArray_[71] = 2;
             }
             else if (this.G32ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x47] = 3;
+                this._IntArray_[71] = 3;
             }
             else
             {
-                this._IntArray_[0x47] = 4;
+                this._IntArray_[71] = 4;
             }
             if (this.G33ActionRadioButton1.Checked)
             {
@@ -595,116 +592,116 @@ namespace Renrelia
             }
             if (this.G34ActionRadioButton1.Checked)
             {
-                this._IntArray_[0x49] = 1;
+                this._IntArray_[73] = 1;
             }
             else if (this.G34ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x49] = 2;
+                this._IntArray_[73] = 2;
             }
             else if (this.G34ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x49] = 3;
+                this._IntArray_[73] = 3;
             }
             else
             {
-                this._IntArray_[0x49] = 4;
+                this._IntArray_[73] = 4;
             }
             if (this.G35ActionRadioButton1.Checked)
             {
-                this._IntArray_[0x4a] = 1;
+                this._IntArray_[74] = 1;
             }
             else if (this.G35ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x4a] = 2;
+                this._IntArray_[74] = 2;
             }
             else if (this.G35ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x4a] = 3;
+                this._IntArray_[74] = 3;
             }
             else
             {
-                this._IntArray_[0x4a] = 4;
+                this._IntArray_[74] = 4;
             }
             if (this.G36ActionRadioButton1.Checked)
             {
-                this._IntArray_[0x4b] = 1;
+                this._IntArray_[75] = 1;
             }
             else if (this.G36ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x4b] = 2;
+                this._IntArray_[75] = 2;
             }
             else if (this.G36ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x4b] = 3;
+                this._IntArray_[75] = 3;
             }
             else
             {
-                this._IntArray_[0x4b] = 4;
+                this._IntArray_[75] = 4;
             }
             if (this.G37ActionRadioButton1.Checked)
             {
-                this._IntArray_[0x4c] = 1;
+                this._IntArray_[76] = 1;
             }
             else if (this.G37ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x4c] = 2;
+                this._IntArray_[76] = 2;
             }
             else if (this.G37ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x4c] = 3;
+                this._IntArray_[76] = 3;
             }
             else
             {
-                this._IntArray_[0x4c] = 4;
+                this._IntArray_[76] = 4;
             }
             if (this.G38ActionRadioButton1.Checked)
             {
-                this._IntArray_[0x4d] = 1;
+                this._IntArray_[77] = 1;
             }
             else if (this.G38ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x4d] = 2;
+                this._IntArray_[77] = 2;
             }
             else if (this.G38ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x4d] = 3;
+                this._IntArray_[77] = 3;
             }
             else
             {
-                this._IntArray_[0x4d] = 4;
+                this._IntArray_[77] = 4;
             }
             if (this.G39ActionRadioButton1.Checked)
             {
-                this._IntArray_[0x4e] = 1;
+                this._IntArray_[78] = 1;
             }
             else if (this.G39ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x4e] = 2;
+                this._IntArray_[78] = 2;
             }
             else if (this.G39ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x4e] = 3;
+                this._IntArray_[78] = 3;
             }
             else
             {
-                this._IntArray_[0x4e] = 4;
+                this._IntArray_[78] = 4;
             }
             if (this.G40ActionRadioButton1.Checked)
             {
-                // 0x4f = 79 is the last slot the 80-element array holds.
-                this._IntArray_[0x4f] = 1;
+                // 79 is the last slot the 80-element array holds.
+                this._IntArray_[79] = 1;
             }
             else if (this.G40ActionRadioButton2.Checked)
             {
-                this._IntArray_[0x4f] = 2;
+                this._IntArray_[79] = 2;
             }
             else if (this.G40ActionRadioButton3.Checked)
             {
-                this._IntArray_[0x4f] = 3;
+                this._IntArray_[79] = 3;
             }
             else
             {
-                this._IntArray_[0x4f] = 4;
+                this._IntArray_[79] = 4;
             }
             // Layout of the text: __BasicAllText_, then "[FormClosing]", then one "\r\nKey\tValue"
             // entry per setting, with the control's name as the key. An empty line comes before
@@ -849,10 +846,10 @@ namespace Renrelia
                 + "\r\nG38Process1ComboBox\t" + Convert.ToInt32(this.G38Process1ComboBox.SelectedIndex + 1) + "\r\nG38Process2ComboBox\t" + Convert.ToInt32(this.G38Process2ComboBox.SelectedIndex + 1) + "\r\nG38Process3ComboBox\t" + Convert.ToInt32(this.G38Process3ComboBox.SelectedIndex + 1)
                 + "\r\nG39Process1ComboBox\t" + Convert.ToInt32(this.G39Process1ComboBox.SelectedIndex + 1) + "\r\nG39Process2ComboBox\t" + Convert.ToInt32(this.G39Process2ComboBox.SelectedIndex + 1) + "\r\nG39Process3ComboBox\t" + Convert.ToInt32(this.G39Process3ComboBox.SelectedIndex + 1)
                 + "\r\nG40Process1ComboBox\t" + Convert.ToInt32(this.G40Process1ComboBox.SelectedIndex + 1) + "\r\nG40Process2ComboBox\t" + Convert.ToInt32(this.G40Process2ComboBox.SelectedIndex + 1) + "\r\nG40Process3ComboBox\t" + Convert.ToInt32(this.G40Process3ComboBox.SelectedIndex + 1)
-                + "\r\nG01ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_28Start] + "\r\nG02ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_29Start] + "\r\nG03ActionGroupBox\t" + this._IntArray_[0x2a] + "\r\nG04ActionGroupBox\t" + this._IntArray_[0x2b] + "\r\nG05ActionGroupBox\t" + this._IntArray_[0x2c] + "\r\nG06ActionGroupBox\t" + this._IntArray_[0x2d] + "\r\nG07ActionGroupBox\t" + this._IntArray_[0x2e] + "\r\nG08ActionGroupBox\t" + this._IntArray_[0x2f] + "\r\nG09ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_30Start] + "\r\nG10ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_31Start]
-                + "\r\nG11ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_32Start] + "\r\nG12ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_33Start] + "\r\nG13ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_34Start] + "\r\nG14ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_35Start] + "\r\nG15ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_36Start] + "\r\nG16ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_37Start] + "\r\nG17ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_38Start] + "\r\nG18ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_39Start] + "\r\nG19ActionGroupBox\t" + this._IntArray_[0x3a] + "\r\nG20ActionGroupBox\t" + this._IntArray_[0x3b]
-                + "\r\nG21ActionGroupBox\t" + this._IntArray_[60] + "\r\nG22ActionGroupBox\t" + this._IntArray_[0x3d] + "\r\nG23ActionGroupBox\t" + this._IntArray_[0x3e] + "\r\nG24ActionGroupBox\t" + this._IntArray_[0x3f] + "\r\nG25ActionGroupBox\t" + this._IntArray_[HOTKEY_ID_40Start] + "\r\nG26ActionGroupBox\t" + this._IntArray_[0x41] + "\r\nG27ActionGroupBox\t" + this._IntArray_[0x42] + "\r\nG28ActionGroupBox\t" + this._IntArray_[0x43] + "\r\nG29ActionGroupBox\t" + this._IntArray_[0x44] + "\r\nG30ActionGroupBox\t" + this._IntArray_[0x45]
-                + "\r\nG31ActionGroupBox\t" + this._IntArray_[70] + "\r\nG32ActionGroupBox\t" + this._IntArray_[0x47] + "\r\nG33ActionGroupBox\t" + this._IntArray_[72] + "\r\nG34ActionGroupBox\t" + this._IntArray_[0x49] + "\r\nG35ActionGroupBox\t" + this._IntArray_[0x4a] + "\r\nG36ActionGroupBox\t" + this._IntArray_[0x4b] + "\r\nG37ActionGroupBox\t" + this._IntArray_[0x4c] + "\r\nG38ActionGroupBox\t" + this._IntArray_[0x4d] + "\r\nG39ActionGroupBox\t" + this._IntArray_[0x4e] + "\r\nG40ActionGroupBox\t" + this._IntArray_[0x4f]
+                + "\r\nG01ActionGroupBox\t" + this._IntArray_[40] + "\r\nG02ActionGroupBox\t" + this._IntArray_[41] + "\r\nG03ActionGroupBox\t" + this._IntArray_[42] + "\r\nG04ActionGroupBox\t" + this._IntArray_[43] + "\r\nG05ActionGroupBox\t" + this._IntArray_[44] + "\r\nG06ActionGroupBox\t" + this._IntArray_[45] + "\r\nG07ActionGroupBox\t" + this._IntArray_[46] + "\r\nG08ActionGroupBox\t" + this._IntArray_[47] + "\r\nG09ActionGroupBox\t" + this._IntArray_[48] + "\r\nG10ActionGroupBox\t" + this._IntArray_[49]
+                + "\r\nG11ActionGroupBox\t" + this._IntArray_[50] + "\r\nG12ActionGroupBox\t" + this._IntArray_[51] + "\r\nG13ActionGroupBox\t" + this._IntArray_[52] + "\r\nG14ActionGroupBox\t" + this._IntArray_[53] + "\r\nG15ActionGroupBox\t" + this._IntArray_[54] + "\r\nG16ActionGroupBox\t" + this._IntArray_[55] + "\r\nG17ActionGroupBox\t" + this._IntArray_[56] + "\r\nG18ActionGroupBox\t" + this._IntArray_[57] + "\r\nG19ActionGroupBox\t" + this._IntArray_[58] + "\r\nG20ActionGroupBox\t" + this._IntArray_[59]
+                + "\r\nG21ActionGroupBox\t" + this._IntArray_[60] + "\r\nG22ActionGroupBox\t" + this._IntArray_[61] + "\r\nG23ActionGroupBox\t" + this._IntArray_[62] + "\r\nG24ActionGroupBox\t" + this._IntArray_[63] + "\r\nG25ActionGroupBox\t" + this._IntArray_[64] + "\r\nG26ActionGroupBox\t" + this._IntArray_[65] + "\r\nG27ActionGroupBox\t" + this._IntArray_[66] + "\r\nG28ActionGroupBox\t" + this._IntArray_[67] + "\r\nG29ActionGroupBox\t" + this._IntArray_[68] + "\r\nG30ActionGroupBox\t" + this._IntArray_[69]
+                + "\r\nG31ActionGroupBox\t" + this._IntArray_[70] + "\r\nG32ActionGroupBox\t" + this._IntArray_[71] + "\r\nG33ActionGroupBox\t" + this._IntArray_[72] + "\r\nG34ActionGroupBox\t" + this._IntArray_[73] + "\r\nG35ActionGroupBox\t" + this._IntArray_[74] + "\r\nG36ActionGroupBox\t" + this._IntArray_[75] + "\r\nG37ActionGroupBox\t" + this._IntArray_[76] + "\r\nG38ActionGroupBox\t" + this._IntArray_[77] + "\r\nG39ActionGroupBox\t" + this._IntArray_[78] + "\r\nG40ActionGroupBox\t" + this._IntArray_[79]
                 + "\r\nG01ExeTextBox1\t" + this.G01ExeTextBox1.Text + "\r\nG02ExeTextBox1\t" + this.G02ExeTextBox1.Text + "\r\nG03ExeTextBox1\t" + this.G03ExeTextBox1.Text + "\r\nG04ExeTextBox1\t" + this.G04ExeTextBox1.Text + "\r\nG05ExeTextBox1\t" + this.G05ExeTextBox1.Text + "\r\nG06ExeTextBox1\t" + this.G06ExeTextBox1.Text + "\r\nG07ExeTextBox1\t" + this.G07ExeTextBox1.Text + "\r\nG08ExeTextBox1\t" + this.G08ExeTextBox1.Text + "\r\nG09ExeTextBox1\t" + this.G09ExeTextBox1.Text + "\r\nG10ExeTextBox1\t" + this.G10ExeTextBox1.Text
                 + "\r\nG11ExeTextBox1\t" + this.G11ExeTextBox1.Text + "\r\nG12ExeTextBox1\t" + this.G12ExeTextBox1.Text + "\r\nG13ExeTextBox1\t" + this.G13ExeTextBox1.Text + "\r\nG14ExeTextBox1\t" + this.G14ExeTextBox1.Text + "\r\nG15ExeTextBox1\t" + this.G15ExeTextBox1.Text + "\r\nG16ExeTextBox1\t" + this.G16ExeTextBox1.Text + "\r\nG17ExeTextBox1\t" + this.G17ExeTextBox1.Text + "\r\nG18ExeTextBox1\t" + this.G18ExeTextBox1.Text + "\r\nG19ExeTextBox1\t" + this.G19ExeTextBox1.Text + "\r\nG20ExeTextBox1\t" + this.G20ExeTextBox1.Text
                 + "\r\nG21ExeTextBox1\t" + this.G21ExeTextBox1.Text + "\r\nG22ExeTextBox1\t" + this.G22ExeTextBox1.Text + "\r\nG23ExeTextBox1\t" + this.G23ExeTextBox1.Text + "\r\nG24ExeTextBox1\t" + this.G24ExeTextBox1.Text + "\r\nG25ExeTextBox1\t" + this.G25ExeTextBox1.Text + "\r\nG26ExeTextBox1\t" + this.G26ExeTextBox1.Text + "\r\nG27ExeTextBox1\t" + this.G27ExeTextBox1.Text + "\r\nG28ExeTextBox1\t" + this.G28ExeTextBox1.Text + "\r\nG29ExeTextBox1\t" + this.G29ExeTextBox1.Text + "\r\nG30ExeTextBox1\t" + this.G30ExeTextBox1.Text

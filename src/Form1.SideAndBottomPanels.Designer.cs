@@ -13,10 +13,6 @@ namespace Renrelia
 {
     public partial class Form1 : Form
     {
-        /// <summary>
-        /// Sizes, positions and spinner maximums here reuse HOTKEY_ID constants, so changing those
-        /// constants reshapes this layout.
-        /// </summary>
         private void InitializeComponentPart34()
         {
             var resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
@@ -63,9 +59,9 @@ namespace Renrelia
             this.BottomPanel3.Controls.Add(this.GearButton);
             this.BottomPanel3.Controls.Add(this.QButton);
             this.BottomPanel3.Controls.Add(this.SaveAllButton);
-            this.BottomPanel3.Location = new System.Drawing.Point(479, HOTKEY_ID_17Start);
+            this.BottomPanel3.Location = new System.Drawing.Point(479, 23);
             this.BottomPanel3.Name = "BottomPanel3";
-            this.BottomPanel3.Size = new System.Drawing.Size(105, HOTKEY_ID_16Start);
+            this.BottomPanel3.Size = new System.Drawing.Size(105, 22);
             this.BottomPanel3.TabIndex = 723;
             // 
             // GearButton
@@ -73,7 +69,7 @@ namespace Renrelia
             this.GearButton.Image = ((System.Drawing.Image)(resources.GetObject("GearButton.Image")));
             this.GearButton.Location = new System.Drawing.Point(61, 0);
             this.GearButton.Name = "GearButton";
-            this.GearButton.Size = new System.Drawing.Size(HOTKEY_ID_16Start, HOTKEY_ID_16Start);
+            this.GearButton.Size = new System.Drawing.Size(22, 22);
             this.GearButton.TabIndex = 719;
             this.GearButton.UseVisualStyleBackColor = true;
             this.GearButton.Click += new System.EventHandler(this.GearButton_Click);
@@ -83,7 +79,7 @@ namespace Renrelia
             this.QButton.Image = ((System.Drawing.Image)(resources.GetObject("QButton.Image")));
             this.QButton.Location = new System.Drawing.Point(84, 0);
             this.QButton.Name = "QButton";
-            this.QButton.Size = new System.Drawing.Size(HOTKEY_ID_16Start, HOTKEY_ID_16Start);
+            this.QButton.Size = new System.Drawing.Size(22, 22);
             this.QButton.TabIndex = 720;
             this.QButton.UseVisualStyleBackColor = true;
             this.QButton.Click += new System.EventHandler(this.QButton_Click);
@@ -94,7 +90,7 @@ namespace Renrelia
             this.SaveAllButton.ForeColor = System.Drawing.Color.Black;
             this.SaveAllButton.Location = new System.Drawing.Point(0, 0);
             this.SaveAllButton.Name = "SaveAllButton";
-            this.SaveAllButton.Size = new System.Drawing.Size(58, HOTKEY_ID_16Start);
+            this.SaveAllButton.Size = new System.Drawing.Size(58, 22);
             this.SaveAllButton.TabIndex = 718;
             this.SaveAllButton.Text = "Save all";
             this.SaveAllButton.UseVisualStyleBackColor = false;
@@ -105,9 +101,9 @@ namespace Renrelia
             this.BottomPanel2.BackColor = System.Drawing.Color.Transparent;
             this.BottomPanel2.Controls.Add(this.RecycleCheckBox);
             this.BottomPanel2.Controls.Add(this.TopCheckBox);
-            this.BottomPanel2.Location = new System.Drawing.Point(230, HOTKEY_ID_11Start);
+            this.BottomPanel2.Location = new System.Drawing.Point(230, 17);
             this.BottomPanel2.Name = "BottomPanel2";
-            this.BottomPanel2.Size = new System.Drawing.Size(173, HOTKEY_ID_28Start);
+            this.BottomPanel2.Size = new System.Drawing.Size(173, 40);
             this.BottomPanel2.TabIndex = 722;
             this.BottomPanel2.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Panel1_MouseClick);
             this.BottomPanel2.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.Panel1_MouseDoubleClick);
@@ -131,9 +127,9 @@ namespace Renrelia
             this.TopCheckBox.BackColor = System.Drawing.Color.Transparent;
             this.TopCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.TopCheckBox.ForeColor = System.Drawing.Color.Black;
-            this.TopCheckBox.Location = new System.Drawing.Point(0, HOTKEY_ID_15Start);
+            this.TopCheckBox.Location = new System.Drawing.Point(0, 21);
             this.TopCheckBox.Name = "TopCheckBox";
-            this.TopCheckBox.Size = new System.Drawing.Size(HOTKEY_ID_37Start, 16);
+            this.TopCheckBox.Size = new System.Drawing.Size(55, 16);
             this.TopCheckBox.TabIndex = 707;
             this.TopCheckBox.Text = "On top";
             this.TopCheckBox.UseVisualStyleBackColor = false;
@@ -160,9 +156,9 @@ namespace Renrelia
             // 
             this.ControlCancelButton.BackColor = System.Drawing.Color.White;
             this.ControlCancelButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ControlCancelButton.Location = new System.Drawing.Point(63, HOTKEY_ID_17Start);
+            this.ControlCancelButton.Location = new System.Drawing.Point(63, 23);
             this.ControlCancelButton.Name = "ControlCancelButton";
-            this.ControlCancelButton.Size = new System.Drawing.Size(60, HOTKEY_ID_16Start);
+            this.ControlCancelButton.Size = new System.Drawing.Size(60, 22);
             this.ControlCancelButton.TabIndex = 713;
             this.ControlCancelButton.Text = "Cancel";
             this.ControlCancelButton.UseVisualStyleBackColor = false;
@@ -182,16 +178,16 @@ namespace Renrelia
             "Reset"});
             this.ControlComboBox.Location = new System.Drawing.Point(0, 0);
             this.ControlComboBox.Name = "ControlComboBox";
-            this.ControlComboBox.Size = new System.Drawing.Size(60, HOTKEY_ID_14Start);
+            this.ControlComboBox.Size = new System.Drawing.Size(60, 20);
             this.ControlComboBox.TabIndex = 714;
             // 
             // ControlRunButton
             // 
             this.ControlRunButton.BackColor = System.Drawing.Color.White;
             this.ControlRunButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ControlRunButton.Location = new System.Drawing.Point(0, HOTKEY_ID_17Start);
+            this.ControlRunButton.Location = new System.Drawing.Point(0, 23);
             this.ControlRunButton.Name = "ControlRunButton";
-            this.ControlRunButton.Size = new System.Drawing.Size(60, HOTKEY_ID_16Start);
+            this.ControlRunButton.Size = new System.Drawing.Size(60, 22);
             this.ControlRunButton.TabIndex = 712;
             this.ControlRunButton.Text = "Execute";
             this.ControlRunButton.UseVisualStyleBackColor = false;
@@ -201,7 +197,7 @@ namespace Renrelia
             // 
             this.ControlNumericUpDown1.Location = new System.Drawing.Point(63, 1);
             this.ControlNumericUpDown1.Maximum = new decimal(new int[] {
-            HOTKEY_ID_28Start,
+            40,
             0,
             0,
             0});
@@ -211,7 +207,7 @@ namespace Renrelia
             0,
             0});
             this.ControlNumericUpDown1.Name = "ControlNumericUpDown1";
-            this.ControlNumericUpDown1.Size = new System.Drawing.Size(HOTKEY_ID_28Start, HOTKEY_ID_13Start);
+            this.ControlNumericUpDown1.Size = new System.Drawing.Size(40, 19);
             this.ControlNumericUpDown1.TabIndex = 715;
             this.ControlNumericUpDown1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ControlNumericUpDown1.Value = new decimal(new int[] {
@@ -226,9 +222,9 @@ namespace Renrelia
             this.ControlUndoButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.ControlUndoButton.BackColor = System.Drawing.Color.White;
             this.ControlUndoButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ControlUndoButton.Location = new System.Drawing.Point(104, HOTKEY_ID_17Start);
+            this.ControlUndoButton.Location = new System.Drawing.Point(104, 23);
             this.ControlUndoButton.Name = "ControlUndoButton";
-            this.ControlUndoButton.Size = new System.Drawing.Size(60, HOTKEY_ID_16Start);
+            this.ControlUndoButton.Size = new System.Drawing.Size(60, 22);
             this.ControlUndoButton.TabIndex = 719;
             this.ControlUndoButton.Text = "Undo";
             this.ControlUndoButton.UseVisualStyleBackColor = false;
@@ -239,7 +235,7 @@ namespace Renrelia
             this.ControlLabel.AutoSize = true;
             this.ControlLabel.Location = new System.Drawing.Point(106, 4);
             this.ControlLabel.Name = "ControlLabel";
-            this.ControlLabel.Size = new System.Drawing.Size(HOTKEY_ID_11Start, 12);
+            this.ControlLabel.Size = new System.Drawing.Size(17, 12);
             this.ControlLabel.TabIndex = 716;
             this.ControlLabel.Text = "→";
             // 
@@ -247,7 +243,7 @@ namespace Renrelia
             // 
             this.ControlNumericUpDown2.Location = new System.Drawing.Point(124, 1);
             this.ControlNumericUpDown2.Maximum = new decimal(new int[] {
-            HOTKEY_ID_28Start,
+            40,
             0,
             0,
             0});
@@ -257,7 +253,7 @@ namespace Renrelia
             0,
             0});
             this.ControlNumericUpDown2.Name = "ControlNumericUpDown2";
-            this.ControlNumericUpDown2.Size = new System.Drawing.Size(HOTKEY_ID_28Start, HOTKEY_ID_13Start);
+            this.ControlNumericUpDown2.Size = new System.Drawing.Size(40, 19);
             this.ControlNumericUpDown2.TabIndex = 717;
             this.ControlNumericUpDown2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ControlNumericUpDown2.Value = new decimal(new int[] {
@@ -287,7 +283,7 @@ namespace Renrelia
             this.SideG21Panel.Controls.Add(this.SideG21StartLabel1);
             this.SideG21Panel.Location = new System.Drawing.Point(0, 0);
             this.SideG21Panel.Name = "SideG21Panel";
-            this.SideG21Panel.Size = new System.Drawing.Size(245, HOTKEY_ID_15Start);
+            this.SideG21Panel.Size = new System.Drawing.Size(245, 21);
             this.SideG21Panel.TabIndex = 696;
             this.SideG21Panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.SideG21Panel_DragDrop);
             this.SideG21Panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.SideG21Panel_DragEnter);
@@ -299,7 +295,7 @@ namespace Renrelia
             this.SideG21StartLabelNext.BackColor = System.Drawing.Color.White;
             this.SideG21StartLabelNext.Location = new System.Drawing.Point(127, 5);
             this.SideG21StartLabelNext.Name = "SideG21StartLabelNext";
-            this.SideG21StartLabelNext.Size = new System.Drawing.Size(HOTKEY_ID_17Start, 12);
+            this.SideG21StartLabelNext.Size = new System.Drawing.Size(23, 12);
             this.SideG21StartLabelNext.TabIndex = 709;
             this.SideG21StartLabelNext.Text = "→1";
             this.SideG21StartLabelNext.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -334,7 +330,7 @@ namespace Renrelia
             this.SideG21NumLabel.ForeColor = System.Drawing.Color.White;
             this.SideG21NumLabel.Location = new System.Drawing.Point(0, 0);
             this.SideG21NumLabel.Name = "SideG21NumLabel";
-            this.SideG21NumLabel.Size = new System.Drawing.Size(30, HOTKEY_ID_15Start);
+            this.SideG21NumLabel.Size = new System.Drawing.Size(30, 21);
             this.SideG21NumLabel.TabIndex = 707;
             this.SideG21NumLabel.Text = "21";
             this.SideG21NumLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -348,7 +344,7 @@ namespace Renrelia
             this.SideG21StartLabel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SideG21StartLabel1.Location = new System.Drawing.Point(29, 0);
             this.SideG21StartLabel1.Name = "SideG21StartLabel1";
-            this.SideG21StartLabel1.Size = new System.Drawing.Size(92, HOTKEY_ID_15Start);
+            this.SideG21StartLabel1.Size = new System.Drawing.Size(92, 21);
             this.SideG21StartLabel1.TabIndex = 706;
             this.SideG21StartLabel1.Text = "1";
             this.SideG21StartLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -363,9 +359,9 @@ namespace Renrelia
             this.SideG22Panel.Controls.Add(this.SideG22StartLabelStamp);
             this.SideG22Panel.Controls.Add(this.SideG22NumLabel);
             this.SideG22Panel.Controls.Add(this.SideG22StartLabel1);
-            this.SideG22Panel.Location = new System.Drawing.Point(0, HOTKEY_ID_15Start);
+            this.SideG22Panel.Location = new System.Drawing.Point(0, 21);
             this.SideG22Panel.Name = "SideG22Panel";
-            this.SideG22Panel.Size = new System.Drawing.Size(245, HOTKEY_ID_15Start);
+            this.SideG22Panel.Size = new System.Drawing.Size(245, 21);
             this.SideG22Panel.TabIndex = 697;
             this.SideG22Panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.SideG22Panel_DragDrop);
             this.SideG22Panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.SideG22Panel_DragEnter);
@@ -377,7 +373,7 @@ namespace Renrelia
             this.SideG22StartLabelNext.BackColor = System.Drawing.Color.White;
             this.SideG22StartLabelNext.Location = new System.Drawing.Point(127, 5);
             this.SideG22StartLabelNext.Name = "SideG22StartLabelNext";
-            this.SideG22StartLabelNext.Size = new System.Drawing.Size(HOTKEY_ID_17Start, 12);
+            this.SideG22StartLabelNext.Size = new System.Drawing.Size(23, 12);
             this.SideG22StartLabelNext.TabIndex = 709;
             this.SideG22StartLabelNext.Text = "→1";
             this.SideG22StartLabelNext.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -412,7 +408,7 @@ namespace Renrelia
             this.SideG22NumLabel.ForeColor = System.Drawing.Color.White;
             this.SideG22NumLabel.Location = new System.Drawing.Point(0, 0);
             this.SideG22NumLabel.Name = "SideG22NumLabel";
-            this.SideG22NumLabel.Size = new System.Drawing.Size(30, HOTKEY_ID_15Start);
+            this.SideG22NumLabel.Size = new System.Drawing.Size(30, 21);
             this.SideG22NumLabel.TabIndex = 708;
             this.SideG22NumLabel.Text = "22";
             this.SideG22NumLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -426,7 +422,7 @@ namespace Renrelia
             this.SideG22StartLabel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SideG22StartLabel1.Location = new System.Drawing.Point(29, 0);
             this.SideG22StartLabel1.Name = "SideG22StartLabel1";
-            this.SideG22StartLabel1.Size = new System.Drawing.Size(92, HOTKEY_ID_15Start);
+            this.SideG22StartLabel1.Size = new System.Drawing.Size(92, 21);
             this.SideG22StartLabel1.TabIndex = 707;
             this.SideG22StartLabel1.Text = "2";
             this.SideG22StartLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -454,7 +450,7 @@ namespace Renrelia
             this.SideG23Panel.Controls.Add(this.SideG23StartLabel1);
             this.SideG23Panel.Location = new System.Drawing.Point(0, 0);
             this.SideG23Panel.Name = "SideG23Panel";
-            this.SideG23Panel.Size = new System.Drawing.Size(245, HOTKEY_ID_15Start);
+            this.SideG23Panel.Size = new System.Drawing.Size(245, 21);
             this.SideG23Panel.TabIndex = 698;
             this.SideG23Panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.SideG23Panel_DragDrop);
             this.SideG23Panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.SideG23Panel_DragEnter);
@@ -466,7 +462,7 @@ namespace Renrelia
             this.SideG23StartLabelNext.BackColor = System.Drawing.Color.White;
             this.SideG23StartLabelNext.Location = new System.Drawing.Point(127, 5);
             this.SideG23StartLabelNext.Name = "SideG23StartLabelNext";
-            this.SideG23StartLabelNext.Size = new System.Drawing.Size(HOTKEY_ID_17Start, 12);
+            this.SideG23StartLabelNext.Size = new System.Drawing.Size(23, 12);
             this.SideG23StartLabelNext.TabIndex = 709;
             this.SideG23StartLabelNext.Text = "→1";
             this.SideG23StartLabelNext.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -501,7 +497,7 @@ namespace Renrelia
             this.SideG23NumLabel.ForeColor = System.Drawing.Color.White;
             this.SideG23NumLabel.Location = new System.Drawing.Point(0, 0);
             this.SideG23NumLabel.Name = "SideG23NumLabel";
-            this.SideG23NumLabel.Size = new System.Drawing.Size(30, HOTKEY_ID_15Start);
+            this.SideG23NumLabel.Size = new System.Drawing.Size(30, 21);
             this.SideG23NumLabel.TabIndex = 709;
             this.SideG23NumLabel.Text = "23";
             this.SideG23NumLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -515,7 +511,7 @@ namespace Renrelia
             this.SideG23StartLabel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SideG23StartLabel1.Location = new System.Drawing.Point(29, 0);
             this.SideG23StartLabel1.Name = "SideG23StartLabel1";
-            this.SideG23StartLabel1.Size = new System.Drawing.Size(92, HOTKEY_ID_15Start);
+            this.SideG23StartLabel1.Size = new System.Drawing.Size(92, 21);
             this.SideG23StartLabel1.TabIndex = 708;
             this.SideG23StartLabel1.Text = "3";
             this.SideG23StartLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -530,9 +526,9 @@ namespace Renrelia
             this.SideG24Panel.Controls.Add(this.SideG24StartLabelStamp);
             this.SideG24Panel.Controls.Add(this.SideG24NumLabel);
             this.SideG24Panel.Controls.Add(this.SideG24StartLabel1);
-            this.SideG24Panel.Location = new System.Drawing.Point(0, HOTKEY_ID_15Start);
+            this.SideG24Panel.Location = new System.Drawing.Point(0, 21);
             this.SideG24Panel.Name = "SideG24Panel";
-            this.SideG24Panel.Size = new System.Drawing.Size(245, HOTKEY_ID_15Start);
+            this.SideG24Panel.Size = new System.Drawing.Size(245, 21);
             this.SideG24Panel.TabIndex = 699;
             this.SideG24Panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.SideG24Panel_DragDrop);
             this.SideG24Panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.SideG24Panel_DragEnter);
@@ -544,7 +540,7 @@ namespace Renrelia
             this.SideG24StartLabelNext.BackColor = System.Drawing.Color.White;
             this.SideG24StartLabelNext.Location = new System.Drawing.Point(127, 5);
             this.SideG24StartLabelNext.Name = "SideG24StartLabelNext";
-            this.SideG24StartLabelNext.Size = new System.Drawing.Size(HOTKEY_ID_17Start, 12);
+            this.SideG24StartLabelNext.Size = new System.Drawing.Size(23, 12);
             this.SideG24StartLabelNext.TabIndex = 709;
             this.SideG24StartLabelNext.Text = "→1";
             this.SideG24StartLabelNext.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -579,7 +575,7 @@ namespace Renrelia
             this.SideG24NumLabel.ForeColor = System.Drawing.Color.White;
             this.SideG24NumLabel.Location = new System.Drawing.Point(0, 0);
             this.SideG24NumLabel.Name = "SideG24NumLabel";
-            this.SideG24NumLabel.Size = new System.Drawing.Size(30, HOTKEY_ID_15Start);
+            this.SideG24NumLabel.Size = new System.Drawing.Size(30, 21);
             this.SideG24NumLabel.TabIndex = 710;
             this.SideG24NumLabel.Text = "24";
             this.SideG24NumLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -593,7 +589,7 @@ namespace Renrelia
             this.SideG24StartLabel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SideG24StartLabel1.Location = new System.Drawing.Point(29, 0);
             this.SideG24StartLabel1.Name = "SideG24StartLabel1";
-            this.SideG24StartLabel1.Size = new System.Drawing.Size(92, HOTKEY_ID_15Start);
+            this.SideG24StartLabel1.Size = new System.Drawing.Size(92, 21);
             this.SideG24StartLabel1.TabIndex = 709;
             this.SideG24StartLabel1.Text = "4";
             this.SideG24StartLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -621,7 +617,7 @@ namespace Renrelia
             this.SideG19Panel.Controls.Add(this.SideG19StartLabel1);
             this.SideG19Panel.Location = new System.Drawing.Point(0, 0);
             this.SideG19Panel.Name = "SideG19Panel";
-            this.SideG19Panel.Size = new System.Drawing.Size(245, HOTKEY_ID_15Start);
+            this.SideG19Panel.Size = new System.Drawing.Size(245, 21);
             this.SideG19Panel.TabIndex = 704;
             this.SideG19Panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.SideG19Panel_DragDrop);
             this.SideG19Panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.SideG19Panel_DragEnter);
@@ -633,7 +629,7 @@ namespace Renrelia
             this.SideG19StartLabelNext.BackColor = System.Drawing.Color.White;
             this.SideG19StartLabelNext.Location = new System.Drawing.Point(127, 5);
             this.SideG19StartLabelNext.Name = "SideG19StartLabelNext";
-            this.SideG19StartLabelNext.Size = new System.Drawing.Size(HOTKEY_ID_17Start, 12);
+            this.SideG19StartLabelNext.Size = new System.Drawing.Size(23, 12);
             this.SideG19StartLabelNext.TabIndex = 709;
             this.SideG19StartLabelNext.Text = "→1";
             this.SideG19StartLabelNext.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -651,7 +647,7 @@ namespace Renrelia
             this.SideG19StartLabelStamp.Location = new System.Drawing.Point(180, 5);
             this.SideG19StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG19StartLabelStamp.Name = "SideG19StartLabelStamp";
-            this.SideG19StartLabelStamp.Size = new System.Drawing.Size(HOTKEY_ID_11Start, 12);
+            this.SideG19StartLabelStamp.Size = new System.Drawing.Size(17, 12);
             this.SideG19StartLabelStamp.TabIndex = 718;
             this.SideG19StartLabelStamp.Text = "19";
             this.SideG19StartLabelStamp.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -668,7 +664,7 @@ namespace Renrelia
             this.SideG19NumLabel.ForeColor = System.Drawing.Color.White;
             this.SideG19NumLabel.Location = new System.Drawing.Point(0, 0);
             this.SideG19NumLabel.Name = "SideG19NumLabel";
-            this.SideG19NumLabel.Size = new System.Drawing.Size(30, HOTKEY_ID_15Start);
+            this.SideG19NumLabel.Size = new System.Drawing.Size(30, 21);
             this.SideG19NumLabel.TabIndex = 717;
             this.SideG19NumLabel.Text = "19";
             this.SideG19NumLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -682,7 +678,7 @@ namespace Renrelia
             this.SideG19StartLabel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SideG19StartLabel1.Location = new System.Drawing.Point(29, 0);
             this.SideG19StartLabel1.Name = "SideG19StartLabel1";
-            this.SideG19StartLabel1.Size = new System.Drawing.Size(92, HOTKEY_ID_15Start);
+            this.SideG19StartLabel1.Size = new System.Drawing.Size(92, 21);
             this.SideG19StartLabel1.TabIndex = 716;
             this.SideG19StartLabel1.Text = "19";
             this.SideG19StartLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -697,9 +693,9 @@ namespace Renrelia
             this.SideG20Panel.Controls.Add(this.SideG20StartLabelStamp);
             this.SideG20Panel.Controls.Add(this.SideG20NumLabel);
             this.SideG20Panel.Controls.Add(this.SideG20StartLabel1);
-            this.SideG20Panel.Location = new System.Drawing.Point(0, HOTKEY_ID_15Start);
+            this.SideG20Panel.Location = new System.Drawing.Point(0, 21);
             this.SideG20Panel.Name = "SideG20Panel";
-            this.SideG20Panel.Size = new System.Drawing.Size(245, HOTKEY_ID_15Start);
+            this.SideG20Panel.Size = new System.Drawing.Size(245, 21);
             this.SideG20Panel.TabIndex = 705;
             this.SideG20Panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.SideG20Panel_DragDrop);
             this.SideG20Panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.SideG20Panel_DragEnter);
@@ -711,7 +707,7 @@ namespace Renrelia
             this.SideG20StartLabelNext.BackColor = System.Drawing.Color.White;
             this.SideG20StartLabelNext.Location = new System.Drawing.Point(127, 5);
             this.SideG20StartLabelNext.Name = "SideG20StartLabelNext";
-            this.SideG20StartLabelNext.Size = new System.Drawing.Size(HOTKEY_ID_17Start, 12);
+            this.SideG20StartLabelNext.Size = new System.Drawing.Size(23, 12);
             this.SideG20StartLabelNext.TabIndex = 709;
             this.SideG20StartLabelNext.Text = "→1";
             this.SideG20StartLabelNext.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -729,7 +725,7 @@ namespace Renrelia
             this.SideG20StartLabelStamp.Location = new System.Drawing.Point(180, 5);
             this.SideG20StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG20StartLabelStamp.Name = "SideG20StartLabelStamp";
-            this.SideG20StartLabelStamp.Size = new System.Drawing.Size(HOTKEY_ID_11Start, 12);
+            this.SideG20StartLabelStamp.Size = new System.Drawing.Size(17, 12);
             this.SideG20StartLabelStamp.TabIndex = 719;
             this.SideG20StartLabelStamp.Text = "20";
             this.SideG20StartLabelStamp.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -746,7 +742,7 @@ namespace Renrelia
             this.SideG20NumLabel.ForeColor = System.Drawing.Color.White;
             this.SideG20NumLabel.Location = new System.Drawing.Point(0, 0);
             this.SideG20NumLabel.Name = "SideG20NumLabel";
-            this.SideG20NumLabel.Size = new System.Drawing.Size(30, HOTKEY_ID_15Start);
+            this.SideG20NumLabel.Size = new System.Drawing.Size(30, 21);
             this.SideG20NumLabel.TabIndex = 718;
             this.SideG20NumLabel.Text = "20";
             this.SideG20NumLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -760,7 +756,7 @@ namespace Renrelia
             this.SideG20StartLabel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SideG20StartLabel1.Location = new System.Drawing.Point(29, 0);
             this.SideG20StartLabel1.Name = "SideG20StartLabel1";
-            this.SideG20StartLabel1.Size = new System.Drawing.Size(92, HOTKEY_ID_15Start);
+            this.SideG20StartLabel1.Size = new System.Drawing.Size(92, 21);
             this.SideG20StartLabel1.TabIndex = 717;
             this.SideG20StartLabel1.Text = "20";
             this.SideG20StartLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -788,7 +784,7 @@ namespace Renrelia
             this.SideG25Panel.Controls.Add(this.SideG25StartLabel1);
             this.SideG25Panel.Location = new System.Drawing.Point(0, 0);
             this.SideG25Panel.Name = "SideG25Panel";
-            this.SideG25Panel.Size = new System.Drawing.Size(245, HOTKEY_ID_15Start);
+            this.SideG25Panel.Size = new System.Drawing.Size(245, 21);
             this.SideG25Panel.TabIndex = 700;
             this.SideG25Panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.SideG25Panel_DragDrop);
             this.SideG25Panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.SideG25Panel_DragEnter);
@@ -800,7 +796,7 @@ namespace Renrelia
             this.SideG25StartLabelNext.BackColor = System.Drawing.Color.White;
             this.SideG25StartLabelNext.Location = new System.Drawing.Point(127, 5);
             this.SideG25StartLabelNext.Name = "SideG25StartLabelNext";
-            this.SideG25StartLabelNext.Size = new System.Drawing.Size(HOTKEY_ID_17Start, 12);
+            this.SideG25StartLabelNext.Size = new System.Drawing.Size(23, 12);
             this.SideG25StartLabelNext.TabIndex = 709;
             this.SideG25StartLabelNext.Text = "→1";
             this.SideG25StartLabelNext.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -835,7 +831,7 @@ namespace Renrelia
             this.SideG25NumLabel.ForeColor = System.Drawing.Color.White;
             this.SideG25NumLabel.Location = new System.Drawing.Point(0, 0);
             this.SideG25NumLabel.Name = "SideG25NumLabel";
-            this.SideG25NumLabel.Size = new System.Drawing.Size(30, HOTKEY_ID_15Start);
+            this.SideG25NumLabel.Size = new System.Drawing.Size(30, 21);
             this.SideG25NumLabel.TabIndex = 711;
             this.SideG25NumLabel.Text = "25";
             this.SideG25NumLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -849,7 +845,7 @@ namespace Renrelia
             this.SideG25StartLabel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SideG25StartLabel1.Location = new System.Drawing.Point(29, 0);
             this.SideG25StartLabel1.Name = "SideG25StartLabel1";
-            this.SideG25StartLabel1.Size = new System.Drawing.Size(92, HOTKEY_ID_15Start);
+            this.SideG25StartLabel1.Size = new System.Drawing.Size(92, 21);
             this.SideG25StartLabel1.TabIndex = 710;
             this.SideG25StartLabel1.Text = "5";
             this.SideG25StartLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -864,9 +860,9 @@ namespace Renrelia
             this.SideG26Panel.Controls.Add(this.SideG26StartLabelStamp);
             this.SideG26Panel.Controls.Add(this.SideG26NumLabel);
             this.SideG26Panel.Controls.Add(this.SideG26StartLabel1);
-            this.SideG26Panel.Location = new System.Drawing.Point(0, HOTKEY_ID_15Start);
+            this.SideG26Panel.Location = new System.Drawing.Point(0, 21);
             this.SideG26Panel.Name = "SideG26Panel";
-            this.SideG26Panel.Size = new System.Drawing.Size(245, HOTKEY_ID_15Start);
+            this.SideG26Panel.Size = new System.Drawing.Size(245, 21);
             this.SideG26Panel.TabIndex = 701;
             this.SideG26Panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.SideG26Panel_DragDrop);
             this.SideG26Panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.SideG26Panel_DragEnter);
@@ -878,7 +874,7 @@ namespace Renrelia
             this.SideG26StartLabelNext.BackColor = System.Drawing.Color.White;
             this.SideG26StartLabelNext.Location = new System.Drawing.Point(127, 5);
             this.SideG26StartLabelNext.Name = "SideG26StartLabelNext";
-            this.SideG26StartLabelNext.Size = new System.Drawing.Size(HOTKEY_ID_17Start, 12);
+            this.SideG26StartLabelNext.Size = new System.Drawing.Size(23, 12);
             this.SideG26StartLabelNext.TabIndex = 709;
             this.SideG26StartLabelNext.Text = "→1";
             this.SideG26StartLabelNext.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -913,7 +909,7 @@ namespace Renrelia
             this.SideG26NumLabel.ForeColor = System.Drawing.Color.White;
             this.SideG26NumLabel.Location = new System.Drawing.Point(0, 0);
             this.SideG26NumLabel.Name = "SideG26NumLabel";
-            this.SideG26NumLabel.Size = new System.Drawing.Size(30, HOTKEY_ID_15Start);
+            this.SideG26NumLabel.Size = new System.Drawing.Size(30, 21);
             this.SideG26NumLabel.TabIndex = 712;
             this.SideG26NumLabel.Text = "26";
             this.SideG26NumLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -927,7 +923,7 @@ namespace Renrelia
             this.SideG26StartLabel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SideG26StartLabel1.Location = new System.Drawing.Point(29, 0);
             this.SideG26StartLabel1.Name = "SideG26StartLabel1";
-            this.SideG26StartLabel1.Size = new System.Drawing.Size(92, HOTKEY_ID_15Start);
+            this.SideG26StartLabel1.Size = new System.Drawing.Size(92, 21);
             this.SideG26StartLabel1.TabIndex = 711;
             this.SideG26StartLabel1.Text = "6";
             this.SideG26StartLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -955,7 +951,7 @@ namespace Renrelia
             this.SideG01Panel.Controls.Add(this.SideG01StartLabel1);
             this.SideG01Panel.Location = new System.Drawing.Point(0, 0);
             this.SideG01Panel.Name = "SideG01Panel";
-            this.SideG01Panel.Size = new System.Drawing.Size(245, HOTKEY_ID_15Start);
+            this.SideG01Panel.Size = new System.Drawing.Size(245, 21);
             this.SideG01Panel.TabIndex = 696;
             this.SideG01Panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.SideG01Panel_DragDrop);
             this.SideG01Panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.SideG01Panel_DragEnter);
@@ -967,7 +963,7 @@ namespace Renrelia
             this.SideG01StartLabelNext.BackColor = System.Drawing.Color.White;
             this.SideG01StartLabelNext.Location = new System.Drawing.Point(127, 5);
             this.SideG01StartLabelNext.Name = "SideG01StartLabelNext";
-            this.SideG01StartLabelNext.Size = new System.Drawing.Size(HOTKEY_ID_17Start, 12);
+            this.SideG01StartLabelNext.Size = new System.Drawing.Size(23, 12);
             this.SideG01StartLabelNext.TabIndex = 709;
             this.SideG01StartLabelNext.Text = "→1";
             this.SideG01StartLabelNext.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -1002,7 +998,7 @@ namespace Renrelia
             this.SideG01NumLabel.ForeColor = System.Drawing.Color.White;
             this.SideG01NumLabel.Location = new System.Drawing.Point(0, 0);
             this.SideG01NumLabel.Name = "SideG01NumLabel";
-            this.SideG01NumLabel.Size = new System.Drawing.Size(30, HOTKEY_ID_15Start);
+            this.SideG01NumLabel.Size = new System.Drawing.Size(30, 21);
             this.SideG01NumLabel.TabIndex = 707;
             this.SideG01NumLabel.Text = "1";
             this.SideG01NumLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -1016,7 +1012,7 @@ namespace Renrelia
             this.SideG01StartLabel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SideG01StartLabel1.Location = new System.Drawing.Point(29, 0);
             this.SideG01StartLabel1.Name = "SideG01StartLabel1";
-            this.SideG01StartLabel1.Size = new System.Drawing.Size(92, HOTKEY_ID_15Start);
+            this.SideG01StartLabel1.Size = new System.Drawing.Size(92, 21);
             this.SideG01StartLabel1.TabIndex = 706;
             this.SideG01StartLabel1.Text = "1";
             this.SideG01StartLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -1031,9 +1027,9 @@ namespace Renrelia
             this.SideG02Panel.Controls.Add(this.SideG02StartLabelStamp);
             this.SideG02Panel.Controls.Add(this.SideG02NumLabel);
             this.SideG02Panel.Controls.Add(this.SideG02StartLabel1);
-            this.SideG02Panel.Location = new System.Drawing.Point(0, HOTKEY_ID_15Start);
+            this.SideG02Panel.Location = new System.Drawing.Point(0, 21);
             this.SideG02Panel.Name = "SideG02Panel";
-            this.SideG02Panel.Size = new System.Drawing.Size(245, HOTKEY_ID_15Start);
+            this.SideG02Panel.Size = new System.Drawing.Size(245, 21);
             this.SideG02Panel.TabIndex = 697;
             this.SideG02Panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.SideG02Panel_DragDrop);
             this.SideG02Panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.SideG02Panel_DragEnter);
@@ -1045,7 +1041,7 @@ namespace Renrelia
             this.SideG02StartLabelNext.BackColor = System.Drawing.Color.White;
             this.SideG02StartLabelNext.Location = new System.Drawing.Point(127, 5);
             this.SideG02StartLabelNext.Name = "SideG02StartLabelNext";
-            this.SideG02StartLabelNext.Size = new System.Drawing.Size(HOTKEY_ID_17Start, 12);
+            this.SideG02StartLabelNext.Size = new System.Drawing.Size(23, 12);
             this.SideG02StartLabelNext.TabIndex = 709;
             this.SideG02StartLabelNext.Text = "→1";
             this.SideG02StartLabelNext.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -1080,7 +1076,7 @@ namespace Renrelia
             this.SideG02NumLabel.ForeColor = System.Drawing.Color.White;
             this.SideG02NumLabel.Location = new System.Drawing.Point(0, 0);
             this.SideG02NumLabel.Name = "SideG02NumLabel";
-            this.SideG02NumLabel.Size = new System.Drawing.Size(30, HOTKEY_ID_15Start);
+            this.SideG02NumLabel.Size = new System.Drawing.Size(30, 21);
             this.SideG02NumLabel.TabIndex = 708;
             this.SideG02NumLabel.Text = "2";
             this.SideG02NumLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -1094,7 +1090,7 @@ namespace Renrelia
             this.SideG02StartLabel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SideG02StartLabel1.Location = new System.Drawing.Point(29, 0);
             this.SideG02StartLabel1.Name = "SideG02StartLabel1";
-            this.SideG02StartLabel1.Size = new System.Drawing.Size(92, HOTKEY_ID_15Start);
+            this.SideG02StartLabel1.Size = new System.Drawing.Size(92, 21);
             this.SideG02StartLabel1.TabIndex = 707;
             this.SideG02StartLabel1.Text = "2";
             this.SideG02StartLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;

@@ -31,7 +31,7 @@ namespace Renrelia
             this.SideG27Panel.Controls.Add(this.SideG27StartLabel1);
             this.SideG27Panel.Location = new System.Drawing.Point(0, 0);
             this.SideG27Panel.Name = "SideG27Panel";
-            this.SideG27Panel.Size = new System.Drawing.Size(245, HOTKEY_ID_15Start);
+            this.SideG27Panel.Size = new System.Drawing.Size(245, 21);
             this.SideG27Panel.TabIndex = 702;
             this.SideG27Panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.SideG27Panel_DragDrop);
             this.SideG27Panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.SideG27Panel_DragEnter);
@@ -43,7 +43,7 @@ namespace Renrelia
             this.SideG27StartLabelNext.BackColor = System.Drawing.Color.White;
             this.SideG27StartLabelNext.Location = new System.Drawing.Point(127, 5);
             this.SideG27StartLabelNext.Name = "SideG27StartLabelNext";
-            this.SideG27StartLabelNext.Size = new System.Drawing.Size(HOTKEY_ID_17Start, 12);
+            this.SideG27StartLabelNext.Size = new System.Drawing.Size(23, 12);
             this.SideG27StartLabelNext.TabIndex = 709;
             this.SideG27StartLabelNext.Text = "→1";
             this.SideG27StartLabelNext.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -78,7 +78,7 @@ namespace Renrelia
             this.SideG27NumLabel.ForeColor = System.Drawing.Color.White;
             this.SideG27NumLabel.Location = new System.Drawing.Point(0, 0);
             this.SideG27NumLabel.Name = "SideG27NumLabel";
-            this.SideG27NumLabel.Size = new System.Drawing.Size(30, HOTKEY_ID_15Start);
+            this.SideG27NumLabel.Size = new System.Drawing.Size(30, 21);
             this.SideG27NumLabel.TabIndex = 713;
             this.SideG27NumLabel.Text = "27";
             this.SideG27NumLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -92,7 +92,7 @@ namespace Renrelia
             this.SideG27StartLabel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SideG27StartLabel1.Location = new System.Drawing.Point(29, 0);
             this.SideG27StartLabel1.Name = "SideG27StartLabel1";
-            this.SideG27StartLabel1.Size = new System.Drawing.Size(92, HOTKEY_ID_15Start);
+            this.SideG27StartLabel1.Size = new System.Drawing.Size(92, 21);
             this.SideG27StartLabel1.TabIndex = 712;
             this.SideG27StartLabel1.Text = "7";
             this.SideG27StartLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -107,9 +107,9 @@ namespace Renrelia
             this.SideG28Panel.Controls.Add(this.SideG28StartLabelStamp);
             this.SideG28Panel.Controls.Add(this.SideG28NumLabel);
             this.SideG28Panel.Controls.Add(this.SideG28StartLabel1);
-            this.SideG28Panel.Location = new System.Drawing.Point(0, HOTKEY_ID_15Start);
+            this.SideG28Panel.Location = new System.Drawing.Point(0, 21);
             this.SideG28Panel.Name = "SideG28Panel";
-            this.SideG28Panel.Size = new System.Drawing.Size(245, HOTKEY_ID_15Start);
+            this.SideG28Panel.Size = new System.Drawing.Size(245, 21);
             this.SideG28Panel.TabIndex = 703;
             this.SideG28Panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.SideG28Panel_DragDrop);
             this.SideG28Panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.SideG28Panel_DragEnter);
@@ -121,7 +121,7 @@ namespace Renrelia
             this.SideG28StartLabelNext.BackColor = System.Drawing.Color.White;
             this.SideG28StartLabelNext.Location = new System.Drawing.Point(127, 5);
             this.SideG28StartLabelNext.Name = "SideG28StartLabelNext";
-            this.SideG28StartLabelNext.Size = new System.Drawing.Size(HOTKEY_ID_17Start, 12);
+            this.SideG28StartLabelNext.Size = new System.Drawing.Size(23, 12);
             this.SideG28StartLabelNext.TabIndex = 709;
             this.SideG28StartLabelNext.Text = "→1";
             this.SideG28StartLabelNext.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -156,7 +156,7 @@ namespace Renrelia
             this.SideG28NumLabel.ForeColor = System.Drawing.Color.White;
             this.SideG28NumLabel.Location = new System.Drawing.Point(0, 0);
             this.SideG28NumLabel.Name = "SideG28NumLabel";
-            this.SideG28NumLabel.Size = new System.Drawing.Size(30, HOTKEY_ID_15Start);
+            this.SideG28NumLabel.Size = new System.Drawing.Size(30, 21);
             this.SideG28NumLabel.TabIndex = 714;
             this.SideG28NumLabel.Text = "28";
             this.SideG28NumLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -170,7 +170,7 @@ namespace Renrelia
             this.SideG28StartLabel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SideG28StartLabel1.Location = new System.Drawing.Point(29, 0);
             this.SideG28StartLabel1.Name = "SideG28StartLabel1";
-            this.SideG28StartLabel1.Size = new System.Drawing.Size(92, HOTKEY_ID_15Start);
+            this.SideG28StartLabel1.Size = new System.Drawing.Size(92, 21);
             this.SideG28StartLabel1.TabIndex = 713;
             this.SideG28StartLabel1.Text = "8";
             this.SideG28StartLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -198,7 +198,7 @@ namespace Renrelia
             this.SideG03Panel.Controls.Add(this.SideG03StartLabel1);
             this.SideG03Panel.Location = new System.Drawing.Point(0, 0);
             this.SideG03Panel.Name = "SideG03Panel";
-            this.SideG03Panel.Size = new System.Drawing.Size(245, HOTKEY_ID_15Start);
+            this.SideG03Panel.Size = new System.Drawing.Size(245, 21);
             this.SideG03Panel.TabIndex = 698;
             this.SideG03Panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.SideG03Panel_DragDrop);
             this.SideG03Panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.SideG03Panel_DragEnter);
@@ -210,7 +210,7 @@ namespace Renrelia
             this.SideG03StartLabelNext.BackColor = System.Drawing.Color.White;
             this.SideG03StartLabelNext.Location = new System.Drawing.Point(127, 5);
             this.SideG03StartLabelNext.Name = "SideG03StartLabelNext";
-            this.SideG03StartLabelNext.Size = new System.Drawing.Size(HOTKEY_ID_17Start, 12);
+            this.SideG03StartLabelNext.Size = new System.Drawing.Size(23, 12);
             this.SideG03StartLabelNext.TabIndex = 709;
             this.SideG03StartLabelNext.Text = "→1";
             this.SideG03StartLabelNext.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -245,7 +245,7 @@ namespace Renrelia
             this.SideG03NumLabel.ForeColor = System.Drawing.Color.White;
             this.SideG03NumLabel.Location = new System.Drawing.Point(0, 0);
             this.SideG03NumLabel.Name = "SideG03NumLabel";
-            this.SideG03NumLabel.Size = new System.Drawing.Size(30, HOTKEY_ID_15Start);
+            this.SideG03NumLabel.Size = new System.Drawing.Size(30, 21);
             this.SideG03NumLabel.TabIndex = 709;
             this.SideG03NumLabel.Text = "3";
             this.SideG03NumLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -259,7 +259,7 @@ namespace Renrelia
             this.SideG03StartLabel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SideG03StartLabel1.Location = new System.Drawing.Point(29, 0);
             this.SideG03StartLabel1.Name = "SideG03StartLabel1";
-            this.SideG03StartLabel1.Size = new System.Drawing.Size(92, HOTKEY_ID_15Start);
+            this.SideG03StartLabel1.Size = new System.Drawing.Size(92, 21);
             this.SideG03StartLabel1.TabIndex = 708;
             this.SideG03StartLabel1.Text = "3";
             this.SideG03StartLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -274,9 +274,9 @@ namespace Renrelia
             this.SideG04Panel.Controls.Add(this.SideG04StartLabelStamp);
             this.SideG04Panel.Controls.Add(this.SideG04NumLabel);
             this.SideG04Panel.Controls.Add(this.SideG04StartLabel1);
-            this.SideG04Panel.Location = new System.Drawing.Point(0, HOTKEY_ID_15Start);
+            this.SideG04Panel.Location = new System.Drawing.Point(0, 21);
             this.SideG04Panel.Name = "SideG04Panel";
-            this.SideG04Panel.Size = new System.Drawing.Size(245, HOTKEY_ID_15Start);
+            this.SideG04Panel.Size = new System.Drawing.Size(245, 21);
             this.SideG04Panel.TabIndex = 699;
             this.SideG04Panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.SideG04Panel_DragDrop);
             this.SideG04Panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.SideG04Panel_DragEnter);
@@ -288,7 +288,7 @@ namespace Renrelia
             this.SideG04StartLabelNext.BackColor = System.Drawing.Color.White;
             this.SideG04StartLabelNext.Location = new System.Drawing.Point(127, 5);
             this.SideG04StartLabelNext.Name = "SideG04StartLabelNext";
-            this.SideG04StartLabelNext.Size = new System.Drawing.Size(HOTKEY_ID_17Start, 12);
+            this.SideG04StartLabelNext.Size = new System.Drawing.Size(23, 12);
             this.SideG04StartLabelNext.TabIndex = 709;
             this.SideG04StartLabelNext.Text = "→1";
             this.SideG04StartLabelNext.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -323,7 +323,7 @@ namespace Renrelia
             this.SideG04NumLabel.ForeColor = System.Drawing.Color.White;
             this.SideG04NumLabel.Location = new System.Drawing.Point(0, 0);
             this.SideG04NumLabel.Name = "SideG04NumLabel";
-            this.SideG04NumLabel.Size = new System.Drawing.Size(30, HOTKEY_ID_15Start);
+            this.SideG04NumLabel.Size = new System.Drawing.Size(30, 21);
             this.SideG04NumLabel.TabIndex = 710;
             this.SideG04NumLabel.Text = "4";
             this.SideG04NumLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -337,7 +337,7 @@ namespace Renrelia
             this.SideG04StartLabel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SideG04StartLabel1.Location = new System.Drawing.Point(29, 0);
             this.SideG04StartLabel1.Name = "SideG04StartLabel1";
-            this.SideG04StartLabel1.Size = new System.Drawing.Size(92, HOTKEY_ID_15Start);
+            this.SideG04StartLabel1.Size = new System.Drawing.Size(92, 21);
             this.SideG04StartLabel1.TabIndex = 709;
             this.SideG04StartLabel1.Text = "4";
             this.SideG04StartLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -350,7 +350,7 @@ namespace Renrelia
             this.SideS15Panel.BackColor = System.Drawing.Color.Transparent;
             this.SideS15Panel.Controls.Add(this.SideG29Panel);
             this.SideS15Panel.Controls.Add(this.SideG30Panel);
-            this.SideS15Panel.Location = new System.Drawing.Point(284, HOTKEY_ID_99);
+            this.SideS15Panel.Location = new System.Drawing.Point(284, 252);
             this.SideS15Panel.Name = "SideS15Panel";
             this.SideS15Panel.Size = new System.Drawing.Size(255, 44);
             this.SideS15Panel.TabIndex = 709;
@@ -365,7 +365,7 @@ namespace Renrelia
             this.SideG29Panel.Controls.Add(this.SideG29StartLabel1);
             this.SideG29Panel.Location = new System.Drawing.Point(0, 0);
             this.SideG29Panel.Name = "SideG29Panel";
-            this.SideG29Panel.Size = new System.Drawing.Size(245, HOTKEY_ID_15Start);
+            this.SideG29Panel.Size = new System.Drawing.Size(245, 21);
             this.SideG29Panel.TabIndex = 704;
             this.SideG29Panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.SideG29Panel_DragDrop);
             this.SideG29Panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.SideG29Panel_DragEnter);
@@ -377,7 +377,7 @@ namespace Renrelia
             this.SideG29StartLabelNext.BackColor = System.Drawing.Color.White;
             this.SideG29StartLabelNext.Location = new System.Drawing.Point(127, 5);
             this.SideG29StartLabelNext.Name = "SideG29StartLabelNext";
-            this.SideG29StartLabelNext.Size = new System.Drawing.Size(HOTKEY_ID_17Start, 12);
+            this.SideG29StartLabelNext.Size = new System.Drawing.Size(23, 12);
             this.SideG29StartLabelNext.TabIndex = 709;
             this.SideG29StartLabelNext.Text = "→1";
             this.SideG29StartLabelNext.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -412,7 +412,7 @@ namespace Renrelia
             this.SideG29NumLabel.ForeColor = System.Drawing.Color.White;
             this.SideG29NumLabel.Location = new System.Drawing.Point(0, 0);
             this.SideG29NumLabel.Name = "SideG29NumLabel";
-            this.SideG29NumLabel.Size = new System.Drawing.Size(30, HOTKEY_ID_15Start);
+            this.SideG29NumLabel.Size = new System.Drawing.Size(30, 21);
             this.SideG29NumLabel.TabIndex = 715;
             this.SideG29NumLabel.Text = "29";
             this.SideG29NumLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -426,7 +426,7 @@ namespace Renrelia
             this.SideG29StartLabel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SideG29StartLabel1.Location = new System.Drawing.Point(29, 0);
             this.SideG29StartLabel1.Name = "SideG29StartLabel1";
-            this.SideG29StartLabel1.Size = new System.Drawing.Size(92, HOTKEY_ID_15Start);
+            this.SideG29StartLabel1.Size = new System.Drawing.Size(92, 21);
             this.SideG29StartLabel1.TabIndex = 714;
             this.SideG29StartLabel1.Text = "9";
             this.SideG29StartLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -441,9 +441,9 @@ namespace Renrelia
             this.SideG30Panel.Controls.Add(this.SideG30StartLabelStamp);
             this.SideG30Panel.Controls.Add(this.SideG30NumLabel);
             this.SideG30Panel.Controls.Add(this.SideG30StartLabel1);
-            this.SideG30Panel.Location = new System.Drawing.Point(0, HOTKEY_ID_15Start);
+            this.SideG30Panel.Location = new System.Drawing.Point(0, 21);
             this.SideG30Panel.Name = "SideG30Panel";
-            this.SideG30Panel.Size = new System.Drawing.Size(245, HOTKEY_ID_15Start);
+            this.SideG30Panel.Size = new System.Drawing.Size(245, 21);
             this.SideG30Panel.TabIndex = 705;
             this.SideG30Panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.SideG30Panel_DragDrop);
             this.SideG30Panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.SideG30Panel_DragEnter);
@@ -455,7 +455,7 @@ namespace Renrelia
             this.SideG30StartLabelNext.BackColor = System.Drawing.Color.White;
             this.SideG30StartLabelNext.Location = new System.Drawing.Point(127, 5);
             this.SideG30StartLabelNext.Name = "SideG30StartLabelNext";
-            this.SideG30StartLabelNext.Size = new System.Drawing.Size(HOTKEY_ID_17Start, 12);
+            this.SideG30StartLabelNext.Size = new System.Drawing.Size(23, 12);
             this.SideG30StartLabelNext.TabIndex = 709;
             this.SideG30StartLabelNext.Text = "→1";
             this.SideG30StartLabelNext.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -473,7 +473,7 @@ namespace Renrelia
             this.SideG30StartLabelStamp.Location = new System.Drawing.Point(180, 5);
             this.SideG30StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG30StartLabelStamp.Name = "SideG30StartLabelStamp";
-            this.SideG30StartLabelStamp.Size = new System.Drawing.Size(HOTKEY_ID_11Start, 12);
+            this.SideG30StartLabelStamp.Size = new System.Drawing.Size(17, 12);
             this.SideG30StartLabelStamp.TabIndex = 717;
             this.SideG30StartLabelStamp.Text = "10";
             this.SideG30StartLabelStamp.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -490,7 +490,7 @@ namespace Renrelia
             this.SideG30NumLabel.ForeColor = System.Drawing.Color.White;
             this.SideG30NumLabel.Location = new System.Drawing.Point(0, 0);
             this.SideG30NumLabel.Name = "SideG30NumLabel";
-            this.SideG30NumLabel.Size = new System.Drawing.Size(30, HOTKEY_ID_15Start);
+            this.SideG30NumLabel.Size = new System.Drawing.Size(30, 21);
             this.SideG30NumLabel.TabIndex = 716;
             this.SideG30NumLabel.Text = "30";
             this.SideG30NumLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -504,7 +504,7 @@ namespace Renrelia
             this.SideG30StartLabel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SideG30StartLabel1.Location = new System.Drawing.Point(29, 0);
             this.SideG30StartLabel1.Name = "SideG30StartLabel1";
-            this.SideG30StartLabel1.Size = new System.Drawing.Size(92, HOTKEY_ID_15Start);
+            this.SideG30StartLabel1.Size = new System.Drawing.Size(92, 21);
             this.SideG30StartLabel1.TabIndex = 715;
             this.SideG30StartLabel1.Text = "10";
             this.SideG30StartLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -532,7 +532,7 @@ namespace Renrelia
             this.SideG05Panel.Controls.Add(this.SideG05StartLabel1);
             this.SideG05Panel.Location = new System.Drawing.Point(0, 0);
             this.SideG05Panel.Name = "SideG05Panel";
-            this.SideG05Panel.Size = new System.Drawing.Size(245, HOTKEY_ID_15Start);
+            this.SideG05Panel.Size = new System.Drawing.Size(245, 21);
             this.SideG05Panel.TabIndex = 700;
             this.SideG05Panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.SideG05Panel_DragDrop);
             this.SideG05Panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.SideG05Panel_DragEnter);
@@ -544,7 +544,7 @@ namespace Renrelia
             this.SideG05StartLabelNext.BackColor = System.Drawing.Color.White;
             this.SideG05StartLabelNext.Location = new System.Drawing.Point(127, 5);
             this.SideG05StartLabelNext.Name = "SideG05StartLabelNext";
-            this.SideG05StartLabelNext.Size = new System.Drawing.Size(HOTKEY_ID_17Start, 12);
+            this.SideG05StartLabelNext.Size = new System.Drawing.Size(23, 12);
             this.SideG05StartLabelNext.TabIndex = 709;
             this.SideG05StartLabelNext.Text = "→1";
             this.SideG05StartLabelNext.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -579,7 +579,7 @@ namespace Renrelia
             this.SideG05NumLabel.ForeColor = System.Drawing.Color.White;
             this.SideG05NumLabel.Location = new System.Drawing.Point(0, 0);
             this.SideG05NumLabel.Name = "SideG05NumLabel";
-            this.SideG05NumLabel.Size = new System.Drawing.Size(30, HOTKEY_ID_15Start);
+            this.SideG05NumLabel.Size = new System.Drawing.Size(30, 21);
             this.SideG05NumLabel.TabIndex = 711;
             this.SideG05NumLabel.Text = "5";
             this.SideG05NumLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -593,7 +593,7 @@ namespace Renrelia
             this.SideG05StartLabel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SideG05StartLabel1.Location = new System.Drawing.Point(29, 0);
             this.SideG05StartLabel1.Name = "SideG05StartLabel1";
-            this.SideG05StartLabel1.Size = new System.Drawing.Size(92, HOTKEY_ID_15Start);
+            this.SideG05StartLabel1.Size = new System.Drawing.Size(92, 21);
             this.SideG05StartLabel1.TabIndex = 710;
             this.SideG05StartLabel1.Text = "5";
             this.SideG05StartLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -608,9 +608,9 @@ namespace Renrelia
             this.SideG06Panel.Controls.Add(this.SideG06StartLabelStamp);
             this.SideG06Panel.Controls.Add(this.SideG06NumLabel);
             this.SideG06Panel.Controls.Add(this.SideG06StartLabel1);
-            this.SideG06Panel.Location = new System.Drawing.Point(0, HOTKEY_ID_15Start);
+            this.SideG06Panel.Location = new System.Drawing.Point(0, 21);
             this.SideG06Panel.Name = "SideG06Panel";
-            this.SideG06Panel.Size = new System.Drawing.Size(245, HOTKEY_ID_15Start);
+            this.SideG06Panel.Size = new System.Drawing.Size(245, 21);
             this.SideG06Panel.TabIndex = 701;
             this.SideG06Panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.SideG06Panel_DragDrop);
             this.SideG06Panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.SideG06Panel_DragEnter);
@@ -622,7 +622,7 @@ namespace Renrelia
             this.SideG06StartLabelNext.BackColor = System.Drawing.Color.White;
             this.SideG06StartLabelNext.Location = new System.Drawing.Point(127, 5);
             this.SideG06StartLabelNext.Name = "SideG06StartLabelNext";
-            this.SideG06StartLabelNext.Size = new System.Drawing.Size(HOTKEY_ID_17Start, 12);
+            this.SideG06StartLabelNext.Size = new System.Drawing.Size(23, 12);
             this.SideG06StartLabelNext.TabIndex = 709;
             this.SideG06StartLabelNext.Text = "→1";
             this.SideG06StartLabelNext.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -657,7 +657,7 @@ namespace Renrelia
             this.SideG06NumLabel.ForeColor = System.Drawing.Color.White;
             this.SideG06NumLabel.Location = new System.Drawing.Point(0, 0);
             this.SideG06NumLabel.Name = "SideG06NumLabel";
-            this.SideG06NumLabel.Size = new System.Drawing.Size(30, HOTKEY_ID_15Start);
+            this.SideG06NumLabel.Size = new System.Drawing.Size(30, 21);
             this.SideG06NumLabel.TabIndex = 712;
             this.SideG06NumLabel.Text = "6";
             this.SideG06NumLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -671,7 +671,7 @@ namespace Renrelia
             this.SideG06StartLabel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SideG06StartLabel1.Location = new System.Drawing.Point(29, 0);
             this.SideG06StartLabel1.Name = "SideG06StartLabel1";
-            this.SideG06StartLabel1.Size = new System.Drawing.Size(92, HOTKEY_ID_15Start);
+            this.SideG06StartLabel1.Size = new System.Drawing.Size(92, 21);
             this.SideG06StartLabel1.TabIndex = 711;
             this.SideG06StartLabel1.Text = "6";
             this.SideG06StartLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -699,7 +699,7 @@ namespace Renrelia
             this.SideG31Panel.Controls.Add(this.SideG31StartLabel1);
             this.SideG31Panel.Location = new System.Drawing.Point(0, 0);
             this.SideG31Panel.Name = "SideG31Panel";
-            this.SideG31Panel.Size = new System.Drawing.Size(245, HOTKEY_ID_15Start);
+            this.SideG31Panel.Size = new System.Drawing.Size(245, 21);
             this.SideG31Panel.TabIndex = 704;
             this.SideG31Panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.SideG31Panel_DragDrop);
             this.SideG31Panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.SideG31Panel_DragEnter);
@@ -711,7 +711,7 @@ namespace Renrelia
             this.SideG31StartLabelNext.BackColor = System.Drawing.Color.White;
             this.SideG31StartLabelNext.Location = new System.Drawing.Point(127, 5);
             this.SideG31StartLabelNext.Name = "SideG31StartLabelNext";
-            this.SideG31StartLabelNext.Size = new System.Drawing.Size(HOTKEY_ID_17Start, 12);
+            this.SideG31StartLabelNext.Size = new System.Drawing.Size(23, 12);
             this.SideG31StartLabelNext.TabIndex = 709;
             this.SideG31StartLabelNext.Text = "→1";
             this.SideG31StartLabelNext.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -729,7 +729,7 @@ namespace Renrelia
             this.SideG31StartLabelStamp.Location = new System.Drawing.Point(180, 5);
             this.SideG31StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG31StartLabelStamp.Name = "SideG31StartLabelStamp";
-            this.SideG31StartLabelStamp.Size = new System.Drawing.Size(HOTKEY_ID_11Start, 12);
+            this.SideG31StartLabelStamp.Size = new System.Drawing.Size(17, 12);
             this.SideG31StartLabelStamp.TabIndex = 718;
             this.SideG31StartLabelStamp.Text = "11";
             this.SideG31StartLabelStamp.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -746,7 +746,7 @@ namespace Renrelia
             this.SideG31NumLabel.ForeColor = System.Drawing.Color.White;
             this.SideG31NumLabel.Location = new System.Drawing.Point(0, 0);
             this.SideG31NumLabel.Name = "SideG31NumLabel";
-            this.SideG31NumLabel.Size = new System.Drawing.Size(30, HOTKEY_ID_15Start);
+            this.SideG31NumLabel.Size = new System.Drawing.Size(30, 21);
             this.SideG31NumLabel.TabIndex = 717;
             this.SideG31NumLabel.Text = "31";
             this.SideG31NumLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -760,7 +760,7 @@ namespace Renrelia
             this.SideG31StartLabel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SideG31StartLabel1.Location = new System.Drawing.Point(29, 0);
             this.SideG31StartLabel1.Name = "SideG31StartLabel1";
-            this.SideG31StartLabel1.Size = new System.Drawing.Size(92, HOTKEY_ID_15Start);
+            this.SideG31StartLabel1.Size = new System.Drawing.Size(92, 21);
             this.SideG31StartLabel1.TabIndex = 716;
             this.SideG31StartLabel1.Text = "11";
             this.SideG31StartLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -775,9 +775,9 @@ namespace Renrelia
             this.SideG32Panel.Controls.Add(this.SideG32StartLabelStamp);
             this.SideG32Panel.Controls.Add(this.SideG32NumLabel);
             this.SideG32Panel.Controls.Add(this.SideG32StartLabel1);
-            this.SideG32Panel.Location = new System.Drawing.Point(0, HOTKEY_ID_15Start);
+            this.SideG32Panel.Location = new System.Drawing.Point(0, 21);
             this.SideG32Panel.Name = "SideG32Panel";
-            this.SideG32Panel.Size = new System.Drawing.Size(245, HOTKEY_ID_15Start);
+            this.SideG32Panel.Size = new System.Drawing.Size(245, 21);
             this.SideG32Panel.TabIndex = 705;
             this.SideG32Panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.SideG32Panel_DragDrop);
             this.SideG32Panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.SideG32Panel_DragEnter);
@@ -789,7 +789,7 @@ namespace Renrelia
             this.SideG32StartLabelNext.BackColor = System.Drawing.Color.White;
             this.SideG32StartLabelNext.Location = new System.Drawing.Point(127, 5);
             this.SideG32StartLabelNext.Name = "SideG32StartLabelNext";
-            this.SideG32StartLabelNext.Size = new System.Drawing.Size(HOTKEY_ID_17Start, 12);
+            this.SideG32StartLabelNext.Size = new System.Drawing.Size(23, 12);
             this.SideG32StartLabelNext.TabIndex = 709;
             this.SideG32StartLabelNext.Text = "→1";
             this.SideG32StartLabelNext.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -807,7 +807,7 @@ namespace Renrelia
             this.SideG32StartLabelStamp.Location = new System.Drawing.Point(180, 5);
             this.SideG32StartLabelStamp.MinimumSize = new System.Drawing.Size(1, 0);
             this.SideG32StartLabelStamp.Name = "SideG32StartLabelStamp";
-            this.SideG32StartLabelStamp.Size = new System.Drawing.Size(HOTKEY_ID_11Start, 12);
+            this.SideG32StartLabelStamp.Size = new System.Drawing.Size(17, 12);
             this.SideG32StartLabelStamp.TabIndex = 719;
             this.SideG32StartLabelStamp.Text = "12";
             this.SideG32StartLabelStamp.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -824,7 +824,7 @@ namespace Renrelia
             this.SideG32NumLabel.ForeColor = System.Drawing.Color.White;
             this.SideG32NumLabel.Location = new System.Drawing.Point(0, 0);
             this.SideG32NumLabel.Name = "SideG32NumLabel";
-            this.SideG32NumLabel.Size = new System.Drawing.Size(30, HOTKEY_ID_15Start);
+            this.SideG32NumLabel.Size = new System.Drawing.Size(30, 21);
             this.SideG32NumLabel.TabIndex = 718;
             this.SideG32NumLabel.Text = "32";
             this.SideG32NumLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -838,7 +838,7 @@ namespace Renrelia
             this.SideG32StartLabel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SideG32StartLabel1.Location = new System.Drawing.Point(29, 0);
             this.SideG32StartLabel1.Name = "SideG32StartLabel1";
-            this.SideG32StartLabel1.Size = new System.Drawing.Size(92, HOTKEY_ID_15Start);
+            this.SideG32StartLabel1.Size = new System.Drawing.Size(92, 21);
             this.SideG32StartLabel1.TabIndex = 717;
             this.SideG32StartLabel1.Text = "12";
             this.SideG32StartLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -866,7 +866,7 @@ namespace Renrelia
             this.SideG07Panel.Controls.Add(this.SideG07StartLabel1);
             this.SideG07Panel.Location = new System.Drawing.Point(0, 0);
             this.SideG07Panel.Name = "SideG07Panel";
-            this.SideG07Panel.Size = new System.Drawing.Size(245, HOTKEY_ID_15Start);
+            this.SideG07Panel.Size = new System.Drawing.Size(245, 21);
             this.SideG07Panel.TabIndex = 702;
             this.SideG07Panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.SideG07Panel_DragDrop);
             this.SideG07Panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.SideG07Panel_DragEnter);
@@ -878,7 +878,7 @@ namespace Renrelia
             this.SideG07StartLabelNext.BackColor = System.Drawing.Color.White;
             this.SideG07StartLabelNext.Location = new System.Drawing.Point(127, 5);
             this.SideG07StartLabelNext.Name = "SideG07StartLabelNext";
-            this.SideG07StartLabelNext.Size = new System.Drawing.Size(HOTKEY_ID_17Start, 12);
+            this.SideG07StartLabelNext.Size = new System.Drawing.Size(23, 12);
             this.SideG07StartLabelNext.TabIndex = 709;
             this.SideG07StartLabelNext.Text = "→1";
             this.SideG07StartLabelNext.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -913,7 +913,7 @@ namespace Renrelia
             this.SideG07NumLabel.ForeColor = System.Drawing.Color.White;
             this.SideG07NumLabel.Location = new System.Drawing.Point(0, 0);
             this.SideG07NumLabel.Name = "SideG07NumLabel";
-            this.SideG07NumLabel.Size = new System.Drawing.Size(30, HOTKEY_ID_15Start);
+            this.SideG07NumLabel.Size = new System.Drawing.Size(30, 21);
             this.SideG07NumLabel.TabIndex = 713;
             this.SideG07NumLabel.Text = "7";
             this.SideG07NumLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -927,7 +927,7 @@ namespace Renrelia
             this.SideG07StartLabel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SideG07StartLabel1.Location = new System.Drawing.Point(29, 0);
             this.SideG07StartLabel1.Name = "SideG07StartLabel1";
-            this.SideG07StartLabel1.Size = new System.Drawing.Size(92, HOTKEY_ID_15Start);
+            this.SideG07StartLabel1.Size = new System.Drawing.Size(92, 21);
             this.SideG07StartLabel1.TabIndex = 712;
             this.SideG07StartLabel1.Text = "7";
             this.SideG07StartLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -942,9 +942,9 @@ namespace Renrelia
             this.SideG08Panel.Controls.Add(this.SideG08StartLabelStamp);
             this.SideG08Panel.Controls.Add(this.SideG08NumLabel);
             this.SideG08Panel.Controls.Add(this.SideG08StartLabel1);
-            this.SideG08Panel.Location = new System.Drawing.Point(0, HOTKEY_ID_15Start);
+            this.SideG08Panel.Location = new System.Drawing.Point(0, 21);
             this.SideG08Panel.Name = "SideG08Panel";
-            this.SideG08Panel.Size = new System.Drawing.Size(245, HOTKEY_ID_15Start);
+            this.SideG08Panel.Size = new System.Drawing.Size(245, 21);
             this.SideG08Panel.TabIndex = 703;
             this.SideG08Panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.SideG08Panel_DragDrop);
             this.SideG08Panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.SideG08Panel_DragEnter);
@@ -956,7 +956,7 @@ namespace Renrelia
             this.SideG08StartLabelNext.BackColor = System.Drawing.Color.White;
             this.SideG08StartLabelNext.Location = new System.Drawing.Point(127, 5);
             this.SideG08StartLabelNext.Name = "SideG08StartLabelNext";
-            this.SideG08StartLabelNext.Size = new System.Drawing.Size(HOTKEY_ID_17Start, 12);
+            this.SideG08StartLabelNext.Size = new System.Drawing.Size(23, 12);
             this.SideG08StartLabelNext.TabIndex = 709;
             this.SideG08StartLabelNext.Text = "→1";
             this.SideG08StartLabelNext.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -991,7 +991,7 @@ namespace Renrelia
             this.SideG08NumLabel.ForeColor = System.Drawing.Color.White;
             this.SideG08NumLabel.Location = new System.Drawing.Point(0, 0);
             this.SideG08NumLabel.Name = "SideG08NumLabel";
-            this.SideG08NumLabel.Size = new System.Drawing.Size(30, HOTKEY_ID_15Start);
+            this.SideG08NumLabel.Size = new System.Drawing.Size(30, 21);
             this.SideG08NumLabel.TabIndex = 714;
             this.SideG08NumLabel.Text = "8";
             this.SideG08NumLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -1005,7 +1005,7 @@ namespace Renrelia
             this.SideG08StartLabel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SideG08StartLabel1.Location = new System.Drawing.Point(29, 0);
             this.SideG08StartLabel1.Name = "SideG08StartLabel1";
-            this.SideG08StartLabel1.Size = new System.Drawing.Size(92, HOTKEY_ID_15Start);
+            this.SideG08StartLabel1.Size = new System.Drawing.Size(92, 21);
             this.SideG08StartLabel1.TabIndex = 713;
             this.SideG08StartLabel1.Text = "8";
             this.SideG08StartLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -1033,7 +1033,7 @@ namespace Renrelia
             this.SideG33Panel.Controls.Add(this.SideG33StartLabel1);
             this.SideG33Panel.Location = new System.Drawing.Point(0, 0);
             this.SideG33Panel.Name = "SideG33Panel";
-            this.SideG33Panel.Size = new System.Drawing.Size(245, HOTKEY_ID_15Start);
+            this.SideG33Panel.Size = new System.Drawing.Size(245, 21);
             this.SideG33Panel.TabIndex = 704;
             this.SideG33Panel.DragDrop += new System.Windows.Forms.DragEventHandler(this.SideG33Panel_DragDrop);
             this.SideG33Panel.DragEnter += new System.Windows.Forms.DragEventHandler(this.SideG33Panel_DragEnter);
@@ -1045,7 +1045,7 @@ namespace Renrelia
             this.SideG33StartLabelNext.BackColor = System.Drawing.Color.White;
             this.SideG33StartLabelNext.Location = new System.Drawing.Point(127, 5);
             this.SideG33StartLabelNext.Name = "SideG33StartLabelNext";
-            this.SideG33StartLabelNext.Size = new System.Drawing.Size(HOTKEY_ID_17Start, 12);
+            this.SideG33StartLabelNext.Size = new System.Drawing.Size(23, 12);
         }
     }
 }

@@ -36,7 +36,7 @@ namespace Renrelia
             SideG33StartLabelStamp.Location = new Point(180, 5);
             SideG33StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG33StartLabelStamp.Name = "SideG33StartLabelStamp";
-            SideG33StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
+            SideG33StartLabelStamp.Size = new Size(17, 12);
             SideG33StartLabelStamp.TabIndex = 718;
             SideG33StartLabelStamp.Text = "13";
             SideG33StartLabelStamp.TextAlign = ContentAlignment.MiddleLeft;
@@ -53,7 +53,7 @@ namespace Renrelia
             SideG33NumLabel.ForeColor = Color.White;
             SideG33NumLabel.Location = new Point(0, 0);
             SideG33NumLabel.Name = "SideG33NumLabel";
-            SideG33NumLabel.Size = new Size(30, HOTKEY_ID_15Start);
+            SideG33NumLabel.Size = new Size(30, 21);
             SideG33NumLabel.TabIndex = 717;
             SideG33NumLabel.Text = "33";
             SideG33NumLabel.TextAlign = ContentAlignment.MiddleCenter;
@@ -67,7 +67,7 @@ namespace Renrelia
             SideG33StartLabel1.BorderStyle = BorderStyle.FixedSingle;
             SideG33StartLabel1.Location = new Point(29, 0);
             SideG33StartLabel1.Name = "SideG33StartLabel1";
-            SideG33StartLabel1.Size = new Size(92, HOTKEY_ID_15Start);
+            SideG33StartLabel1.Size = new Size(92, 21);
             SideG33StartLabel1.TabIndex = 716;
             SideG33StartLabel1.Text = "13";
             SideG33StartLabel1.TextAlign = ContentAlignment.MiddleLeft;
@@ -82,9 +82,9 @@ namespace Renrelia
             SideG34Panel.Controls.Add(SideG34StartLabelStamp);
             SideG34Panel.Controls.Add(SideG34NumLabel);
             SideG34Panel.Controls.Add(SideG34StartLabel1);
-            SideG34Panel.Location = new Point(0, HOTKEY_ID_15Start);
+            SideG34Panel.Location = new Point(0, 21);
             SideG34Panel.Name = "SideG34Panel";
-            SideG34Panel.Size = new Size(245, HOTKEY_ID_15Start);
+            SideG34Panel.Size = new Size(245, 21);
             SideG34Panel.TabIndex = 705;
             SideG34Panel.DragDrop += SideG34Panel_DragDrop;
             SideG34Panel.DragEnter += SideG34Panel_DragEnter;
@@ -96,7 +96,7 @@ namespace Renrelia
             SideG34StartLabelNext.BackColor = Color.White;
             SideG34StartLabelNext.Location = new Point(127, 5);
             SideG34StartLabelNext.Name = "SideG34StartLabelNext";
-            SideG34StartLabelNext.Size = new Size(HOTKEY_ID_17Start, 12);
+            SideG34StartLabelNext.Size = new Size(23, 12);
             SideG34StartLabelNext.TabIndex = 709;
             SideG34StartLabelNext.Text = "→1";
             SideG34StartLabelNext.TextAlign = ContentAlignment.MiddleLeft;
@@ -114,7 +114,7 @@ namespace Renrelia
             SideG34StartLabelStamp.Location = new Point(180, 5);
             SideG34StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG34StartLabelStamp.Name = "SideG34StartLabelStamp";
-            SideG34StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
+            SideG34StartLabelStamp.Size = new Size(17, 12);
             SideG34StartLabelStamp.TabIndex = 719;
             SideG34StartLabelStamp.Text = "14";
             SideG34StartLabelStamp.TextAlign = ContentAlignment.MiddleLeft;
@@ -131,7 +131,7 @@ namespace Renrelia
             SideG34NumLabel.ForeColor = Color.White;
             SideG34NumLabel.Location = new Point(0, 0);
             SideG34NumLabel.Name = "SideG34NumLabel";
-            SideG34NumLabel.Size = new Size(30, HOTKEY_ID_15Start);
+            SideG34NumLabel.Size = new Size(30, 21);
             SideG34NumLabel.TabIndex = 718;
             SideG34NumLabel.Text = "34";
             SideG34NumLabel.TextAlign = ContentAlignment.MiddleCenter;
@@ -145,7 +145,7 @@ namespace Renrelia
             SideG34StartLabel1.BorderStyle = BorderStyle.FixedSingle;
             SideG34StartLabel1.Location = new Point(29, 0);
             SideG34StartLabel1.Name = "SideG34StartLabel1";
-            SideG34StartLabel1.Size = new Size(92, HOTKEY_ID_15Start);
+            SideG34StartLabel1.Size = new Size(92, 21);
             SideG34StartLabel1.TabIndex = 717;
             SideG34StartLabel1.Text = "14";
             SideG34StartLabel1.TextAlign = ContentAlignment.MiddleLeft;
@@ -158,7 +158,7 @@ namespace Renrelia
             SideS5Panel.BackColor = Color.Transparent;
             SideS5Panel.Controls.Add(SideG09Panel);
             SideS5Panel.Controls.Add(SideG10Panel);
-            SideS5Panel.Location = new Point(0, HOTKEY_ID_99);
+            SideS5Panel.Location = new Point(0, 252);
             SideS5Panel.Name = "SideS5Panel";
             SideS5Panel.Size = new Size(255, 44);
             SideS5Panel.TabIndex = 709;
@@ -173,7 +173,7 @@ namespace Renrelia
             SideG09Panel.Controls.Add(SideG09StartLabel1);
             SideG09Panel.Location = new Point(0, 0);
             SideG09Panel.Name = "SideG09Panel";
-            SideG09Panel.Size = new Size(245, HOTKEY_ID_15Start);
+            SideG09Panel.Size = new Size(245, 21);
             SideG09Panel.TabIndex = 704;
             SideG09Panel.DragDrop += SideG09Panel_DragDrop;
             SideG09Panel.DragEnter += SideG09Panel_DragEnter;
@@ -185,7 +185,7 @@ namespace Renrelia
             SideG09StartLabelNext.BackColor = Color.White;
             SideG09StartLabelNext.Location = new Point(127, 5);
             SideG09StartLabelNext.Name = "SideG09StartLabelNext";
-            SideG09StartLabelNext.Size = new Size(HOTKEY_ID_17Start, 12);
+            SideG09StartLabelNext.Size = new Size(23, 12);
             SideG09StartLabelNext.TabIndex = 709;
             SideG09StartLabelNext.Text = "→1";
             SideG09StartLabelNext.TextAlign = ContentAlignment.MiddleLeft;
@@ -220,7 +220,7 @@ namespace Renrelia
             SideG09NumLabel.ForeColor = Color.White;
             SideG09NumLabel.Location = new Point(0, 0);
             SideG09NumLabel.Name = "SideG09NumLabel";
-            SideG09NumLabel.Size = new Size(30, HOTKEY_ID_15Start);
+            SideG09NumLabel.Size = new Size(30, 21);
             SideG09NumLabel.TabIndex = 715;
             SideG09NumLabel.Text = "9";
             SideG09NumLabel.TextAlign = ContentAlignment.MiddleCenter;
@@ -234,7 +234,7 @@ namespace Renrelia
             SideG09StartLabel1.BorderStyle = BorderStyle.FixedSingle;
             SideG09StartLabel1.Location = new Point(29, 0);
             SideG09StartLabel1.Name = "SideG09StartLabel1";
-            SideG09StartLabel1.Size = new Size(92, HOTKEY_ID_15Start);
+            SideG09StartLabel1.Size = new Size(92, 21);
             SideG09StartLabel1.TabIndex = 714;
             SideG09StartLabel1.Text = "9";
             SideG09StartLabel1.TextAlign = ContentAlignment.MiddleLeft;
@@ -249,9 +249,9 @@ namespace Renrelia
             SideG10Panel.Controls.Add(SideG10StartLabelStamp);
             SideG10Panel.Controls.Add(SideG10NumLabel);
             SideG10Panel.Controls.Add(SideG10StartLabel1);
-            SideG10Panel.Location = new Point(0, HOTKEY_ID_15Start);
+            SideG10Panel.Location = new Point(0, 21);
             SideG10Panel.Name = "SideG10Panel";
-            SideG10Panel.Size = new Size(245, HOTKEY_ID_15Start);
+            SideG10Panel.Size = new Size(245, 21);
             SideG10Panel.TabIndex = 705;
             SideG10Panel.DragDrop += SideG10Panel_DragDrop;
             SideG10Panel.DragEnter += SideG10Panel_DragEnter;
@@ -263,7 +263,7 @@ namespace Renrelia
             SideG10StartLabelNext.BackColor = Color.White;
             SideG10StartLabelNext.Location = new Point(127, 5);
             SideG10StartLabelNext.Name = "SideG10StartLabelNext";
-            SideG10StartLabelNext.Size = new Size(HOTKEY_ID_17Start, 12);
+            SideG10StartLabelNext.Size = new Size(23, 12);
             SideG10StartLabelNext.TabIndex = 709;
             SideG10StartLabelNext.Text = "→1";
             SideG10StartLabelNext.TextAlign = ContentAlignment.MiddleLeft;
@@ -281,7 +281,7 @@ namespace Renrelia
             SideG10StartLabelStamp.Location = new Point(180, 5);
             SideG10StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG10StartLabelStamp.Name = "SideG10StartLabelStamp";
-            SideG10StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
+            SideG10StartLabelStamp.Size = new Size(17, 12);
             SideG10StartLabelStamp.TabIndex = 717;
             SideG10StartLabelStamp.Text = "10";
             SideG10StartLabelStamp.TextAlign = ContentAlignment.MiddleLeft;
@@ -298,7 +298,7 @@ namespace Renrelia
             SideG10NumLabel.ForeColor = Color.White;
             SideG10NumLabel.Location = new Point(0, 0);
             SideG10NumLabel.Name = "SideG10NumLabel";
-            SideG10NumLabel.Size = new Size(30, HOTKEY_ID_15Start);
+            SideG10NumLabel.Size = new Size(30, 21);
             SideG10NumLabel.TabIndex = 716;
             SideG10NumLabel.Text = "10";
             SideG10NumLabel.TextAlign = ContentAlignment.MiddleCenter;
@@ -312,7 +312,7 @@ namespace Renrelia
             SideG10StartLabel1.BorderStyle = BorderStyle.FixedSingle;
             SideG10StartLabel1.Location = new Point(29, 0);
             SideG10StartLabel1.Name = "SideG10StartLabel1";
-            SideG10StartLabel1.Size = new Size(92, HOTKEY_ID_15Start);
+            SideG10StartLabel1.Size = new Size(92, 21);
             SideG10StartLabel1.TabIndex = 715;
             SideG10StartLabel1.Text = "10";
             SideG10StartLabel1.TextAlign = ContentAlignment.MiddleLeft;
@@ -340,7 +340,7 @@ namespace Renrelia
             SideG35Panel.Controls.Add(SideG35StartLabel1);
             SideG35Panel.Location = new Point(0, 0);
             SideG35Panel.Name = "SideG35Panel";
-            SideG35Panel.Size = new Size(245, HOTKEY_ID_15Start);
+            SideG35Panel.Size = new Size(245, 21);
             SideG35Panel.TabIndex = 704;
             SideG35Panel.DragDrop += SideG35Panel_DragDrop;
             SideG35Panel.DragEnter += SideG35Panel_DragEnter;
@@ -352,7 +352,7 @@ namespace Renrelia
             SideG35StartLabelNext.BackColor = Color.White;
             SideG35StartLabelNext.Location = new Point(127, 5);
             SideG35StartLabelNext.Name = "SideG35StartLabelNext";
-            SideG35StartLabelNext.Size = new Size(HOTKEY_ID_17Start, 12);
+            SideG35StartLabelNext.Size = new Size(23, 12);
             SideG35StartLabelNext.TabIndex = 709;
             SideG35StartLabelNext.Text = "→1";
             SideG35StartLabelNext.TextAlign = ContentAlignment.MiddleLeft;
@@ -370,7 +370,7 @@ namespace Renrelia
             SideG35StartLabelStamp.Location = new Point(180, 5);
             SideG35StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG35StartLabelStamp.Name = "SideG35StartLabelStamp";
-            SideG35StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
+            SideG35StartLabelStamp.Size = new Size(17, 12);
             SideG35StartLabelStamp.TabIndex = 718;
             SideG35StartLabelStamp.Text = "15";
             SideG35StartLabelStamp.TextAlign = ContentAlignment.MiddleLeft;
@@ -387,7 +387,7 @@ namespace Renrelia
             SideG35NumLabel.ForeColor = Color.White;
             SideG35NumLabel.Location = new Point(0, 0);
             SideG35NumLabel.Name = "SideG35NumLabel";
-            SideG35NumLabel.Size = new Size(30, HOTKEY_ID_15Start);
+            SideG35NumLabel.Size = new Size(30, 21);
             SideG35NumLabel.TabIndex = 717;
             SideG35NumLabel.Text = "35";
             SideG35NumLabel.TextAlign = ContentAlignment.MiddleCenter;
@@ -401,7 +401,7 @@ namespace Renrelia
             SideG35StartLabel1.BorderStyle = BorderStyle.FixedSingle;
             SideG35StartLabel1.Location = new Point(29, 0);
             SideG35StartLabel1.Name = "SideG35StartLabel1";
-            SideG35StartLabel1.Size = new Size(92, HOTKEY_ID_15Start);
+            SideG35StartLabel1.Size = new Size(92, 21);
             SideG35StartLabel1.TabIndex = 716;
             SideG35StartLabel1.Text = "15";
             SideG35StartLabel1.TextAlign = ContentAlignment.MiddleLeft;
@@ -416,9 +416,9 @@ namespace Renrelia
             SideG36Panel.Controls.Add(SideG36StartLabelStamp);
             SideG36Panel.Controls.Add(SideG36NumLabel);
             SideG36Panel.Controls.Add(SideG36StartLabel1);
-            SideG36Panel.Location = new Point(0, HOTKEY_ID_15Start);
+            SideG36Panel.Location = new Point(0, 21);
             SideG36Panel.Name = "SideG36Panel";
-            SideG36Panel.Size = new Size(245, HOTKEY_ID_15Start);
+            SideG36Panel.Size = new Size(245, 21);
             SideG36Panel.TabIndex = 705;
             SideG36Panel.DragDrop += SideG36Panel_DragDrop;
             SideG36Panel.DragEnter += SideG36Panel_DragEnter;
@@ -430,7 +430,7 @@ namespace Renrelia
             SideG36StartLabelNext.BackColor = Color.White;
             SideG36StartLabelNext.Location = new Point(127, 5);
             SideG36StartLabelNext.Name = "SideG36StartLabelNext";
-            SideG36StartLabelNext.Size = new Size(HOTKEY_ID_17Start, 12);
+            SideG36StartLabelNext.Size = new Size(23, 12);
             SideG36StartLabelNext.TabIndex = 709;
             SideG36StartLabelNext.Text = "→1";
             SideG36StartLabelNext.TextAlign = ContentAlignment.MiddleLeft;
@@ -448,7 +448,7 @@ namespace Renrelia
             SideG36StartLabelStamp.Location = new Point(180, 5);
             SideG36StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG36StartLabelStamp.Name = "SideG36StartLabelStamp";
-            SideG36StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
+            SideG36StartLabelStamp.Size = new Size(17, 12);
             SideG36StartLabelStamp.TabIndex = 719;
             SideG36StartLabelStamp.Text = "16";
             SideG36StartLabelStamp.TextAlign = ContentAlignment.MiddleLeft;
@@ -465,7 +465,7 @@ namespace Renrelia
             SideG36NumLabel.ForeColor = Color.White;
             SideG36NumLabel.Location = new Point(0, 0);
             SideG36NumLabel.Name = "SideG36NumLabel";
-            SideG36NumLabel.Size = new Size(30, HOTKEY_ID_15Start);
+            SideG36NumLabel.Size = new Size(30, 21);
             SideG36NumLabel.TabIndex = 718;
             SideG36NumLabel.Text = "36";
             SideG36NumLabel.TextAlign = ContentAlignment.MiddleCenter;
@@ -479,7 +479,7 @@ namespace Renrelia
             SideG36StartLabel1.BorderStyle = BorderStyle.FixedSingle;
             SideG36StartLabel1.Location = new Point(29, 0);
             SideG36StartLabel1.Name = "SideG36StartLabel1";
-            SideG36StartLabel1.Size = new Size(92, HOTKEY_ID_15Start);
+            SideG36StartLabel1.Size = new Size(92, 21);
             SideG36StartLabel1.TabIndex = 717;
             SideG36StartLabel1.Text = "16";
             SideG36StartLabel1.TextAlign = ContentAlignment.MiddleLeft;
@@ -507,7 +507,7 @@ namespace Renrelia
             SideG11Panel.Controls.Add(SideG11StartLabel1);
             SideG11Panel.Location = new Point(0, 0);
             SideG11Panel.Name = "SideG11Panel";
-            SideG11Panel.Size = new Size(245, HOTKEY_ID_15Start);
+            SideG11Panel.Size = new Size(245, 21);
             SideG11Panel.TabIndex = 704;
             SideG11Panel.DragDrop += SideG11Panel_DragDrop;
             SideG11Panel.DragEnter += SideG11Panel_DragEnter;
@@ -519,7 +519,7 @@ namespace Renrelia
             SideG11StartLabelNext.BackColor = Color.White;
             SideG11StartLabelNext.Location = new Point(127, 5);
             SideG11StartLabelNext.Name = "SideG11StartLabelNext";
-            SideG11StartLabelNext.Size = new Size(HOTKEY_ID_17Start, 12);
+            SideG11StartLabelNext.Size = new Size(23, 12);
             SideG11StartLabelNext.TabIndex = 709;
             SideG11StartLabelNext.Text = "→1";
             SideG11StartLabelNext.TextAlign = ContentAlignment.MiddleLeft;
@@ -537,7 +537,7 @@ namespace Renrelia
             SideG11StartLabelStamp.Location = new Point(180, 5);
             SideG11StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG11StartLabelStamp.Name = "SideG11StartLabelStamp";
-            SideG11StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
+            SideG11StartLabelStamp.Size = new Size(17, 12);
             SideG11StartLabelStamp.TabIndex = 718;
             SideG11StartLabelStamp.Text = "11";
             SideG11StartLabelStamp.TextAlign = ContentAlignment.MiddleLeft;
@@ -554,7 +554,7 @@ namespace Renrelia
             SideG11NumLabel.ForeColor = Color.White;
             SideG11NumLabel.Location = new Point(0, 0);
             SideG11NumLabel.Name = "SideG11NumLabel";
-            SideG11NumLabel.Size = new Size(30, HOTKEY_ID_15Start);
+            SideG11NumLabel.Size = new Size(30, 21);
             SideG11NumLabel.TabIndex = 717;
             SideG11NumLabel.Text = "11";
             SideG11NumLabel.TextAlign = ContentAlignment.MiddleCenter;
@@ -568,7 +568,7 @@ namespace Renrelia
             SideG11StartLabel1.BorderStyle = BorderStyle.FixedSingle;
             SideG11StartLabel1.Location = new Point(29, 0);
             SideG11StartLabel1.Name = "SideG11StartLabel1";
-            SideG11StartLabel1.Size = new Size(92, HOTKEY_ID_15Start);
+            SideG11StartLabel1.Size = new Size(92, 21);
             SideG11StartLabel1.TabIndex = 716;
             SideG11StartLabel1.Text = "11";
             SideG11StartLabel1.TextAlign = ContentAlignment.MiddleLeft;
@@ -583,9 +583,9 @@ namespace Renrelia
             SideG12Panel.Controls.Add(SideG12StartLabelStamp);
             SideG12Panel.Controls.Add(SideG12NumLabel);
             SideG12Panel.Controls.Add(SideG12StartLabel1);
-            SideG12Panel.Location = new Point(0, HOTKEY_ID_15Start);
+            SideG12Panel.Location = new Point(0, 21);
             SideG12Panel.Name = "SideG12Panel";
-            SideG12Panel.Size = new Size(245, HOTKEY_ID_15Start);
+            SideG12Panel.Size = new Size(245, 21);
             SideG12Panel.TabIndex = 705;
             SideG12Panel.DragDrop += SideG12Panel_DragDrop;
             SideG12Panel.DragEnter += SideG12Panel_DragEnter;
@@ -597,7 +597,7 @@ namespace Renrelia
             SideG12StartLabelNext.BackColor = Color.White;
             SideG12StartLabelNext.Location = new Point(127, 5);
             SideG12StartLabelNext.Name = "SideG12StartLabelNext";
-            SideG12StartLabelNext.Size = new Size(HOTKEY_ID_17Start, 12);
+            SideG12StartLabelNext.Size = new Size(23, 12);
             SideG12StartLabelNext.TabIndex = 709;
             SideG12StartLabelNext.Text = "→1";
             SideG12StartLabelNext.TextAlign = ContentAlignment.MiddleLeft;
@@ -615,7 +615,7 @@ namespace Renrelia
             SideG12StartLabelStamp.Location = new Point(180, 5);
             SideG12StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG12StartLabelStamp.Name = "SideG12StartLabelStamp";
-            SideG12StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
+            SideG12StartLabelStamp.Size = new Size(17, 12);
             SideG12StartLabelStamp.TabIndex = 719;
             SideG12StartLabelStamp.Text = "12";
             SideG12StartLabelStamp.TextAlign = ContentAlignment.MiddleLeft;
@@ -632,7 +632,7 @@ namespace Renrelia
             SideG12NumLabel.ForeColor = Color.White;
             SideG12NumLabel.Location = new Point(0, 0);
             SideG12NumLabel.Name = "SideG12NumLabel";
-            SideG12NumLabel.Size = new Size(30, HOTKEY_ID_15Start);
+            SideG12NumLabel.Size = new Size(30, 21);
             SideG12NumLabel.TabIndex = 718;
             SideG12NumLabel.Text = "12";
             SideG12NumLabel.TextAlign = ContentAlignment.MiddleCenter;
@@ -646,7 +646,7 @@ namespace Renrelia
             SideG12StartLabel1.BorderStyle = BorderStyle.FixedSingle;
             SideG12StartLabel1.Location = new Point(29, 0);
             SideG12StartLabel1.Name = "SideG12StartLabel1";
-            SideG12StartLabel1.Size = new Size(92, HOTKEY_ID_15Start);
+            SideG12StartLabel1.Size = new Size(92, 21);
             SideG12StartLabel1.TabIndex = 717;
             SideG12StartLabel1.Text = "12";
             SideG12StartLabel1.TextAlign = ContentAlignment.MiddleLeft;
@@ -674,7 +674,7 @@ namespace Renrelia
             SideG37Panel.Controls.Add(SideG37StartLabel1);
             SideG37Panel.Location = new Point(0, 0);
             SideG37Panel.Name = "SideG37Panel";
-            SideG37Panel.Size = new Size(245, HOTKEY_ID_15Start);
+            SideG37Panel.Size = new Size(245, 21);
             SideG37Panel.TabIndex = 704;
             SideG37Panel.DragDrop += SideG37Panel_DragDrop;
             SideG37Panel.DragEnter += SideG37Panel_DragEnter;
@@ -686,7 +686,7 @@ namespace Renrelia
             SideG37StartLabelNext.BackColor = Color.White;
             SideG37StartLabelNext.Location = new Point(127, 5);
             SideG37StartLabelNext.Name = "SideG37StartLabelNext";
-            SideG37StartLabelNext.Size = new Size(HOTKEY_ID_17Start, 12);
+            SideG37StartLabelNext.Size = new Size(23, 12);
             SideG37StartLabelNext.TabIndex = 709;
             SideG37StartLabelNext.Text = "→1";
             SideG37StartLabelNext.TextAlign = ContentAlignment.MiddleLeft;
@@ -704,7 +704,7 @@ namespace Renrelia
             SideG37StartLabelStamp.Location = new Point(180, 5);
             SideG37StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG37StartLabelStamp.Name = "SideG37StartLabelStamp";
-            SideG37StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
+            SideG37StartLabelStamp.Size = new Size(17, 12);
             SideG37StartLabelStamp.TabIndex = 718;
             SideG37StartLabelStamp.Text = "17";
             SideG37StartLabelStamp.TextAlign = ContentAlignment.MiddleLeft;
@@ -721,7 +721,7 @@ namespace Renrelia
             SideG37NumLabel.ForeColor = Color.White;
             SideG37NumLabel.Location = new Point(0, 0);
             SideG37NumLabel.Name = "SideG37NumLabel";
-            SideG37NumLabel.Size = new Size(30, HOTKEY_ID_15Start);
+            SideG37NumLabel.Size = new Size(30, 21);
             SideG37NumLabel.TabIndex = 717;
             SideG37NumLabel.Text = "37";
             SideG37NumLabel.TextAlign = ContentAlignment.MiddleCenter;
@@ -735,7 +735,7 @@ namespace Renrelia
             SideG37StartLabel1.BorderStyle = BorderStyle.FixedSingle;
             SideG37StartLabel1.Location = new Point(29, 0);
             SideG37StartLabel1.Name = "SideG37StartLabel1";
-            SideG37StartLabel1.Size = new Size(92, HOTKEY_ID_15Start);
+            SideG37StartLabel1.Size = new Size(92, 21);
             SideG37StartLabel1.TabIndex = 716;
             SideG37StartLabel1.Text = "17";
             SideG37StartLabel1.TextAlign = ContentAlignment.MiddleLeft;
@@ -750,9 +750,9 @@ namespace Renrelia
             SideG38Panel.Controls.Add(SideG38StartLabelStamp);
             SideG38Panel.Controls.Add(SideG38NumLabel);
             SideG38Panel.Controls.Add(SideG38StartLabel1);
-            SideG38Panel.Location = new Point(0, HOTKEY_ID_15Start);
+            SideG38Panel.Location = new Point(0, 21);
             SideG38Panel.Name = "SideG38Panel";
-            SideG38Panel.Size = new Size(245, HOTKEY_ID_15Start);
+            SideG38Panel.Size = new Size(245, 21);
             SideG38Panel.TabIndex = 705;
             SideG38Panel.DragDrop += SideG38Panel_DragDrop;
             SideG38Panel.DragEnter += SideG38Panel_DragEnter;
@@ -764,7 +764,7 @@ namespace Renrelia
             SideG38StartLabelNext.BackColor = Color.White;
             SideG38StartLabelNext.Location = new Point(127, 5);
             SideG38StartLabelNext.Name = "SideG38StartLabelNext";
-            SideG38StartLabelNext.Size = new Size(HOTKEY_ID_17Start, 12);
+            SideG38StartLabelNext.Size = new Size(23, 12);
             SideG38StartLabelNext.TabIndex = 709;
             SideG38StartLabelNext.Text = "→1";
             SideG38StartLabelNext.TextAlign = ContentAlignment.MiddleLeft;
@@ -782,7 +782,7 @@ namespace Renrelia
             SideG38StartLabelStamp.Location = new Point(180, 5);
             SideG38StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG38StartLabelStamp.Name = "SideG38StartLabelStamp";
-            SideG38StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
+            SideG38StartLabelStamp.Size = new Size(17, 12);
             SideG38StartLabelStamp.TabIndex = 719;
             SideG38StartLabelStamp.Text = "18";
             SideG38StartLabelStamp.TextAlign = ContentAlignment.MiddleLeft;
@@ -799,7 +799,7 @@ namespace Renrelia
             SideG38NumLabel.ForeColor = Color.White;
             SideG38NumLabel.Location = new Point(0, 0);
             SideG38NumLabel.Name = "SideG38NumLabel";
-            SideG38NumLabel.Size = new Size(30, HOTKEY_ID_15Start);
+            SideG38NumLabel.Size = new Size(30, 21);
             SideG38NumLabel.TabIndex = 718;
             SideG38NumLabel.Text = "38";
             SideG38NumLabel.TextAlign = ContentAlignment.MiddleCenter;
@@ -813,7 +813,7 @@ namespace Renrelia
             SideG38StartLabel1.BorderStyle = BorderStyle.FixedSingle;
             SideG38StartLabel1.Location = new Point(29, 0);
             SideG38StartLabel1.Name = "SideG38StartLabel1";
-            SideG38StartLabel1.Size = new Size(92, HOTKEY_ID_15Start);
+            SideG38StartLabel1.Size = new Size(92, 21);
             SideG38StartLabel1.TabIndex = 717;
             SideG38StartLabel1.Text = "18";
             SideG38StartLabel1.TextAlign = ContentAlignment.MiddleLeft;
@@ -841,7 +841,7 @@ namespace Renrelia
             SideG13Panel.Controls.Add(SideG13StartLabel1);
             SideG13Panel.Location = new Point(0, 0);
             SideG13Panel.Name = "SideG13Panel";
-            SideG13Panel.Size = new Size(245, HOTKEY_ID_15Start);
+            SideG13Panel.Size = new Size(245, 21);
             SideG13Panel.TabIndex = 704;
             SideG13Panel.DragDrop += SideG13Panel_DragDrop;
             SideG13Panel.DragEnter += SideG13Panel_DragEnter;
@@ -853,7 +853,7 @@ namespace Renrelia
             SideG13StartLabelNext.BackColor = Color.White;
             SideG13StartLabelNext.Location = new Point(127, 5);
             SideG13StartLabelNext.Name = "SideG13StartLabelNext";
-            SideG13StartLabelNext.Size = new Size(HOTKEY_ID_17Start, 12);
+            SideG13StartLabelNext.Size = new Size(23, 12);
             SideG13StartLabelNext.TabIndex = 709;
             SideG13StartLabelNext.Text = "→1";
             SideG13StartLabelNext.TextAlign = ContentAlignment.MiddleLeft;
@@ -871,7 +871,7 @@ namespace Renrelia
             SideG13StartLabelStamp.Location = new Point(180, 5);
             SideG13StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG13StartLabelStamp.Name = "SideG13StartLabelStamp";
-            SideG13StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
+            SideG13StartLabelStamp.Size = new Size(17, 12);
             SideG13StartLabelStamp.TabIndex = 718;
             SideG13StartLabelStamp.Text = "13";
             SideG13StartLabelStamp.TextAlign = ContentAlignment.MiddleLeft;
@@ -888,7 +888,7 @@ namespace Renrelia
             SideG13NumLabel.ForeColor = Color.White;
             SideG13NumLabel.Location = new Point(0, 0);
             SideG13NumLabel.Name = "SideG13NumLabel";
-            SideG13NumLabel.Size = new Size(30, HOTKEY_ID_15Start);
+            SideG13NumLabel.Size = new Size(30, 21);
             SideG13NumLabel.TabIndex = 717;
             SideG13NumLabel.Text = "13";
             SideG13NumLabel.TextAlign = ContentAlignment.MiddleCenter;
@@ -902,7 +902,7 @@ namespace Renrelia
             SideG13StartLabel1.BorderStyle = BorderStyle.FixedSingle;
             SideG13StartLabel1.Location = new Point(29, 0);
             SideG13StartLabel1.Name = "SideG13StartLabel1";
-            SideG13StartLabel1.Size = new Size(92, HOTKEY_ID_15Start);
+            SideG13StartLabel1.Size = new Size(92, 21);
             SideG13StartLabel1.TabIndex = 716;
             SideG13StartLabel1.Text = "13";
             SideG13StartLabel1.TextAlign = ContentAlignment.MiddleLeft;
@@ -917,9 +917,9 @@ namespace Renrelia
             SideG14Panel.Controls.Add(SideG14StartLabelStamp);
             SideG14Panel.Controls.Add(SideG14NumLabel);
             SideG14Panel.Controls.Add(SideG14StartLabel1);
-            SideG14Panel.Location = new Point(0, HOTKEY_ID_15Start);
+            SideG14Panel.Location = new Point(0, 21);
             SideG14Panel.Name = "SideG14Panel";
-            SideG14Panel.Size = new Size(245, HOTKEY_ID_15Start);
+            SideG14Panel.Size = new Size(245, 21);
             SideG14Panel.TabIndex = 705;
             SideG14Panel.DragDrop += SideG14Panel_DragDrop;
             SideG14Panel.DragEnter += SideG14Panel_DragEnter;
@@ -931,7 +931,7 @@ namespace Renrelia
             SideG14StartLabelNext.BackColor = Color.White;
             SideG14StartLabelNext.Location = new Point(127, 5);
             SideG14StartLabelNext.Name = "SideG14StartLabelNext";
-            SideG14StartLabelNext.Size = new Size(HOTKEY_ID_17Start, 12);
+            SideG14StartLabelNext.Size = new Size(23, 12);
             SideG14StartLabelNext.TabIndex = 709;
             SideG14StartLabelNext.Text = "→1";
             SideG14StartLabelNext.TextAlign = ContentAlignment.MiddleLeft;
@@ -949,7 +949,7 @@ namespace Renrelia
             SideG14StartLabelStamp.Location = new Point(180, 5);
             SideG14StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG14StartLabelStamp.Name = "SideG14StartLabelStamp";
-            SideG14StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
+            SideG14StartLabelStamp.Size = new Size(17, 12);
             SideG14StartLabelStamp.TabIndex = 719;
             SideG14StartLabelStamp.Text = "14";
             SideG14StartLabelStamp.TextAlign = ContentAlignment.MiddleLeft;
@@ -966,7 +966,7 @@ namespace Renrelia
             SideG14NumLabel.ForeColor = Color.White;
             SideG14NumLabel.Location = new Point(0, 0);
             SideG14NumLabel.Name = "SideG14NumLabel";
-            SideG14NumLabel.Size = new Size(30, HOTKEY_ID_15Start);
+            SideG14NumLabel.Size = new Size(30, 21);
             SideG14NumLabel.TabIndex = 718;
             SideG14NumLabel.Text = "14";
             SideG14NumLabel.TextAlign = ContentAlignment.MiddleCenter;
@@ -980,7 +980,7 @@ namespace Renrelia
             SideG14StartLabel1.BorderStyle = BorderStyle.FixedSingle;
             SideG14StartLabel1.Location = new Point(29, 0);
             SideG14StartLabel1.Name = "SideG14StartLabel1";
-            SideG14StartLabel1.Size = new Size(92, HOTKEY_ID_15Start);
+            SideG14StartLabel1.Size = new Size(92, 21);
             SideG14StartLabel1.TabIndex = 717;
             SideG14StartLabel1.Text = "14";
             SideG14StartLabel1.TextAlign = ContentAlignment.MiddleLeft;
@@ -1008,7 +1008,7 @@ namespace Renrelia
             SideG39Panel.Controls.Add(SideG39StartLabel1);
             SideG39Panel.Location = new Point(0, 0);
             SideG39Panel.Name = "SideG39Panel";
-            SideG39Panel.Size = new Size(245, HOTKEY_ID_15Start);
+            SideG39Panel.Size = new Size(245, 21);
             SideG39Panel.TabIndex = 704;
             SideG39Panel.DragDrop += SideG39Panel_DragDrop;
             SideG39Panel.DragEnter += SideG39Panel_DragEnter;
@@ -1020,7 +1020,7 @@ namespace Renrelia
             SideG39StartLabelNext.BackColor = Color.White;
             SideG39StartLabelNext.Location = new Point(127, 5);
             SideG39StartLabelNext.Name = "SideG39StartLabelNext";
-            SideG39StartLabelNext.Size = new Size(HOTKEY_ID_17Start, 12);
+            SideG39StartLabelNext.Size = new Size(23, 12);
             SideG39StartLabelNext.TabIndex = 709;
             SideG39StartLabelNext.Text = "→1";
             SideG39StartLabelNext.TextAlign = ContentAlignment.MiddleLeft;
@@ -1038,7 +1038,7 @@ namespace Renrelia
             SideG39StartLabelStamp.Location = new Point(180, 5);
             SideG39StartLabelStamp.MinimumSize = new Size(1, 0);
             SideG39StartLabelStamp.Name = "SideG39StartLabelStamp";
-            SideG39StartLabelStamp.Size = new Size(HOTKEY_ID_11Start, 12);
+            SideG39StartLabelStamp.Size = new Size(17, 12);
             SideG39StartLabelStamp.TabIndex = 718;
             SideG39StartLabelStamp.Text = "19";
             SideG39StartLabelStamp.TextAlign = ContentAlignment.MiddleLeft;

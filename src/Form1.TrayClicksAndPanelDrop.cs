@@ -787,8 +787,7 @@ namespace Renrelia
 
 			    case MouseButtons.Middle:
 					MiddleClickFromTray();
-					// The tab index here comes from a named constant rather than a literal.
-					tabControl1.SelectedIndex = HOTKEY_ID_11Start;
+					tabControl1.SelectedIndex = 17;
                     break;
 
                 case MouseButtons.Right:
@@ -806,7 +805,7 @@ namespace Renrelia
 
 			    case MouseButtons.Middle:
 					MiddleClickFromTray();
-					tabControl1.SelectedIndex = HOTKEY_ID_12Start;
+					tabControl1.SelectedIndex = 18;
                     break;
 
                 case MouseButtons.Right:
@@ -824,7 +823,7 @@ namespace Renrelia
 
 			    case MouseButtons.Middle:
 					MiddleClickFromTray();
-					tabControl1.SelectedIndex = HOTKEY_ID_13Start;
+					tabControl1.SelectedIndex = 19;
                     break;
 
                 case MouseButtons.Right:

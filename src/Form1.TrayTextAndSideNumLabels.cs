@@ -245,10 +245,9 @@ namespace Renrelia {
 			if (_st2_.Length > 30) {
 				_st2_ = _st2_.Substring(0, 30);
 			}
-			// Unlike the earlier methods, the tab check here compares against the
-			// HOTKEY_ID_11Start field rather than a literal index. NotifyIcon00 follows only when
+			// The tab check here compares against 17. NotifyIcon00 follows only when
 			// the two values match.
-			if (_TabSelectedIndex_ == HOTKEY_ID_11Start) {
+			if (_TabSelectedIndex_ == 17) {
 				NotifyIcon00.Text = _st1_ + "\r\n" + _st2_;
 			}
 			NotifyIcon18.Text = _st1_ + "\r\n" + _st2_;
@@ -271,8 +270,8 @@ namespace Renrelia {
 			if (_st2_.Length > 30) {
 				_st2_ = _st2_.Substring(0, 30);
 			}
-			// Compares the tab index with HOTKEY_ID_12Start, as in S18IconTextChange.
-			if (_TabSelectedIndex_ == HOTKEY_ID_12Start) {
+			// Compares the tab index with 18, as in S18IconTextChange.
+			if (_TabSelectedIndex_ == 18) {
 				NotifyIcon00.Text = _st1_ + "\r\n" + _st2_;
 			}
 			NotifyIcon19.Text = _st1_ + "\r\n" + _st2_;
@@ -295,8 +294,8 @@ namespace Renrelia {
 			if (_st2_.Length > 30) {
 				_st2_ = _st2_.Substring(0, 30);
 			}
-			// Compares the tab index with HOTKEY_ID_13Start, as in S18IconTextChange.
-			if (_TabSelectedIndex_ == HOTKEY_ID_13Start) {
+			// Compares the tab index with 19, as in S18IconTextChange.
+			if (_TabSelectedIndex_ == 19) {
 				NotifyIcon00.Text = _st1_ + "\r\n" + _st2_;
 			}
 			NotifyIcon20.Text = _st1_ + "\r\n" + _st2_;
