@@ -1,4 +1,4 @@
-using IO = Alphaleonis.Win32.Filesystem;
+using AlphaFS = Alphaleonis.Win32.Filesystem;
 using LINQ = System.Linq;
 using System.IO.Compression;
 using System;
@@ -24,7 +24,7 @@ namespace Renrelia
 
             try
             {
-                __G27List0_ = IO.File.ReadAllLines("27.utf8").ToList();
+                __G27List0_ = AlphaFS.File.ReadAllLines("27.utf8").ToList();
             }
             catch
             {

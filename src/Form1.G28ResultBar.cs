@@ -8,7 +8,6 @@ using Microsoft.VisualBasic;
 using System.Collections.Generic;
 using System.Linq;
 using Alphaleonis.Win32.Filesystem;
-using sf28 = Alphaleonis.Win32.Filesystem;
 using F = Alphaleonis.Win32.Filesystem;
 namespace Renrelia {
 	public partial class Form1 : Form {
@@ -39,7 +38,7 @@ namespace Renrelia {
 			try {
 				// If the picked item still exists, Explorer is opened with it selected. Otherwise
 				// Explorer opens the folder it was in.
-				if(sf28.File.Exists(__G28ResultFullPath_) == true || sf28.Directory.Exists(__G28ResultFullPath_) == true) {
+				if(F.File.Exists(__G28ResultFullPath_) == true || F.Directory.Exists(__G28ResultFullPath_) == true) {
 					Process.Start("EXPLORER.EXE", "/select," + "\"" + __G28ResultFullPath_ + "\"");
 				}
 				else {
@@ -92,7 +91,7 @@ namespace Renrelia {
 		public void G28ExeTextBox1_TextChanged(Object sender, EventArgs e) {
 			// Removes surrounding quotes before taking the file name, so a quoted path still shows
 			// its name.
-			G28ExeTextBox2.Text = sf28.Path.GetFileName(G28ExeTextBox1.Text.Trim('"'));
+			G28ExeTextBox2.Text = F.Path.GetFileName(G28ExeTextBox1.Text.Trim('"'));
 			if(G28ExeTextBox1.Text == "") {
 				G28ExeTextBox1.BackColor = __MidPanelBackColor_;
 				G28ExeTextBox2.BackColor = __MidPanelBackColor_;
@@ -134,23 +133,23 @@ namespace Renrelia {
 			}
 			else {
 				try {
-					if(sf28.File.Exists(__G28ResultFullPath_) == true) {
+					if(F.File.Exists(__G28ResultFullPath_) == true) {
 						try {
 							Microsoft.VisualBasic.FileIO.FileSystem.DeleteFile(__G28ResultFullPath_, Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
 						}
 						catch {
 							// If recycling throws, the file is deleted outright instead.
-							sf28.File.Delete(__G28ResultFullPath_, false);
+							F.File.Delete(__G28ResultFullPath_, false);
 						}
 						G28ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G28ConditionLabel.Text = "■Deleted■";
 					}
-					else if(sf28.Directory.Exists(__G28ResultFullPath_) == true) {
+					else if(F.Directory.Exists(__G28ResultFullPath_) == true) {
 						try {
 							Microsoft.VisualBasic.FileIO.FileSystem.DeleteDirectory(__G28ResultFullPath_, Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
 						}
 						catch {
-							sf28.Directory.Delete(__G28ResultFullPath_, true);
+							F.Directory.Delete(__G28ResultFullPath_, true);
 						}
 						G28ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G28ConditionLabel.Text = "■Deleted■";
@@ -193,7 +192,7 @@ namespace Renrelia {
 			G28DestinationTextBox1.Text = ((String[])e.Data.GetData(DataFormats.FileDrop))[0];
 		}
 		public void G28DestinationTextBox1_TextChanged(Object sender, EventArgs e) {
-			G28DestinationTextBox2.Text = sf28.Path.GetFileName(G28DestinationTextBox1.Text);
+			G28DestinationTextBox2.Text = F.Path.GetFileName(G28DestinationTextBox1.Text);
 			if(G28DestinationTextBox1.Text == "") {
 				G28DestinationTextBox1.BackColor = __MidPanelBackColor_;
 				G28DestinationTextBox2.BackColor = __MidPanelBackColor_;
@@ -241,24 +240,24 @@ namespace Renrelia {
 		public void G28DestinationCopyButton_Click(Object sender, EventArgs e) {
 			if(G28DestinationTextBox1.Text != "") {
 				try {
-					if(sf28.File.Exists(__G28ResultFullPath_) == true) {
-						if(sf28.Directory.Exists(G28DestinationTextBox1.Text) == false) {
-							sf28.Directory.CreateDirectory(G28DestinationTextBox1.Text);
+					if(F.File.Exists(__G28ResultFullPath_) == true) {
+						if(F.Directory.Exists(G28DestinationTextBox1.Text) == false) {
+							F.Directory.CreateDirectory(G28DestinationTextBox1.Text);
 						}
 						// The copy goes into the destination folder under the same name.
 						// CopyOptions.None does not permit overwriting, so an existing file raises
 						// an error.
-						sf28.File.Copy(__G28ResultFullPath_, G28DestinationTextBox1.Text + @"\" + sf28.Path.GetFileName(__G28ResultFullPath_), sf28.CopyOptions.None);
+						F.File.Copy(__G28ResultFullPath_, G28DestinationTextBox1.Text + @"\" + F.Path.GetFileName(__G28ResultFullPath_), F.CopyOptions.None);
 						G28ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G28ConditionLabel.Text = "■Copied■";
 					}
-					else if(sf28.Directory.Exists(__G28ResultFullPath_) == true) {
+					else if(F.Directory.Exists(__G28ResultFullPath_) == true) {
 						// A folder is copied into a subfolder of the destination that has the same
 						// name.
-						if(sf28.Directory.Exists(G28DestinationTextBox1.Text + @"\" + sf28.Path.GetFileName(__G28ResultFullPath_)) == false) {
-							sf28.Directory.CreateDirectory(G28DestinationTextBox1.Text + @"\" + sf28.Path.GetFileName(__G28ResultFullPath_));
+						if(F.Directory.Exists(G28DestinationTextBox1.Text + @"\" + F.Path.GetFileName(__G28ResultFullPath_)) == false) {
+							F.Directory.CreateDirectory(G28DestinationTextBox1.Text + @"\" + F.Path.GetFileName(__G28ResultFullPath_));
 						}
-						sf28.Directory.Copy(__G28ResultFullPath_, G28DestinationTextBox1.Text + @"\" + sf28.Path.GetFileName(__G28ResultFullPath_), sf28.CopyOptions.None);
+						F.Directory.Copy(__G28ResultFullPath_, G28DestinationTextBox1.Text + @"\" + F.Path.GetFileName(__G28ResultFullPath_), F.CopyOptions.None);
 						G28ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G28ConditionLabel.Text = "■Copied■";
 					}

@@ -15,7 +15,7 @@ using System.Linq;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 using Alphaleonis.Win32.Filesystem;
-using Al = Alphaleonis.Win32.Filesystem;
+using AlphaFS = Alphaleonis.Win32.Filesystem;
 using Microsoft.VisualBasic.FileIO;
 namespace Renrelia
 {
@@ -60,7 +60,7 @@ namespace Renrelia
             {
                 // If the entry still exists, Explorer opens with it selected. Otherwise only its
                 // folder is opened.
-                if (Al.File.Exists(__G34ResultFullPath_) || Al.Directory.Exists(__G34ResultFullPath_))
+                if (AlphaFS.File.Exists(__G34ResultFullPath_) || AlphaFS.Directory.Exists(__G34ResultFullPath_))
                 {
                     Process.Start("EXPLORER.EXE", "/select,\"" + __G34ResultFullPath_ + "\"");
                 }
@@ -148,7 +148,7 @@ namespace Renrelia
         {
             // Surrounding quotes are trimmed first, so a quoted program path still yields its file
             // name.
-            G34ExeTextBox2.Text = Al.Path.GetFileName(G34ExeTextBox1.Text.Trim(new char[] { '"' }));
+            G34ExeTextBox2.Text = AlphaFS.Path.GetFileName(G34ExeTextBox1.Text.Trim(new char[] { '"' }));
             if (G34ExeTextBox1.Text == "")
             {
                 G34ExeTextBox1.BackColor = __MidPanelBackColor_;
@@ -217,7 +217,7 @@ namespace Renrelia
 
             try
             {
-                if (Al.File.Exists(__G34ResultFullPath_))
+                if (AlphaFS.File.Exists(__G34ResultFullPath_))
                 {
                     try
                     {
@@ -227,13 +227,13 @@ namespace Renrelia
                     }
                     catch
                     {
-                        Al.File.Delete(__G34ResultFullPath_);
+                        AlphaFS.File.Delete(__G34ResultFullPath_);
                     }
                     G34ConditionLabel.ForeColor = Color.DeepSkyBlue;
                     G34ConditionLabel.Text = "■Deleted■";
                 }
 
-                else if (Al.Directory.Exists(__G34ResultFullPath_))
+                else if (AlphaFS.Directory.Exists(__G34ResultFullPath_))
                 {
                     try
                     {
@@ -241,7 +241,7 @@ namespace Renrelia
                     }
                     catch
                     {
-                        Al.Directory.Delete(__G34ResultFullPath_, true);
+                        AlphaFS.Directory.Delete(__G34ResultFullPath_, true);
                     }
                     G34ConditionLabel.ForeColor = Color.DeepSkyBlue;
                     G34ConditionLabel.Text = "■Deleted■";
@@ -302,7 +302,7 @@ namespace Renrelia
 
         public void G34DestinationTextBox1_TextChanged(System.Object sender, System.EventArgs e)
         {
-            G34DestinationTextBox2.Text = Al.Path.GetFileName(G34DestinationTextBox1.Text);
+            G34DestinationTextBox2.Text = AlphaFS.Path.GetFileName(G34DestinationTextBox1.Text);
             if (G34DestinationTextBox1.Text == "")
             {
                 G34DestinationTextBox1.BackColor = __MidPanelBackColor_;
@@ -384,28 +384,28 @@ namespace Renrelia
             {
                 try
                 {
-                    if (Al.File.Exists(__G34ResultFullPath_))
+                    if (AlphaFS.File.Exists(__G34ResultFullPath_))
                     {
-                        if (!Al.Directory.Exists(G34DestinationTextBox1.Text))
+                        if (!AlphaFS.Directory.Exists(G34DestinationTextBox1.Text))
                         {
-                            Al.Directory.CreateDirectory(G34DestinationTextBox1.Text);
+                            AlphaFS.Directory.CreateDirectory(G34DestinationTextBox1.Text);
                         }
-                        Al.File.Copy(__G34ResultFullPath_,
-                                     G34DestinationTextBox1.Text + "\\" + Al.Path.GetFileName(__G34ResultFullPath_),CopyOptions.None);
+                        AlphaFS.File.Copy(__G34ResultFullPath_,
+                                     G34DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G34ResultFullPath_),CopyOptions.None);
                         G34ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G34ConditionLabel.Text = "■Copied■";
                     }
 
-                    else if (Al.Directory.Exists(__G34ResultFullPath_))
+                    else if (AlphaFS.Directory.Exists(__G34ResultFullPath_))
                     {
                         // For a folder, the target is "destination\name" and not the destination
                         // itself. "D:\x" copied to "E:\y" lands in "E:\y\x".
-                        if (!Al.Directory.Exists(G34DestinationTextBox1.Text + "\\" + Al.Path.GetFileName(__G34ResultFullPath_)))
+                        if (!AlphaFS.Directory.Exists(G34DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G34ResultFullPath_)))
                         {
-                            Al.Directory.CreateDirectory(G34DestinationTextBox1.Text + "\\" + Al.Path.GetFileName(__G34ResultFullPath_));
+                            AlphaFS.Directory.CreateDirectory(G34DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G34ResultFullPath_));
                         }
-                        Al.Directory.Copy(__G34ResultFullPath_,
-                                          G34DestinationTextBox1.Text + "\\" + Al.Path.GetFileName(__G34ResultFullPath_),CopyOptions.None);
+                        AlphaFS.Directory.Copy(__G34ResultFullPath_,
+                                          G34DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G34ResultFullPath_),CopyOptions.None);
                         G34ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G34ConditionLabel.Text = "■Copied■";
                     }
@@ -596,8 +596,8 @@ namespace Renrelia
 
             // The file is rewritten only when its content differs, which avoids needless writes.
             // ReadAllText throws if Undo\34.utf8 does not yet exist.
-            if (_st1_ != Al.File.ReadAllText("Undo\\34.utf8"))
-                Al.File.WriteAllText("Undo\\34.utf8", _st1_);
+            if (_st1_ != AlphaFS.File.ReadAllText("Undo\\34.utf8"))
+                AlphaFS.File.WriteAllText("Undo\\34.utf8", _st1_);
             _st1_ = "";
 
         }
@@ -611,7 +611,7 @@ namespace Renrelia
         private void G34FromUndoFolder()
         {
             __TempStList0_.Clear();
-            _st1_ = Al.File.ReadAllText("Undo\\34.utf8");
+            _st1_ = AlphaFS.File.ReadAllText("Undo\\34.utf8");
             //path、リスト分割
             __TempStList0_.Add(Regex.Match(_st1_, @"^.+?(^|\r\n)(?=[[]List[]])", RegexOptions.Singleline).Value);
             // List part: everything after the "[List]" line to the end of the file, across lines
@@ -624,7 +624,7 @@ namespace Renrelia
             // entry. It is written as an empty file instead.
             if (_st1_ == "\r\n")
                 _st1_ = "";
-            Al.File.WriteAllText("34.utf8", _st1_);
+            AlphaFS.File.WriteAllText("34.utf8", _st1_);
 
             //データ格納
 
