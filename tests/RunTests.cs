@@ -231,14 +231,15 @@ namespace Tests
                     string g = G(n);
                     int m = n % 40 + 1;
                     // Pause holds the loop (the count stays) until Resume; then the batch ends.
+                    // A pick under way when Pause is pressed still ends and counts, so the count is read after it.
                     Opt(f, n, count: 3, interval: 50, progress: true);
                     string held = null;
                     var t = OnProgressWindow(w =>
                     {
                         Press(w, w.PauseButton);
-                        Thread.Sleep(60);
+                        Thread.Sleep(500);
                         string a = TextOf(w);
-                        Thread.Sleep(120);
+                        Thread.Sleep(300);
                         held = a + " " + TextOf(w) + " " + TextOf(w.PauseButton);
                         Press(w, w.PauseButton);
                     });
