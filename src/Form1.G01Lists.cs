@@ -873,13 +873,13 @@ namespace Renrelia
                 }
             }
 
-            G01ListToTextBox();
-            G01NumTextBox.Text = Convert.ToString(__G01List1_.Count);
             // A fresh drop enables Start and the list again, even after an invalid line had
-            // disabled them.
+            // disabled them; the display below disables them again while a line is still invalid.
             G01StartButton.Enabled = true;
             G01StartButton.BackColor = Color.White;
             G01RichTextBox.Enabled = true;
+            G01ListToTextBox();
+            G01NumTextBox.Text = Convert.ToString(__G01List1_.Count);
         }
     }
 }

@@ -337,8 +337,8 @@ namespace Renrelia
                         }
 
                         // The copy keeps the source name inside the destination folder.
-                        // CopyOptions.None does not allow overwriting, so an existing file of that
-                        // name throws and shows "Error".
+                        // CopyOptions.None replaces an existing file of that name; a copy that
+                        // fails throws and shows "Error".
                         File.Copy(__G01ResultFullPath_, $"{G01DestinationTextBox1.Text}\\{Path.GetFileName(__G01ResultFullPath_)}", CopyOptions.None);
                         G01ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G01ConditionLabel.Text = "■Copied■";

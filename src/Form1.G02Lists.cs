@@ -919,13 +919,13 @@ namespace Renrelia
 					}
 				}
 			}
-			G02ListToTextBox();
-			G02NumTextBox.Text = Convert.ToString(__G02List1_.Count);
-			// Start and the text box are re-enabled here, after an invalid line may have disabled
-			// them during the redraw above.
+			// Start and the text box are re-enabled here, before the redraw below, which disables
+			// them again while a line is still invalid.
 			G02StartButton.Enabled = true;
 			G02StartButton.BackColor = Color.White;
 			G02RichTextBox.Enabled = true;
+			G02ListToTextBox();
+			G02NumTextBox.Text = Convert.ToString(__G02List1_.Count);
 		}
 	}
 }

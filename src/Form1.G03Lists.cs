@@ -931,12 +931,12 @@ namespace Renrelia
 				}
 			}
 			
-			G03ListToTextBox();
-			G03NumTextBox.Text = Convert.ToString(__G03List1_.Count);
-			
 			G03StartButton.Enabled = true ;
 			G03StartButton.BackColor = Color.White ;
 			G03RichTextBox.Enabled = true ;
+			
+			G03ListToTextBox();
+			G03NumTextBox.Text = Convert.ToString(__G03List1_.Count);
 		}
 	}
 }

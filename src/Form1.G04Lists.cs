@@ -1030,17 +1030,17 @@ public partial class Form1 : Form {
 		}
 		
 		
-		G04ListToTextBox();
-		
-		G04NumTextBox.Text          = System.Convert.ToString(__G04List1_.Count);
-		
-		// Rebuilding the list clears the disabled state that an invalid line set in
-		// G04ListToTextBox, although a new invalid line disables it again.
+		// A fresh drop clears the disabled state that an invalid line set in G04ListToTextBox;
+		// the display below disables it again while a line is still invalid.
 		G04StartButton.Enabled      = true;
 		
 		G04StartButton.BackColor    = Color.White;
 		
 		G04RichTextBox.Enabled      = true;
+		
+		G04ListToTextBox();
+		
+		G04NumTextBox.Text          = System.Convert.ToString(__G04List1_.Count);
 	}
 }
 }

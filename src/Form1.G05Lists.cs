@@ -1013,14 +1013,14 @@ namespace Renrelia
                 }
             }
 
-            // Dropping always re-enables Start and the list box, which a bad line in
-            // G05ListToTextBox may have disabled; that method can disable them again on this same
-            // refresh.
-            G05ListToTextBox();
-            G05NumTextBox.Text = System.Convert.ToString(__G05List1_.Count);
+            // Dropping always re-enables Start and the list box, which a bad line may have
+            // disabled; G05ListToTextBox below disables them again while a line is still
+            // invalid.
             G05StartButton.Enabled = true;
             G05StartButton.BackColor = System.Drawing.Color.White;
             G05RichTextBox.Enabled = true;
+            G05ListToTextBox();
+            G05NumTextBox.Text = System.Convert.ToString(__G05List1_.Count);
         }
 
 #endregion

@@ -967,14 +967,14 @@ namespace Renrelia
 				}
 			}
 
-			G06ListToTextBox();
-			G06NumTextBox.Text = Convert.ToString(__G06List1_.Count);
-
-			// A successful drop re-enables starting, which G06ListToTextBox may have disabled for
-			// an invalid line; that disable is overwritten here.
+			// A successful drop re-enables starting, which an invalid line may have disabled;
+			// G06ListToTextBox below disables it again while a line is still invalid.
 			G06StartButton.Enabled = true;
 			G06StartButton.BackColor = Color.White;
 			G06RichTextBox.Enabled = true;
+
+			G06ListToTextBox();
+			G06NumTextBox.Text = Convert.ToString(__G06List1_.Count);
 		}
 	}
 }

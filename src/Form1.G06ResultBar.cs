@@ -293,8 +293,8 @@ namespace Renrelia {
                         if ((Alphaleonis.Win32.Filesystem.Directory.Exists(this.G06DestinationTextBox1.Text) == false)) {
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(this.G06DestinationTextBox1.Text);
                         }
-                        // CopyOptions.None is passed, so the copy does not allow overwrite and an
-                        // existing target file ends in the Error state.
+                        // CopyOptions.None is passed, so the copy replaces an existing target file
+                        // of the same name; only a copy that fails ends in the Error state.
                         Alphaleonis.Win32.Filesystem.File.Copy(this.__G06ResultFullPath_, (this.G06DestinationTextBox1.Text + ("\\" 
                                         + Alphaleonis.Win32.Filesystem.Path.GetFileName(this.__G06ResultFullPath_))), Alphaleonis.Win32.Filesystem.CopyOptions.None);
                         this.G06ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;

@@ -848,13 +848,13 @@ namespace Renrelia
                     }
                 }
             }
-            // The display is refreshed before Start is re-enabled. G07ListToTextBox may disable
+            // Start is re-enabled before the display is refreshed. G07ListToTextBox may disable
             // Start again if a file entry is invalid, so this order matters.
-            G07ListToTextBox();
-            G07NumTextBox.Text = Convert.ToString(__G07List1_.Count);
             G07StartButton.Enabled = true;
             G07StartButton.BackColor = System.Drawing.Color.White;
             G07RichTextBox.Enabled = true;
+            G07ListToTextBox();
+            G07NumTextBox.Text = Convert.ToString(__G07List1_.Count);
         }
         #endregion
     }

@@ -1010,12 +1010,12 @@ namespace Renrelia
             }
             #endregion
             
-            G08ListToTextBox();
-            // The count shown is taken after merging and deduplication.
-            G08NumTextBox.Text=Convert.ToString(__G08List1_.Count);
             G08StartButton.Enabled=true;
             G08StartButton.BackColor=Color.White;
             G08RichTextBox.Enabled=true;
+            G08ListToTextBox();
+            // The count shown is taken after merging and deduplication.
+            G08NumTextBox.Text=Convert.ToString(__G08List1_.Count);
         }
         #endregion
         #endregion

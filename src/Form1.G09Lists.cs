@@ -895,12 +895,12 @@ namespace Renrelia
                     }
                 }
             }
-            G09ListToTextBox();
-
-            G09NumTextBox.Text = Convert.ToString(__G09List1_.Count);
             G09StartButton.Enabled = true;
             G09StartButton.BackColor = Color.White;
             G09RichTextBox.Enabled = true;
+            G09ListToTextBox();
+
+            G09NumTextBox.Text = Convert.ToString(__G09List1_.Count);
         }
     }
 }

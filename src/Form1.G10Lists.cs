@@ -703,12 +703,12 @@ namespace Renrelia {
 				}
 			}
 			
-			G10ListToTextBox();
-
-			G10NumTextBox.Text   = Convert.ToString(__G10List1_.Count);
 			G10StartButton.Enabled = true;
 			G10StartButton.BackColor = Color.White;
 			G10RichTextBox.Enabled=true;
+			G10ListToTextBox();
+
+			G10NumTextBox.Text   = Convert.ToString(__G10List1_.Count);
 		}
 
 		private int G0, G1, _BoolCount1_, _StCount1_;

@@ -365,8 +365,8 @@ namespace Renrelia {
                                     Directory.CreateDirectory(G10DestinationTextBox1.Text);
                                 }
 
-                                // CopyOptions.None gives no replace option here, so a copy onto an
-                                // existing file name may fail and be flagged as an error.
+                                // CopyOptions.None replaces an existing file of the same name, as the
+                                // move's ReplaceExisting does; a copy that fails is flagged as an error.
                                 File.Copy(__G10List1_[_R_ - 1].Trim('"'), G10DestinationTextBox1.Text + "\\" + Path.GetFileName(__G10List1_[_R_ - 1].Trim('"')), CopyOptions.None);
                                 G10ConditionLabel.Text = "";
                                 G10ConditionLabel.Update();

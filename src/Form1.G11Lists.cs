@@ -977,14 +977,14 @@ namespace Renrelia
 				}
 			}
 			
-			G11ListToTextBox();
-			
-			// Every drop turns Start and the text box back on, which undoes a disable set by
-			// G11ListToTextBox.
-			G11NumTextBox.Text = Convert.ToString(__G11List1_.Count);
+			// A fresh drop enables Start and the text box again, even after an invalid line had
+			// disabled them; G11ListToTextBox below disables them again while a line is still invalid.
 			G11StartButton.Enabled = true;
 			G11StartButton.BackColor = Color.White;
 			G11RichTextBox.Enabled = true;
+			G11ListToTextBox();
+			
+			G11NumTextBox.Text = Convert.ToString(__G11List1_.Count);
 		}
 		#endregion
 		#endregion

@@ -943,13 +943,13 @@ namespace Renrelia
                 }
             }
 
-            // The list is rendered first. If a bad path is found there, the later lines still
-            // re-enable Start and the text box.
-            G12ListToTextBox();
-            G12NumTextBox.Text = Convert.ToString(__G12List1_.Count);
+            // A fresh drop enables Start and the text box again, even after an invalid line had
+            // disabled them; the display below disables them again while a line is still invalid.
             G12StartButton.Enabled = true;
             G12StartButton.BackColor = Color.White;
             G12RichTextBox.Enabled = true;
+            G12ListToTextBox();
+            G12NumTextBox.Text = Convert.ToString(__G12List1_.Count);
         }
 
     }

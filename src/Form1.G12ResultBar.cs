@@ -378,8 +378,8 @@ namespace Renrelia
                         }
 
                         // A file is copied into the destination folder, which is created first if
-                        // needed. CopyOptions.None does not allow overwriting, so copying over an
-                        // existing file with the same name throws and shows Error.
+                        // needed. CopyOptions.None replaces an existing file of the same name, as the
+                        // move's ReplaceExisting does; a copy that fails shows Error.
                         Alphaleonis.Win32.Filesystem.File.Copy(__G12ResultFullPath_, G12DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G12ResultFullPath_), Alphaleonis.Win32.Filesystem.CopyOptions.None);
                         G12ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G12ConditionLabel.Text = "■Copied■";

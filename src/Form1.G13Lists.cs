@@ -799,13 +799,13 @@ namespace Renrelia
 					}
 				}
 			}
-			G13ListToTextBox();
-			G13NumTextBox.Text = Convert.ToString(__G13List1_.Count);
-			// Re-enables the controls that G13ListToTextBox disables when it finds an invalid
-			// line.
+			// Re-enables the controls that an earlier invalid line disabled; G13ListToTextBox below
+			// disables them again while a line is still invalid.
 			G13StartButton.Enabled = true;
 			G13StartButton.BackColor = Color.White;
 			G13RichTextBox.Enabled = true;
+			G13ListToTextBox();
+			G13NumTextBox.Text = Convert.ToString(__G13List1_.Count);
 		}
 	}
 }

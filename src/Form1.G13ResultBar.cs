@@ -346,8 +346,8 @@ namespace Renrelia
 							Directory.CreateDirectory(G13DestinationTextBox1.Text);
 						}
 						// The file keeps its name inside the destination folder, which is created
-						// if needed. CopyOptions.None does not allow overwriting, so an existing
-						// target ends in the error label.
+						// if needed. CopyOptions.None replaces an existing target of the same name;
+						// only a copy that fails ends in the error label.
 						File.Copy(__G13ResultFullPath_, G13DestinationTextBox1.Text + "\\" + Path.GetFileName(__G13ResultFullPath_), CopyOptions.None);
 						G13ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G13ConditionLabel.Text = "■Copied■";

@@ -897,14 +897,14 @@ namespace Renrelia
                     }
                 }
             } 
-            G14ListToTextBox();
-            G14NumTextBox.Text = Convert.ToString(__G14List1_.Count);
             // The list is parsed again in full here, so the start button and the text box are
             // enabled again, even after an earlier invalid-line block. G14ListToTextBox runs
-            // first, so a new invalid line still disables them until this point.
+            // next and disables them again while a line is still invalid.
             G14StartButton.Enabled = true;
             G14StartButton.BackColor = Color.White;
             G14RichTextBox.Enabled = true;
+            G14ListToTextBox();
+            G14NumTextBox.Text = Convert.ToString(__G14List1_.Count);
         }
     }
 }

@@ -373,8 +373,8 @@ namespace Renrelia
 							Directory.CreateDirectory(G14DestinationTextBox1.Text);
 						}
 
-						// File.Copy with CopyOptions.None does not overwrite, so an existing file
-						// of the same name gives an error.
+						// File.Copy with CopyOptions.None replaces an existing file of the same
+						// name; only a copy that fails gives an error.
 						File.Copy(__G14ResultFullPath_, G14DestinationTextBox1.Text + "\\" + Path.GetFileName(__G14ResultFullPath_), CopyOptions.None);
 
 						//■Copied■

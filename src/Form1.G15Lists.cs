@@ -904,16 +904,15 @@ namespace Renrelia
                 }
             }
 
+            // enable start button; G15ListToTextBox below disables it again while a line is invalid
+            G15StartButton.Enabled = true;
+            G15StartButton.BackColor = Color.White;
+            G15RichTextBox.Enabled = true;
             G15ListToTextBox();
 
             // The count shown is the number of all entries, not just those drawn under the display
             // limit.
             G15NumTextBox.Text = Convert.ToString(__G15List1_.Count);
-
-            // enable start button
-            G15StartButton.Enabled = true;
-            G15StartButton.BackColor = Color.White;
-            G15RichTextBox.Enabled = true;
         }
     }
 }

@@ -1121,19 +1121,18 @@ namespace Renrelia
                 _1_ += 1;
             }
 
-            //G16RichTextBoxへリストを表示する
-            G16ListToTextBox();
-            G16NumTextBox.Text = Convert.ToString(__G16List1_.Count);
-
             //G16開始ボタンを有効にする
             {
-                // A new drop enables Start again, even after an invalid line disabled it, but
-                // G16ListToTextBox, called above, may have just disabled it again.
+                // A new drop enables Start again, even after an invalid line disabled it;
+                // G16ListToTextBox, called below, disables it again while a line is still invalid.
                 var withBlock = G16StartButton;
                 withBlock.Enabled = true;
                 withBlock.BackColor = Color.White;
                 G16RichTextBox.Enabled = true;
             }
+            //G16RichTextBoxへリストを表示する
+            G16ListToTextBox();
+            G16NumTextBox.Text = Convert.ToString(__G16List1_.Count);
         }
 
         #endregion

@@ -329,8 +329,8 @@ namespace Renrelia
                         }
                         // The copy goes into the destination folder under the source's own name,
                         // and the folder is created first if it is missing. With CopyOptions.None
-                        // an existing target is not overwritten, and the resulting exception shows
-                        // the error state.
+                        // an existing target of the same name is replaced; a copy that fails throws
+                        // and shows the error state.
                         AlphaFS.File.Copy(__G16ResultFullPath_, G16DestinationTextBox1.Text + "\\" + AlphaFS.Path.GetFileName(__G16ResultFullPath_), AlphaFS.CopyOptions.None);
                         G16ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G16ConditionLabel.Text = "■Copied■";

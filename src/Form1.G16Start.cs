@@ -461,8 +461,8 @@ namespace Renrelia
                                     Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G16DestinationTextBox1.Text);
                                 }
 
-                                // CopyOptions.None makes an existing target file an error, which
-                                // the catch below reports.
+                                // CopyOptions.None replaces an existing target file of the same
+                                // name; a copy that fails is reported by the catch below.
                                 Alphaleonis.Win32.Filesystem.File.Copy(__G16List1_[_R_ - 1].Trim('"'), G16DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G16List1_[_R_ - 1].Trim('"')), Alphaleonis.Win32.Filesystem.CopyOptions.None);
 
                                 G16ConditionLabel.Text = "";

@@ -1030,13 +1030,13 @@ namespace Renrelia
 				_1_++;
 			}
 
-			G17ListToTextBox();
-			G17NumTextBox.Text = Convert.ToString(__G17List1_.Count);
-			// A successful load enables Start and the text box again after a failed display
-			// disabled them.
+			// A new load enables Start and the text box again after a failed display disabled
+			// them; the display below disables them again while a line is still invalid.
 			G17StartButton.Enabled = true;
 			G17StartButton.BackColor = System.Drawing.Color.White;
 			G17RichTextBox.Enabled = true;
+			G17ListToTextBox();
+			G17NumTextBox.Text = Convert.ToString(__G17List1_.Count);
 		}
 	}
 }

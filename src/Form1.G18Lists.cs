@@ -868,12 +868,13 @@ namespace Renrelia
 					}
 				}
 			}
-			G18ListToTextBox();
-			G18NumTextBox.Text = Convert.ToString(__G18List1_.Count);
-			// A new list re-enables the controls that an invalid line had disabled.
+			// A new list re-enables the controls that an invalid line had disabled; the display
+			// below disables them again while a line is still invalid.
 			G18StartButton.Enabled = true;
 			G18StartButton.BackColor = Color.White;
 			G18RichTextBox.Enabled = true;
+			G18ListToTextBox();
+			G18NumTextBox.Text = Convert.ToString(__G18List1_.Count);
 		}
 	}
 }

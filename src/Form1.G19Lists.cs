@@ -820,13 +820,13 @@ __G19List2_.Add("");
 __G19List3_.Add("F");
 }}
 }
-G19ListToTextBox();
-G19NumTextBox.Text = System.Convert.ToString(__G19List1_.Count);
-// A fresh drop clears any disabled state left by an invalid line. G19ListToTextBox above can
-// disable it again if a path fails.
+// A fresh drop clears any disabled state left by an invalid line. G19ListToTextBox below
+// disables it again if a path fails.
 G19StartButton.Enabled = true;
 G19StartButton.BackColor = Color.White;
 G19RichTextBox.Enabled = true;
+G19ListToTextBox();
+G19NumTextBox.Text = System.Convert.ToString(__G19List1_.Count);
 }//End Sub
 }//Class
 

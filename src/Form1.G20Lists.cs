@@ -939,13 +939,13 @@ namespace Renrelia
 				
 				_1_++;
 			}
-			G20ListToTextBox();
-			G20NumTextBox.Text = Convert.ToString(__G20List1_.Count);
 			
 			// Start and the editor are enabled again after a drop, which clears any earlier
-			// invalid-line lock unless the preview just set it again.
+			// invalid-line lock; the preview below sets it again while a line is still invalid.
 			G20StartButton.Enabled = true; G20StartButton.BackColor = System.Drawing.Color.White;
 			G20RichTextBox.Enabled = true;
+			G20ListToTextBox();
+			G20NumTextBox.Text = Convert.ToString(__G20List1_.Count);
 		}
 	}
 }

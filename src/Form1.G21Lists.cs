@@ -892,8 +892,6 @@ __G21List3_.Add("F");
 }
 }
 }
-G21ListToTextBox();
-G21NumTextBox.Text = Convert.ToString(__G21List1_.Count);
 G21StartButton.Enabled = true;
 //listが0→1になる時も条件
 if (G21StartButton.Enabled == true)
@@ -901,6 +899,8 @@ if (G21StartButton.Enabled == true)
 G21StartButton.BackColor = Color.White;
 }
 G21RichTextBox.Enabled = true;
+G21ListToTextBox();
+G21NumTextBox.Text = Convert.ToString(__G21List1_.Count);
 }
 }
 }

@@ -608,14 +608,13 @@ namespace Renrelia
 					else{__G22List2_.Add("");__G22List3_.Add("F");}
 				}
 			}
-			G22ListToTextBox();
-			G22NumTextBox.Text=Convert.ToString(__G22List1_.Count);
-			
-			// Start and the text box are turned back on here, because a failed display may have
-			// disabled them.
+			// A fresh drop turns Start and the text box back on, even after an invalid line had
+			// disabled them; the display below turns them off again while a line is still invalid.
 			G22StartButton.Enabled=true;
 			G22StartButton.BackColor=Color.White;
 			G22RichTextBox.Enabled=true;
+			G22ListToTextBox();
+			G22NumTextBox.Text=Convert.ToString(__G22List1_.Count);
 		}
 		
 	}

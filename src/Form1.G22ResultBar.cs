@@ -279,8 +279,8 @@ namespace Renrelia {
 						if (!Directory.Exists(G22DestinationTextBox1.Text)) {
 							Directory.CreateDirectory(G22DestinationTextBox1.Text);
 						}
-						// The target is destination\name. CopyOptions.None means no overwrite, so
-						// an existing target throws and shows Error.
+						// The target is destination\name. CopyOptions.None replaces a file of that
+						// name already there; a copy that fails throws and shows Error.
 						File.Copy(__G22ResultFullPath_, G22DestinationTextBox1.Text + @"\" + Path.GetFileName(__G22ResultFullPath_), CopyOptions.None);
 						G22ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G22ConditionLabel.Text = "■Copied■";

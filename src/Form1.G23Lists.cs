@@ -787,16 +787,16 @@ namespace Renrelia
                 }
             }
 
-            G23ListToTextBox();
-
-            G23NumTextBox.Text = Convert.ToString(__G23List1_.Count);
-
-            // Enables Start and the text box again after a run of G23ListToTextBox that may have
-            // disabled them. This happens even if that run just reported an invalid line.
+            // Enables Start and the text box again before G23ListToTextBox runs, even after an
+            // invalid line had disabled them; that run disables them again if a line is invalid.
             G23StartButton.Enabled = true;
             G23StartButton.BackColor = System.Drawing.Color.White;
 
             G23RichTextBox.Enabled = true;
+
+            G23ListToTextBox();
+
+            G23NumTextBox.Text = Convert.ToString(__G23List1_.Count);
         }
         #endregion
     }

@@ -249,8 +249,8 @@ namespace Renrelia {
 
 			try {
 				if (Alphaleonis.Win32.Filesystem.File.Exists(__G23ResultFullPath_)) {
-					// The target folder is created if needed; CopyOptions.None does not overwrite,
-					// so an existing file of the same name ends as an error.
+					// The target folder is created if needed; CopyOptions.None replaces a file of
+					// the same name there, and a copy that fails ends as an error.
 					if (!(Alphaleonis.Win32.Filesystem.Directory.Exists(G23DestinationTextBox1.Text))) Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G23DestinationTextBox1.Text);
 					Alphaleonis.Win32.Filesystem.File.Copy(__G23ResultFullPath_, G23DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G23ResultFullPath_), Alphaleonis.Win32.Filesystem.CopyOptions.None);
 					G23ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;

@@ -76,13 +76,13 @@ namespace Renrelia
                 }
             }
 
-            G24ListToTextBox();
-            G24NumTextBox.Text = Convert.ToString(__G24List1_.Count);
-            // The list just loaded has passed display validation unless G24ListToTextBox returned
-            // early, but Start and the list are re-enabled regardless.
+            // A fresh drop enables Start and the list again, even after an invalid line had
+            // disabled them; G24ListToTextBox below disables them again for an invalid line.
             G24StartButton.Enabled = true;
             G24StartButton.BackColor = System.Drawing.Color.White;
             G24RichTextBox.Enabled = true;
+            G24ListToTextBox();
+            G24NumTextBox.Text = Convert.ToString(__G24List1_.Count);
         }
     }
 }

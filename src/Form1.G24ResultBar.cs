@@ -326,7 +326,7 @@ namespace Renrelia
                         }
                         // The copy goes into the destination folder under the same name, and the
                         // folder is created if it is missing. With CopyOptions.None, an existing
-                        // target file causes an exception, which is shown as an error.
+                        // target file is replaced; a copy that fails is shown as an error.
                         Alphaleonis.Win32.Filesystem.File.Copy(__G24ResultFullPath_, G24DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G24ResultFullPath_), Alphaleonis.Win32.Filesystem.CopyOptions.None);
                         G24ConditionLabel.ForeColor = Color.DeepSkyBlue;
                         G24ConditionLabel.Text = "■Copied■";

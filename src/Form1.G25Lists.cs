@@ -720,13 +720,13 @@ namespace Renrelia
 					}
 				}
 			}
-			G25ListToTextBox();
-			G25NumTextBox.Text = Convert.ToString(__G25List1_.Count);
-			// Start is re-enabled here because G25ListToTextBox may have disabled it on an earlier
-			// invalid line.
+			// Start is re-enabled before G25ListToTextBox, which may have disabled it on an earlier
+			// invalid line and disables it again if a line is still invalid.
 			G25StartButton.Enabled = true;
 			G25StartButton.BackColor = Color.White;
 			G25RichTextBox.Enabled = true;
+			G25ListToTextBox();
+			G25NumTextBox.Text = Convert.ToString(__G25List1_.Count);
 		}
 	}
 }

@@ -82,17 +82,16 @@ namespace Renrelia
                     }
                 }
             }
+            //Enableをここで行わないと、上にあるドラッグ&ドロップ領域(Form1そのもの)が機能しない
+            G26StartButton.Enabled = true;
+            G26StartButton.BackColor = System.Drawing.Color.White;
+            // This comes before G26ListToTextBox, so a fresh drop re-enables Start and the text
+            // box, and that method still disables them again for an invalid line.
+            G26RichTextBox.Enabled = true;
             G26ListToTextBox();
 
             // The count shows every queued entry, not only those within the display limit.
             G26NumTextBox.Text = Convert.ToString(__G26List1_.Count);
-
-            //Enableをここで行わないと、上にあるドラッグ&ドロップ領域(Form1そのもの)が機能しない
-            G26StartButton.Enabled = true;
-            G26StartButton.BackColor = System.Drawing.Color.White;
-            // This comes after G26ListToTextBox, so it re-enables Start and the text box even when
-            // that method disabled them for an invalid line.
-            G26RichTextBox.Enabled = true;
         }
     }
 }

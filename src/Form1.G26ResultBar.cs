@@ -312,7 +312,7 @@ namespace Renrelia
 		
 		/// <summary>
 		/// A file is copied into the destination folder, which is created when needed. A folder is
-		/// copied as a subfolder of the same name. An existing target makes the copy fail, and that
+		/// copied as a subfolder of the same name. A same-named target is replaced; a copy that fails
 		/// is reported as an error.
 		/// </summary>
 		public void G26DestinationCopyButton_Click(object sender, EventArgs e)

@@ -920,12 +920,12 @@ namespace Renrelia
                     }
                 } 
             }
-            G27ListToTextBox();
-            // The count shows every row, including the rows hidden by the display limit.
-            G27NumTextBox.Text =Convert.ToString(__G27List1_.Count);
             G27StartButton.Enabled = true;
             G27StartButton.BackColor = Color.White;
             G27RichTextBox.Enabled = true;
+            G27ListToTextBox();
+            // The count shows every row, including the rows hidden by the display limit.
+            G27NumTextBox.Text =Convert.ToString(__G27List1_.Count);
         }
     }
 }

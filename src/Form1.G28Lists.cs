@@ -941,13 +941,13 @@ namespace Renrelia
                     }
                 }
             }
-            G28ListToTextBox();
-            G28NumTextBox.Text = Convert.ToString(__G28List1_.Count);
             // A new drop turns running back on, even if an earlier display had turned it off for
-            // an invalid line.
+            // an invalid line; the display below turns it off again if a line is still invalid.
             G28StartButton.Enabled = true;
             G28StartButton.BackColor = Color.White;
             G28RichTextBox.Enabled = true;
+            G28ListToTextBox();
+            G28NumTextBox.Text = Convert.ToString(__G28List1_.Count);
         }
     }
 }

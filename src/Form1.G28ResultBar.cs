@@ -245,8 +245,8 @@ namespace Renrelia {
 							F.Directory.CreateDirectory(G28DestinationTextBox1.Text);
 						}
 						// The copy goes into the destination folder under the same name.
-						// CopyOptions.None does not permit overwriting, so an existing file raises
-						// an error.
+						// CopyOptions.None replaces an existing file of that name; a copy that fails
+						// raises an error.
 						F.File.Copy(__G28ResultFullPath_, G28DestinationTextBox1.Text + @"\" + F.Path.GetFileName(__G28ResultFullPath_), F.CopyOptions.None);
 						G28ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G28ConditionLabel.Text = "■Copied■";

@@ -889,11 +889,11 @@ namespace Renrelia
 					}
 				}
 			}
-			G29ListToTextBox();
-			G29NumTextBox.Text = Convert.ToString(__G29List1_.Count);
 			G29StartButton.Enabled = true;
 			G29StartButton.BackColor = Color.White;
 			G29RichTextBox.Enabled = true;
+			G29ListToTextBox();
+			G29NumTextBox.Text = Convert.ToString(__G29List1_.Count);
 		}
 	}
 }

@@ -898,15 +898,15 @@ namespace Renrelia
                 }
             }
             
-            G30ListToTextBox();
-
-            G30NumTextBox.Text = Convert.ToString(__G30List1_.Count);
-            
-            // After a drop, Start is enabled again, even if G30ListToTextBox just disabled it for
-            // an invalid line.
+            // After a drop, Start is enabled again, even if an earlier G30ListToTextBox disabled it
+            // for an invalid line; the call below disables it again if a line is still invalid.
             G30StartButton.Enabled = true;
             G30StartButton.BackColor = Color.White;
             G30RichTextBox.Enabled = true;
+
+            G30ListToTextBox();
+
+            G30NumTextBox.Text = Convert.ToString(__G30List1_.Count);
         }
     }
 }

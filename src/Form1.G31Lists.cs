@@ -1322,18 +1322,18 @@ namespace Renrelia
 				}
 			} //重複削除
 
-			// listをtextBoxに表示
-			G31ListToTextBox();
-
-			// 処理総数を格納
-			G31NumTextBox.Text = Convert.ToString(__G31List1_.Count);
-
 			// start button true
 			G31StartButton.Enabled = true;
 			G31StartButton.BackColor = System.Drawing.Color.White;
 
 			// richtextbox true
 			G31RichTextBox.Enabled = true;
+
+			// listをtextBoxに表示
+			G31ListToTextBox();
+
+			// 処理総数を格納
+			G31NumTextBox.Text = Convert.ToString(__G31List1_.Count);
 		} //G31DragDrop
 
 		#endregion 31.cs

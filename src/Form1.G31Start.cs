@@ -433,8 +433,8 @@ namespace Renrelia
                                 {
                                     Directory.CreateDirectory(G31DestinationTextBox1.Text);
                                 }
-                                // CopyOptions.None does not allow overwriting, so an existing
-                                // target throws and is reported as an error.
+                                // CopyOptions.None replaces an existing target of the same name,
+                                // as the move's ReplaceExisting does; a failed copy shows Error.
                                 File.Copy(__G31List1_[_R_ - 1].Trim('"'), G31DestinationTextBox1.Text + @"\" + Path.GetFileName(__G31List1_[_R_ - 1].Trim('"')), CopyOptions.None);
                                 G31ConditionLabel.Text = "";
                                 G31ConditionLabel.Update();

@@ -926,14 +926,14 @@ public void G32DragDrop()
    }
  }//for
 
+ G32StartButton.Enabled=true;
+ G32StartButton.BackColor=Color.White;
+ G32RichTextBox.Enabled=true;
  G32ListToTextBox();
 
  // The count shown is the full list size, not the number of rows that fit within the display
  // limit.
  G32NumTextBox.Text=Convert.ToString(__G32List1_.Count);
- G32StartButton.Enabled=true;
- G32StartButton.BackColor=Color.White;
- G32RichTextBox.Enabled=true;
 
 }//G32DragDrop
 

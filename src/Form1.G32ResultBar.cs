@@ -356,8 +356,8 @@ namespace Renrelia
 							Alphaleonis.Win32.Filesystem.Directory.CreateDirectory (G32DestinationTextBox1.Text);
 						}
 						
-						// CopyOptions.None does not overwrite, so an existing file of the same
-						// name makes the copy throw and shows Error.
+						// CopyOptions.None replaces an existing file of the same name in the
+						// destination; a copy that throws shows Error.
 						Alphaleonis.Win32.Filesystem.File.Copy (__G32ResultFullPath_, G32DestinationTextBox1.Text + @"\" + Alphaleonis.Win32.Filesystem.Path.GetFileName (__G32ResultFullPath_), CopyOptions.None);
 						
 						G32ConditionLabel.ForeColor = Color.DeepSkyBlue;

@@ -1005,14 +1005,14 @@ namespace Renrelia
                     }
                 }
             }
-            G33ListToTextBox();
-            // The count is the full list, not the displayed slice.
-            G33NumTextBox.Text = Convert.ToString(__G33List1_.Count);
-            // This re-enables Start and the box, which G33ListToTextBox disables on an invalid
-            // line, but the redraw above may have disabled them again.
+            // A fresh drop enables Start and the box again, even after an invalid line had
+            // disabled them; the redraw below disables them again while a line is still invalid.
             G33StartButton.Enabled = true;
             G33StartButton.BackColor = Color.White;
             G33RichTextBox.Enabled = true;
+            G33ListToTextBox();
+            // The count is the full list, not the displayed slice.
+            G33NumTextBox.Text = Convert.ToString(__G33List1_.Count);
         }
     }
 }

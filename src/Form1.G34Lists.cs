@@ -808,13 +808,13 @@ namespace Renrelia
                     }
                 }
             }
-            G34ListToTextBox();
-            G34NumTextBox.Text = Convert.ToString(__G34List1_.Count);
             // Any drop re-enables Start and the box, including after an earlier "invalid line"
-            // result, before that state is rendered again.
+            // result; the render below disables them again while a line is still invalid.
             G34StartButton.Enabled = true;
             G34StartButton.BackColor = Color.White;
             G34RichTextBox.Enabled = true;
+            G34ListToTextBox();
+            G34NumTextBox.Text = Convert.ToString(__G34List1_.Count);
         }
     }
 }

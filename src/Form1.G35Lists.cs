@@ -1167,15 +1167,15 @@ namespace Renrelia
                 _1_ = _1_ + 1;
             }
 
-            G35ListToTextBox();
-
-            // The count is the full list length, not the capped preview.
-            G35NumTextBox.Text = Convert.ToString(__G35List1_.Count);
-
             G35StartButton.Enabled = true;
             G35StartButton.BackColor = Color.White;
 
             G35RichTextBox.Enabled = true;
+
+            G35ListToTextBox();
+
+            // The count is the full list length, not the capped preview.
+            G35NumTextBox.Text = Convert.ToString(__G35List1_.Count);
         }
     }
 }

@@ -475,7 +475,7 @@ namespace Renrelia
                                     Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G35DestinationTextBox1.Text);
                                 }
                                 // Copying uses CopyOptions.None, so a file that already exists at
-                                // the destination can make this throw, which lands in the error
+                                // the destination is replaced; a copy that throws lands in the error
                                 // path.
                                 Alphaleonis.Win32.Filesystem.File.Copy(__G35List1_[_R_ - 1].Trim(new char[] { '"' }), G35DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G35List1_[_R_ - 1].Trim(new char[] { '"' })), Alphaleonis.Win32.Filesystem.CopyOptions.None);
 

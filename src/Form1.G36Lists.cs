@@ -750,13 +750,13 @@ namespace Renrelia {
                     }
                 }
             }
+            G36StartButton.Enabled = true;
+            G36StartButton.BackColor = System.Drawing.Color.White;
+            G36RichTextBox.Enabled = true;
             G36ListToTextBox();
 
             // The count shown is the full list size, not the number of rows displayed.
             G36NumTextBox.Text = Convert.ToString(__G36List1_.Count);
-            G36StartButton.Enabled = true;
-            G36StartButton.BackColor = System.Drawing.Color.White;
-            G36RichTextBox.Enabled = true;
 
         }
 

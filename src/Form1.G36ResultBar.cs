@@ -419,8 +419,8 @@ namespace Renrelia
                 {
                     if (AlphaFSFile.Exists(__G36ResultFullPath_))
                     {
-                        // The target folder is created if missing. The copy uses no overwrite
-                        // option, so an existing file of the same name makes it fail and show
+                        // The target folder is created if missing. CopyOptions.None replaces
+                        // an existing file of the same name; a copy that fails shows
                         // Error.
                         if (DirFiles.Exists(G36DestinationTextBox1.Text) == false)
                         {

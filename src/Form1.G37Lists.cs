@@ -900,14 +900,14 @@ namespace Renrelia
                     }
                 }
             }
-            G37ListToTextBox();//37
-            G37NumTextBox.Text = Convert.ToString(__G37List1_.Count);//37
             // Start and the text box are enabled again here, after a failed render may have turned
-            // them off. The render just above can still turn them off again for a new invalid
-            // path.
+            // them off. The render just below turns them off again while a path is still
+            // invalid.
             G37StartButton.Enabled = true;
             G37StartButton.BackColor = Color.White;
             G37RichTextBox.Enabled = true;
+            G37ListToTextBox();//37
+            G37NumTextBox.Text = Convert.ToString(__G37List1_.Count);//37
         }
 
 

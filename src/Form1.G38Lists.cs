@@ -852,14 +852,14 @@ namespace Renrelia {
                 }
                 _1_ = (_1_ + 1);
             }
-            G38ListToTextBox();
-            G38NumTextBox.Text = System.Convert.ToString(__G38List1_.Count);
             // Start and the text box are re-enabled here, since an earlier invalid line may have
-            // disabled them. G38ListToTextBox runs just before and disables them again if it hits
+            // disabled them. G38ListToTextBox runs just after and disables them again if it hits
             // a bad line.
             G38StartButton.Enabled = true;
             G38StartButton.BackColor = Color.White;
             G38RichTextBox.Enabled = true;
+            G38ListToTextBox();
+            G38NumTextBox.Text = System.Convert.ToString(__G38List1_.Count);
         }
 
 

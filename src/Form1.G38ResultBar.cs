@@ -351,8 +351,8 @@ namespace Renrelia
 						{
 							Directory.CreateDirectory(G38DestinationTextBox1.Text);
 						}
-						// CopyOptions.None gives no overwrite flag, so an existing file of the
-						// same name makes the copy fail and show Error.
+						// CopyOptions.None replaces an existing file of the same name in the
+						// destination; a copy that fails shows Error.
 						File.Copy(__G38ResultFullPath_, G38DestinationTextBox1.Text + @"\" + Path.GetFileName(__G38ResultFullPath_), CopyOptions.None);
 						G38ConditionLabel.ForeColor = Color.DeepSkyBlue;
 						G38ConditionLabel.Text = "■Copied■";

@@ -1039,13 +1039,13 @@ namespace Renrelia
                 }
             }
 
-            this.G39ListToTextBox();
-            this.G39NumTextBox.Text = Convert.ToString(__G39List1_.Count);
             // Start and the list are enabled again, reversing the disable done when a line could
-            // not be shown.
+            // not be shown; the display below disables them again while a line is still invalid.
             this.G39StartButton.Enabled = true;
             this.G39StartButton.BackColor = Color.White;
             this.G39RichTextBox.Enabled = true;
+            this.G39ListToTextBox();
+            this.G39NumTextBox.Text = Convert.ToString(__G39List1_.Count);
         }
     }
 }

@@ -324,8 +324,8 @@ namespace Renrelia
                             Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(G39DestinationTextBox1.Text);
                         }
                         // Keeps the result's own name inside the destination folder, which is
-                        // created if it is missing. The copy fails if a file with that name
-                        // already exists.
+                        // created if it is missing. A file with that name already there is
+                        // replaced.
                         Alphaleonis.Win32.Filesystem.File.Copy(__G39ResultFullPath_, G39DestinationTextBox1.Text + "\\" + Alphaleonis.Win32.Filesystem.Path.GetFileName(__G39ResultFullPath_), Alphaleonis.Win32.Filesystem.CopyOptions.None);
                         G39ConditionLabel.ForeColor = System.Drawing.Color.DeepSkyBlue;
                         G39ConditionLabel.Text = "■Copied■";

@@ -850,13 +850,13 @@ namespace Renrelia
 					}
 				}
 			}
-			G40ListToTextBox();
-			G40NumTextBox.Text = Convert.ToString(__G40List1_.Count);
-			// Start is enabled again, because a successful drop replaces a list that
-			// G40ListToTextBox may have marked invalid.
+			// Start is enabled again, because a new drop replaces a list that G40ListToTextBox
+			// may have marked invalid; the call below disables it again for an invalid line.
 			G40StartButton.Enabled = true;
 			G40StartButton.BackColor = System.Drawing.Color.White;
 			G40RichTextBox.Enabled = true;
+			G40ListToTextBox();
+			G40NumTextBox.Text = Convert.ToString(__G40List1_.Count);
 		}
 	}
 }

@@ -415,6 +415,9 @@ namespace Tests
                     Load(f, n, "C:\\d\\ok.txt\r\nC:\\d\\bad\0name.txt\r\n");
                     Assert.Equal("Line 2 is invalid", Get<RichTextBox>(f, G(n) + "RichTextBox").Text);
                     Assert.False(Get<Button>(f, G(n) + "StartButton").Enabled, G(n));
+                    // A drop onto a list that still holds the bad line leaves Start off.
+                    Drop(Half(f, n), "C:\\d\\c.txt");
+                    Assert.False(Get<Button>(f, G(n) + "StartButton").Enabled, G(n) + " after a drop");
                     Load(f, n, "\r\n\r\n");
                     Assert.Empty(List0(f, n));
                     Assert.False(Get<Button>(f, G(n) + "StartButton").Enabled, G(n));
